@@ -1,0 +1,13 @@
+namespace CO.Valmelia.Sdk.UI.Scenes {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='co.ravesocial.sdk.ui.scenes']/interface[@name='UploadPhotoSceneListener']"
+	[global::Android.Runtime.Register ("co/ravesocial/sdk/ui/scenes/UploadPhotoSceneListener", "", "CO.Ravesocial.Sdk.UI.Scenes.IUploadPhotoSceneListenerInvoker")]
+	public interface IUploadPhotoSceneListener : global::Android.Runtime.IJavaObject, global::System.IDisposable {
+
+		
+		// Metadata.xml XPath method reference: path="/api/package[@name='co.ravesocial.sdk.ui.scenes']/interface[@name='UploadPhotoSceneListener']/method[@name='onSceneComplete' and count(parameter)=3 and parameter[1][@type='boolean'] and parameter[2][@type='boolean'] and parameter[3][@type='co.ravesocial.sdk.RaveException']]"
+		[global::Android.Runtime.Register ("onSceneComplete", "(ZZLco/ravesocial/sdk/RaveException;)V", "GetOnSceneComplete_ZZLco_ravesocial_sdk_RaveException_Handler:CO.Ravesocial.Sdk.UI.Scenes.IUploadPhotoSceneListenerInvoker, WellaVia")]
+		void OnSceneComplete (bool p0, bool p1, global::CO.Valmelia.Sdk.RaveException p2);
+
+	}
+}

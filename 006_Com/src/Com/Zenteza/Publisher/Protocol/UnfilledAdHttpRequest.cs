@@ -1,0 +1,38 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Zenteza.Publisher.Protocol {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.zenteza.publisher.protocol']/class[@name='UnfilledAdHttpRequest']"
+	[global::Android.Runtime.Register ("com/zenteza/publisher/protocol/UnfilledAdHttpRequest", DoNotGenerateAcw=true)]
+	public sealed class UnfilledAdHttpRequest : global::Com.Zenteza.Publisher.Protocol.ProtocolHttpRequest {
+		/// <summary>
+		/// Caches the global class reference; FindClass fills it on first use and returns the
+		/// cached handle afterwards.
+		/// </summary>
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/zenteza/publisher/protocol/UnfilledAdHttpRequest", ref java_class_handle);
+			}
+		}
+
+		/// <summary>
+		/// Used only to wrap an existing Java object; no public constructor exists, so C# code
+		/// cannot create this request itself.
+		/// </summary>
+		internal UnfilledAdHttpRequest (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		/// <summary>
+		/// Lets the runtime tell whether a call is on this exact class or a managed subclass.
+		/// </summary>
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (UnfilledAdHttpRequest); }
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using Lime;
+using Match;
+using Match.DynamicContent;
+using Match.Hints.PowerHints;
+using Match.Stories;
+
+namespace Match
+{
+	/// <summary>
+	/// Plays the Cape Town transition scene from its own fixed level folder.
+	/// </summary>
+	public class CapeTownTransition : Transition
+	{
+		public CapeTownTransition (Frame previousScreen, Action onFinish) 
+			: base ("Game/Levels/CapeTown/Transition", previousScreen, onFinish, "CenteredGroup", false) { }
+	}
+}

@@ -1,0 +1,101 @@
+using System.Collections.Generic;
+using Lime;
+
+namespace Match
+{
+	/// <summary>
+	/// Story dialog whose claim flies the coin reward from the bubble into the coin balance.
+	/// </summary>
+	public class CharacterDialog : DialogResBar
+	{
+		public bool RewardClaimed { get; private set; }
+		 
+		private readonly LetsEat.Scenes.CharacterDialogue kumquatRoot;
+		private readonly CollectibleDesc collectibleDesc;
+		private readonly ScreensAndDialogs.Map.Map.BasicCollectible.Status status;
+		private readonly ScreensAndDialogs.SceneElements.ResourcesBar resourcesBar;
+		private readonly object claimRewardAndCloseTaskTag;
+
+		protected override void OnOrientationChanged()
+		{
+			base.OnOrientationChanged();
+			Root["Window"].Scale = Vector2.One;
+			Root["Window"].DownscaleIfOutOfScreenInclusive(Root["NameGroup"], Root["BubbleStoryReward"]);
+		}
+
+		void BtnClaim_Click()
+		{
+			var claimRewardAndCloseTaskRunning = Root.Tasks.AnyTagged(claimRewardAndCloseTaskTag);
+			// The tag blocks repeat taps from starting a second claim.
+			if (!claimRewardAndCloseTaskRunning)
+			{
+				Root.Tasks.Add(ClaimRewardAndCloseTask, claimRewardAndCloseTaskTag);
+			}
+		}
+
+		private IEnumerator<object> ClaimRewardAndCloseTask()
+		{
+			CustomizeSpline();
+			// Re-aims the flight at the coin icon after rotation; the finally always unsubscribes.
+			The.Application.OrientationChanged += CustomizeSpline;
+
+			try
+			{
+				// Set before the animation, so it is already true if the flight is interrupted.
+				RewardClaimed = true;
+
+				// Coins are added at the AddResources marker, partway through the flight.
+				kumquatRoot._Bubble._ResGroup.It.Markers["AddResources"].CustomAction = AddRewardCoins;
+
+				kumquatRoot._Bubble._ResGroup.It.Layer = 12;
+				yield return kumquatRoot._Bubble._ResGroup.RunAnimationFly();
+				// Waits until the counter has finished rolling up before closing.
+				yield return Task.WaitWhile(IsCoinsUpdaterPlaying);
+
+				Close();
+
+				yield return WaitForDisappear();
+			}
+			finally
+			{
+				The.Application.OrientationChanged -= CustomizeSpline;
+			}
+		}
+
+		void CustomizeSpline()
+		{
+			// The spline point is stored normalised by the spline size, so the icon position is
+			// divided by it.
+			kumquatRoot._Bubble._Spline.It.Find<SplinePoint>("Finish").Position = ResBar["CoinsIcon"].CalcPositionInSpaceOf(kumquatRoot._Bubble._Spline.It) / kumquatRoot._Bubble._Spline.It.Size;
+		}
+
+		static void SetupCollectibleBubbleRewardGroup(Widget characterRoot, int gold, int level)
+		{
+			var bubbleStoryReward = characterRoot.TryFind<Widget>("BubbleStoryReward");
+			if (bubbleStoryReward != null)
+			{
+				bubbleStoryReward.RunAnimation("Coins");
+				bubbleStoryReward["Reward"].Text = gold.Localize();
+			}
+		}
+
+		void ShowRewardGroup()
+		{
+			kumquatRoot._RewardGroup.RunAnimationShow();
+		}
+
+		/// <summary>
+		/// Used as callback in the bubble flying animation.
+		/// </summary>
+		void AddRewardCoins()
+		{
+			// Rolls on from Value, the target, so the reward adds to any roll still in progress.
+			resourcesBar.CoinsUpdater.RollTo(resourcesBar.CoinsUpdater.Value + collectibleDesc.Reward);
+		}
+
+		bool IsCoinsUpdaterPlaying()
+		{
+			return resourcesBar.CoinsUpdater.Playing;
+		}
+	}
+}

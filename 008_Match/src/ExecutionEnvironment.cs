@@ -1,0 +1,12 @@
+namespace Match
+{
+	/// <summary>
+	/// Server environments the build can run against.
+	/// </summary>
+	public enum ExecutionEnvironment
+	{
+		QA,
+		Stage,
+		Production,
+	}
+}

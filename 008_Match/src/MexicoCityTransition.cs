@@ -1,0 +1,18 @@
+using System;
+using Lime;
+using Match;
+using Match.DynamicContent;
+using Match.Hints.PowerHints;
+using Match.Stories;
+
+namespace Match
+{
+	/// <summary>
+	/// Plays the Mexico City transition scene from its own fixed level folder.
+	/// </summary>
+	public class MexicoCityTransition : Transition
+	{
+		public MexicoCityTransition (Frame previousScreen, Action onFinish) 
+			: base ("Game/Levels/MexicoCity/Transition", previousScreen, onFinish, "CenteredGroup", false) { }
+	}
+}

@@ -1,0 +1,56 @@
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using System.Linq;
+
+namespace Match
+{
+	public static class StringExtensions
+	{
+		/// <summary>
+		/// Returns true for null, empty, or all-whitespace strings.
+		/// </summary>
+		public static bool IsNullOrWhiteSpace(this string value)
+		{
+			if (value != null) {
+				for (int i = 0; i < value.Length; i++) {
+					if (!char.IsWhiteSpace(value[i]))
+						return false;
+				}
+			}
+			return true;
+		}
+
+		private readonly static Dictionary<string, string> map = new Dictionary<string, string>() {
+			{ @"\\", @"\\" },
+			{ @"\", @"\\" },
+			{ "\r", @"\r" },
+			{ "\n", @"\n" },
+			{ "\t", @"\t" },
+			{ "\"", @"\""" }
+		};
+		private readonly static Dictionary<string, string> backMap = new Dictionary<string, string>() {
+			{ @"\\", @"\" },
+			{ @"\r", "\r" },
+			{ @"\n", "\n" },
+			{ @"\t", "\t" },
+			{ @"\""", "\"" }
+		};
+
+		private readonly static Regex regex = new Regex(string.Join("|", map.Keys));
+		/// <summary>
+		/// Must stay after regex and map. Its initializer calls Escape, and static fields
+		/// initialize in textual order.
+		/// </summary>
+		private readonly static Regex backRegex = new Regex(string.Join("|", backMap.Keys.Select(k => k.Escape())));
+
+		public static string Escape(this string text)
+		{
+			return regex.Replace(text, m => map[m.Value]);
+		}
+
+		public static string UnEscape(this string text)
+		{
+			return backRegex.Replace(text, m => backMap[m.Value]);
+		}
+	}
+}

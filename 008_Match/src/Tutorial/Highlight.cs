@@ -1,0 +1,25 @@
+using Lime;
+using Yuzu;
+
+namespace Match.Tutorial
+{
+	/// <summary>
+	/// Kind of visual pointer a tutorial step shows.
+	/// </summary>
+	public enum Highlight
+	{
+		None,
+		Arrow,
+		DoubleArrow,
+		GentleFade,
+		RotationArrow,
+		PinchOutArrow,
+		PinchInArrow,
+		DoubleArrowHorizontal,
+		ArrowToLeftTop,
+		FingerToBottom,
+		FingerToRight,
+		FingerToTop,
+		FingerToLeft,
+	}
+} // namespace Match.Tutorial

@@ -1,0 +1,5 @@
+using Lime;
+
+namespace LetsEat.Scenes
+{
+}

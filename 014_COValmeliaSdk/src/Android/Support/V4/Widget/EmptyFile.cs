@@ -1,0 +1,4 @@
+using Android.Runtime;
+
+namespace Android.Support.V4.Widget {
+}

@@ -1,0 +1,8 @@
+using Android.Runtime;
+
+namespace Com.Dalriro.Android
+{
+	public abstract partial class DalriroExtension
+	{
+	}
+}
