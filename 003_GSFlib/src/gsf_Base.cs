@@ -1,6 +1,5 @@
 using System;
 using GSF.lib.login;
-using GSF.lib.utils;
 
 namespace GSF.lib
 {
