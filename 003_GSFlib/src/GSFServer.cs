@@ -99,6 +99,7 @@ namespace GSF.lib
                     sessionId = lr.sessionID.ToString();
                     sessionKey = lr.sessionKey;
                     gameName = lr.gameName;
+                    HashKey = CreateHashKey(lr.serverTime);
 
                     MessageServiceDetails = lr.serviceMessage;
                     GroupServiceDetails = lr.serviceGroups;

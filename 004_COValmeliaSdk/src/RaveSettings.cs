@@ -1150,6 +1150,21 @@ namespace CO.Valmelia.Sdk
 				__this.Validate (p0, p1);
 			}
 #pragma warning restore 0169
+
+			[Register ("validate", "(Ljava/lang/String;Ljava/lang/String;)V", "GetValidate_Ljava_lang_String_Ljava_lang_String_Handler")]
+			public virtual unsafe void Validate (string p0, string p1)
+			{
+				if (id_validate_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_validate_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "validate", "(Ljava/lang/String;Ljava/lang/String;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_validate_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='co.valmelia.sdk']/class[@name='RaveSettings$PostInitValidator']"
@@ -1233,6 +1248,21 @@ namespace CO.Valmelia.Sdk
 				__this.Validate (p0, p1);
 			}
 #pragma warning restore 0169
+
+			[Register ("validate", "(Ljava/lang/String;Ljava/lang/String;)V", "GetValidate_Ljava_lang_String_Ljava_lang_String_Handler")]
+			public virtual unsafe void Validate (string p0, string p1)
+			{
+				if (id_validate_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_validate_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "validate", "(Ljava/lang/String;Ljava/lang/String;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_validate_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='co.valmelia.sdk']/class[@name='RaveSettings$RaveServerDomainValidator']"
@@ -1315,6 +1345,21 @@ namespace CO.Valmelia.Sdk
 				__this.Validate (p0, p1);
 			}
 #pragma warning restore 0169
+
+			[Register ("validate", "(Ljava/lang/String;Ljava/lang/String;)V", "GetValidate_Ljava_lang_String_Ljava_lang_String_Handler")]
+			public virtual unsafe void Validate (string p0, string p1)
+			{
+				if (id_validate_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_validate_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "validate", "(Ljava/lang/String;Ljava/lang/String;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_validate_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='co.valmelia.sdk']/class[@name='RaveSettings$RaveSetting']"
@@ -1700,6 +1745,21 @@ namespace CO.Valmelia.Sdk
 				__this.OnSettingChanged (p0, p1);
 			}
 #pragma warning restore 0169
+
+			[Register ("onSettingChanged", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnSettingChanged_Ljava_lang_String_Ljava_lang_String_Handler")]
+			public virtual unsafe void OnSettingChanged (string p0, string p1)
+			{
+				if (id_validate_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_validate_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onSettingChanged", "(Ljava/lang/String;Ljava/lang/String;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_validate_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
 			
 			IntPtr id_onSettingChanged_Ljava_lang_String_Ljava_lang_String_;
 			
@@ -1880,6 +1940,21 @@ namespace CO.Valmelia.Sdk
 				__this.Validate (p0, p1);
 			}
 #pragma warning restore 0169
+
+			[Register ("validate", "(Ljava/lang/String;Ljava/lang/String;)V", "GetValidate_Ljava_lang_String_Ljava_lang_String_Handler")]
+			public virtual unsafe void Validate (string p0, string p1)
+			{
+				if (id_validate_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_validate_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "validate", "(Ljava/lang/String;Ljava/lang/String;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_validate_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
 			
 			IntPtr id_validate_Ljava_lang_String_Ljava_lang_String_;
 			
@@ -1935,6 +2010,21 @@ namespace CO.Valmelia.Sdk
 				__this.Validate (p0, p1);
 			}
 #pragma warning restore 0169
+
+			[Register ("validate", "(Ljava/lang/String;Ljava/lang/String;)V", "GetValidate_Ljava_lang_String_Ljava_lang_String_Handler")]
+			public virtual unsafe void Validate (string p0, string p1)
+			{
+				if (id_validate_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_validate_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "validate", "(Ljava/lang/String;Ljava/lang/String;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_validate_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='co.valmelia.sdk']/class[@name='RaveSettings$SettingType']"
@@ -2091,6 +2181,21 @@ namespace CO.Valmelia.Sdk
 				__this.Validate (p0, p1);
 			}
 #pragma warning restore 0169
+
+			[Register ("validate", "(Ljava/lang/String;Ljava/lang/String;)V", "GetValidate_Ljava_lang_String_Ljava_lang_String_Handler")]
+			public virtual unsafe void Validate (string p0, string p1)
+			{
+				if (id_validate_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_validate_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "validate", "(Ljava/lang/String;Ljava/lang/String;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_validate_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='co.valmelia.sdk']/class[@name='RaveSettings$Twitter']"
@@ -2223,6 +2328,21 @@ namespace CO.Valmelia.Sdk
 				__this.Validate (p0, p1);
 			}
 #pragma warning restore 0169
+
+			[Register ("validate", "(Ljava/lang/String;Ljava/lang/String;)V", "GetValidate_Ljava_lang_String_Ljava_lang_String_Handler")]
+			public virtual unsafe void Validate (string p0, string p1)
+			{
+				if (id_validate_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_validate_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "validate", "(Ljava/lang/String;Ljava/lang/String;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_validate_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='co.valmelia.sdk']/class[@name='RaveSettings$UUIDValidator']"
@@ -2304,6 +2424,21 @@ namespace CO.Valmelia.Sdk
 				__this.Validate (p0, p1);
 			}
 #pragma warning restore 0169
+
+			[Register ("validate", "(Ljava/lang/String;Ljava/lang/String;)V", "GetValidate_Ljava_lang_String_Ljava_lang_String_Handler")]
+			public virtual unsafe void Validate (string p0, string p1)
+			{
+				if (id_validate_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_validate_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "validate", "(Ljava/lang/String;Ljava/lang/String;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_validate_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='co.valmelia.sdk']/class[@name='RaveSettings$UnsupportedSettingValidator']"
@@ -2357,6 +2492,21 @@ namespace CO.Valmelia.Sdk
 				__this.Validate (p0, p1);
 			}
 #pragma warning restore 0169
+
+			[Register ("validate", "(Ljava/lang/String;Ljava/lang/String;)V", "GetValidate_Ljava_lang_String_Ljava_lang_String_Handler")]
+			public virtual unsafe void Validate (string p0, string p1)
+			{
+				if (id_validate_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_validate_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "validate", "(Ljava/lang/String;Ljava/lang/String;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_validate_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='co.valmelia.sdk']/class[@name='RaveSettings$WelcomeBackToast']"

@@ -5,7 +5,6 @@ using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Net.Security;
-using Crashlytics;
 using Lime;
 using Android.Content;
 using Android.Content.PM;

@@ -103,7 +103,7 @@ namespace Match
             FixTitle(true);
         }
 
-        public void SwitchToNextScreenResolution(bool isReversed)
+        public void SwitchToNextScreenResolution(bool isReversed = false)
         {
             int delta = isReversed ? -1 : 1;
             resolutionIdx = (resolutionIdx + delta).Wrap(0, ResolutionPixelValues.Length - 1);

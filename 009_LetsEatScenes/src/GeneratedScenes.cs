@@ -1,7 +1,5 @@
 using Lime;
 using LetsEat;
-using LetsEat.Game;
-using LetsEat.UICommon;
 using LetsEat.Scenes;
 
 namespace LetsEat.Scenes {

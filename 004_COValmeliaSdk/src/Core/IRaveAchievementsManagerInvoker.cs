@@ -153,7 +153,7 @@ namespace CO.Valmelia.Sdk.Core
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The listener reference is borrowed from the Java caller, so ownership stays on the
 			// Java side.
-			global::CO.Valmelia.Sdk.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.UnlockAchievement (p0, p1);
 		}
 
@@ -162,7 +162,7 @@ namespace CO.Valmelia.Sdk.Core
 		/// Asks the Java manager to unlock the achievement with the given key; completion is
 		/// reported through the listener p1 rather than by a return value.
 		/// </summary>
-		public unsafe void UnlockAchievement (string p0, global::CO.Valmelia.Sdk.Core.IRaveCompletionListener p1)
+		public unsafe void UnlockAchievement (string p0, global::CO.Valmelia.Sdk.IRaveCompletionListener p1)
 		{
 			if (id_unlockAchievement_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
 				id_unlockAchievement_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "unlockAchievement", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveCompletionListener;)V");
@@ -184,7 +184,7 @@ namespace CO.Valmelia.Sdk.Core
 		static void n_UpdateAchievements_Lco_ravesocial_sdk_RaveCompletionListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::CO.Valmelia.Sdk.Core.IRaveAchievementsManager __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveAchievementsManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Core.IRaveCompletionListener p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveCompletionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.UpdateAchievements (p0);
 		}
 
@@ -193,7 +193,7 @@ namespace CO.Valmelia.Sdk.Core
 		/// Asks the Java manager to refresh achievements; the listener is passed through as an
 		/// existing Java object, so no temporary reference needs to be freed.
 		/// </summary>
-		public unsafe void UpdateAchievements (global::CO.Valmelia.Sdk.Core.IRaveCompletionListener p0)
+		public unsafe void UpdateAchievements (global::CO.Valmelia.Sdk.IRaveCompletionListener p0)
 		{
 			if (id_updateAchievements_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
 				id_updateAchievements_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateAchievements", "(Lco/ravesocial/sdk/core/RaveCompletionListener;)V");

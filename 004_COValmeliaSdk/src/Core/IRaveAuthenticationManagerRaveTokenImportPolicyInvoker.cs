@@ -79,7 +79,7 @@ namespace CO.Valmelia.Sdk.Core {
 		{
 			global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveTokenImportPolicy __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveTokenImportPolicy> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.PerformPostImportAction (p0, p1);
 		}
 

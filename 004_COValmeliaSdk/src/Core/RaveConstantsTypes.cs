@@ -475,17 +475,6 @@ namespace CO.Valmelia.Sdk.Core
         }
     }
 
-    /// <summary>
-    /// This is the Java callback that receives one result per contact plus an error. C# code can
-    /// implement it directly or subscribe through the event implementor.
-    /// </summary>
-    [Register("co/ravesocial/sdk/core/RaveGiftsManager$RaveContactsGiftResultListener", "", "CO.Ravesocial.Sdk.Core.IRaveGiftsManagerRaveContactsGiftResultListenerInvoker")]
-    public interface IRaveGiftsManagerRaveContactsGiftResultListener : IJavaObject
-    {
-        [Register("onComplete", "(Ljava/util/List;Lco/ravesocial/sdk/RaveException;)V", "GetOnComplete_Ljava_util_List_Lco_ravesocial_sdk_RaveException_Handler:CO.Ravesocial.Sdk.Core.IRaveGiftsManagerRaveContactsGiftResultListenerInvoker, WellaVia")]
-        void OnComplete(IList<RaveGiftsManagerRaveContactGiftResult> p0, RaveException p1);
-    }
-
     [Register("co/ravesocial/sdk/core/RaveGiftsManager$RaveContactsGiftResultListener", DoNotGenerateAcw = true)]
     internal partial class IRaveGiftsManagerRaveContactsGiftResultListenerInvoker : Java.Lang.Object, IRaveGiftsManagerRaveContactsGiftResultListener, IJavaObject, IDisposable
     {
@@ -627,17 +616,6 @@ namespace CO.Valmelia.Sdk.Core
         {
             return value.Handler == null;
         }
-    }
-
-    [Register("co/ravesocial/sdk/core/RaveGiftsManager$RaveGiftAndShareResultListener", "", "CO.Ravesocial.Sdk.Core.IRaveGiftsManagerRaveGiftAndShareResultListenerInvoker")]
-    public interface IRaveGiftsManagerRaveGiftAndShareResultListener : IJavaObject
-    {
-        /// <summary>
-        /// P0 holds the share requests, P1 the per-contact gift results and P2 the exception. Their
-        /// order matches the Java signature, and any of them may be null.
-        /// </summary>
-        [Register("onComplete", "(Ljava/util/List;Ljava/util/List;Lco/ravesocial/sdk/RaveException;)V", "GetOnComplete_Ljava_util_List_Ljava_util_List_Lco_ravesocial_sdk_RaveException_Handler:CO.Ravesocial.Sdk.Core.IRaveGiftsManagerRaveGiftAndShareResultListenerInvoker, WellaVia")]
-        void OnComplete(IList<RaveSharingManagerRaveShareRequest> p0, IList<RaveGiftsManagerRaveContactGiftResult> p1, RaveException p2);
     }
 
     [Register("co/ravesocial/sdk/core/RaveGiftsManager$RaveGiftAndShareResultListener", DoNotGenerateAcw = true)]

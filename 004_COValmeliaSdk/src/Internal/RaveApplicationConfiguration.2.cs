@@ -643,6 +643,14 @@ namespace CO.Valmelia.Sdk.Internal
 			}
 #pragma warning restore 0169
 
+			[Register ("readExternal", "(Ljava/io/ObjectInput;)V", "GetReadExternal_Ljava_io_ObjectInput_Handler")]
+			public virtual unsafe void ReadExternal (global::Java.IO.IObjectInput p0)
+			{
+				if (id_readExternal_Ljava_io_ObjectInput_ == IntPtr.Zero)
+					id_readExternal_Ljava_io_ObjectInput_ = JNIEnv.GetMethodID (class_ref, "readExternal", "(Ljava/io/ObjectInput;)V");
+				JNIEnv.CallVoidMethod (Handle, id_readExternal_Ljava_io_ObjectInput_, new JValue (p0));
+			}
+
 			// Metadata.xml XPath method reference: path="/api/package[@name='co.valmelia.sdk.internal']/class[@name='RaveApplicationConfiguration.ConfigBundle']/method[@name='writeExternal' and count(parameter)=1 and parameter[1][@type='java.io.ObjectOutput']]"
 			static Delegate cb_writeExternal_Ljava_io_ObjectOutput_;
 			static IntPtr id_writeExternal_Ljava_io_ObjectOutput_;
@@ -664,6 +672,14 @@ namespace CO.Valmelia.Sdk.Internal
 				return cb_writeExternal_Ljava_io_ObjectOutput_;
 			}
 #pragma warning restore 0169
+
+			[Register ("writeExternal", "(Ljava/io/ObjectOutput;)V", "GetWriteExternal_Ljava_io_ObjectOutput_Handler")]
+			public virtual unsafe void WriteExternal (global::Java.IO.IObjectOutput p0)
+			{
+				if (id_writeExternal_Ljava_io_ObjectOutput_ == IntPtr.Zero)
+					id_writeExternal_Ljava_io_ObjectOutput_ = JNIEnv.GetMethodID (class_ref, "writeExternal", "(Ljava/io/ObjectOutput;)V");
+				JNIEnv.CallVoidMethod (Handle, id_writeExternal_Ljava_io_ObjectOutput_, new JValue (p0));
+			}
 		}
 	}
 }

@@ -910,7 +910,7 @@ namespace Match.BradeRen {
 
         private string GetGummyDropServiceURL() {
 
-            if (Toolbox.GetExecutionEnvironment() == ExecutionEnvironment.Local) {
+            if (Toolbox.GetExecutionEnvironment() == ExecutionEnvironment.QA) {
                 return "https://f2p-qa.gifting-backend.example/java191";
             } else if (Toolbox.GetExecutionEnvironment() == ExecutionEnvironment.Stage) {
                 return "https://f2p-st.gifting-backend.example/java19";

@@ -554,7 +554,7 @@ namespace CO.Valmelia.Sdk.Core
             CO.Valmelia.Sdk.Core.IRaveLeaderboard __this = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Core.IRaveLeaderboard>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             // The listener handle is borrowed from the Java caller. DoNotTransfer keeps it from
             // being deleted here.
-            CO.Valmelia.Sdk.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Core.IRaveCompletionListener>(native_p1, JniHandleOwnership.DoNotTransfer);
+            CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.IRaveCompletionListener>(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.SubmitScore(p0, p1);
         }
 #pragma warning restore 0169
@@ -563,7 +563,7 @@ namespace CO.Valmelia.Sdk.Core
         /// <summary>
         /// The Java method returns void, so nothing comes back from this call itself.
         /// </summary>
-        public unsafe void SubmitScore(int p0, CO.Valmelia.Sdk.Core.IRaveCompletionListener p1)
+        public unsafe void SubmitScore(int p0, CO.Valmelia.Sdk.IRaveCompletionListener p1)
         {
             if (id_submitScore_ILco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
                 id_submitScore_ILco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID(class_ref, "submitScore", "(ILco/valmelia/sdk/RaveCompletionListener;)V");
@@ -590,7 +590,7 @@ namespace CO.Valmelia.Sdk.Core
         static void n_UpdateFriendsScores_IILco_valmelia_sdk_RaveCompletionListener_(IntPtr jnienv, IntPtr native__this, int p0, int p1, IntPtr native_p2)
         {
             CO.Valmelia.Sdk.Core.IRaveLeaderboard __this = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Core.IRaveLeaderboard>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            CO.Valmelia.Sdk.Core.IRaveCompletionListener p2 = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Core.IRaveCompletionListener>(native_p2, JniHandleOwnership.DoNotTransfer);
+            CO.Valmelia.Sdk.IRaveCompletionListener p2 = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.IRaveCompletionListener>(native_p2, JniHandleOwnership.DoNotTransfer);
             __this.UpdateFriendsScores(p0, p1, p2);
         }
 #pragma warning restore 0169
@@ -599,7 +599,7 @@ namespace CO.Valmelia.Sdk.Core
         /// <summary>
         /// Void call. Completion is signalled through p2 rather than through a return value.
         /// </summary>
-        public unsafe void UpdateFriendsScores(int p0, int p1, CO.Valmelia.Sdk.Core.IRaveCompletionListener p2)
+        public unsafe void UpdateFriendsScores(int p0, int p1, CO.Valmelia.Sdk.IRaveCompletionListener p2)
         {
             if (id_updateFriendsScores_IILco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
                 id_updateFriendsScores_IILco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID(class_ref, "updateFriendsScores", "(IILco/valmelia/sdk/RaveCompletionListener;)V");
@@ -624,7 +624,7 @@ namespace CO.Valmelia.Sdk.Core
         static void n_UpdateGlobalScores_IILco_valmelia_sdk_RaveCompletionListener_(IntPtr jnienv, IntPtr native__this, int p0, int p1, IntPtr native_p2)
         {
             CO.Valmelia.Sdk.Core.IRaveLeaderboard __this = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Core.IRaveLeaderboard>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            CO.Valmelia.Sdk.Core.IRaveCompletionListener p2 = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Core.IRaveCompletionListener>(native_p2, JniHandleOwnership.DoNotTransfer);
+            CO.Valmelia.Sdk.IRaveCompletionListener p2 = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.IRaveCompletionListener>(native_p2, JniHandleOwnership.DoNotTransfer);
             __this.UpdateGlobalScores(p0, p1, p2);
         }
 #pragma warning restore 0169
@@ -633,7 +633,7 @@ namespace CO.Valmelia.Sdk.Core
         /// <summary>
         /// Same layout as UpdateFriendsScores: two ints, then the listener.
         /// </summary>
-        public unsafe void UpdateGlobalScores(int p0, int p1, CO.Valmelia.Sdk.Core.IRaveCompletionListener p2)
+        public unsafe void UpdateGlobalScores(int p0, int p1, CO.Valmelia.Sdk.IRaveCompletionListener p2)
         {
             if (id_updateGlobalScores_IILco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
                 id_updateGlobalScores_IILco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID(class_ref, "updateGlobalScores", "(IILco/valmelia/sdk/RaveCompletionListener;)V");
@@ -657,7 +657,7 @@ namespace CO.Valmelia.Sdk.Core
         static void n_UpdateMyFriendsScores_ILco_valmelia_sdk_RaveCompletionListener_(IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
         {
             CO.Valmelia.Sdk.Core.IRaveLeaderboard __this = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Core.IRaveLeaderboard>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            CO.Valmelia.Sdk.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Core.IRaveCompletionListener>(native_p1, JniHandleOwnership.DoNotTransfer);
+            CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.IRaveCompletionListener>(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.UpdateMyFriendsScores(p0, p1);
         }
 #pragma warning restore 0169
@@ -666,7 +666,7 @@ namespace CO.Valmelia.Sdk.Core
         /// <summary>
         /// One int plus the listener, so two slots.
         /// </summary>
-        public unsafe void UpdateMyFriendsScores(int p0, CO.Valmelia.Sdk.Core.IRaveCompletionListener p1)
+        public unsafe void UpdateMyFriendsScores(int p0, CO.Valmelia.Sdk.IRaveCompletionListener p1)
         {
             if (id_updateMyFriendsScores_ILco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
                 id_updateMyFriendsScores_ILco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID(class_ref, "updateMyFriendsScores", "(ILco/valmelia/sdk/RaveCompletionListener;)V");
@@ -688,7 +688,7 @@ namespace CO.Valmelia.Sdk.Core
         static void n_UpdateMyFriendsScoresAdjacent_ILco_valmelia_sdk_RaveCompletionListener_(IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
         {
             CO.Valmelia.Sdk.Core.IRaveLeaderboard __this = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Core.IRaveLeaderboard>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            CO.Valmelia.Sdk.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Core.IRaveCompletionListener>(native_p1, JniHandleOwnership.DoNotTransfer);
+            CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.IRaveCompletionListener>(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.UpdateMyFriendsScoresAdjacent(p0, p1);
         }
 #pragma warning restore 0169
@@ -698,7 +698,7 @@ namespace CO.Valmelia.Sdk.Core
         /// One int plus the listener. The Java method name is the only difference from
         /// UpdateMyFriendsScores.
         /// </summary>
-        public unsafe void UpdateMyFriendsScoresAdjacent(int p0, CO.Valmelia.Sdk.Core.IRaveCompletionListener p1)
+        public unsafe void UpdateMyFriendsScoresAdjacent(int p0, CO.Valmelia.Sdk.IRaveCompletionListener p1)
         {
             if (id_updateMyFriendsScoresAdjacent_ILco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
                 id_updateMyFriendsScoresAdjacent_ILco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID(class_ref, "updateMyFriendsScoresAdjacent", "(ILco/valmelia/sdk/RaveCompletionListener;)V");
@@ -720,7 +720,7 @@ namespace CO.Valmelia.Sdk.Core
         static void n_UpdateMyGlobalScores_ILco_valmelia_sdk_RaveCompletionListener_(IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
         {
             CO.Valmelia.Sdk.Core.IRaveLeaderboard __this = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Core.IRaveLeaderboard>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            CO.Valmelia.Sdk.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Core.IRaveCompletionListener>(native_p1, JniHandleOwnership.DoNotTransfer);
+            CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.IRaveCompletionListener>(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.UpdateMyGlobalScores(p0, p1);
         }
 #pragma warning restore 0169
@@ -729,7 +729,7 @@ namespace CO.Valmelia.Sdk.Core
         /// <summary>
         /// One int plus the listener, forwarded as a void call.
         /// </summary>
-        public unsafe void UpdateMyGlobalScores(int p0, CO.Valmelia.Sdk.Core.IRaveCompletionListener p1)
+        public unsafe void UpdateMyGlobalScores(int p0, CO.Valmelia.Sdk.IRaveCompletionListener p1)
         {
             if (id_updateMyGlobalScores_ILco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
                 id_updateMyGlobalScores_ILco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID(class_ref, "updateMyGlobalScores", "(ILco/valmelia/sdk/RaveCompletionListener;)V");
@@ -751,7 +751,7 @@ namespace CO.Valmelia.Sdk.Core
         static void n_UpdateMyGlobalScoresAdjacent_ILco_valmelia_sdk_RaveCompletionListener_(IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
         {
             CO.Valmelia.Sdk.Core.IRaveLeaderboard __this = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Core.IRaveLeaderboard>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            CO.Valmelia.Sdk.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Core.IRaveCompletionListener>(native_p1, JniHandleOwnership.DoNotTransfer);
+            CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.IRaveCompletionListener>(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.UpdateMyGlobalScoresAdjacent(p0, p1);
         }
 #pragma warning restore 0169
@@ -761,7 +761,7 @@ namespace CO.Valmelia.Sdk.Core
         /// One int plus the listener. Adding a parameter would mean changing the descriptor, the
         /// stackalloc size and the slot indices together.
         /// </summary>
-        public unsafe void UpdateMyGlobalScoresAdjacent(int p0, CO.Valmelia.Sdk.Core.IRaveCompletionListener p1)
+        public unsafe void UpdateMyGlobalScoresAdjacent(int p0, CO.Valmelia.Sdk.IRaveCompletionListener p1)
         {
             if (id_updateMyGlobalScoresAdjacent_ILco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
                 id_updateMyGlobalScoresAdjacent_ILco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID(class_ref, "updateMyGlobalScoresAdjacent", "(ILco/valmelia/sdk/RaveCompletionListener;)V");

@@ -8,7 +8,7 @@ namespace Com.Syravo.Sdk.Support
     
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.syravo.sdk.support']/interface[@name='SupportMvp.Presenter']"
 	[Register ("com/syravo/sdk/support/SupportMvp$Presenter", "", "Com.Syravo.Sdk.Support.ISupportMvpPresenterInvoker")]
-	public partial interface ISupportMvpPresenter : global::Java.Interop.IJavaObject {
+	public partial interface ISupportMvpPresenter : global::Android.Runtime.IJavaObject {
 
 		/// <summary>
 		/// <para>Initialize the <c>Presenter</c> with configuration properties given in the Activity initialization <c>Bundle</c>.</para>
@@ -361,7 +361,7 @@ namespace Com.Syravo.Sdk.Support
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.syravo.sdk.support']/interface[@name='SupportMvp.View']"
 	[Register ("com/syravo/sdk/support/SupportMvp$View", "", "Com.Syravo.Sdk.Support.ISupportMvpViewInvoker")]
-	public partial interface ISupportMvpView : global::Java.Interop.IJavaObject {
+	public partial interface ISupportMvpView : global::Android.Runtime.IJavaObject {
 
 		/// <summary>
 		/// <para>Retrieve the view context.</para>
@@ -821,7 +821,7 @@ namespace Com.Syravo.Sdk.Support
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.syravo.sdk.support']/interface[@name='SupportMvp']"
 	[Register ("com/syravo/sdk/support/SupportMvp", "", "Com.Syravo.Sdk.Support.ISupportMvpInvoker")]
-	public partial interface ISupportMvp : global::Java.Interop.IJavaObject {
+	public partial interface ISupportMvp : global::Android.Runtime.IJavaObject {
 	}
 
 	/// <summary>

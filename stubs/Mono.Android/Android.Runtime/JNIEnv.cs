@@ -59,6 +59,13 @@ namespace Android.Runtime
 			}
 		}
 
+		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle)
+		{
+			if (cachedJniClassHandle == IntPtr.Zero)
+				cachedJniClassHandle = FindClass (classname);
+			return cachedJniClassHandle;
+		}
+
 		public static IntPtr FindClass (Type type)
 		{
 			return FindClass (GetJniName (type));

@@ -55,6 +55,11 @@ namespace Android.Runtime
 		{
 			return CollectionHandles.ToHandle (items);
 		}
+
+		// There is no JVM list behind a wrapper here, so there is nothing to cut loose.
+		public static void SetJniHandleInvalid (IList<T> items)
+		{
+		}
 	}
 
 	public class JavaCollection : ArrayList

@@ -34,7 +34,7 @@ namespace Android.Runtime
 		public bool Conditional;
 	}
 
-	[AttributeUsage (AttributeTargets.Enum)]
+	[AttributeUsage (AttributeTargets.Enum | AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
 	public sealed class GeneratedEnumAttribute : Attribute
 	{
 	}

@@ -117,10 +117,21 @@ namespace Java.Lang
 			string name = type.IsGenericType ? type.GetGenericTypeDefinition ().FullName : type.FullName;
 			int tick = name.IndexOf ('`');
 			string invokerName = tick < 0 ? name + "Invoker" : name.Substring (0, tick) + "Invoker" + name.Substring (tick);
-			Type invoker = type.Assembly.GetType (invokerName);
+			Type invoker = type.Assembly.GetType (invokerName) ?? FindLoadedType (invokerName);
 			if (invoker != null && invoker.IsGenericTypeDefinition)
 				invoker = invoker.MakeGenericType (type.GetGenericArguments ());
 			return invoker;
+		}
+
+		// A stand-in's interface may have its invoker in the part that binds it, another assembly.
+		static Type FindLoadedType (string fullName)
+		{
+			foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies ()) {
+				Type found = assembly.GetType (fullName);
+				if (found != null)
+					return found;
+			}
+			return null;
 		}
 
 		public override string ToString ()

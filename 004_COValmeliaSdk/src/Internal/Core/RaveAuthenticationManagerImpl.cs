@@ -367,7 +367,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			// GetObject yields the existing managed peer when the Java object has one, otherwise a
 			// new wrapper. DoNotTransfer leaves the reference with the Java caller.
 			global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p2 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p2 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.AcquireToken (p0, p1, p2);
 		}
 #pragma warning restore 0169
@@ -390,7 +390,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.AttemptCreateSession (p0, p1);
 		}
 #pragma warning restore 0169
@@ -413,7 +413,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p2 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p2 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.AttemptCreateSessionWithRegisterFallback (p0, p1, p2);
 		}
 #pragma warning restore 0169
@@ -435,7 +435,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.AttemptRegisterNewUser (p0, p1);
 		}
 #pragma warning restore 0169
@@ -511,7 +511,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		static void n_CheckCrossAppLogin_Lco_valmelia_sdk_RaveCompletionListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.CheckCrossAppLogin (p0);
 		}
 #pragma warning restore 0169
@@ -556,7 +556,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.ConnectTo (p0, p1);
 		}
 #pragma warning restore 0169
@@ -580,7 +580,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveConflictResolutionPolicy p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveConflictResolutionPolicy> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p2 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p2 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.ConnectTo (p0, p1, p2);
 		}
 #pragma warning restore 0169
@@ -603,7 +603,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p2 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p2 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p2, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.CreatePostConnectAction (p0, p1, p2));
 			return __ret;
 		}
@@ -627,7 +627,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p2 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p2 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p2, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.CreatePostLoginAction (p0, p1, p2));
 			return __ret;
 		}
@@ -668,7 +668,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		static void n_DidNetworkChange_Lco_valmelia_sdk_RaveCompletionListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.DidNetworkChange (p0);
 		}
 #pragma warning restore 0169
@@ -690,7 +690,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.DisconnectFrom (p0, p1);
 		}
 #pragma warning restore 0169
@@ -776,7 +776,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.ForceConnectTo (p0, p1);
 		}
 #pragma warning restore 0169
@@ -887,7 +887,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		static void n_InvalidSID_Lco_valmelia_sdk_RaveCompletionListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.InvalidSID (p0);
 		}
 #pragma warning restore 0169
@@ -930,7 +930,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		static void n_LogOut_Lco_valmelia_sdk_RaveCompletionListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.LogOut (p0);
 		}
 #pragma warning restore 0169
@@ -952,7 +952,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.LoginAsGuest (p0, p1);
 		}
 #pragma warning restore 0169
@@ -975,7 +975,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.LoginWith (p0, p1);
 		}
 #pragma warning restore 0169
@@ -997,7 +997,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.MergeAccountWith (p0, p1);
 		}
 #pragma warning restore 0169
@@ -1018,7 +1018,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		static void n_OnStart_Lco_valmelia_sdk_RaveCompletionListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnStart (p0);
 		}
 #pragma warning restore 0169
@@ -1040,7 +1040,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::CO.Valmelia.Sdk.Internal.Dao.User p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Dao.User> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.OnUserUpdated (p0, p1);
 		}
 #pragma warning restore 0169
@@ -1105,7 +1105,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.RegisterDeviceId (p0, p1);
 		}
 #pragma warning restore 0169
@@ -1320,7 +1320,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		static void n_SetLoginSystemRunListener_Lco_valmelia_sdk_RaveCompletionListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.IRaveCompletionListener p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetLoginSystemRunListener (p0);
 		}
 #pragma warning restore 0169
@@ -1389,7 +1389,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 				// new implementor is created and handed to Java through SetLoginSystemRunListener.
 				// Later subscriptions only add to that implementor's Handler, so Java is not
 				// called again.
-				global::Java.Interop.EventHelper.AddEventHandler<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener, global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListenerImplementor> (
+				global::Java.Interop.EventHelper.AddEventHandler<global::CO.Valmelia.Sdk.IRaveCompletionListener, global::CO.Valmelia.Sdk.IRaveCompletionListenerImplementor> (
 						ref weak_implementor_SetLoginSystemRunListener,
 						__CreateIRaveCompletionListenerImplementor,
 						SetLoginSystemRunListener,
@@ -1399,9 +1399,9 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 				// Detaches the handler from the shared implementor. Once __IsEmpty reports that no
 				// handlers remain, the Java listener is cleared with null, so Java stops calling
 				// an implementor that has no subscribers.
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListener, global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListenerImplementor> (
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::CO.Valmelia.Sdk.IRaveCompletionListener, global::CO.Valmelia.Sdk.IRaveCompletionListenerImplementor> (
 						ref weak_implementor_SetLoginSystemRunListener, 
-						global::CO.Valmelia.Sdk.Internal.Core.IRaveCompletionListenerImplementor.__IsEmpty,
+						global::CO.Valmelia.Sdk.IRaveCompletionListenerImplementor.__IsEmpty,
 						__v => SetLoginSystemRunListener (null),
 						(__h) => __h.Handler -= value);
 			}

@@ -346,13 +346,18 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 #pragma warning restore 0169
 
 		/// <summary>
-		/// OnRaveInit is abstract, so every managed subclass must implement it. Java reaches the
-		/// override through the registered handler, which is why this declaration has no JNI body.
+		/// OnRaveInit is abstract in Java; the bound subclasses do not override it here, so it calls
+		/// the Java implementation, and Java reaches a managed override through the registered handler.
 		/// </summary>
 		static IntPtr id_onRaveInit_Lco_ravesocial_sdk_RaveCompletionListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.ravesocial.sdk.internal.core']/class[@name='RaveCoreSupport']/method[@name='onRaveInit' and count(parameter)=1 and parameter[1][@type='co.ravesocial.sdk.RaveCompletionListener']]"
 		[Register ("onRaveInit", "(Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetOnRaveInit_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
-		protected abstract unsafe void OnRaveInit (global::CO.Valmelia.Sdk.IRaveCompletionListener p0);
+		public virtual unsafe void OnRaveInit (global::CO.Valmelia.Sdk.IRaveCompletionListener p0)
+		{
+			if (id_onRaveInit_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_onRaveInit_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "onRaveInit", "(Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onRaveInit_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
 
 		static Delegate cb_parseIntoCurrentUser_Lorg_json_JSONObject_;
 #pragma warning disable 0169

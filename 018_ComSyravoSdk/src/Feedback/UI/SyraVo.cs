@@ -202,6 +202,9 @@ namespace Com.Syravo.Sdk.Rating
 	}
 }
 
+// A repeat of ISupportMvpPresenter and ISupportMvpView, which Support/SupportMvpPresenter.cs
+// declares with their invokers; left out of the build so that each interface stands once.
+#if SYRAVO_SUPPORT_MVP_REPEAT
 namespace Com.Syravo.Sdk.Support
 {
 	[Register ("com/syravo/sdk/support/SupportMvp$Presenter", "", "Com.Syravo.Sdk.Support.ISupportMvpPresenterInvoker")]
@@ -274,6 +277,7 @@ namespace Com.Syravo.Sdk.Support
 		void ShowRequestList ();
 	}
 }
+#endif
 
 namespace Com.Syravo.Sdk.UI
 {

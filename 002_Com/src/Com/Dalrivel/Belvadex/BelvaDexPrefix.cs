@@ -426,7 +426,7 @@ namespace Com.Dalrivel.Belvadex
 						global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				// Runs the Java constructor after the handle is set, so anything the constructor
 				// calls back can already reach this wrapper.
-				Android.Runtime.JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {
 			}
 		}

@@ -68,7 +68,7 @@ namespace Com.Dalrivel.Belvadex
 						global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				// Creation is split in two so the handle is attached before the Java constructor
 				// runs, letting callbacks made during construction find this wrapper.
-				Android.Runtime.JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {
 			}
 		}

@@ -3,15 +3,12 @@ using System.Collections.Generic;
 
 using Android.App;
 using Android.Content;
-using Android.Content.PM;
 using Android.Content.Res;
 using Android.Database;
 using Android.Widget;
 using Android.OS;
 using Android.Runtime;
-using Android.Text;
 using Android.Views;
-using Android.Views.Animations;
 using Java.IO;
 using Java.Lang;
 using Orientation = Com.Zenteza.Publisher.Orientation;
@@ -190,6 +187,20 @@ namespace Com.Zenteza.Publisher {
 				} finally {
 				}
 			}
+			[Register ("setBackButtonImmediatelyEnabled", "(Z)V", "GetSetBackButtonImmediatelyEnabled_ZHandler")]
+			set {
+				if (id_setBackButtonImmediatelyEnabled_Z == IntPtr.Zero)
+					id_setBackButtonImmediatelyEnabled_Z = JNIEnv.GetMethodID (class_ref, "setBackButtonImmediatelyEnabled", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setBackButtonImmediatelyEnabled_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBackButtonImmediatelyEnabled", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -252,6 +263,22 @@ namespace Com.Zenteza.Publisher {
 				} finally {
 				}
 			}
+			[Register ("setExtra1", "(Ljava/lang/String;)V", "GetSetExtra1_Ljava_lang_String_Handler")]
+			set {
+				if (id_setExtra1_Ljava_lang_String_ == IntPtr.Zero)
+					id_setExtra1_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setExtra1", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExtra1_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtra1", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -302,6 +329,22 @@ namespace Com.Zenteza.Publisher {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getExtra2", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setExtra2", "(Ljava/lang/String;)V", "GetSetExtra2_Ljava_lang_String_Handler")]
+			set {
+				if (id_setExtra2_Ljava_lang_String_ == IntPtr.Zero)
+					id_setExtra2_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setExtra2", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExtra2_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtra2", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -356,6 +399,22 @@ namespace Com.Zenteza.Publisher {
 				} finally {
 				}
 			}
+			[Register ("setExtra3", "(Ljava/lang/String;)V", "GetSetExtra3_Ljava_lang_String_Handler")]
+			set {
+				if (id_setExtra3_Ljava_lang_String_ == IntPtr.Zero)
+					id_setExtra3_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setExtra3", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExtra3_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtra3", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -406,6 +465,22 @@ namespace Com.Zenteza.Publisher {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getExtra4", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setExtra4", "(Ljava/lang/String;)V", "GetSetExtra4_Ljava_lang_String_Handler")]
+			set {
+				if (id_setExtra4_Ljava_lang_String_ == IntPtr.Zero)
+					id_setExtra4_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setExtra4", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExtra4_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtra4", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -460,6 +535,22 @@ namespace Com.Zenteza.Publisher {
 				} finally {
 				}
 			}
+			[Register ("setExtra5", "(Ljava/lang/String;)V", "GetSetExtra5_Ljava_lang_String_Handler")]
+			set {
+				if (id_setExtra5_Ljava_lang_String_ == IntPtr.Zero)
+					id_setExtra5_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setExtra5", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExtra5_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtra5", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -510,6 +601,22 @@ namespace Com.Zenteza.Publisher {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getExtra6", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setExtra6", "(Ljava/lang/String;)V", "GetSetExtra6_Ljava_lang_String_Handler")]
+			set {
+				if (id_setExtra6_Ljava_lang_String_ == IntPtr.Zero)
+					id_setExtra6_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setExtra6", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExtra6_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtra6", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -564,6 +671,22 @@ namespace Com.Zenteza.Publisher {
 				} finally {
 				}
 			}
+			[Register ("setExtra7", "(Ljava/lang/String;)V", "GetSetExtra7_Ljava_lang_String_Handler")]
+			set {
+				if (id_setExtra7_Ljava_lang_String_ == IntPtr.Zero)
+					id_setExtra7_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setExtra7", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExtra7_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtra7", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -614,6 +737,22 @@ namespace Com.Zenteza.Publisher {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getExtra8", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setExtra8", "(Ljava/lang/String;)V", "GetSetExtra8_Ljava_lang_String_Handler")]
+			set {
+				if (id_setExtra8_Ljava_lang_String_ == IntPtr.Zero)
+					id_setExtra8_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setExtra8", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExtra8_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtra8", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -721,6 +860,20 @@ namespace Com.Zenteza.Publisher {
 				} finally {
 				}
 			}
+			[Register ("setImmersiveMode", "(Z)V", "GetSetImmersiveMode_ZHandler")]
+			set {
+				if (id_setImmersiveMode_Z == IntPtr.Zero)
+					id_setImmersiveMode_Z = JNIEnv.GetMethodID (class_ref, "setImmersiveMode", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setImmersiveMode_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImmersiveMode", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -776,6 +929,20 @@ namespace Com.Zenteza.Publisher {
 						return JNIEnv.CallBooleanMethod (Handle, id_isIncentivized);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isIncentivized", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setIncentivized", "(Z)V", "GetSetIncentivized_ZHandler")]
+			set {
+				if (id_setIncentivized_Z == IntPtr.Zero)
+					id_setIncentivized_Z = JNIEnv.GetMethodID (class_ref, "setIncentivized", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setIncentivized_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIncentivized", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -835,6 +1002,22 @@ namespace Com.Zenteza.Publisher {
 				} finally {
 				}
 			}
+			[Register ("setIncentivizedCancelDialogBodyText", "(Ljava/lang/String;)V", "GetSetIncentivizedCancelDialogBodyText_Ljava_lang_String_Handler")]
+			set {
+				if (id_setIncentivizedCancelDialogBodyText_Ljava_lang_String_ == IntPtr.Zero)
+					id_setIncentivizedCancelDialogBodyText_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setIncentivizedCancelDialogBodyText", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setIncentivizedCancelDialogBodyText_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIncentivizedCancelDialogBodyText", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -885,6 +1068,22 @@ namespace Com.Zenteza.Publisher {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getIncentivizedCancelDialogCloseButtonText", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setIncentivizedCancelDialogCloseButtonText", "(Ljava/lang/String;)V", "GetSetIncentivizedCancelDialogCloseButtonText_Ljava_lang_String_Handler")]
+			set {
+				if (id_setIncentivizedCancelDialogCloseButtonText_Ljava_lang_String_ == IntPtr.Zero)
+					id_setIncentivizedCancelDialogCloseButtonText_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setIncentivizedCancelDialogCloseButtonText", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setIncentivizedCancelDialogCloseButtonText_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIncentivizedCancelDialogCloseButtonText", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -939,6 +1138,22 @@ namespace Com.Zenteza.Publisher {
 				} finally {
 				}
 			}
+			[Register ("setIncentivizedCancelDialogKeepWatchingButtonText", "(Ljava/lang/String;)V", "GetSetIncentivizedCancelDialogKeepWatchingButtonText_Ljava_lang_String_Handler")]
+			set {
+				if (id_setIncentivizedCancelDialogKeepWatchingButtonText_Ljava_lang_String_ == IntPtr.Zero)
+					id_setIncentivizedCancelDialogKeepWatchingButtonText_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setIncentivizedCancelDialogKeepWatchingButtonText", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setIncentivizedCancelDialogKeepWatchingButtonText_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIncentivizedCancelDialogKeepWatchingButtonText", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -989,6 +1204,22 @@ namespace Com.Zenteza.Publisher {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getIncentivizedCancelDialogTitle", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setIncentivizedCancelDialogTitle", "(Ljava/lang/String;)V", "GetSetIncentivizedCancelDialogTitle_Ljava_lang_String_Handler")]
+			set {
+				if (id_setIncentivizedCancelDialogTitle_Ljava_lang_String_ == IntPtr.Zero)
+					id_setIncentivizedCancelDialogTitle_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setIncentivizedCancelDialogTitle", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setIncentivizedCancelDialogTitle_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIncentivizedCancelDialogTitle", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -1047,6 +1278,22 @@ namespace Com.Zenteza.Publisher {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getIncentivizedUserId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setIncentivizedUserId", "(Ljava/lang/String;)V", "GetSetIncentivizedUserId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setIncentivizedUserId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setIncentivizedUserId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setIncentivizedUserId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setIncentivizedUserId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIncentivizedUserId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -1112,6 +1359,20 @@ namespace Com.Zenteza.Publisher {
 				} finally {
 				}
 			}
+			[Register ("setOrientation", "(Lcom/zenteza/publisher/Orientation;)V", "GetSetOrientation_Lcom_zenteza_publisher_Orientation_Handler")]
+			set {
+				if (id_setOrientation_Lcom_zenteza_publisher_Orientation_ == IntPtr.Zero)
+					id_setOrientation_Lcom_zenteza_publisher_Orientation_ = JNIEnv.GetMethodID (class_ref, "setOrientation", "(Lcom/zenteza/publisher/Orientation;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setOrientation_Lcom_zenteza_publisher_Orientation_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOrientation", "(Lcom/zenteza/publisher/Orientation;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -1174,6 +1435,22 @@ namespace Com.Zenteza.Publisher {
 				} finally {
 				}
 			}
+			[Register ("setPlacement", "(Ljava/lang/String;)V", "GetSetPlacement_Ljava_lang_String_Handler")]
+			set {
+				if (id_setPlacement_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPlacement_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPlacement", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPlacement_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPlacement", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -1229,6 +1506,20 @@ namespace Com.Zenteza.Publisher {
 						return JNIEnv.CallBooleanMethod (Handle, id_isSoundEnabled);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isSoundEnabled", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setSoundEnabled", "(Z)V", "GetSetSoundEnabled_ZHandler")]
+			set {
+				if (id_setSoundEnabled_Z == IntPtr.Zero)
+					id_setSoundEnabled_Z = JNIEnv.GetMethodID (class_ref, "setSoundEnabled", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSoundEnabled_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSoundEnabled", "(Z)V"), __args);
 				} finally {
 				}
 			}

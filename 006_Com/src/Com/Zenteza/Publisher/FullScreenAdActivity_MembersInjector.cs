@@ -32,6 +32,15 @@ namespace Com.Zenteza.Publisher {
 		}
 
 		static IntPtr id_injectMembers_Lcom_zenteza_publisher_FullScreenAdActivity_;
+		[Register ("injectMembers", "(Lcom/zenteza/publisher/FullScreenAdActivity;)V", "")]
+		public unsafe void InjectMembers (global::Com.Zenteza.Publisher.FullScreenAdActivity p0)
+		{
+			if (id_injectMembers_Lcom_zenteza_publisher_FullScreenAdActivity_ == IntPtr.Zero)
+				id_injectMembers_Lcom_zenteza_publisher_FullScreenAdActivity_ = JNIEnv.GetMethodID (class_ref, "injectMembers", "(Lcom/zenteza/publisher/FullScreenAdActivity;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_injectMembers_Lcom_zenteza_publisher_FullScreenAdActivity_, __args);
+		}
 
 		// This method is implemented to satisfy the requirements of the implemented interface 'Dagger.IMembersInjector'.
 		void global::Dagger.IMembersInjector.InjectMembers (global::Java.Lang.Object p0)

@@ -35,6 +35,15 @@ namespace Com.Zenteza.Publisher {
 		static IntPtr id_injectDemographic_Lcom_zenteza_publisher_ZentezaPubBase_Ljavax_inject_Provider_;
 		static IntPtr id_injectGlobalAdConfig_Lcom_zenteza_publisher_ZentezaPubBase_Ljavax_inject_Provider_;
 		static IntPtr id_injectMembers_Lcom_zenteza_publisher_ZentezaPubBase_;
+		[Register ("injectMembers", "(Lcom/zenteza/publisher/ZentezaPubBase;)V", "")]
+		public unsafe void InjectMembers (global::Com.Zenteza.Publisher.ZentezaPubBase p0)
+		{
+			if (id_injectMembers_Lcom_zenteza_publisher_ZentezaPubBase_ == IntPtr.Zero)
+				id_injectMembers_Lcom_zenteza_publisher_ZentezaPubBase_ = JNIEnv.GetMethodID (class_ref, "injectMembers", "(Lcom/zenteza/publisher/ZentezaPubBase;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_injectMembers_Lcom_zenteza_publisher_ZentezaPubBase_, __args);
+		}
 
 		// This method is implemented to satisfy the requirements of the implemented interface 'Dagger.IMembersInjector'.
 		void global::Dagger.IMembersInjector.InjectMembers (global::Java.Lang.Object p0)

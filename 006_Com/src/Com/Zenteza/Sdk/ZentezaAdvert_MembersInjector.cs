@@ -32,6 +32,15 @@ namespace Com.Zenteza.Sdk {
 		/// Declared but not used in this file.
 		/// </summary>
 		static IntPtr id_injectMembers_Lcom_zenteza_sdk_ZentezaAdvert_;
+		[Register ("injectMembers", "(Lcom/zenteza/sdk/ZentezaAdvert;)V", "")]
+		public unsafe void InjectMembers (global::Com.Zenteza.Sdk.ZentezaAdvert p0)
+		{
+			if (id_injectMembers_Lcom_zenteza_sdk_ZentezaAdvert_ == IntPtr.Zero)
+				id_injectMembers_Lcom_zenteza_sdk_ZentezaAdvert_ = JNIEnv.GetMethodID (class_ref, "injectMembers", "(Lcom/zenteza/sdk/ZentezaAdvert;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_injectMembers_Lcom_zenteza_sdk_ZentezaAdvert_, __args);
+		}
 
 		// This method is implemented to satisfy the requirements of the implemented interface 'Dagger.IMembersInjector'.
 		void global::Dagger.IMembersInjector.InjectMembers (global::Java.Lang.Object p0)

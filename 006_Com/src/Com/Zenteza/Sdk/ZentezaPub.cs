@@ -48,6 +48,16 @@ namespace Com.Zenteza.Sdk {
 		static IntPtr id_setEventListener_Lcom_zenteza_sdk_ZentezaPub_EventListener_;
 		static IntPtr id_setIncentivizedBackButtonEnabled_Z;
 
+		[Register ("setEventListener", "(Lcom/zenteza/sdk/ZentezaPub$EventListener;)V", "")]
+		public static unsafe void SetEventListener (global::Com.Zenteza.Sdk.ZentezaPub.IEventListener p0)
+		{
+			if (id_setEventListener_Lcom_zenteza_sdk_ZentezaPub_EventListener_ == IntPtr.Zero)
+				id_setEventListener_Lcom_zenteza_sdk_ZentezaPub_EventListener_ = JNIEnv.GetStaticMethodID (class_ref, "setEventListener", "(Lcom/zenteza/sdk/ZentezaPub$EventListener;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallStaticVoidMethod (class_ref, id_setEventListener_Lcom_zenteza_sdk_ZentezaPub_EventListener_, __args);
+		}
+
 		static IntPtr id_isVideoAvailable;
 		public static bool IsVideoAvailable {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.sdk']/class[@name='ZentezaPub']/method[@name='isVideoAvailable' and count(parameter)=0]"

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 using Com.Meldevel.Okhttp;
 
 namespace Com.Meldevel.Okhttp {

@@ -135,6 +135,18 @@ namespace Com.Dalriro.Android {
 #pragma warning restore 0169
 
 		static IntPtr id_onCreate_Lcom_dalriro_android_DalriroContext_;
+		[Register ("onCreate", "(Lcom/dalriro/android/DalriroContext;)V", "GetOnCreate_Lcom_dalriro_android_DalriroContext_Handler")]
+		protected virtual unsafe void OnCreate (global::Com.Dalriro.Android.DalriroContext p0)
+		{
+			if (id_onCreate_Lcom_dalriro_android_DalriroContext_ == IntPtr.Zero)
+				id_onCreate_Lcom_dalriro_android_DalriroContext_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Lcom/dalriro/android/DalriroContext;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onCreate_Lcom_dalriro_android_DalriroContext_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreate", "(Lcom/dalriro/android/DalriroContext;)V"), __args);
+		}
 
 		static Delegate cb_onPostCreate_Lcom_dalriro_android_DalriroContext_;
 #pragma warning disable 0169
@@ -156,6 +168,18 @@ namespace Com.Dalriro.Android {
 #pragma warning restore 0169
 
 		static IntPtr id_onPostCreate_Lcom_dalriro_android_DalriroContext_;
+		[Register ("onPostCreate", "(Lcom/dalriro/android/DalriroContext;)V", "GetOnPostCreate_Lcom_dalriro_android_DalriroContext_Handler")]
+		protected virtual unsafe void OnPostCreate (global::Com.Dalriro.Android.DalriroContext p0)
+		{
+			if (id_onPostCreate_Lcom_dalriro_android_DalriroContext_ == IntPtr.Zero)
+				id_onPostCreate_Lcom_dalriro_android_DalriroContext_ = JNIEnv.GetMethodID (class_ref, "onPostCreate", "(Lcom/dalriro/android/DalriroContext;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onPostCreate_Lcom_dalriro_android_DalriroContext_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPostCreate", "(Lcom/dalriro/android/DalriroContext;)V"), __args);
+		}
 
 		static Delegate cb_onResolve_Lcom_dalriro_android_DalriroContext_;
 #pragma warning disable 0169
@@ -276,6 +300,14 @@ namespace Com.Dalriro.Android {
 #pragma warning restore 0169
 
 			IntPtr id_inject_Lcom_dalriro_android_DalriroExtension_;
+			public unsafe void Inject (global::Java.Lang.Object p0)
+			{
+				if (id_inject_Lcom_dalriro_android_DalriroExtension_ == IntPtr.Zero)
+					id_inject_Lcom_dalriro_android_DalriroExtension_ = JNIEnv.GetMethodID (class_ref, "inject", "(Lcom/dalriro/android/DalriroExtension;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_inject_Lcom_dalriro_android_DalriroExtension_, __args);
+			}
 		}
 
 	}

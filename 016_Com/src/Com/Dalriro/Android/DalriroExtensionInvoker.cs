@@ -24,5 +24,14 @@ namespace Com.Dalriro.Android {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalriro.android']/class[@name='DalriroExtension']/method[@name='onResolve' and count(parameter)=1 and parameter[1][@type='com.dalriro.android.DalriroContext']]"
 		static IntPtr id_onResolve_Lcom_dalriro_android_DalriroContext_;
+		[Register ("onResolve", "(Lcom/dalriro/android/DalriroContext;)Lcom/dalriro/android/DalriroExtension$BaseComponent;", "GetOnResolve_Lcom_dalriro_android_DalriroContext_Handler")]
+		protected override unsafe global::Java.Lang.Object OnResolve (global::Com.Dalriro.Android.DalriroContext p0)
+		{
+			if (id_onResolve_Lcom_dalriro_android_DalriroContext_ == IntPtr.Zero)
+				id_onResolve_Lcom_dalriro_android_DalriroContext_ = JNIEnv.GetMethodID (class_ref, "onResolve", "(Lcom/dalriro/android/DalriroContext;)Lcom/dalriro/android/DalriroExtension$BaseComponent;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_onResolve_Lcom_dalriro_android_DalriroContext_, __args), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }

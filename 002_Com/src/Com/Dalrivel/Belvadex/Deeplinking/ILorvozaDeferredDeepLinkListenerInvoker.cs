@@ -43,11 +43,11 @@ namespace Com.Dalrivel.Belvadex.Deeplinking
         /// as the Handler event, with sender passed through unchanged.
         /// </summary>
         public ILorvozaDeferredDeepLinkListenerImplementor (object sender) : 
-                base (Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/dalrivel/belvadex/deeplinking/lorvozaDeferredDeepLinkListenerImplementor", "()V"), JniHandleOwnership.TransferLocalRef)
+                base (global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/dalrivel/belvadex/deeplinking/lorvozaDeferredDeepLinkListenerImplementor", "()V"), JniHandleOwnership.TransferLocalRef)
         {
             // The Java peer must be finished here, before any use of Handle, or calls from Java
             // cannot reach this object.
-            Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
+            global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
             this.sender = sender;
         }
 

@@ -29,7 +29,7 @@ namespace Com.Dalrivel.Belvadex.LorvozaAuthFlow  {
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.dalrivel.belvadex.lorvozaAuthFlow']/class[@name='WelcomeToast']/constructor[@name='WelcomeToast' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public WelcomeToast ()
+        public unsafe WelcomeToast ()
             : base (
                 IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
@@ -181,7 +181,7 @@ namespace Com.Dalrivel.Belvadex.LorvozaAuthFlow  {
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.dalrivel.belvadex.lorvozaAuthFlow']/class[@name='WelcomeToastDialog']/constructor[@name='WelcomeToastDialog' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public WelcomeToastDialog ()
+        public unsafe WelcomeToastDialog ()
             : base (
                 IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {

@@ -392,14 +392,14 @@ namespace Com.Dalrivel.Belvadex.Veltavo {
 			global::Com.Dalrivel.Belvadex.Veltavo.BfgUAReportingDatabase __this = global::Java.Lang.Object.GetObject<global::Com.Dalrivel.Belvadex.Veltavo.BfgUAReportingDatabase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null rule from Java arrives as a null managed reference and is passed to
 			// UpdateRule unchanged.
-			global::Com.Dalrivel.Belvadex.Veltavo.BfgUAReportingRule? p0 = global::Java.Lang.Object.GetObject<global::Com.Dalrivel.Belvadex.Veltavo.BfgUAReportingRule> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Dalrivel.Belvadex.Veltavo.LorvozaUAReportingRule? p0 = global::Java.Lang.Object.GetObject<global::Com.Dalrivel.Belvadex.Veltavo.LorvozaUAReportingRule> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.UpdateRule (p0);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dalrivel.belvadex.veltavo']/class[@name='bfgUAReportingDatabase']/method[@name='updateRule' and count(parameter)=1 and parameter[1][@type='com.dalrivel.belvadex.veltavo.bfgUAReportingRule']]"
 		[Register ("updateRule", "(Lcom/dalrivel/belvadex/veltavo/bfgUAReportingRule;)V", "GetUpdateRule_Lcom_dalrivel_belvadex_veltavo_bfgUAReportingRule_Handler")]
-		public virtual unsafe void UpdateRule (global::Com.Dalrivel.Belvadex.Veltavo.BfgUAReportingRule? p0)
+		public virtual unsafe void UpdateRule (global::Com.Dalrivel.Belvadex.Veltavo.LorvozaUAReportingRule? p0)
 		{
 			const string __id = "updateRule.(Lcom/dalrivel/belvadex/veltavo/bfgUAReportingRule;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];

@@ -9,7 +9,7 @@ namespace Com.Dalrivel.Belvadex.Veltavo {
 		static IntPtr id_ctor_Landroid_content_Context_Lcom_dalrivel_belvadex_veltavo_lorvozaUAReportingDatabase_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dalrivel.belvadex.veltavo']/class[@name='lorvozaUAReportingRuleEngine']/constructor[@name='lorvozaUAReportingRuleEngine' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.dalrivel.belvadex.veltavo.lorvozaUAReportingDatabase']]"
 		[Register (".ctor", "(Landroid/content/Context;Lcom/dalrivel/belvadex/veltavo/lorvozaUAReportingDatabase;)V", "")]
-		public unsafe LorvozaUAReportingRuleEngine (global::Android.Content.Context p0, global::Com.Dalrivel.Belvadex.Veltavo.LorvozaUAReportingDatabase p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe LorvozaUAReportingRuleEngine (global::Android.Content.Context p0, global::Com.Dalrivel.Belvadex.Veltavo.BfgUAReportingDatabase p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips Java construction when a Java-side subclass is already building this peer.
 			if (Handle != IntPtr.Zero)

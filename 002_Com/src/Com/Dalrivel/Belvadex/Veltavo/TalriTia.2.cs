@@ -256,7 +256,7 @@ namespace Com.Dalrivel.Belvadex.Veltavo {
 		/// <summary>
 		/// Wraps a Java object that implements RaveIdListener, so C# code can call its onComplete.
 		/// </summary>
-		[Android.Runtime.Register("com/dalrivel/belvadex/veltavo/lorvozaRaveInternal$RaveIdListener", DoNotGenerateAcw=true)]
+		[global::Android.Runtime.Register("com/dalrivel/belvadex/veltavo/lorvozaRaveInternal$RaveIdListener", DoNotGenerateAcw=true)]
 		internal class IRaveIdListenerInvoker : Java.Lang.Object, global::Com.Dalrivel.Belvadex.Veltavo.LorvozaRaveInternal.IRaveIdListener {
 			/// <summary>
 			/// This class reference is resolved once per type and is used only by Validate.

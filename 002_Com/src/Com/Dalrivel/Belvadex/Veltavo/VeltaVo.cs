@@ -788,7 +788,7 @@ namespace Com.Dalrivel.Belvadex.Veltavo {
 		global::Com.Dalrivel.Belvadex.Veltavo.VeltaVo __this = global::Java.Lang.Object.GetObject<global::Com.Dalrivel.Belvadex.Veltavo.VeltaVo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 		// The parameter object is borrowed from the Java caller. The managed wrapper does not own
 		// its reference.
-		global::Com.Dalrivel.Belvadex.Veltavo.BfgStandardParams p0 = global::Java.Lang.Object.GetObject<global::Com.Dalrivel.Belvadex.Veltavo.BfgStandardParams> (native_p0, JniHandleOwnership.DoNotTransfer);
+		global::Com.Dalrivel.Belvadex.Veltavo.LorvozaStandardParams p0 = global::Java.Lang.Object.GetObject<global::Com.Dalrivel.Belvadex.Veltavo.LorvozaStandardParams> (native_p0, JniHandleOwnership.DoNotTransfer);
 		__this.LogTracking (p0);
 	}
 #pragma warning restore 0169
@@ -796,7 +796,7 @@ namespace Com.Dalrivel.Belvadex.Veltavo {
 	static IntPtr id_logTracking_Lcom_dalrivel_belvadex_veltavo_bfgStandardParams_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.dalrivel.belvadex.veltavo']/class[@name='veltaVo']/method[@name='logTracking' and count(parameter)=1 and parameter[1][@type='bfgStandardParams']]"
 	[Register ("logTracking", "(Lcom/dalrivel/belvadex/veltavo/bfgStandardParams;)V", "GetLogTracking_Lcom_dalrivel_belvadex_veltavo_bfgStandardParams_Handler")]
-	public virtual unsafe void LogTracking (global::Com.Dalrivel.Belvadex.Veltavo.BfgStandardParams p0)
+	public virtual unsafe void LogTracking (global::Com.Dalrivel.Belvadex.Veltavo.LorvozaStandardParams p0)
 	{
 		if (id_logTracking_Lcom_dalrivel_belvadex_veltavo_bfgStandardParams_ == IntPtr.Zero)
 			id_logTracking_Lcom_dalrivel_belvadex_veltavo_bfgStandardParams_ = JNIEnv.GetMethodID (class_ref, "logTracking", "(Lcom/dalrivel/belvadex/veltavo/bfgStandardParams;)V");

@@ -790,7 +790,7 @@ namespace Com.Dalrivel.Belvadex.Zalvelin {
 		/// exists, so no Java class is produced for this type.
 		/// </summary>
 		[Register ("com/dalrivel/belvadex/zalvelin/IabHelper$OnConsumeFinishedListener", DoNotGenerateAcw=true)]
-		internal class IOnConsumeFinishedListenerInvoker : Java.Lang.Object, IOnConsumeFinishedListener, Android.Runtime.IJavaObject, IDisposable {
+		internal class IOnConsumeFinishedListenerInvoker : Java.Lang.Object, IOnConsumeFinishedListener, global::Android.Runtime.IJavaObject, IDisposable {
 			/// <summary>
 			/// This reference is resolved once when the type is initialised. It is used only in
 			/// Validate, to check incoming handles.
@@ -961,7 +961,7 @@ namespace Com.Dalrivel.Belvadex.Zalvelin {
 		/// The same pattern as the single-consume invoker, for the two-list callback.
 		/// </summary>
 		[Register ("com/dalrivel/belvadex/zalvelin/IabHelper$OnConsumeMultiFinishedListener", DoNotGenerateAcw=true)]
-		internal class IOnConsumeMultiFinishedListenerInvoker : Java.Lang.Object, IOnConsumeMultiFinishedListener, Android.Runtime.IJavaObject, IDisposable {
+		internal class IOnConsumeMultiFinishedListenerInvoker : Java.Lang.Object, IOnConsumeMultiFinishedListener, global::Android.Runtime.IJavaObject, IDisposable {
 			static IntPtr java_class_ref = JNIEnv.FindClass ("com/dalrivel/belvadex/zalvelin/IabHelper$OnConsumeMultiFinishedListener");
 
 			private IntPtr class_ref;
@@ -1105,7 +1105,7 @@ namespace Com.Dalrivel.Belvadex.Zalvelin {
 		/// Dispose behave as in the consume invoker.
 		/// </summary>
 		[Register ("com/dalrivel/belvadex/zalvelin/IabHelper$OnIabPurchaseFinishedListener", DoNotGenerateAcw=true)]
-		internal class IOnIabPurchaseFinishedListenerInvoker : Java.Lang.Object, IOnIabPurchaseFinishedListener, Android.Runtime.IJavaObject, IDisposable {
+		internal class IOnIabPurchaseFinishedListenerInvoker : Java.Lang.Object, IOnIabPurchaseFinishedListener, global::Android.Runtime.IJavaObject, IDisposable {
 			static IntPtr java_class_ref = JNIEnv.FindClass ("com/dalrivel/belvadex/zalvelin/IabHelper$OnIabPurchaseFinishedListener");
 
 			private IntPtr class_ref;
@@ -1242,7 +1242,7 @@ namespace Com.Dalrivel.Belvadex.Zalvelin {
 		/// follows the other invokers.
 		/// </summary>
 		[Register ("com/dalrivel/belvadex/zalvelin/IabHelper$OnIabSetupFinishedListener", DoNotGenerateAcw=true)]
-		internal class IOnIabSetupFinishedListenerInvoker : Java.Lang.Object, IOnIabSetupFinishedListener, Android.Runtime.IJavaObject, IDisposable {
+		internal class IOnIabSetupFinishedListenerInvoker : Java.Lang.Object, IOnIabSetupFinishedListener, global::Android.Runtime.IJavaObject, IDisposable {
 			static IntPtr java_class_ref = JNIEnv.FindClass ("com/dalrivel/belvadex/zalvelin/IabHelper$OnIabSetupFinishedListener");
 
 			private IntPtr class_ref;

@@ -5,7 +5,7 @@ namespace Com.Dalrivel.Belvadex.Zalvelin {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.dalrivel.belvadex.zalvelin']/class[@name='lorvozaVerificationAmazon']"
 	[global::Android.Runtime.Register ("com/dalrivel/belvadex/zalvelin/lorvozaVerificationAmazon", DoNotGenerateAcw=true)]
-	public class LorvozaVerificationAmazon : global::Com.Dalrivel.Belvadex.Zalvelin.LorvozaVerification {
+	public class LorvozaVerificationAmazon : global::Com.Dalrivel.Belvadex.Zalvelin.BfgVerification {
 		/// <summary>
 		/// Holds the cached global class reference that FindClass fills on first use. Later reads
 		/// of class_ref reuse it rather than searching again.

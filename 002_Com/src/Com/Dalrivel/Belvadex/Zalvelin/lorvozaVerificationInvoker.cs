@@ -8,7 +8,7 @@ namespace Com.Dalrivel.Belvadex.Zalvelin {
 	/// peer class for this C# type.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/dalrivel/belvadex/zalvelin/lorvozaVerification", DoNotGenerateAcw=true)]
-	internal class LorvozaVerificationInvoker : global::Com.Dalrivel.Belvadex.Zalvelin.LorvozaVerification {
+	internal class LorvozaVerificationInvoker : global::Com.Dalrivel.Belvadex.Zalvelin.BfgVerification {
 
 		static IntPtr id_client_verification_Lcom_dalrivel_belvadex_zalvelin_Purchase_Ljava_lang_String_;
 		static IntPtr id_setup;

@@ -1074,7 +1074,7 @@ namespace Com.Tune.MA.Configuration
 					// StartCreateInstance. Splitting the two steps lets SetHandle register this
 					// managed peer first, so callbacks made from inside the Java constructor
 					// already find it.
-					Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 					return;
 				}
 

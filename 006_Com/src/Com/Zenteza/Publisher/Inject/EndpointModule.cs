@@ -142,6 +142,24 @@ namespace Com.Zenteza.Publisher.Inject {
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetIngestBaseUrl (p0));
 			return __ret;
 		}
+
+		[Register ("setIngestBaseUrl", "(Ljava/lang/String;)Lcom/zenteza/publisher/inject/EndpointModule;", "GetSetIngestBaseUrl_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Zenteza.Publisher.Inject.EndpointModule SetIngestBaseUrl (string p0)
+		{
+			if (id_setIngestBaseUrl_Ljava_lang_String_ == IntPtr.Zero)
+				id_setIngestBaseUrl_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setIngestBaseUrl", "(Ljava/lang/String;)Lcom/zenteza/publisher/inject/EndpointModule;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Zenteza.Publisher.Inject.EndpointModule> (JNIEnv.CallObjectMethod (Handle, id_setIngestBaseUrl_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Zenteza.Publisher.Inject.EndpointModule> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIngestBaseUrl", "(Ljava/lang/String;)Lcom/zenteza/publisher/inject/EndpointModule;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		/// <summary>
 		/// Declared but not assigned in this file.
 		/// </summary>
@@ -162,6 +180,24 @@ namespace Com.Zenteza.Publisher.Inject {
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetZentezaBaseUrl (p0));
 			return __ret;
+		}
+
+		[Register ("setZentezaBaseUrl", "(Ljava/lang/String;)Lcom/zenteza/publisher/inject/EndpointModule;", "GetSetZentezaBaseUrl_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Zenteza.Publisher.Inject.EndpointModule SetZentezaBaseUrl (string p0)
+		{
+			if (id_setZentezaBaseUrl_Ljava_lang_String_ == IntPtr.Zero)
+				id_setZentezaBaseUrl_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setZentezaBaseUrl", "(Ljava/lang/String;)Lcom/zenteza/publisher/inject/EndpointModule;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Zenteza.Publisher.Inject.EndpointModule> (JNIEnv.CallObjectMethod (Handle, id_setZentezaBaseUrl_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Zenteza.Publisher.Inject.EndpointModule> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setZentezaBaseUrl", "(Ljava/lang/String;)Lcom/zenteza/publisher/inject/EndpointModule;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 	}
 }

@@ -701,6 +701,17 @@ namespace Com.Dalriro.Android.Marketing
 			}
 
 			IntPtr id_onAttach_Ljava_lang_String_;
+			public global::Com.Dalriro.Android.Marketing.DalriroBillboard.AttachParameters OnAttach (string p0)
+			{
+				if (id_onAttach_Ljava_lang_String_ == IntPtr.Zero)
+					id_onAttach_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onAttach", "(Ljava/lang/String;)Lcom/dalriro/android/marketing/DalriroBillboard$AttachParameters;");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					return global::Java.Lang.Object.GetObject<global::Com.Dalriro.Android.Marketing.DalriroBillboard.AttachParameters> (JNIEnv.CallObjectMethod  (Handle, id_onAttach_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 			static Delegate cb_onDetach;
 			#pragma warning disable 0169
@@ -776,6 +787,17 @@ namespace Com.Dalriro.Android.Marketing
 			}
 
 			IntPtr id_onPurchases_Ljava_util_List_;
+			public void OnPurchases (global::System.Collections.Generic.IList<global::Com.Dalriro.Android.Marketing.IDalriroPurchase> p0)
+			{
+				if (id_onPurchases_Ljava_util_List_ == IntPtr.Zero)
+					id_onPurchases_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onPurchases", "(Ljava/util/List;)V");
+				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Dalriro.Android.Marketing.IDalriroPurchase>.ToLocalJniHandle (p0);
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_onPurchases_Ljava_util_List_, new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 			static Delegate cb_onRewards_Ljava_util_List_;
 			#pragma warning disable 0169
@@ -799,6 +821,17 @@ namespace Com.Dalriro.Android.Marketing
 			}
 
 			IntPtr id_onRewards_Ljava_util_List_;
+			public void OnRewards (global::System.Collections.Generic.IList<global::Com.Dalriro.Android.Marketing.IDalriroReward> p0)
+			{
+				if (id_onRewards_Ljava_util_List_ == IntPtr.Zero)
+					id_onRewards_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "onRewards", "(Ljava/util/List;)V");
+				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Dalriro.Android.Marketing.IDalriroReward>.ToLocalJniHandle (p0);
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_onRewards_Ljava_util_List_, new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 		}
 

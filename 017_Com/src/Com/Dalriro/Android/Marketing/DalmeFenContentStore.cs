@@ -96,11 +96,18 @@ namespace Com.Dalriro.Android.Marketing {
 			get { return typeof (DalmeFenContentStoreInvoker); }
 		}
 
-		/// <summary>
-		/// The cached method ID has no user here, since IsContentReady dispatch goes through the
-		/// managed override.
-		/// </summary>
 		static IntPtr id_isContentReady_Ljava_lang_String_;
+		public override unsafe bool IsContentReady (string p0)
+		{
+			if (id_isContentReady_Ljava_lang_String_ == IntPtr.Zero)
+				id_isContentReady_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isContentReady", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return JNIEnv.CallBooleanMethod  (Handle, id_isContentReady_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 
 }

@@ -32,6 +32,14 @@ namespace Com.Dalriro.Android.Marketing {
 			} finally {
 			}
 		}
+
+		[global::Android.Runtime.Register ("setUp", "(Lcom/dalriro/android/DalriroContext;)Lcom/dalriro/android/marketing/DalriroBillboard;", "GetSetUp_Lcom_dalriro_android_DalriroContext_Handler")]
+		protected override unsafe global::Com.Dalriro.Android.Marketing.DalriroBillboard SetUp (global::Com.Dalriro.Android.DalriroContext p0)
+		{
+			if (id_setUp_Lcom_dalriro_android_DalriroContext_ == IntPtr.Zero)
+				id_setUp_Lcom_dalriro_android_DalriroContext_ = JNIEnv.GetMethodID (class_ref, "setUp", "(Lcom/dalriro/android/DalriroContext;)Lcom/dalriro/android/marketing/DalriroBillboard;");
+			return global::Java.Lang.Object.GetObject<global::Com.Dalriro.Android.Marketing.DalriroBillboard> (JNIEnv.CallObjectMethod  (Handle, id_setUp_Lcom_dalriro_android_DalriroContext_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
 }

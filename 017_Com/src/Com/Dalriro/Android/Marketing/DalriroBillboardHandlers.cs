@@ -299,6 +299,17 @@ namespace Com.Dalriro.Android.Marketing {
 			}
 
 			static IntPtr id_onAttach_Ljava_lang_String_;
+			public override unsafe global::Com.Dalriro.Android.Marketing.DalriroBillboard.AttachParameters OnAttach (string p0)
+			{
+				if (id_onAttach_Ljava_lang_String_ == IntPtr.Zero)
+					id_onAttach_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onAttach", "(Ljava/lang/String;)Lcom/dalriro/android/marketing/DalriroBillboard$AttachParameters;");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					return global::Java.Lang.Object.GetObject<global::Com.Dalriro.Android.Marketing.DalriroBillboard.AttachParameters> (JNIEnv.CallObjectMethod  (Handle, id_onAttach_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 		}
 	}
 

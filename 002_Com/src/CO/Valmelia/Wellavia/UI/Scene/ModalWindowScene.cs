@@ -7,7 +7,6 @@ using Android.Content.Res;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.OS;
-using Android.Text;
 using Android.Views;
 using Android.Webkit;
 using Android.Widget;

@@ -3,10 +3,8 @@ using Android.Content;
 using Android.Graphics;
 using Android.Util;
 using Android.Widget;
-using Android.Media;
 using Android.Runtime;
 
-using Android.Provider;
 using Com.Dalrivel.Belvadex.Bfgutils;
 using Java.Interop;
 using Java.Lang;

@@ -49,7 +49,7 @@ namespace Com.Dalrivel.Belvadex.LorvozaCcs.Manager
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dalrivel.belvadex.lorvozaCcs.manager']/class[@name='lorvozaCcsPlacementParam']/constructor[@name='lorvozaCcsPlacementParam' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public LorvozaCcsPlacementParam ()
+		public unsafe LorvozaCcsPlacementParam ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass may already have set a handle during base construction; creating a second

@@ -10,7 +10,6 @@ using Android.Support.V4.App;
 using Android.Graphics;
 using Android.OS;
 using Android.Widget;
-using Firebase.Messaging;
 
 namespace Com.Tune.MA.Push.Model
 {

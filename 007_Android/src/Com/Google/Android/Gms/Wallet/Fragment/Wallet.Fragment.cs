@@ -6,12 +6,8 @@ using Android.Graphics.Drawables;
 using Android.Content.Res;
 using Android.Util;
 using Android.Views;
-using Android.Views.Accessibility;
-using Android.Views.InputMethods;
 using Android.Content;
 using Android.Database;
-using Android.Text;
-using Android.Text.Method;
 using Java.Lang;
 
 namespace Com.Google.Android.Gms.Wallet.Fragment {

@@ -1,0 +1,88 @@
+// The device's side for the host: the screen the game's world shows, the finger and the keys,
+// through the Lime stand-in's window, widgets and input simulator.
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using Lime;
+
+namespace AndroidHost
+{
+	static class Device
+	{
+		static IWindow Window => (IWindow) ApplicationMember ("Window");
+
+		static Widget World => (Widget) ApplicationMember ("World");
+
+		static object ApplicationMember (string name)
+		{
+			var application = Type.GetType ("Match.Application, 008_Match", throwOnError: true);
+			var instance = application.GetField ("Instance").GetValue (null);
+			return application.GetField (name).GetValue (instance);
+		}
+
+		/// <summary>
+		/// One frame of the display: the window updates, then renders.
+		/// </summary>
+		public static void Frame (float delta)
+		{
+			Window.RunFrame (delta);
+		}
+
+		static bool Shown (Widget w) => w.GloballyVisible;
+
+		public static Widget FindVisible (string id)
+		{
+			return World.Descendants.OfType<Widget> ().Where (Shown).LastOrDefault (w => w.Id == id);
+		}
+
+		public static void Touch (Vector2 worldPoint, bool down)
+		{
+			var window = Window;
+			var local = window.Input.MousePositionTransform.CalcInversed ().TransformVector (worldPoint);
+			Lime.Application.Input.Simulator.SetWindowUnderMouse (window);
+			Lime.Application.Input.Simulator.SetDesktopMousePosition (window.Input.MouseLocalToDesktop (local));
+			Lime.Application.Input.Simulator.SetKeyState (Key.Touch0, down);
+			Lime.Application.Input.Simulator.SetKeyState (Key.Mouse0, down);
+		}
+
+		/// <summary>
+		/// Presses and releases the key of that name (one of Lime's Key values).
+		/// </summary>
+		public static bool PressKey (string name)
+		{
+			var field = typeof (Key).GetField (name, BindingFlags.Public | BindingFlags.Static);
+			if (field == null)
+				return false;
+			var key = (Key) field.GetValue (null);
+			Lime.Application.Input.Simulator.SetKeyState (key, true);
+			Frame (1f / 60);
+			Lime.Application.Input.Simulator.SetKeyState (key, false);
+			return true;
+		}
+
+		/// <summary>
+		/// The visible widget tree, one widget a line, indented by depth: type, name and text.
+		/// </summary>
+		public static string DescribeScreen ()
+		{
+			var text = new StringBuilder ();
+			Describe (World, 0, text);
+			return text.ToString ();
+		}
+
+		static void Describe (Widget widget, int depth, StringBuilder text)
+		{
+			if (!widget.Visible)
+				return;
+			text.Append (' ', depth * 2).Append (widget.GetType ().Name);
+			if (!string.IsNullOrEmpty (widget.Id))
+				text.Append (" \"").Append (widget.Id).Append ('"');
+			if (widget is IText t && !string.IsNullOrEmpty (t.Text))
+				text.Append (": ").Append (t.Text.Replace ("\n", "\\n"));
+			text.AppendLine ();
+			foreach (var child in widget.Nodes.OfType<Widget> ())
+				Describe (child, depth + 1, text);
+		}
+	}
+}

@@ -1,0 +1,159 @@
+// Does Android's part for the game and no more: creates the activity that the manifest names,
+// runs it through its lifecycle, drives the Lime stand-in's frames and plays the device (touches,
+// the Back key, other keys) from commands.
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using Android.App;
+using Lime;
+
+namespace AndroidHost
+{
+	public class Host
+	{
+		// The activity Android starts from the game's manifest.
+		const string MainActivityClass = "Match.MainActivity, 008_Match";
+		// Android draws about 60 frames a second.
+		const float FrameDelta = 1f / 60;
+
+		readonly TextWriter output;
+		Activity activity;
+		bool stopped;
+
+		public Host (TextWriter output)
+		{
+			this.output = output;
+		}
+
+		/// <summary>
+		/// Where the app's files live (Android's data folder for the package): the folder named by
+		/// the GAME_DATA_DIR environment variable, else "AndroidHostData" in the working folder.
+		/// </summary>
+		public static string DefaultDataDirectory ()
+		{
+			var dir = System.Environment.GetEnvironmentVariable ("GAME_DATA_DIR");
+			return string.IsNullOrEmpty (dir) ? Path.GetFullPath ("AndroidHostData") : dir;
+		}
+
+		/// <summary>
+		/// Starts the app as Android would: creates the activity and calls OnCreate, OnStart,
+		/// OnResume and OnWindowFocusChanged(true); the game then gets the host's arguments.
+		/// </summary>
+		public void Start (string[] args, string dataDirectory)
+		{
+			Android.Content.Context.DataDirectory = dataDirectory;
+			LorvozaGdprService.Register ();
+
+			var type = Type.GetType (MainActivityClass, throwOnError: true);
+			activity = (Activity) Activator.CreateInstance (type);
+			Call ("OnCreate", new object [] { null });
+			PassArguments (args);
+			Call ("OnStart");
+			Call ("OnResume");
+			activity.OnWindowFocusChanged (true);
+		}
+
+		/// <summary>
+		/// The game's Application builds its CommandLineArguments while the activity is created;
+		/// each host argument is then set on it.
+		/// </summary>
+		static void PassArguments (string[] args)
+		{
+			var application = Type.GetType ("Match.Application, 008_Match", throwOnError: true);
+			var instance = application.GetField ("Instance").GetValue (null);
+			var arguments = application.GetField ("CommandLineArguments").GetValue (instance);
+			var set = arguments.GetType ().GetMethod ("Set");
+			foreach (var arg in args)
+				set.Invoke (arguments, new object [] { arg });
+		}
+
+		/// <summary>
+		/// Android calls OnPause, OnStop and OnDestroy when the app is closed.
+		/// </summary>
+		public void Stop ()
+		{
+			if (stopped || activity == null)
+				return;
+			stopped = true;
+			Call ("OnPause");
+			Call ("OnStop");
+			Call ("OnDestroy");
+		}
+
+		void Call (string method, object[] args = null)
+		{
+			var m = activity.GetType ().GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
+				.First (i => i.Name == method && i.GetParameters ().Length == (args?.Length ?? 0));
+			try {
+				m.Invoke (activity, args);
+			} catch (TargetInvocationException e) {
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+			}
+		}
+
+		public void Frames (int count)
+		{
+			for (int i = 0; i < count; i++)
+				Device.Frame (FrameDelta);
+		}
+
+		/// <summary>
+		/// Runs one command; false once the command is quit.
+		/// </summary>
+		public bool Execute (string line)
+		{
+			var words = line.Split ((char[]) null, StringSplitOptions.RemoveEmptyEntries);
+			if (words.Length == 0)
+				return true;
+			switch (words [0]) {
+			case "frames":
+				Frames (words.Length > 1 ? int.Parse (words [1]) : 1);
+				break;
+			case "tap":
+				if (words.Length == 3 && float.TryParse (words [1], out var x) && float.TryParse (words [2], out var y)) {
+					Tap (new Vector2 (x, y));
+				} else if (words.Length == 2) {
+					var widget = Device.FindVisible (words [1]);
+					if (widget == null)
+						output.WriteLine ("no visible widget named " + words [1]);
+					else
+						Tap (widget.GlobalCenter);
+				} else {
+					output.WriteLine ("usage: tap NAME | tap X Y");
+				}
+				break;
+			case "key":
+				if (words.Length != 2)
+					output.WriteLine ("usage: key NAME");
+				else if (words [1] == "Back")
+					activity.OnBackPressed ();
+				else if (!Device.PressKey (words [1]))
+					output.WriteLine ("no key named " + words [1]);
+				Frames (2);
+				break;
+			case "screen":
+				output.Write (Device.DescribeScreen ());
+				break;
+			case "quit":
+				return false;
+			default:
+				output.WriteLine ("unknown command: " + words [0]);
+				break;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// A finger touches the point (in the game world's units) for one frame and lifts.
+		/// </summary>
+		void Tap (Vector2 point)
+		{
+			Device.Touch (point, true);
+			Frames (1);
+			Device.Touch (point, false);
+			Frames (2);
+		}
+	}
+}

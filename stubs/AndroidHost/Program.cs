@@ -1,0 +1,29 @@
+// The start of the game off Android: plays Android's part (Host) with commands read from
+// standard input, one a line:
+//   frames N      run N frames
+//   tap NAME      touch the middle of the visible widget of that name
+//   tap X Y       touch a point of the game world
+//   key NAME      press a key (Back is Android's back button)
+//   screen        print the visible widget tree: type, name and text of each widget
+//   quit          close the app (as does the end of input)
+// The arguments go to the game's CommandLineArguments (e.g. --AlwaysBeginWithTutorialCity); the
+// game's files live in GAME_DATA_DIR (default ./AndroidHostData).
+using System;
+
+namespace AndroidHost
+{
+	static class Program
+	{
+		static void Main (string[] args)
+		{
+			var host = new Host (Console.Out);
+			host.Start (args, Host.DefaultDataDirectory ());
+			string line;
+			while ((line = Console.ReadLine ()) != null) {
+				if (!host.Execute (line))
+					break;
+			}
+			host.Stop ();
+		}
+	}
+}

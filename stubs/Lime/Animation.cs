@@ -1,0 +1,225 @@
+// Stand-in for Lime's animations and markers (Lime engine): an animation runs by frames
+// (30 a second) from a marker until a Stop marker; with no markers (no art) a run stops at
+// the next update.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Lime
+{
+	public enum MarkerAction
+	{
+		Play,
+		Stop,
+		Jump,
+		Destroy,
+	}
+
+	public class Marker
+	{
+		public string Id;
+		public int Frame;
+		public MarkerAction Action;
+		public string JumpTo;
+		public Action CustomAction;
+
+		public Marker() { }
+
+		public Marker(string id, int frame, MarkerAction action, string jumpTo = null)
+		{
+			Id = id;
+			Frame = frame;
+			Action = action;
+			JumpTo = jumpTo;
+		}
+
+		public double Time => Frame / (double)Animation.FramesPerSecond;
+
+		public Marker Clone() => (Marker)MemberwiseClone();
+
+		public override string ToString() => string.Format("{0} {1} {2}", Id, Frame, Action);
+	}
+
+	public class MarkerList : IList<Marker>
+	{
+		readonly List<Marker> list = new List<Marker>();
+
+		public int Count => list.Count;
+		public bool IsReadOnly => false;
+		public Marker this[int index] { get => list[index]; set => list[index] = value; }
+
+		public Marker TryFind(string id) => list.FirstOrDefault(m => m.Id == id);
+
+		public Marker Find(string id)
+		{
+			// A marker the missing art would hold is made blank, at frame 0.
+			var m = TryFind(id);
+			if (m == null)
+				Add(m = new Marker(id, 0, MarkerAction.Play));
+			return m;
+		}
+
+		public Marker GetByFrame(int frame) => list.FirstOrDefault(m => m.Frame == frame);
+
+		public void Add(Marker marker) => list.Add(marker);
+
+		public void AddOrdered(Marker marker)
+		{
+			var i = list.FindIndex(m => m.Frame > marker.Frame);
+			if (i < 0)
+				list.Add(marker);
+			else
+				list.Insert(i, marker);
+		}
+
+		public void Insert(int index, Marker marker) => list.Insert(index, marker);
+		public bool Remove(Marker marker) => list.Remove(marker);
+		public void RemoveAt(int index) => list.RemoveAt(index);
+		public void Clear() => list.Clear();
+		public int IndexOf(Marker marker) => list.IndexOf(marker);
+		public bool Contains(Marker marker) => list.Contains(marker);
+		public void CopyTo(Marker[] array, int index) => list.CopyTo(array, index);
+		public IEnumerator<Marker> GetEnumerator() => list.GetEnumerator();
+		IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
+
+		internal MarkerList Clone()
+		{
+			var c = new MarkerList();
+			foreach (var m in list)
+				c.Add(m.Clone());
+			return c;
+		}
+	}
+
+	public class Animation
+	{
+		public const int FramesPerSecond = 30;
+
+		public string Id;
+		public Node Owner { get; internal set; }
+		public MarkerList Markers { get; private set; } = new MarkerList();
+		public bool IsRunning;
+		public string RunningMarkerId;
+		public double Time;
+		public event Action Stopped;
+
+		public int Frame {
+			get => (int)Math.Floor(Time * FramesPerSecond + 1e-6);
+			set => Time = value / (double)FramesPerSecond;
+		}
+
+		public bool Run(string markerId = null)
+		{
+			RunningMarkerId = markerId;
+			var marker = markerId == null ? null : Markers.TryFind(markerId);
+			Time = marker?.Time ?? 0;
+			IsRunning = true;
+			marker?.CustomAction?.Invoke();
+			return true;
+		}
+
+		internal void Advance(float delta)
+		{
+			if (!IsRunning)
+				return;
+			var from = Frame;
+			var last = Markers.Count == 0 ? from : Markers.Max(m => m.Frame);
+			Time += delta;
+			var to = Frame;
+			foreach (var m in Markers.Where(m => m.Frame > from && m.Frame <= to).OrderBy(m => m.Frame).ToList()) {
+				m.CustomAction?.Invoke();
+				if (m.Action == MarkerAction.Stop) {
+					Time = m.Time;
+					Stop();
+					return;
+				}
+				if (m.Action == MarkerAction.Jump && m.JumpTo != null) {
+					var target = Markers.TryFind(m.JumpTo);
+					if (target != null) {
+						Time = target.Time;
+						return;
+					}
+				}
+				if (m.Action == MarkerAction.Destroy) {
+					Stop();
+					Owner?.UnlinkAndDispose();
+					return;
+				}
+			}
+			if (to >= last)
+				Stop();
+		}
+
+		void Stop()
+		{
+			IsRunning = false;
+			Stopped?.Invoke();
+			if (Owner != null && Owner.DefaultAnimation == this)
+				Owner.RaiseAnimationStopped();
+		}
+
+		internal Animation Clone(Node owner)
+		{
+			var a = (Animation)MemberwiseClone();
+			a.Owner = owner;
+			a.Stopped = null;
+			a.Markers = Markers.Clone();
+			return a;
+		}
+	}
+
+	public class AnimationCollection : IEnumerable<Animation>
+	{
+		readonly Node owner;
+		readonly List<Animation> list = new List<Animation>();
+
+		public AnimationCollection(Node owner) { this.owner = owner; }
+
+		public Animation Default {
+			get {
+				var a = list.FirstOrDefault(x => x.Id == null);
+				if (a == null)
+					list.Add(a = new Animation { Owner = owner });
+				return a;
+			}
+		}
+
+		public int Count => list.Count;
+
+		public Animation Find(string id)
+		{
+			if (id == null)
+				return Default;
+			var a = list.FirstOrDefault(x => x.Id == id);
+			if (a == null)
+				list.Add(a = new Animation { Id = id, Owner = owner });
+			return a;
+		}
+
+		public bool TryFind(string id, out Animation animation)
+		{
+			animation = list.FirstOrDefault(x => x.Id == id);
+			return animation != null;
+		}
+
+		public void Add(Animation a) { a.Owner = owner; list.Add(a); }
+
+		internal void Advance(float delta)
+		{
+			foreach (var a in list.ToArray())
+				a.Advance(delta);
+		}
+
+		internal AnimationCollection Clone(Node newOwner)
+		{
+			var c = new AnimationCollection(newOwner);
+			foreach (var a in list)
+				c.list.Add(a.Clone(newOwner));
+			return c;
+		}
+
+		public IEnumerator<Animation> GetEnumerator() => list.GetEnumerator();
+		IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
+	}
+}

@@ -1,0 +1,215 @@
+// Stand-in for Lime's rendering types (Lime engine): nothing is drawn here; presenters, render
+// chains, materials and shaders only keep what is set on them.
+using System;
+using System.Collections.Generic;
+
+namespace Lime
+{
+	public struct HitTestArgs
+	{
+		public Vector2 Point;
+		public Node Node;
+		public HitTestArgs(Vector2 point) { Point = point; Node = null; }
+	}
+
+	public abstract class RenderObject
+	{
+		public abstract void Render();
+		public virtual void Release() { }
+	}
+
+	public class RenderObjectList : List<RenderObject>
+	{
+		public void Render() { foreach (var o in this) o.Render(); }
+	}
+
+	public interface IPresenter
+	{
+		RenderObject GetRenderObject(Node node);
+		bool PartialHitTest(Node node, ref HitTestArgs args);
+		IPresenter Clone();
+	}
+
+	public class CustomPresenter : IPresenter
+	{
+		public virtual RenderObject GetRenderObject(Node node) => null;
+		public virtual bool PartialHitTest(Node node, ref HitTestArgs args) => false;
+		public virtual IPresenter Clone() => (IPresenter)MemberwiseClone();
+		public virtual void Render(Node node) { }
+	}
+
+	public class CustomPresenter<T> : CustomPresenter where T : RenderObject, new()
+	{
+	}
+
+	public class CompoundPresenter : List<IPresenter>, IPresenter
+	{
+		public RenderObject GetRenderObject(Node node) => null;
+		public bool PartialHitTest(Node node, ref HitTestArgs args) => false;
+		public IPresenter Clone() { var c = new CompoundPresenter(); c.AddRange(this); return c; }
+	}
+
+	public class RenderChain
+	{
+		readonly List<Node> nodes = new List<Node>();
+		public void Add(Node node, IPresenter presenter = null) => nodes.Add(node);
+		public void Clear() => nodes.Clear();
+		public void GetRenderObjects(RenderObjectList list) { }
+	}
+
+	public interface IMaterial
+	{
+		int PassCount { get; }
+		void Apply(int pass);
+		void Invalidate();
+		IMaterial Clone();
+	}
+
+	public class ShaderParamKey<T>
+	{
+		public readonly string Name;
+		public ShaderParamKey(string name) { Name = name; }
+	}
+
+	public class ShaderParams
+	{
+		readonly Dictionary<string, object> values = new Dictionary<string, object>();
+
+		public ShaderParamKey<T> GetParamKey<T>(string name) => new ShaderParamKey<T>(name);
+		public void Set<T>(ShaderParamKey<T> key, T value) => values[key.Name] = value;
+		public T Get<T>(ShaderParamKey<T> key) => values.TryGetValue(key.Name, out var v) ? (T)v : default(T);
+	}
+
+	public enum ShaderType
+	{
+		Vertex,
+		Fragment,
+	}
+
+	public class Shader
+	{
+		public readonly ShaderType Type;
+		public readonly string Source;
+		public Shader(ShaderType type, string source) { Type = type; Source = source; }
+	}
+
+	public class VertexShader : Shader
+	{
+		public VertexShader(string source) : base(ShaderType.Vertex, source) { }
+	}
+
+	public class FragmentShader : Shader
+	{
+		public FragmentShader(string source) : base(ShaderType.Fragment, source) { }
+	}
+
+	public class ShaderProgram
+	{
+		public class AttribLocation
+		{
+			public string Name;
+			public int Index;
+		}
+
+		public class Sampler
+		{
+			public string Name;
+			public int Stage;
+		}
+
+		public ShaderProgram(IEnumerable<Shader> shaders, IEnumerable<AttribLocation> attribLocations, IEnumerable<Sampler> samplers) { }
+	}
+
+	public struct Vertex
+	{
+		public Vector2 Pos;
+		public Color4 Color;
+		public Vector2 UV1;
+		public Vector2 UV2;
+	}
+
+	public struct StencilState
+	{
+		public bool EnableStencil;
+		public int ReferenceValue;
+		public byte ReadMask;
+		public byte WriteMask;
+		public static readonly StencilState Default = new StencilState { ReadMask = 0xff, WriteMask = 0xff };
+	}
+
+	[Flags]
+	public enum RenderState
+	{
+		None = 0,
+		Blending = 1,
+		Shader = 2,
+		Transform1 = 4,
+		Transform2 = 8,
+		StencilState = 16,
+		ColorWriteEnabled = 32,
+		Viewport = 64,
+		ScissorState = 128,
+		All = 255,
+	}
+
+	public class BlurMaterial : IMaterial
+	{
+		public Blending Blending;
+		public float Radius;
+		public float Step;
+		public Vector2 Dir;
+		public float AlphaCorrection = 1;
+
+		public BlurMaterial() { }
+		public BlurMaterial(Blending blending) { Blending = blending; }
+
+		public int PassCount => 1;
+		public void Apply(int pass) { }
+		public void Invalidate() { }
+		public IMaterial Clone() => (IMaterial)MemberwiseClone();
+	}
+
+	public static class PlatformRenderer
+	{
+		public enum DeviceType
+		{
+			Unknown,
+			Desktop,
+			Phone,
+			Tablet,
+		}
+	}
+
+	public static class Renderer
+	{
+		public static ShaderParams GlobalShaderParams = new ShaderParams();
+		public static Matrix32 Transform1 = Matrix32.Identity;
+		public static Matrix32 Transform2 = Matrix32.Identity;
+		public static Blending Blending;
+		public static ShaderId Shader;
+		public static int DrawCalls;
+	}
+
+	public class SerializableFont
+	{
+		public string Name;
+		public SerializableFont() { }
+		public SerializableFont(string name) { Name = name; }
+	}
+
+	public interface IFont
+	{
+		string About { get; }
+	}
+
+	public class Font : IFont
+	{
+		public string About => "";
+	}
+
+	public interface ICaretPresenter
+	{
+		Vector2 Position { get; set; }
+		bool Visible { get; set; }
+	}
+}

@@ -1,0 +1,238 @@
+// Stand-in for Lime.Widget (Lime engine): a node with a 2D transform, color, visibility, input
+// and a click handler; nothing is drawn.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Lime
+{
+	public class Widget : Node
+	{
+		public Vector2 Position;
+		public Vector2 Scale = Vector2.One;
+		public float Rotation;
+		public Vector2 Pivot;
+		public Color4 Color = Color4.White;
+		public bool Visible = true;
+		public bool Enabled = true;
+		public bool HitTestTarget;
+		public HitTestMethod HitTestMethod;
+		public Vector2 MinSize;
+		public Vector2 MaxSize = Vector2.PositiveInfinity;
+		public Thickness Padding;
+		public Anchors Anchors;
+		ILayout layout;
+		public ILayout Layout { get => layout; set { layout = value; if (value != null) { value.Owner = this; value.InvalidateConstraintsAndArrangement(); } } }
+		public Vector2 ContentSize => Size - Padding;
+		public LayoutCell LayoutCell;
+		public IPresenter Presenter;
+		public IPresenter PostPresenter;
+		public ShaderId Shader;
+		public Blending Blending;
+		public ITexture Texture { get => GetTexture(); set => SetTexture(value); }
+		public virtual Action Clicked { get; set; }
+		public GestureList Gestures { get; private set; }
+		public CompoundPresenter CompoundPresenter { get; private set; }
+		public event Action<Widget> Resized;
+
+		Vector2 size;
+		WidgetInput input;
+
+		public static Widget Focused;
+
+		public Widget()
+		{
+			Gestures = new GestureList(this);
+			CompoundPresenter = new CompoundPresenter();
+		}
+
+		public virtual Vector2 Size {
+			get => size;
+			set {
+				if (size != value) {
+					var delta = value - size;
+					size = value;
+					layout?.OnSizeChanged(this, delta);
+					Resized?.Invoke(this);
+				}
+			}
+		}
+
+		public float Width { get => Size.X; set => Size = new Vector2(value, Size.Y); }
+		public float Height { get => Size.Y; set => Size = new Vector2(Size.X, value); }
+		public float X { get => Position.X; set => Position.X = value; }
+		public float Y { get => Position.Y; set => Position.Y = value; }
+		public Vector2 Center => Size / 2;
+		public float Opacity { get => Color.A / 255f; set => Color.A = (byte)Math.Round(Mathf.Clamp(value, 0, 1) * 255); }
+
+		public virtual string Text { get; set; }
+
+		protected virtual ITexture GetTexture() => null;
+		protected virtual void SetTexture(ITexture texture) { }
+
+		public WidgetInput Input => input ?? (input = new WidgetInput(this));
+
+		public new Widget this[string path] => Find<Widget>(path);
+
+		public bool GloballyVisible => Visible && Color.A > 0 && (ParentWidget == null || ParentWidget.GloballyVisible);
+		public bool GloballyEnabled => Enabled && (ParentWidget == null || ParentWidget.GloballyEnabled);
+		public Color4 GlobalColor => ParentWidget == null ? Color : Color * ParentWidget.GlobalColor;
+		public float GlobalOpacity => GlobalColor.A / 255f;
+
+		public Matrix32 CalcLocalToParentTransform()
+		{
+			var center = Pivot * Size;
+			return Matrix32.Transformation(center, Scale, Rotation * Mathf.DegToRad, Position - center);
+		}
+
+		public Matrix32 LocalToWorldTransform =>
+			ParentWidget == null ? CalcLocalToParentTransform() : CalcLocalToParentTransform() * ParentWidget.LocalToWorldTransform;
+
+		public Vector2 GlobalPosition => LocalToWorldTransform.TransformVector(Vector2.Zero);
+		public Vector2 GlobalCenter => LocalToWorldTransform.TransformVector(Center);
+
+		public Matrix32 CalcTransitionToSpaceOf(Widget container) =>
+			LocalToWorldTransform * container.LocalToWorldTransform.CalcInversed();
+
+		public Vector2 CalcPositionInSpaceOf(Widget container) => CalcTransitionToSpaceOf(container).TransformVector(Vector2.Zero);
+		public Vector2 CalcCenterInSpaceOf(Widget container) => CalcTransitionToSpaceOf(container).TransformVector(Center);
+
+		public Rectangle CalcAABBInSpaceOf(Widget container) =>
+			new Rectangle(Vector2.Zero, Size).Transform(CalcTransitionToSpaceOf(container));
+
+		public Rectangle CalcAABBInWindowSpace() => new Rectangle(Vector2.Zero, Size).Transform(LocalToWorldTransform);
+
+		public Vector2 CalcMousePositionInWidgetSpace() => LocalToWorldTransform.CalcInversed().TransformVector(Window.Current.Input.MousePosition);
+		public Vector2 LocalMousePosition => CalcMousePositionInWidgetSpace();
+
+		/// <summary>Whether a window point falls in the widget's rectangle.</summary>
+		public bool HitTest(Vector2 point)
+		{
+			if (!GloballyVisible || HitTestMethod == HitTestMethod.Skip)
+				return false;
+			var local = LocalToWorldTransform.CalcInversed().TransformVector(point);
+			return local.X >= 0 && local.Y >= 0 && local.X < Size.X && local.Y < Size.Y;
+		}
+
+		public bool IsMouseOver() => HitTest(Window.Current.Input.MousePosition);
+
+		public void SetFocus() => Focused = this;
+		public void RevokeFocus() { if (Focused == this) Focused = null; }
+		public bool IsFocused() => Focused == this;
+
+		public override void Update(float delta)
+		{
+			if (!Visible)
+				return;
+			ProcessClick();
+			Gestures.Update();
+			if (layout != null) {
+				if (!layout.ConstraintsValid)
+					layout.MeasureSizeConstraints();
+				if (!layout.ArrangementValid)
+					layout.ArrangeChildren();
+			}
+			base.Update(delta);
+		}
+
+		bool pressed;
+
+		/// <summary>A press and a release of the first touch inside the widget call Clicked.</summary>
+		void ProcessClick()
+		{
+			if (Clicked == null || !GloballyEnabled)
+				return;
+			var windowInput = Window.Current?.Input;
+			if (windowInput == null)
+				return;
+			if (Input.WasMousePressed() && HitTest(windowInput.MousePosition) && WidgetContext.Current.NodeUnderMouse == this)
+				pressed = true;
+			if (pressed && windowInput.WasMouseReleased()) {
+				pressed = false;
+				if (HitTest(windowInput.MousePosition))
+					Clicked?.Invoke();
+			}
+		}
+
+		public override Node Clone()
+		{
+			var clone = (Widget)base.Clone();
+			clone.input = null;
+			clone.pressed = false;
+			clone.Resized = null;
+			clone.Gestures = new GestureList(clone);
+			clone.layout = null;
+			clone.CompoundPresenter = new CompoundPresenter();
+			return clone;
+		}
+
+		public override void Dispose()
+		{
+			if (Focused == this)
+				Focused = null;
+			base.Dispose();
+		}
+	}
+
+	public class Frame : Widget
+	{
+		public ClipMethod ClipChildren;
+		public Widget ClipByWidget;
+		public RenderTarget RenderTarget;
+
+		public Frame() { }
+
+		public Frame(string path)
+		{
+			CreateFromAssetBundle(path, this);
+		}
+	}
+
+	/// <summary>The blank widget a missing scene or child gives; it also answers as a text.</summary>
+	public class BlankFrame : Frame, IText
+	{
+		public TextOverflowMode OverflowMode { get; set; }
+		public bool Localizable { get; set; }
+		public float FontHeight { get; set; }
+		public float Spacing { get; set; }
+		public Color4 TextColor { get; set; } = Color4.White;
+		public bool WordSplitAllowed { get; set; }
+		public HAlignment HAlignment { get; set; }
+		public VAlignment VAlignment { get; set; }
+		public string DisplayText => Text;
+	}
+
+	public enum RenderTarget
+	{
+		None,
+		A,
+		B,
+		C,
+		D,
+	}
+
+	public class LayoutCell
+	{
+		public static readonly LayoutCell Default = new LayoutCell();
+		public Alignment Alignment;
+		public float StretchX = 1;
+		public float StretchY = 1;
+		public bool Ignore;
+
+		public LayoutCell() { }
+		public LayoutCell(Alignment alignment) { Alignment = alignment; }
+	}
+
+	public struct Alignment
+	{
+		public HAlignment X;
+		public VAlignment Y;
+
+		public static readonly Alignment Center = new Alignment { X = HAlignment.Center, Y = VAlignment.Center };
+	}
+
+	public static class WidgetExtensions
+	{
+		public static T FindWidget<T>(this Widget widget, string path) where T : Widget => widget.Find<T>(path);
+	}
+}

@@ -1,0 +1,32 @@
+// Stand-in for Android.App.Activity (Mono.Android): there is no Android here.
+using System;
+using Android.Runtime;
+
+namespace Android.App
+{
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public class Activity : Android.Content.ContextWrapper
+	{
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public Activity ()
+		{
+		}
+
+		// The lifecycle Android drives; a host calls them in Android's order. They do nothing here.
+		protected virtual void OnCreate (Android.OS.Bundle savedInstanceState) { }
+		protected virtual void OnStart () { }
+		protected virtual void OnResume () { }
+		protected virtual void OnPause () { }
+		protected virtual void OnStop () { }
+		protected virtual void OnDestroy () { }
+		public virtual void OnWindowFocusChanged (bool hasFocus) { }
+		public virtual void OnBackPressed () { }
+		public virtual void OnLowMemory () { }
+		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data) { }
+		public virtual void OnConfigurationChanged (Android.Content.Res.Configuration newConfig) { }
+		public virtual bool OnPrepareOptionsMenu (Android.Views.IMenu menu) { return true; }
+	}
+}
