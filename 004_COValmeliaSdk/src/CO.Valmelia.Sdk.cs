@@ -82,6 +82,20 @@ namespace CO.Valmelia.Sdk
 			return __ret;
 		}
 
+		[Register ("getFile", "(Landroid/content/Context;Ljava/lang/String;)Ljava/io/InputStream;", "GetGetFile_Landroid_content_Context_Ljava_lang_String_Handler")]
+		public virtual unsafe global::System.IO.Stream GetFile (global::Android.Content.Context p0, string p1)
+		{
+			if (id_getFile_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
+				id_getFile_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getFile", "(Landroid/content/Context;Ljava/lang/String;)Ljava/io/InputStream;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				IntPtr __ret = JNIEnv.CallObjectMethod (Handle, id_getFile_Landroid_content_Context_Ljava_lang_String_, new JValue (p0), new JValue (native_p1));
+				return global::Android.Runtime.InputStreamInvoker.FromJniHandle (__ret, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_getFont_Landroid_content_Context_Ljava_lang_String_I;
 		static IntPtr id_getFont_Landroid_content_Context_Ljava_lang_String_I;
 		static Delegate GetGetFont_Landroid_content_Context_Ljava_lang_String_IHandler ()
@@ -98,6 +112,20 @@ namespace CO.Valmelia.Sdk
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetFont (p0, p1, p2));
 			return __ret;
+		}
+
+		[Register ("getFont", "(Landroid/content/Context;Ljava/lang/String;I)Landroid/graphics/Typeface;", "GetGetFont_Landroid_content_Context_Ljava_lang_String_IHandler")]
+		public virtual unsafe global::Android.Graphics.Typeface GetFont (global::Android.Content.Context p0, string p1, int p2)
+		{
+			if (id_getFont_Landroid_content_Context_Ljava_lang_String_I == IntPtr.Zero)
+				id_getFont_Landroid_content_Context_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "getFont", "(Landroid/content/Context;Ljava/lang/String;I)Landroid/graphics/Typeface;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				IntPtr __ret = JNIEnv.CallObjectMethod (Handle, id_getFont_Landroid_content_Context_Ljava_lang_String_I, new JValue (p0), new JValue (native_p1), new JValue (p2));
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (__ret, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate cb_getImage_Landroid_content_Context_Ljava_lang_String_;
@@ -118,6 +146,20 @@ namespace CO.Valmelia.Sdk
 			return __ret;
 		}
 
+		[Register ("getImage", "(Landroid/content/Context;Ljava/lang/String;)Landroid/graphics/drawable/Drawable;", "GetGetImage_Landroid_content_Context_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Android.Graphics.Drawables.Drawable GetImage (global::Android.Content.Context p0, string p1)
+		{
+			if (id_getImage_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
+				id_getImage_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getImage", "(Landroid/content/Context;Ljava/lang/String;)Landroid/graphics/drawable/Drawable;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				IntPtr __ret = JNIEnv.CallObjectMethod (Handle, id_getImage_Landroid_content_Context_Ljava_lang_String_, new JValue (p0), new JValue (native_p1));
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (__ret, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_getString_Landroid_content_Context_Ljava_lang_CharSequence_;
 		static IntPtr id_getString_Landroid_content_Context_Ljava_lang_CharSequence_;
 		static Delegate GetGetString_Landroid_content_Context_Ljava_lang_CharSequence_Handler ()
@@ -136,6 +178,20 @@ namespace CO.Valmelia.Sdk
 			// caller.
 			IntPtr __ret = global::Android.Runtime.CharSequence.ToLocalJniHandle (__this.GetStringFormatted (p0, p1));
 			return __ret;
+		}
+
+		[Register ("getString", "(Landroid/content/Context;Ljava/lang/CharSequence;)Ljava/lang/CharSequence;", "GetGetString_Landroid_content_Context_Ljava_lang_CharSequence_Handler")]
+		public virtual unsafe global::Java.Lang.ICharSequence GetStringFormatted (global::Android.Content.Context p0, global::Java.Lang.ICharSequence p1)
+		{
+			if (id_getString_Landroid_content_Context_Ljava_lang_CharSequence_ == IntPtr.Zero)
+				id_getString_Landroid_content_Context_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "getString", "(Landroid/content/Context;Ljava/lang/CharSequence;)Ljava/lang/CharSequence;");
+			IntPtr native_p1 = global::Android.Runtime.CharSequence.ToLocalJniHandle (p1);
+			try {
+				IntPtr __ret = JNIEnv.CallObjectMethod (Handle, id_getString_Landroid_content_Context_Ljava_lang_CharSequence_, new JValue (p0), new JValue (native_p1));
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (__ret, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.ravesocial.sdk']/class[@name='RaveAssetsContext']/method[@name='getString' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
@@ -170,6 +226,20 @@ namespace CO.Valmelia.Sdk
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.LoadImage (p0, p1));
 			return __ret;
+		}
+
+		[Register ("loadImage", "(Landroid/content/Context;Ljava/lang/String;)Landroid/graphics/Bitmap;", "GetLoadImage_Landroid_content_Context_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Android.Graphics.Bitmap LoadImage (global::Android.Content.Context p0, string p1)
+		{
+			if (id_loadImage_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
+				id_loadImage_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadImage", "(Landroid/content/Context;Ljava/lang/String;)Landroid/graphics/Bitmap;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				IntPtr __ret = JNIEnv.CallObjectMethod (Handle, id_loadImage_Landroid_content_Context_Ljava_lang_String_, new JValue (p0), new JValue (native_p1));
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (__ret, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate cb_resetCachedResources;

@@ -1747,14 +1747,14 @@ namespace CO.Valmelia.Sdk
 #pragma warning restore 0169
 
 			[Register ("onSettingChanged", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnSettingChanged_Ljava_lang_String_Ljava_lang_String_Handler")]
-			public virtual unsafe void OnSettingChanged (string p0, string p1)
+			public unsafe void OnSettingChanged (string p0, string p1)
 			{
-				if (id_validate_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
-					id_validate_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onSettingChanged", "(Ljava/lang/String;Ljava/lang/String;)V");
+				if (id_onSettingChanged_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_onSettingChanged_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onSettingChanged", "(Ljava/lang/String;Ljava/lang/String;)V");
 				IntPtr native_p0 = JNIEnv.NewString (p0);
 				IntPtr native_p1 = JNIEnv.NewString (p1);
 				try {
-					JNIEnv.CallVoidMethod (Handle, id_validate_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+					JNIEnv.CallVoidMethod (Handle, id_onSettingChanged_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 					JNIEnv.DeleteLocalRef (native_p1);

@@ -761,8 +761,7 @@ namespace Com.Renratec.Sdk
 		{
 			RenratecDelegate __this = global::Java.Lang.Object.GetObject<RenratecDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			// Whatever the override returns goes back unchanged; there is no default here when the
-			// override is missing.
+			// Whatever the override returns goes back unchanged.
 			bool __ret = __this.ShouldDisplayInterstitial (p0);
 			return __ret;
 		}

@@ -26,7 +26,7 @@ namespace AndroidHost
 		/// </summary>
 		public static void Frame (float delta)
 		{
-			Window.RunFrame (delta);
+			((Lime.Window) Window).ProcessFrame (delta);
 		}
 
 		static bool Shown (Widget w) => w.GloballyVisible;

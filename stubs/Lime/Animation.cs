@@ -109,14 +109,23 @@ namespace Lime
 			set => Time = value / (double)FramesPerSecond;
 		}
 
+		/// <summary>Runs from the marker through the animation engine; a marker that is not there
+		/// (the art is missing) runs an empty animation that stops at the next update.</summary>
 		public bool Run(string markerId = null)
 		{
-			RunningMarkerId = markerId;
-			var marker = markerId == null ? null : Markers.TryFind(markerId);
-			Time = marker?.Time ?? 0;
-			IsRunning = true;
-			marker?.CustomAction?.Invoke();
+			if (markerId != null && DefaultAnimationEngine.Instance.TryRunAnimation(this, markerId))
+				return true;
+			Start(markerId, 0);
 			return true;
+		}
+
+		public bool TryRun(string markerId) => DefaultAnimationEngine.Instance.TryRunAnimation(this, markerId);
+
+		public void Start(string markerId, double time)
+		{
+			RunningMarkerId = markerId;
+			Time = time;
+			IsRunning = true;
 		}
 
 		internal void Advance(float delta)
@@ -127,6 +136,12 @@ namespace Lime
 			var last = Markers.Count == 0 ? from : Markers.Max(m => m.Frame);
 			Time += delta;
 			var to = Frame;
+			if (Owner != null)
+				foreach (var child in Owner.Nodes) {
+					child.Animators.Apply(Time, Id);
+					for (int f = from + 1; f <= to; f++)
+						child.Animators.InvokeTriggers(f, Id);
+				}
 			foreach (var m in Markers.Where(m => m.Frame > from && m.Frame <= to).OrderBy(m => m.Frame).ToList()) {
 				m.CustomAction?.Invoke();
 				if (m.Action == MarkerAction.Stop) {

@@ -53,16 +53,17 @@ namespace Lime
 
 		internal void RaiseAnimationStopped() => AnimationStopped?.Invoke();
 
-		/// <summary>Runs the animation from the marker; a marker that is not there runs an empty
-		/// animation that stops at the next update.</summary>
+		/// <summary>Runs the animation from the marker; a marker that is not there (no art) runs an
+		/// empty animation that stops at the next update.</summary>
 		public bool RunAnimation(string markerId, string animationId = null)
 		{
 			return Animations.Find(animationId).Run(markerId);
 		}
 
+		/// <summary>False (and nothing runs) when the marker is not there.</summary>
 		public bool TryRunAnimation(string markerId, string animationId = null)
 		{
-			return RunAnimation(markerId, animationId);
+			return Animations.Find(animationId).TryRun(markerId);
 		}
 
 		public IEnumerable<Node> Descendants
@@ -81,6 +82,7 @@ namespace Lime
 		public IEnumerable<Node> Ancestors { get { for (var p = Parent; p != null; p = p.Parent) yield return p; } }
 
 		public bool DescendantOf(Node node) => Ancestors.Contains(node);
+		public bool IsDescendantOf(Node node) => DescendantOf(node);
 		public bool SameOrDescendantOf(Node node) => this == node || DescendantOf(node);
 
 		public Node GetRoot() { var n = this; while (n.Parent != null) n = n.Parent; return n; }
@@ -307,7 +309,7 @@ namespace Lime
 		public Node Node;
 	}
 
-	public class NodeComponent
+	public class NodeComponent : Component
 	{
 		public Node Owner { get; internal set; }
 		public virtual NodeComponent Clone() => (NodeComponent)MemberwiseClone();

@@ -38,12 +38,15 @@ namespace Lime
 		public virtual void Render(Node node) { }
 	}
 
-	public class CustomPresenter<T> : CustomPresenter where T : RenderObject, new()
+	public class CustomPresenter<T> : CustomPresenter where T : Node
 	{
+		public override void Render(Node node) => InternalRender((T)node);
+		protected virtual void InternalRender(T node) { }
 	}
 
 	public class CompoundPresenter : List<IPresenter>, IPresenter
 	{
+		public void Push(IPresenter presenter) => Insert(0, presenter);
 		public RenderObject GetRenderObject(Node node) => null;
 		public bool PartialHitTest(Node node, ref HitTestArgs args) => false;
 		public IPresenter Clone() { var c = new CompoundPresenter(); c.AddRange(this); return c; }
@@ -105,6 +108,7 @@ namespace Lime
 
 	public class ShaderProgram
 	{
+		public ShaderProgram() { }
 		public class AttribLocation
 		{
 			public string Name;
@@ -169,8 +173,24 @@ namespace Lime
 		public IMaterial Clone() => (IMaterial)MemberwiseClone();
 	}
 
+	public class BlendState
+	{
+		public bool Enable = true;
+	}
+
+	public static class BlendingExtensions
+	{
+		public static BlendState GetBlendState(this Blending blending, bool premultipliedAlpha = false) => new BlendState { Enable = blending != Blending.Opaque };
+	}
+
 	public static class PlatformRenderer
 	{
+		public static BlendState BlendState { get; private set; }
+		public static ShaderProgram ShaderProgram { get; private set; }
+		public static void SetBlendState(BlendState state) => BlendState = state;
+		public static void SetShaderProgram(ShaderProgram program) => ShaderProgram = program;
+		public static void SetShaderParams(ShaderParams[] shaderParams) { }
+
 		public enum DeviceType
 		{
 			Unknown,
@@ -204,7 +224,28 @@ namespace Lime
 
 	public class Font : IFont
 	{
-		public string About => "";
+		public string Name;
+		public string About => Name ?? "";
+	}
+
+	/// <summary>Fonts by name; a name not loaded gives a blank font of that name.</summary>
+	public class FontPool
+	{
+		public static FontPool Instance { get; } = new FontPool();
+		readonly Dictionary<string, IFont> fonts = new Dictionary<string, IFont>();
+		public Func<string, string> FontNameChanger;
+
+		public IFont this[string name] {
+			get {
+				name = FontNameChanger != null ? FontNameChanger(name) : name;
+				var key = name ?? "";
+				if (!fonts.TryGetValue(key, out var font))
+					fonts[key] = font = new Font { Name = name };
+				return font;
+			}
+		}
+
+		public void Clear() => fonts.Clear();
 	}
 
 	public interface ICaretPresenter

@@ -33,6 +33,10 @@ namespace Lime
 		public virtual Action Clicked { get; set; }
 		public GestureList Gestures { get; private set; }
 		public CompoundPresenter CompoundPresenter { get; private set; }
+		public CompoundPresenter CompoundPostPresenter { get; private set; }
+		public IRenderChainBuilder RenderChainBuilder { get; set; }
+		public Blending GlobalBlending => Blending != Blending.Inherited || ParentWidget == null ? Blending : ParentWidget.GlobalBlending;
+		public ShaderId GlobalShader => Shader != ShaderId.Inherited || ParentWidget == null ? Shader : ParentWidget.GlobalShader;
 		public event Action<Widget> Resized;
 
 		Vector2 size;
@@ -44,7 +48,29 @@ namespace Lime
 		{
 			Gestures = new GestureList(this);
 			CompoundPresenter = new CompoundPresenter();
+			CompoundPostPresenter = new CompoundPresenter();
+			RenderChainBuilder = new WidgetRenderChainBuilder(this);
 		}
+
+		class WidgetRenderChainBuilder : IRenderChainBuilder
+		{
+			readonly Widget widget;
+			public WidgetRenderChainBuilder(Widget widget) { this.widget = widget; }
+			public void AddToRenderChain(RenderChain chain) => widget.AddToRenderChain(chain);
+		}
+
+		/// <summary>Adds the visible widget and its children to the chain.</summary>
+		public virtual void AddToRenderChain(RenderChain chain)
+		{
+			if (!GloballyVisible)
+				return;
+			chain.Add(this, Presenter);
+			foreach (var w in Nodes.OfType<Widget>())
+				w.RenderChainBuilder?.AddToRenderChain(chain);
+		}
+
+		/// <summary>Draws the widget; nothing is drawn here.</summary>
+		public virtual void Render() { }
 
 		public virtual Vector2 Size {
 			get => size;
@@ -163,6 +189,8 @@ namespace Lime
 			clone.Gestures = new GestureList(clone);
 			clone.layout = null;
 			clone.CompoundPresenter = new CompoundPresenter();
+			clone.CompoundPostPresenter = new CompoundPresenter();
+			clone.RenderChainBuilder = new WidgetRenderChainBuilder(clone);
 			return clone;
 		}
 

@@ -86,6 +86,17 @@ namespace Lime
 
 		public IEnumerable<SplinePoint> Points => Nodes.OfType<SplinePoint>();
 
+		/// <summary>Points along the spline every step units.</summary>
+		public IEnumerable<Vector2> CalcPoints(float step)
+		{
+			var length = CalcLength();
+			for (float d = 0; d <= length && step > 0; d += step)
+				yield return CalcPoint(d);
+		}
+
+		/// <summary>Direction of the spline at the distance, as a difference of nearby points.</summary>
+		public Vector2 CalcDerivative(float lengthFromBeginning) => CalcPoint(lengthFromBeginning + 0.5f) - CalcPoint(lengthFromBeginning - 0.5f);
+
 		/// <summary>Length of the polyline through the points, in widget space.</summary>
 		public float CalcLength()
 		{
@@ -267,7 +278,16 @@ namespace Lime
 		}
 
 		public virtual void PrepareToRender() { }
-		public virtual void RenderAll() { }
+
+		public virtual void RenderAll()
+		{
+			var list = new RenderObjectList();
+			Render(list);
+		}
+
+		protected virtual void Render(RenderObjectList renderObjects) => renderObjects.Render();
+
+		public WindowRect GetViewport() => new WindowRect { Width = (int)Width, Height = (int)Height };
 	}
 
 	public class Node3D : Node

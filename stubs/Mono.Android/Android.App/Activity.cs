@@ -15,6 +15,12 @@ namespace Android.App
 		{
 		}
 
+		Android.Views.Window window;
+		public virtual Android.Views.Window Window => window ?? (window = new Android.Views.Window (this));
+
+		// The intent that started the activity.
+		public virtual Android.Content.Intent Intent { get; set; } = new Android.Content.Intent ();
+
 		// The lifecycle Android drives; a host calls them in Android's order. They do nothing here.
 		protected virtual void OnCreate (Android.OS.Bundle savedInstanceState) { }
 		protected virtual void OnStart () { }

@@ -21,5 +21,29 @@ namespace Android.Content
 
 		public virtual Java.IO.File FilesDir => new Java.IO.File (System.IO.Path.Combine (DataDirectory, "files"));
 		public virtual Java.IO.File CacheDir => new Java.IO.File (System.IO.Path.Combine (DataDirectory, "cache"));
+
+		// The installed app as its manifest names it; a host may set its name and version.
+		public static readonly Android.Content.PM.PackageInfo Package = new Android.Content.PM.PackageInfo { PackageName = "app.package", VersionName = "1.0", VersionCode = 1 };
+
+		public const string AlarmService = "alarm";
+		public const string ConnectivityService = "connectivity";
+		public const string NotificationService = "notification";
+
+		// One instance of each system service for the whole process, as on a device.
+		static readonly System.Collections.Generic.Dictionary<string, Java.Lang.Object> services = new System.Collections.Generic.Dictionary<string, Java.Lang.Object> {
+			{ AlarmService, new Android.App.AlarmManager () },
+			{ ConnectivityService, new Android.Net.ConnectivityManager () },
+		};
+
+		public virtual Java.Lang.Object GetSystemService (string name)
+		{
+			lock (services)
+				return services.TryGetValue (name, out var service) ? service : null;
+		}
+
+		public virtual Context ApplicationContext => this;
+		public virtual string PackageName => Package.PackageName;
+		public virtual Android.Content.PM.PackageManager PackageManager => new Android.Content.PM.PackageManager ();
+		public virtual Android.Content.Res.Resources Resources { get; } = new Android.Content.Res.Resources ();
 	}
 }

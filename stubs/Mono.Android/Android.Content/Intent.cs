@@ -14,5 +14,34 @@ namespace Android.Content
 		public Intent ()
 		{
 		}
+
+		public const string ActionView = "android.intent.action.VIEW";
+		public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
+		public const string CategoryDefault = "android.intent.category.DEFAULT";
+
+		// An explicit intent for the component of that type.
+		public Intent (Context packageContext, Type type)
+		{
+			Component = type.FullName;
+		}
+
+		public string Component { get; }
+
+		Android.OS.Bundle extras;
+
+		// Null until an extra is put, as on Android.
+		public virtual Android.OS.Bundle Extras => extras;
+
+		public virtual Intent PutExtra (string name, string value)
+		{
+			(extras ?? (extras = new Android.OS.Bundle ())).PutString (name, value);
+			return this;
+		}
+
+		public virtual Intent PutExtra (string name, int value)
+		{
+			(extras ?? (extras = new Android.OS.Bundle ())).PutInt (name, value);
+			return this;
+		}
 	}
 }

@@ -10,5 +10,21 @@ namespace Android.OS
 		protected Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Bundle () { }
+
+		// What was put, kept in memory.
+		readonly System.Collections.Generic.Dictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object> ();
+
+		public virtual void PutString (string key, string value) { values [key] = value; }
+		public virtual void PutInt (string key, int value) { values [key] = value; }
+
+		public virtual string GetString (string key, string defaultValue)
+		{
+			return values.TryGetValue (key, out var value) && value is string s ? s : defaultValue;
+		}
+
+		public virtual int GetInt (string key, int defaultValue)
+		{
+			return values.TryGetValue (key, out var value) && value is int i ? i : defaultValue;
+		}
 	}
 }

@@ -15,6 +15,8 @@ namespace Android.Views
 		{
 		}
 
+		public virtual StatusBarVisibility SystemUiVisibility { get; set; }
+
 		[Register ("android/view/View$OnClickListener", "", "Android.Views.View/IOnClickListenerInvoker")]
 		public interface IOnClickListener : IJavaObject
 		{
