@@ -234,5 +234,27 @@ namespace CO.Valmelia.Sdk {
 		}
 #pragma warning restore 0169
 
+
+		[Register ("getLoginProvider", "(Ljava/lang/String;)Lco/valmelia/sdk/login/LoginProvider;", "GetGetLoginProvider_Ljava_lang_String_Handler")]
+		public virtual unsafe global::CO.Valmelia.Sdk.Login.LoginProvider GetLoginProvider (string p0)
+		{
+			if (id_getLoginProvider_Ljava_lang_String_ == IntPtr.Zero)
+				id_getLoginProvider_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getLoginProvider", "(Ljava/lang/String;)Lco/valmelia/sdk/login/LoginProvider;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Login.LoginProvider> (JNIEnv.CallObjectMethod (Handle, id_getLoginProvider_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		static IntPtr id_addLoginProvider_Lco_valmelia_sdk_login_LoginProvider_;
+		[Register ("addLoginProvider", "(Lco/valmelia/sdk/login/LoginProvider;)V", "GetAddLoginProvider_Lco_valmelia_sdk_login_LoginProvider_Handler")]
+		public virtual unsafe void AddLoginProvider (global::CO.Valmelia.Sdk.Login.LoginProvider p0)
+		{
+			if (id_addLoginProvider_Lco_valmelia_sdk_login_LoginProvider_ == IntPtr.Zero)
+				id_addLoginProvider_Lco_valmelia_sdk_login_LoginProvider_ = JNIEnv.GetMethodID (class_ref, "addLoginProvider", "(Lco/valmelia/sdk/login/LoginProvider;)V");
+			JNIEnv.CallVoidMethod (Handle, id_addLoginProvider_Lco_valmelia_sdk_login_LoginProvider_, new JValue (p0));
+		}
 	}
 }

@@ -35,7 +35,7 @@ namespace Match
 		public Xamarin.Facebook.ICallbackManager facebookCallbackMananger;
 		private bool profileWasCorrupted;
 
-	    public class GDPRPolicyListener : Java.Lang.Object, BfgGdpr.IBfgPolicyListener
+	    public class GDPRPolicyListener : Java.Lang.Object, Com.Dalrivel.Belvadex.LorvozaGdpr.ILorvozaPolicyListener
         {
             /// <summary>
             /// Also clears the consent wait: DownloadLanguagesAndCreatefirstScreen spins until
@@ -321,7 +321,7 @@ namespace Match
 			// Clearing the flag before adding the listener makes the first-screen task wait for
 			// the policy callback.
 			isPolicyShown = false;
-			BfgManager.AddPolicyListener(new GDPRPolicyListener());
+			Com.Dalrivel.Belvadex.LorvozaGdpr.LorvozaGdprManager.AddPolicyListener(new GDPRPolicyListener());
             World.LateTasks.Add(DownloadLanguagesAndCreatefirstScreen(downloadJapanese, downloadKorean, downloadChinese));
 		    World.LateTasks.Add(DLCBundles.BackgroundUpdateBundlesTask);
 			Lime.ActivityDelegate.Instance.BackPressed += HandleAndroidBackButton;

@@ -6,7 +6,6 @@ namespace Match
 	using System.Collections.Generic;
 	using Common;
 	using Match.Testing;
-	using Match.TD;
 
 	// It makes all the logic of matching items in the frame.
 	// It handles swapping events and listens to calculate all possible matches.

@@ -1,6 +1,5 @@
 using System;
 using Lime;
-using Match.Common.Assets;
 using System.Collections.Generic;
 using System.Linq;
 

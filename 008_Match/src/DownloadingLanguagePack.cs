@@ -41,7 +41,7 @@ namespace Match
 			};
 		}
 
-        private void DownloadFinished(bool canceled, Exception error)
+        private void DownloadFinished(bool canceled, System.Exception error)
         {
 			// Unsubscribes first so a repeated completion callback cannot schedule a second finish
 			// task.
@@ -49,7 +49,7 @@ namespace Match
 			Root.Tasks.Add(DownloadFinishedTask(error));
 		}
 
-		private System.Collections.Generic.IEnumerator<object> DownloadFinishedTask(Exception error)
+		private System.Collections.Generic.IEnumerator<object> DownloadFinishedTask(System.Exception error)
 		{
 			yield return 0.5f;
 			if (error == null)

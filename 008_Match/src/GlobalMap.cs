@@ -1,16 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BFG;
 using CO.Valmelia.Sdk.Core;
-using Combine;
 using Lime;
-using Match.Dialogs;
-using Match.Menu;
 using Match.Passport;
 using Match.RewardDialogs;
 using Match.Social;
-using Match.Social.RaveUI;
 using Match.Tutorial;
 using RainbowDash;
 
@@ -565,7 +560,7 @@ namespace Match {
 			}
 		}
 
-		private void BundleDownloadingCompleted(bool cancelled, Exception error) {
+		private void BundleDownloadingCompleted(bool cancelled, System.Exception error) {
 			if (error != null && !cancelled) {
 				Logger.Write("Error downloading city: " + error.Message);
 				AlertDialog.ShowDownloadError(error);

@@ -440,7 +440,7 @@ namespace Match {
 			s.Menu.Hidden += () => Root.Updating -= itemUpdateHandler;
 		}
 
-		void BundleDownloadFinished(bool cancelled, Exception error) {
+		void BundleDownloadFinished(bool cancelled, System.Exception error) {
 			if (error != null && !closing) {
 				new AlertDialog("Error downloading city: " + error.Message);
 			}

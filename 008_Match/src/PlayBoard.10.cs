@@ -8,9 +8,7 @@ using DeviceType = Lime.PlatformRenderer.DeviceType;
 using Lime.Unsorted;
 using Action = System.Action;
 using Match.Testing;
-using Match.Bonuses;
 using Yuzu;
-using Match.Meta;
 
 namespace Match
 {

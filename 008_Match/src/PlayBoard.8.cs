@@ -11,29 +11,6 @@ namespace Match
 {
 	public partial class PlayBoard : Board
 	{
-		public Action<bool> OnAllMovesFound;
-		public bool desertPieceDestroyed;
-
-		private bool playSandSound;
-		private bool playWallBreakSound;
-		private bool playStickerFallSound;
-		private bool playGalantineSound;
-		private bool playWallDestroySound;
-		private bool playRaspberrySound;
-
-		private readonly MatchProcessor matchProcessor;
-		public bool SuppressOnAllMovesFound = false;
-		private Widget[] waffleAnimTemplates;
-		private int tick;
-		public int RemovedObstacleCount = 0;
-		public int RemovedWafflesCount = 0;
-		public int RemovedIceCount = 0;
-		public int RemovedWallCount = 0;
-		public int RemovedRaspberry = 0;
-
-		public Func<GoalType, bool> IsGoalNotAchieved;
-		public Func<int, int, int> CalcGoalBasedCellPriorityForKite;
-
 		BreakType GetBreakType(MatchRec match)
 		{
 
@@ -53,11 +30,6 @@ namespace Match
 			}
 			return BreakType.Default;
 		}
-
-		public List<FoundMove> foundMoves = new List<FoundMove>();
-		private TaskList tasks;
-		private int tipCheckCounter;
-		private FoundMove comboMove;
 
 		private void AdvanceTipCounter()
 		{

@@ -5,10 +5,6 @@ using Yuzu;
 using Lime;
 using i10n;
 using Utils;
-using Match.Effects;
-using Match.Particles;
-using Match.Missions;
-using Match.Rng;
 using Match.Source.Game.ConfluentMesh;
 using Match.Testing;
 

@@ -1,5 +1,4 @@
 using Lime;
-using Match.UI;
 
 namespace Match
 {

@@ -575,7 +575,7 @@ namespace Match
 				Logger.Write(error);
 		}
 
-		public static void ThrowOrLogException(bool throwExceptions, string logPrefix, Exception e)
+		public static void ThrowOrLogException(bool throwExceptions, string logPrefix, System.Exception e)
 		{
 			if (throwExceptions)
 				throw e;

@@ -6,11 +6,9 @@ using Lime;
 using LetsEat.Scenes;
 using Match.ScreensAndDialogs;
 using Match.Source.ScreensAndDialogs;
-using Match.Source.ScreensAndDialogs.InAppPurchases;
 using Match.Source.ScreensAndDialogs.SceneElements;
 using Match.Source.ScreensAndDialogs.ScenesExtensions;
 using Match.ScreensAndDialogs.SceneElements;
-using Match.Source.StateMachine;
 using Task = Lime.Task;
 
 namespace Match

@@ -40,6 +40,7 @@ namespace Lime
 	public interface IKeyframeList : IEnumerable<IKeyframe>
 	{
 		int Count { get; }
+		IKeyframe this[int index] { get; }
 		void Add(IKeyframe key);
 		void Add(int frame, object value, KeyFunction function = KeyFunction.Linear);
 		void AddOrdered(int frame, object value, KeyFunction function = KeyFunction.Linear);
@@ -47,7 +48,7 @@ namespace Lime
 		void Clear();
 	}
 
-	public class KeyframeList<T> : List<Keyframe<T>>, IKeyframeList
+	public class TypedKeyframeList<T> : List<Keyframe<T>>, IKeyframeList
 	{
 		public void Add(int frame, T value, KeyFunction function = KeyFunction.Linear) => Add(new Keyframe<T>(frame, value, function));
 
@@ -63,6 +64,7 @@ namespace Lime
 				Insert(i, key);
 		}
 
+		IKeyframe IKeyframeList.this[int index] => this[index];
 		void IKeyframeList.Add(IKeyframe key) => Add((Keyframe<T>)key);
 		void IKeyframeList.Add(int frame, object value, KeyFunction function) => Add(frame, (T)value, function);
 		void IKeyframeList.AddOrdered(int frame, object value, KeyFunction function) => AddOrdered(frame, (T)value, function);
@@ -86,8 +88,28 @@ namespace Lime
 		public string TargetPropertyPath { get; set; }
 		public string AnimationId { get; set; }
 		public Node Owner { get; set; }
-		public KeyframeList<T> Keys { get; private set; } = new KeyframeList<T>();
+		public TypedKeyframeList<T> Keys { get; private set; } = new TypedKeyframeList<T>();
 		IKeyframeList IAnimator.Keys => Keys;
+		public List<Keyframe<T>> ReadonlyKeys => Keys;
+
+		public void Clear() => Keys.Clear();
+
+		/// <summary>The value at the time, as Apply would set it; default with no keys.</summary>
+		public T CalcValue(double time)
+		{
+			if (Keys.Count == 0)
+				return default(T);
+			var frame = time * Animation.FramesPerSecond;
+			for (int i = 0; i < Keys.Count; i++) {
+				if (frame <= Keys[i].Frame) {
+					if (i == 0 || Keys[i - 1].Function == KeyFunction.Steep)
+						return i == 0 ? Keys[0].Value : Keys[i - 1].Value;
+					var a = Keys[i - 1];
+					return Interpolate((float)((frame - a.Frame) / (Keys[i].Frame - a.Frame)), a.Value, Keys[i].Value);
+				}
+			}
+			return Keys[Keys.Count - 1].Value;
+		}
 
 		public void ResetCache() { }
 
@@ -95,7 +117,7 @@ namespace Lime
 		{
 			var c = (Animator<T>)MemberwiseClone();
 			c.Owner = null;
-			c.Keys = new KeyframeList<T>();
+			c.Keys = new TypedKeyframeList<T>();
 			foreach (var k in Keys)
 				c.Keys.Add((Keyframe<T>)k.Clone());
 			return c;
@@ -105,21 +127,7 @@ namespace Lime
 		{
 			if (Keys.Count == 0 || Owner == null || TargetPropertyPath == null)
 				return;
-			var frame = time * Animation.FramesPerSecond;
-			var value = Keys[Keys.Count - 1].Value;
-			for (int i = 0; i < Keys.Count; i++) {
-				if (frame <= Keys[i].Frame) {
-					if (i == 0 || Keys[i - 1].Function == KeyFunction.Steep) {
-						value = i == 0 ? Keys[0].Value : Keys[i - 1].Value;
-					} else {
-						var a = Keys[i - 1];
-						var t = (float)((frame - a.Frame) / (Keys[i].Frame - a.Frame));
-						value = Interpolate(t, a.Value, Keys[i].Value);
-					}
-					break;
-				}
-			}
-			SetProperty(value);
+			SetProperty(CalcValue(time));
 		}
 
 		protected virtual T Interpolate(float t, T a, T b) => t < 1 ? a : b;

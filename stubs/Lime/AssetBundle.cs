@@ -50,6 +50,17 @@ namespace Lime
 		public virtual void Dispose() { }
 	}
 
+	/// <summary>A packed bundle is read here from the folder of the same name (with ".Data"
+	/// and the like kept), under AssetBundle.Directory.</summary>
+	public class PackedAssetBundle : UnpackedAssetBundle
+	{
+		public PackedAssetBundle(string resourceId, string attachmentsPrefix = null)
+			: base(System.IO.Path.Combine(Directory, resourceId)) { }
+
+		/// <summary>True when there is no bundle folder at the path to read.</summary>
+		public static bool IsBundleCorrupted(string path) => !System.IO.Directory.Exists(path);
+	}
+
 	public class UnpackedAssetBundle : AssetBundle
 	{
 		public readonly string BaseDirectory;

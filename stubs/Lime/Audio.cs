@@ -25,7 +25,7 @@ namespace Lime
 	{
 		static readonly float[] volumes = { 1, 1, 1 };
 
-		public static bool AudioMissing => true;
+		public static bool AudioMissing { get; set; } = true;
 
 		public static float GetGroupVolume(AudioChannelGroup group) => volumes[(int)group];
 		public static void SetGroupVolume(AudioChannelGroup group, float value) => volumes[(int)group] = value;

@@ -39,9 +39,29 @@ namespace Lime
 		public void Raise() => Handler?.Invoke();
 	}
 
+	public enum DragDirection
+	{
+		Any,
+		Horizontal,
+		Vertical,
+	}
+
 	/// <summary>Reports drags of the first touch: start, each move, end.</summary>
 	public class DragGesture : Gesture
 	{
+		public readonly int ButtonIndex;
+		public readonly DragDirection Direction;
+		public readonly bool Exclusive;
+		public readonly float DragThreshold;
+
+		public DragGesture(int buttonIndex = 0, DragDirection direction = DragDirection.Any, bool exclusive = false, float dragThreshold = 5)
+		{
+			ButtonIndex = buttonIndex;
+			Direction = direction;
+			Exclusive = exclusive;
+			DragThreshold = dragThreshold;
+		}
+
 		public event Action Began;
 		public event Action Recognized;
 		public event Action Changed;
@@ -52,21 +72,31 @@ namespace Lime
 		public bool IsRecognizing() => dragging;
 		bool dragging;
 		Vector2 last;
+		bool began, changed, ended;
+
+		public bool WasBegan() => began;
+		public bool WasRecognized() => began;
+		public bool WasChanged() => changed;
+		public bool WasEnded() => ended;
 
 		protected internal override void Cancel() { dragging = false; }
 
 		protected internal override void Update(IEnumerable<Gesture> gestures)
 		{
+			began = changed = ended = false;
 			if (Input.WasMousePressed() && Owner.IsMouseOver()) {
+				began = true;
 				dragging = true;
 				MousePressPosition = last = MousePosition;
 				Began?.Invoke();
 				Recognized?.Invoke();
 			} else if (dragging && !Input.IsMousePressed()) {
 				dragging = false;
+				ended = true;
 				Ended?.Invoke();
 			} else if (dragging && MousePosition != last) {
 				last = MousePosition;
+				changed = true;
 				Changed?.Invoke();
 			}
 		}

@@ -230,7 +230,8 @@ namespace Lime
 	/// only that widget and its descendants see keys and touches.</summary>
 	public class WidgetInput
 	{
-		static readonly List<WidgetInput> scopes = new List<WidgetInput>();
+		/// <summary>The widgets that restricted the scope, the last one in force.</summary>
+		public static readonly List<Widget> InputScopeStack = new List<Widget>();
 		readonly Widget owner;
 		public bool AcceptMouseBeyondWidget = true;
 		public bool AcceptMouseThroughDescendants;
@@ -239,15 +240,17 @@ namespace Lime
 
 		Input Window => Lime.Window.Current?.Input;
 
-		public void RestrictScope() { scopes.Remove(this); scopes.Add(this); }
-		public void DerestrictScope() => scopes.Remove(this);
-		public bool IsScopeRestricted => scopes.Count > 0 && scopes[scopes.Count - 1] == this;
+		public void RestrictScope() { InputScopeStack.Remove(owner); InputScopeStack.Add(owner); }
+		public void DerestrictScope() => InputScopeStack.Remove(owner);
+		public bool IsScopeRestricted => InputScopeStack.Count > 0 && InputScopeStack[InputScopeStack.Count - 1] == owner;
 
 		public bool IsAcceptingKey(Key key)
 		{
 			if (Window == null)
 				return false;
-			if (scopes.Count > 0 && !owner.SameOrDescendantOf(scopes[scopes.Count - 1].owner))
+			if (InputScopeStack.Count > 0 && !owner.SameOrDescendantOf(InputScopeStack[InputScopeStack.Count - 1]))
+				return false;
+			if (WidgetContext.NodeCaptureKeys.Contains(key) && WidgetContext.Current.NodeCapturedByMouse != null && WidgetContext.Current.NodeCapturedByMouse != owner)
 				return false;
 			var isMouse = key == Key.Mouse0 || key == Key.Mouse1 || key == Key.Mouse2 || key == Key.Touch0 || key == Key.Touch1 || key == Key.Touch2 || key == Key.Touch3;
 			if (isMouse && !AcceptMouseBeyondWidget && !owner.HitTest(Window.MousePosition))
@@ -267,6 +270,7 @@ namespace Lime
 		public bool WasMouseReleased(int button = 0) => WasKeyReleased(new Key(Key.Mouse0.Code + button));
 		public bool IsTouching(int index) => IsKeyPressed(new Key(Key.Touch0.Code + index));
 		public bool WasTouchBegan(int index) => WasKeyPressed(new Key(Key.Touch0.Code + index));
+		public int GetNumTouches() => Enumerable.Range(0, 4).Count(IsTouching);
 		public Vector2 GetTouchPosition(int index) => owner.LocalToWorldTransform.CalcInversed().TransformVector(Window?.GetTouchPosition(index) ?? Vector2.Zero);
 	}
 
@@ -275,6 +279,9 @@ namespace Lime
 	public class WidgetContext
 	{
 		public static WidgetContext Current { get; internal set; } = new WidgetContext();
+
+		/// <summary>Keys that only the node captured by the mouse sees.</summary>
+		public static readonly List<Key> NodeCaptureKeys = new List<Key> { Key.Mouse0, Key.Mouse1, Key.Touch0 };
 
 		public Widget Root;
 		public Node NodeCapturedByMouse;

@@ -80,16 +80,21 @@ namespace Lime
 		public static readonly IntVector2 Right = new IntVector2(1, 0);
 
 		public IntVector2(int x, int y) { X = x; Y = y; }
+		public IntVector2(int xy) { X = xy; Y = xy; }
 
 		public static IntVector2 operator +(IntVector2 a, IntVector2 b) => new IntVector2(a.X + b.X, a.Y + b.Y);
 		public static IntVector2 operator -(IntVector2 a, IntVector2 b) => new IntVector2(a.X - b.X, a.Y - b.Y);
 		public static IntVector2 operator -(IntVector2 a) => new IntVector2(-a.X, -a.Y);
 		public static IntVector2 operator *(IntVector2 a, int s) => new IntVector2(a.X * s, a.Y * s);
+		public static IntVector2 operator *(IntVector2 a, IntVector2 b) => new IntVector2(a.X * b.X, a.Y * b.Y);
 		public static IntVector2 operator *(int s, IntVector2 a) => new IntVector2(a.X * s, a.Y * s);
 		public static IntVector2 operator /(IntVector2 a, int s) => new IntVector2(a.X / s, a.Y / s);
 		public static bool operator ==(IntVector2 a, IntVector2 b) => a.X == b.X && a.Y == b.Y;
 		public static bool operator !=(IntVector2 a, IntVector2 b) => !(a == b);
-		public static explicit operator Vector2(IntVector2 v) => new Vector2(v.X, v.Y);
+		public static implicit operator Vector2(IntVector2 v) => new Vector2(v.X, v.Y);
+
+		public Vector2 ToVector2() => new Vector2(X, Y);
+		public float Length() => (float)Math.Sqrt(X * X + Y * Y);
 
 		public static IntVector2 Min(IntVector2 a, IntVector2 b) => new IntVector2(Math.Min(a.X, b.X), Math.Min(a.Y, b.Y));
 		public static IntVector2 Max(IntVector2 a, IntVector2 b) => new IntVector2(Math.Max(a.X, b.X), Math.Max(a.Y, b.Y));
@@ -114,9 +119,12 @@ namespace Lime
 
 		public float Length => (float)Math.Sqrt(X * X + Y * Y + Z * Z);
 
+		public static Vector3 Lerp(float t, Vector3 a, Vector3 b) => a + (b - a) * t;
+
 		public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
 		public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
 		public static Vector3 operator *(Vector3 a, float s) => new Vector3(a.X * s, a.Y * s, a.Z * s);
+		public static Vector3 operator *(Vector3 a, Vector3 b) => new Vector3(a.X * b.X, a.Y * b.Y, a.Z * b.Z);
 		public static bool operator ==(Vector3 a, Vector3 b) => a.X == b.X && a.Y == b.Y && a.Z == b.Z;
 		public static bool operator !=(Vector3 a, Vector3 b) => !(a == b);
 		public static explicit operator Vector2(Vector3 v) => new Vector2(v.X, v.Y);
@@ -142,6 +150,26 @@ namespace Lime
 		{
 			var s = (float)Math.Sin(angle / 2);
 			return new Quaternion(axis.X * s, axis.Y * s, axis.Z * s, (float)Math.Cos(angle / 2));
+		}
+
+		/// <summary>Spherical interpolation along the shorter arc.</summary>
+		public static Quaternion Slerp(Quaternion a, Quaternion b, float t)
+		{
+			var dot = a.X * b.X + a.Y * b.Y + a.Z * b.Z + a.W * b.W;
+			if (dot < 0) { b = new Quaternion(-b.X, -b.Y, -b.Z, -b.W); dot = -dot; }
+			float wa, wb;
+			if (dot > 0.9995f) {
+				wa = 1 - t;
+				wb = t;
+			} else {
+				var theta = Math.Acos(dot);
+				var sin = Math.Sin(theta);
+				wa = (float)(Math.Sin((1 - t) * theta) / sin);
+				wb = (float)(Math.Sin(t * theta) / sin);
+			}
+			var q = new Quaternion(a.X * wa + b.X * wb, a.Y * wa + b.Y * wb, a.Z * wa + b.Z * wb, a.W * wa + b.W * wb);
+			var len = (float)Math.Sqrt(q.X * q.X + q.Y * q.Y + q.Z * q.Z + q.W * q.W);
+			return new Quaternion(q.X / len, q.Y / len, q.Z / len, q.W / len);
 		}
 
 		public static Quaternion operator *(Quaternion a, Quaternion b) => new Quaternion(
@@ -243,6 +271,18 @@ namespace Lime
 
 		public float CalcDeterminant() => U.X * V.Y - U.Y * V.X;
 
+		/// <summary>Splits the matrix into translation, rotation (degrees) and scale.</summary>
+		public Transform2 ToTransform2()
+		{
+			var scaleX = U.Length;
+			var scaleY = CalcDeterminant() / (scaleX == 0 ? 1 : scaleX);
+			return new Transform2 {
+				Translation = T,
+				Rotation = (float)Math.Atan2(U.Y, U.X) * Mathf.RadToDeg,
+				Scale = new Vector2(scaleX, scaleY),
+			};
+		}
+
 		public Matrix32 CalcInversed()
 		{
 			var d = CalcDeterminant();
@@ -263,12 +303,26 @@ namespace Lime
 			new Vector2(a.V.X * b.U.X + a.V.Y * b.V.X, a.V.X * b.U.Y + a.V.Y * b.V.Y),
 			new Vector2(a.T.X * b.U.X + a.T.Y * b.V.X + b.T.X, a.T.X * b.U.Y + a.T.Y * b.V.Y + b.T.Y));
 		public static Vector2 operator *(Vector2 a, Matrix32 m) => m.TransformVector(a);
+		public static Vector2 operator *(Matrix32 m, Vector2 a) => m.TransformVector(a);
 		public static bool operator ==(Matrix32 a, Matrix32 b) => a.U == b.U && a.V == b.V && a.T == b.T;
 		public static bool operator !=(Matrix32 a, Matrix32 b) => !(a == b);
 
 		public bool Equals(Matrix32 other) => this == other;
 		public override bool Equals(object obj) => obj is Matrix32 m && this == m;
 		public override int GetHashCode() => U.GetHashCode() ^ V.GetHashCode() * 7 ^ T.GetHashCode() * 13;
+	}
+
+	public struct Transform2
+	{
+		public Vector2 Translation;
+		public float Rotation;
+		public Vector2 Scale;
+	}
+
+	public static class DeviceOrientationExtensions
+	{
+		public static bool IsPortrait(this DeviceOrientation orientation) =>
+			orientation == DeviceOrientation.Portrait || orientation == DeviceOrientation.PortraitUpsideDown;
 	}
 
 	public struct Rectangle : IEquatable<Rectangle>
@@ -312,6 +366,7 @@ namespace Lime
 			return r.IncludingPoint(m.TransformVector(new Vector2(B.X, A.Y)));
 		}
 
+		public static explicit operator IntRectangle(Rectangle r) => new IntRectangle((IntVector2)r.A, (IntVector2)r.B);
 		public static bool operator ==(Rectangle a, Rectangle b) => a.A == b.A && a.B == b.B;
 		public static bool operator !=(Rectangle a, Rectangle b) => !(a == b);
 		public bool Equals(Rectangle other) => this == other;
@@ -355,7 +410,7 @@ namespace Lime
 
 		public Size(int width, int height) { Width = width; Height = height; }
 
-		public static explicit operator Vector2(Size s) => new Vector2(s.Width, s.Height);
+		public static implicit operator Vector2(Size s) => new Vector2(s.Width, s.Height);
 		public static explicit operator IntVector2(Size s) => new IntVector2(s.Width, s.Height);
 		public static bool operator ==(Size a, Size b) => a.Width == b.Width && a.Height == b.Height;
 		public static bool operator !=(Size a, Size b) => !(a == b);
@@ -363,6 +418,34 @@ namespace Lime
 		public override bool Equals(object obj) => obj is Size s && this == s;
 		public override int GetHashCode() => Width * 397 ^ Height;
 		public override string ToString() => Width + "x" + Height;
+	}
+
+	/// <summary>Number helpers called as extension methods (x.Clamp(a, b), x.Round(), ...).</summary>
+	public static class NumericExtensions
+	{
+		public static int Round(this float x) => (int)Math.Round(x);
+		public static int Round(this double x) => (int)Math.Round(x);
+		public static int Ceiling(this float x) => (int)Math.Ceiling(x);
+		public static int Floor(this float x) => (int)Math.Floor(x);
+		/// <summary>The largest multiple of step not above x.</summary>
+		public static int FloorTo(this float x, int step) => (int)Math.Floor(x / step) * step;
+		public static float Abs(this float x) => Math.Abs(x);
+		public static int Abs(this int x) => Math.Abs(x);
+		public static int Sign(this float x) => Math.Sign(x);
+		public static int Sign(this int x) => Math.Sign(x);
+		public static float Sqr(this float x) => x * x;
+		public static float Sqrt(this float x) => (float)Math.Sqrt(x);
+		public static bool IsNaN(this float x) => float.IsNaN(x);
+		public static float Clamp(this float x, float min, float max) => Mathf.Clamp(x, min, max);
+		public static int Clamp(this int x, int min, int max) => Mathf.Clamp(x, min, max);
+		public static double Clamp(this double x, double min, double max) => Mathf.Clamp(x, min, max);
+		public static float Max(this float x, float y) => Math.Max(x, y);
+		public static int Max(this int x, int y) => Math.Max(x, y);
+		public static float Min(this float x, float y) => Math.Min(x, y);
+		public static int Min(this int x, int y) => Math.Min(x, y);
+		public static float Wrap(this float x, float min, float max) => Mathf.Wrap(x, min, max);
+		public static int Wrap(this int x, int min, int max) => Mathf.Wrap(x, min, max);
+		public static IntVector2 Sign(this IntVector2 v) => new IntVector2(Math.Sign(v.X), Math.Sign(v.Y));
 	}
 
 	public static class Mathf
@@ -395,6 +478,7 @@ namespace Lime
 		public static float Clamp(float v, float min, float max) => v < min ? min : v > max ? max : v;
 		public static int Clamp(int v, int min, int max) => v < min ? min : v > max ? max : v;
 		public static double Clamp(double v, double min, double max) => v < min ? min : v > max ? max : v;
+		public static Vector2 Clamp(Vector2 v, Vector2 min, Vector2 max) => new Vector2(Clamp(v.X, min.X, max.X), Clamp(v.Y, min.Y, max.Y));
 		public static float Lerp(float t, float a, float b) => a + (b - a) * t;
 		public static Vector2 Lerp(float t, Vector2 a, Vector2 b) => Vector2.Lerp(t, a, b);
 		public static float Wrap(float v, float min, float max)
@@ -416,7 +500,9 @@ namespace Lime
 		public static int RandomInt(int max) => RandomGenerator.Next(max);
 		public static float RandomFloat() => (float)RandomGenerator.NextDouble();
 		public static float RandomFloat(float min, float max) => min + (max - min) * RandomFloat();
+		public static float RandomFloat(Random rng, float min, float max) => min + (max - min) * (float)rng.NextDouble();
 		public static double RandomDouble() => RandomGenerator.NextDouble();
+		public static double RandomDouble(double min, double max) => min + (max - min) * RandomGenerator.NextDouble();
 		public static Vector2 CatmullRomSpline(float t, Vector2 p0, Vector2 p1, Vector2 p2, Vector2 p3)
 		{
 			var t2 = t * t;

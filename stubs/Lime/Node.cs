@@ -18,6 +18,9 @@ namespace Lime
 		public object UserData;
 		public string Tag;
 		public string ContentsPath;
+		public int Layer;
+		public bool HitTestTarget;
+		public bool IsSkipUpdate;
 		public TaskList Tasks { get; private set; }
 		public TaskList LateTasks { get; private set; }
 		public AnimationCollection Animations { get; private set; }
@@ -145,7 +148,26 @@ namespace Lime
 
 		public Node this[string path] => Find<Node>(path);
 
+		public Node FindNode(string path) => Find<Node>(path);
+
+		/// <summary>The ids from the root down to this node, joined by '/'.</summary>
+		public string CalcNodePath()
+		{
+			var ids = new List<string>();
+			for (var n = this; n != null; n = n.Parent)
+				ids.Add(n.Id ?? "");
+			ids.Reverse();
+			return string.Join("/", ids);
+		}
+
 		public void AddNode(Node node) => Nodes.Add(node);
+
+		/// <summary>Puts this node into the sibling's parent, just before it.</summary>
+		public void InsertBefore(Node sibling)
+		{
+			Unlink();
+			sibling.Parent.Nodes.Insert(sibling.Parent.Nodes.IndexOf(sibling), this);
+		}
 		public void PushNode(Node node) => Nodes.Insert(0, node);
 		public void AddToNode(Node node) => node.Nodes.Add(this);
 		public void PushToNode(Node node) => node.Nodes.Insert(0, this);
@@ -191,6 +213,8 @@ namespace Lime
 
 		public virtual void Update(float delta)
 		{
+			if (IsSkipUpdate)
+				return;
 			delta *= AnimationSpeed;
 			Updating?.Invoke(delta);
 			Tasks.Update(delta);
@@ -205,10 +229,11 @@ namespace Lime
 		public override string ToString() => string.Format("{0} '{1}'", GetType().Name, Id);
 
 		// Scene loading
-		public delegate void SceneLoadingDelegate(string path, Node instance);
-		public delegate void SceneLoadedDelegate(string path, Node instance);
-		public static SceneLoadingDelegate SceneLoading;
-		public static SceneLoadedDelegate SceneLoaded;
+		/// <summary>May hand over the instance itself (and return true) instead of a load.</summary>
+		public delegate bool SceneLoadingDelegate(string path, ref Node instance, bool external);
+		public delegate void SceneLoadedDelegate(string path, Node instance, bool external);
+		public static System.Threading.ThreadLocal<SceneLoadingDelegate> SceneLoading = new System.Threading.ThreadLocal<SceneLoadingDelegate>();
+		public static System.Threading.ThreadLocal<SceneLoadedDelegate> SceneLoaded = new System.Threading.ThreadLocal<SceneLoadedDelegate>();
 
 		public static readonly string[] SceneFileExtensions = { ".tan", ".scene" };
 
@@ -223,15 +248,24 @@ namespace Lime
 			return null;
 		}
 
-		/// <summary>The stand-in can't read the engine's scene files, so every scene, present or
-		/// missing, loads as a blank Frame named after the path.</summary>
+		/// <summary>The stand-in can't read the engine's scene files, so every scene loads as a
+		/// blank Frame named after the path. The loading hooks run only for a scene whose file is
+		/// in the asset bundle.</summary>
 		public static Node CreateFromAssetBundle(string path, Node instance = null, object persistence = null)
 		{
+			var exists = ResolveScenePath(path) != null;
+			var loading = exists ? SceneLoading.Value : null;
+			if (loading != null) {
+				var given = instance;
+				foreach (SceneLoadingDelegate d in loading.GetInvocationList())
+					if (d(path, ref given, false) && given != null)
+						return given;
+			}
 			instance = instance ?? new BlankFrame();
-			SceneLoading?.Invoke(path, instance);
 			instance.Id = instance.Id ?? System.IO.Path.GetFileNameWithoutExtension(path);
 			instance.ContentsPath = path;
-			SceneLoaded?.Invoke(path, instance);
+			if (exists)
+				SceneLoaded.Value?.Invoke(path, instance, false);
 			return instance;
 		}
 	}
@@ -307,6 +341,12 @@ namespace Lime
 	public class ParsedNode
 	{
 		public Node Node;
+	}
+
+	public class ShadowEffectComponent : NodeComponent
+	{
+		public Color4 Color = Color4.Black;
+		public Vector2 Offset;
 	}
 
 	public class NodeComponent : Component

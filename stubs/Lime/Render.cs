@@ -8,8 +8,11 @@ namespace Lime
 	public struct HitTestArgs
 	{
 		public Vector2 Point;
+		public Ray Ray;
+		public float Distance;
 		public Node Node;
-		public HitTestArgs(Vector2 point) { Point = point; Node = null; }
+		public HitTestArgs(Vector2 point) { Point = point; Ray = default(Ray); Distance = float.MaxValue; Node = null; }
+		public HitTestArgs(Ray ray) { Point = Vector2.Zero; Ray = ray; Distance = float.MaxValue; Node = null; }
 	}
 
 	public abstract class RenderObject
@@ -42,6 +45,14 @@ namespace Lime
 	{
 		public override void Render(Node node) => InternalRender((T)node);
 		protected virtual void InternalRender(T node) { }
+	}
+
+	/// <summary>Calls the action with the node when the node is rendered.</summary>
+	public class DelegatePresenter<T> : CustomPresenter where T : Node
+	{
+		readonly System.Action<T> render;
+		public DelegatePresenter(System.Action<T> render) { this.render = render; }
+		public override void Render(Node node) => render((T)node);
 	}
 
 	public class CompoundPresenter : List<IPresenter>, IPresenter
@@ -132,9 +143,34 @@ namespace Lime
 		public Vector2 UV2;
 	}
 
+	public enum CompareFunc
+	{
+		Always,
+		Never,
+		Less,
+		LessEqual,
+		Greater,
+		GreaterEqual,
+		Equal,
+		NotEqual,
+	}
+
+	public enum StencilOp
+	{
+		Keep,
+		Zero,
+		Replace,
+		Increment,
+		Decrement,
+		Invert,
+	}
+
 	public struct StencilState
 	{
-		public bool EnableStencil;
+		public bool Enable;
+		public CompareFunc Comparison;
+		public StencilOp Pass;
+		public StencilOp Fail;
 		public int ReferenceValue;
 		public byte ReadMask;
 		public byte WriteMask;
@@ -153,6 +189,9 @@ namespace Lime
 		ColorWriteEnabled = 32,
 		Viewport = 64,
 		ScissorState = 128,
+		Matrix1 = Transform1,
+		Matrix2 = Transform2,
+		BlendMode = Blending,
 		All = 255,
 	}
 
@@ -163,6 +202,8 @@ namespace Lime
 		public float Step;
 		public Vector2 Dir;
 		public float AlphaCorrection = 1;
+
+		public float Resolution;
 
 		public BlurMaterial() { }
 		public BlurMaterial(Blending blending) { Blending = blending; }
@@ -208,24 +249,57 @@ namespace Lime
 		public static Blending Blending;
 		public static ShaderId Shader;
 		public static int DrawCalls;
+
+		public static void DrawRect(float x0, float y0, float x1, float y1, Color4 color) => DrawCalls++;
 	}
 
-	public class SerializableFont
+	/// <summary>The glyph measures of a font with no glyph data: each character as wide as
+	/// half its height.</summary>
+	public class FontChar
 	{
-		public string Name;
-		public SerializableFont() { }
-		public SerializableFont(string name) { Name = name; }
+		public char Char;
+		public float Width;
+		public float Height;
+		public Vector2 ACWidths;
+		public float Kerning(FontChar prevChar) => 0;
+	}
+
+	public class FontCharCollection
+	{
+		public FontChar Get(char c, float fontHeight) => new FontChar { Char = c, Width = fontHeight / 2, Height = fontHeight };
 	}
 
 	public interface IFont
 	{
 		string About { get; }
+		FontCharCollection Chars { get; }
+		Vector2 MeasureTextLine(string text, float size, float letterSpacing = 0);
 	}
 
 	public class Font : IFont
 	{
 		public string Name;
 		public string About => Name ?? "";
+		public FontCharCollection Chars { get; } = new FontCharCollection();
+
+		public Vector2 MeasureTextLine(string text, float size, float letterSpacing = 0)
+		{
+			float width = 0;
+			foreach (var c in text ?? "")
+				width += Chars.Get(c, size).Width + letterSpacing;
+			return new Vector2(width, size);
+		}
+	}
+
+	public static class FontExtensions
+	{
+		public static Vector2 MeasureTextLine(this IFont font, string text, float size, float letterSpacing = 0) => font.MeasureTextLine(text, size, letterSpacing);
+	}
+
+	public class SerializableFont : Font
+	{
+		public SerializableFont() { }
+		public SerializableFont(string name) { Name = name; }
 	}
 
 	/// <summary>Fonts by name; a name not loaded gives a blank font of that name.</summary>
@@ -248,9 +322,11 @@ namespace Lime
 		public void Clear() => fonts.Clear();
 	}
 
-	public interface ICaretPresenter
+	public interface ICaretPresenter : IPresenter
 	{
 		Vector2 Position { get; set; }
 		bool Visible { get; set; }
+		Color4 Color { get; set; }
+		float Width { get; set; }
 	}
 }

@@ -37,6 +37,24 @@ namespace Lime
 		void AddToRenderChain(RenderChain chain);
 	}
 
+	/// <summary>Set as a widget's builder, it stands for the widget itself.</summary>
+	public class DefaultRenderChainBuilder : IRenderChainBuilder
+	{
+		public static readonly DefaultRenderChainBuilder Instance = new DefaultRenderChainBuilder();
+		public void AddToRenderChain(RenderChain chain) { }
+	}
+
+	[System.Flags]
+	public enum ColorWriteMask
+	{
+		None = 0,
+		Red = 1,
+		Green = 2,
+		Blue = 4,
+		Alpha = 8,
+		All = 15,
+	}
+
 	public class RendererWrapper
 	{
 		public static RendererWrapper Current { get; } = new RendererWrapper();
@@ -48,7 +66,7 @@ namespace Lime
 			public Matrix32 Transform1;
 			public Matrix32 Transform2;
 			public StencilState StencilState;
-			public bool ColorWriteEnabled;
+			public ColorWriteMask ColorWriteEnabled;
 			public Viewport Viewport;
 		}
 
@@ -60,7 +78,7 @@ namespace Lime
 		public Matrix32 Transform1 = Matrix32.Identity;
 		public Matrix32 Transform2 = Matrix32.Identity;
 		public StencilState StencilState = StencilState.Default;
-		public bool ColorWriteEnabled = true;
+		public ColorWriteMask ColorWriteEnabled = ColorWriteMask.All;
 		public Viewport Viewport;
 		public int DrawCalls { get; private set; }
 

@@ -5,6 +5,13 @@ using System.IO;
 
 namespace Lime
 {
+	/// <summary>Texture memory in use: none here.</summary>
+	public static class CommonTexture
+	{
+		public static long TotalMemoryUsed => 0;
+		public static int TotalMemoryUsedMb => 0;
+	}
+
 	public interface ITexture : IDisposable
 	{
 		Size ImageSize { get; }
@@ -35,6 +42,8 @@ namespace Lime
 			ImageSize = new Size(1, 1);
 		}
 
+		public void LoadImage(byte[] data) => LoadImage(new MemoryStream(data));
+
 		public virtual void Dispose() { }
 	}
 
@@ -53,9 +62,16 @@ namespace Lime
 		public override string ToString() => SerializationPath;
 	}
 
+	public enum RenderTextureFormat
+	{
+		RGBA8,
+		RGBA,
+		RGB565,
+	}
+
 	public class RenderTexture : Texture2D
 	{
-		public RenderTexture(int width, int height)
+		public RenderTexture(int width, int height, RenderTextureFormat format = RenderTextureFormat.RGBA8)
 		{
 			ImageSize = new Size(width, height);
 		}
@@ -89,6 +105,10 @@ namespace Lime
 		}
 
 		public IntVector2 Size => new IntVector2(Width, Height);
+		public bool IsRecycled { get; private set; }
+		public bool IsValid => !IsRecycled && Pixels != null && Width > 0 && Height > 0;
+
+		public Bitmap Clone() => new Bitmap((Color4[])Pixels.Clone(), Width, Height);
 
 		public Color4[] GetPixels() => Pixels;
 
@@ -130,6 +150,6 @@ namespace Lime
 				SaveTo(s);
 		}
 
-		public void Dispose() { }
+		public void Dispose() => IsRecycled = true;
 	}
 }

@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace Lime
 {
-	public class Widget : Node
+	public class Widget : Node, IRenderChainBuilder
 	{
 		public Vector2 Position;
 		public Vector2 Scale = Vector2.One;
@@ -15,7 +15,6 @@ namespace Lime
 		public Color4 Color = Color4.White;
 		public bool Visible = true;
 		public bool Enabled = true;
-		public bool HitTestTarget;
 		public HitTestMethod HitTestMethod;
 		public Vector2 MinSize;
 		public Vector2 MaxSize = Vector2.PositiveInfinity;
@@ -34,7 +33,13 @@ namespace Lime
 		public GestureList Gestures { get; private set; }
 		public CompoundPresenter CompoundPresenter { get; private set; }
 		public CompoundPresenter CompoundPostPresenter { get; private set; }
-		public IRenderChainBuilder RenderChainBuilder { get; set; }
+		IRenderChainBuilder renderChainBuilder;
+
+		/// <summary>Null leaves the widget out of render chains; the default builder stands for the widget itself.</summary>
+		public IRenderChainBuilder RenderChainBuilder {
+			get => renderChainBuilder == DefaultRenderChainBuilder.Instance ? this : renderChainBuilder;
+			set => renderChainBuilder = value;
+		}
 		public Blending GlobalBlending => Blending != Blending.Inherited || ParentWidget == null ? Blending : ParentWidget.GlobalBlending;
 		public ShaderId GlobalShader => Shader != ShaderId.Inherited || ParentWidget == null ? Shader : ParentWidget.GlobalShader;
 		public event Action<Widget> Resized;
@@ -49,14 +54,7 @@ namespace Lime
 			Gestures = new GestureList(this);
 			CompoundPresenter = new CompoundPresenter();
 			CompoundPostPresenter = new CompoundPresenter();
-			RenderChainBuilder = new WidgetRenderChainBuilder(this);
-		}
-
-		class WidgetRenderChainBuilder : IRenderChainBuilder
-		{
-			readonly Widget widget;
-			public WidgetRenderChainBuilder(Widget widget) { this.widget = widget; }
-			public void AddToRenderChain(RenderChain chain) => widget.AddToRenderChain(chain);
+			renderChainBuilder = DefaultRenderChainBuilder.Instance;
 		}
 
 		/// <summary>Adds the visible widget and its children to the chain.</summary>
@@ -92,6 +90,32 @@ namespace Lime
 		public float Opacity { get => Color.A / 255f; set => Color.A = (byte)Math.Round(Mathf.Clamp(value, 0, 1) * 255); }
 
 		public virtual string Text { get; set; }
+		public virtual TextOverflowMode OverflowMode { get; set; }
+		public virtual bool Localizable { get; set; }
+
+		public IText AsText() => this as IText;
+
+		public bool Hidden { get => !Visible; set => Visible = !value; }
+
+		public Vector2 MinMaxSize { set { MinSize = value; MaxSize = value; } }
+
+		public LayoutManager LayoutManager => LayoutManager.Instance;
+
+		/// <summary>Places the widget in the middle of its parent.</summary>
+		public void CenterOnParent()
+		{
+			if (ParentWidget != null)
+				Position = (ParentWidget.Size - Size) / 2 + Pivot * Size;
+		}
+
+		/// <summary>Runs the layout now.</summary>
+		public void RefreshLayout()
+		{
+			if (layout == null)
+				return;
+			layout.MeasureSizeConstraints();
+			layout.ArrangeChildren();
+		}
 
 		protected virtual ITexture GetTexture() => null;
 		protected virtual void SetTexture(ITexture texture) { }
@@ -99,6 +123,7 @@ namespace Lime
 		public WidgetInput Input => input ?? (input = new WidgetInput(this));
 
 		public new Widget this[string path] => Find<Widget>(path);
+		public Widget this[string format, params object[] args] => Find<Widget>(string.Format(format, args));
 
 		public bool GloballyVisible => Visible && Color.A > 0 && (ParentWidget == null || ParentWidget.GloballyVisible);
 		public bool GloballyEnabled => Enabled && (ParentWidget == null || ParentWidget.GloballyEnabled);
@@ -128,8 +153,7 @@ namespace Lime
 
 		public Rectangle CalcAABBInWindowSpace() => new Rectangle(Vector2.Zero, Size).Transform(LocalToWorldTransform);
 
-		public Vector2 CalcMousePositionInWidgetSpace() => LocalToWorldTransform.CalcInversed().TransformVector(Window.Current.Input.MousePosition);
-		public Vector2 LocalMousePosition => CalcMousePositionInWidgetSpace();
+		public Vector2 LocalMousePosition() => LocalToWorldTransform.CalcInversed().TransformVector(Window.Current.Input.MousePosition);
 
 		/// <summary>Whether a window point falls in the widget's rectangle.</summary>
 		public bool HitTest(Vector2 point)
@@ -141,6 +165,26 @@ namespace Lime
 		}
 
 		public bool IsMouseOver() => HitTest(Window.Current.Input.MousePosition);
+
+		public bool LocalHitTest(Vector2 point) => HitTest(point);
+
+		/// <summary>Sets args.Node to the topmost widget under the point in this subtree.</summary>
+		public bool LocalHitTest(ref HitTestArgs args)
+		{
+			if (!Visible)
+				return false;
+			foreach (var w in Nodes.OfType<Widget>())
+				if (w.LocalHitTest(ref args))
+					return true;
+			if (HitTestTarget && HitTest(args.Point)) {
+				args.Node = this;
+				return true;
+			}
+			return false;
+		}
+
+		/// <summary>A press and then a release inside the widget ended this frame.</summary>
+		public bool WasClicked() => clickedThisFrame;
 
 		public void SetFocus() => Focused = this;
 		public void RevokeFocus() { if (Focused == this) Focused = null; }
@@ -162,21 +206,25 @@ namespace Lime
 		}
 
 		bool pressed;
+		bool clickedThisFrame;
+
+		protected virtual bool IsClickable => GloballyEnabled;
 
 		/// <summary>A press and a release of the first touch inside the widget call Clicked.</summary>
 		void ProcessClick()
 		{
-			if (Clicked == null || !GloballyEnabled)
-				return;
+			clickedThisFrame = false;
 			var windowInput = Window.Current?.Input;
-			if (windowInput == null)
+			if (windowInput == null || !IsClickable || Clicked == null && !HitTestTarget)
 				return;
 			if (Input.WasMousePressed() && HitTest(windowInput.MousePosition) && WidgetContext.Current.NodeUnderMouse == this)
 				pressed = true;
 			if (pressed && windowInput.WasMouseReleased()) {
 				pressed = false;
-				if (HitTest(windowInput.MousePosition))
+				if (HitTest(windowInput.MousePosition)) {
+					clickedThisFrame = true;
 					Clicked?.Invoke();
+				}
 			}
 		}
 
@@ -185,12 +233,14 @@ namespace Lime
 			var clone = (Widget)base.Clone();
 			clone.input = null;
 			clone.pressed = false;
+			clone.clickedThisFrame = false;
 			clone.Resized = null;
 			clone.Gestures = new GestureList(clone);
 			clone.layout = null;
 			clone.CompoundPresenter = new CompoundPresenter();
 			clone.CompoundPostPresenter = new CompoundPresenter();
-			clone.RenderChainBuilder = new WidgetRenderChainBuilder(clone);
+			if (renderChainBuilder == this)
+				clone.renderChainBuilder = clone;
 			return clone;
 		}
 
@@ -219,15 +269,23 @@ namespace Lime
 	/// <summary>The blank widget a missing scene or child gives; it also answers as a text.</summary>
 	public class BlankFrame : Frame, IText
 	{
-		public TextOverflowMode OverflowMode { get; set; }
-		public bool Localizable { get; set; }
+		public event TextProcessorDelegate TextProcessor;
+		public Rectangle MeasureText() => new Rectangle(Vector2.Zero, Size);
 		public float FontHeight { get; set; }
 		public float Spacing { get; set; }
 		public Color4 TextColor { get; set; } = Color4.White;
 		public bool WordSplitAllowed { get; set; }
 		public HAlignment HAlignment { get; set; }
 		public VAlignment VAlignment { get; set; }
-		public string DisplayText => Text;
+		public string DisplayText {
+			get {
+				var text = Text;
+				if (TextProcessor != null)
+					foreach (TextProcessorDelegate p in TextProcessor.GetInvocationList())
+						p(ref text, this);
+				return text;
+			}
+		}
 	}
 
 	public enum RenderTarget
@@ -257,6 +315,20 @@ namespace Lime
 		public VAlignment Y;
 
 		public static readonly Alignment Center = new Alignment { X = HAlignment.Center, Y = VAlignment.Center };
+	}
+
+	public class LayoutManager
+	{
+		public static readonly LayoutManager Instance = new LayoutManager();
+
+		/// <summary>Runs every layout in the window's tree.</summary>
+		public void Layout()
+		{
+			if (WidgetContext.Current.Root == null)
+				return;
+			foreach (var w in WidgetContext.Current.Root.Descendants.OfType<Widget>().ToList())
+				w.RefreshLayout();
+		}
 	}
 
 	public static class WidgetExtensions

@@ -6,6 +6,8 @@ using System.Linq;
 
 namespace Lime
 {
+	public delegate void TextProcessorDelegate(ref string text, Widget widget);
+
 	public interface IText
 	{
 		string Text { get; set; }
@@ -18,52 +20,125 @@ namespace Lime
 		bool WordSplitAllowed { get; set; }
 		HAlignment HAlignment { get; set; }
 		VAlignment VAlignment { get; set; }
-	}
-
-	public interface ITextProcessor
-	{
-		void ProcessText(ref string text, Widget widget);
+		event TextProcessorDelegate TextProcessor;
+		Rectangle MeasureText();
 	}
 
 	public class Button : Widget
 	{
 		public bool Draggable;
 		public override string Text { get; set; }
+
+		/// <summary>The button takes clicks only while every key of the mask is set (unset keys count as set).</summary>
+		public readonly EnableMaskSet EnableMask = new EnableMaskSet();
+
+		protected override bool IsClickable => base.IsClickable && EnableMask.All;
+
+		public class EnableMaskSet
+		{
+			readonly Dictionary<int, bool> keys = new Dictionary<int, bool>();
+			public bool this[int key] { get => !keys.TryGetValue(key, out var v) || v; set => keys[key] = value; }
+			public bool All => keys.Values.All(v => v);
+		}
+	}
+
+	public interface ICaret
+	{
+		bool IsVisible { get; set; }
+		int Pos { get; set; }
+	}
+
+	public class Caret : ICaret
+	{
+		public bool IsVisible { get; set; }
+		public int Pos { get; set; }
 	}
 
 	public class SimpleText : Widget, IText
 	{
-		public TextOverflowMode OverflowMode { get; set; }
-		public bool Localizable { get; set; }
+		public enum RenderingMode
+		{
+			Default,
+			Sdf,
+		}
+
 		public float FontHeight { get; set; } = 15;
 		public float Spacing { get; set; }
+		public float LetterSpacing { get; set; }
 		public Color4 TextColor { get; set; } = Color4.White;
 		public bool WordSplitAllowed { get; set; }
+		public bool TrimWhitespaces { get; set; } = true;
+		public bool ForceUncutText { get; set; }
 		public HAlignment HAlignment { get; set; }
 		public VAlignment VAlignment { get; set; }
-		public SerializableFont Font = new SerializableFont();
-		public ITextProcessor TextProcessor;
-		public string DisplayText => Text;
+		public event TextProcessorDelegate TextProcessor;
+
+		/// <summary>The text after the text processors.</summary>
+		public string DisplayText {
+			get {
+				var text = Text;
+				if (TextProcessor != null)
+					foreach (TextProcessorDelegate p in TextProcessor.GetInvocationList())
+						p(ref text, this);
+				return text;
+			}
+		}
 
 		/// <summary>Each character taken as wide as half the font height, one line per text line.</summary>
-		public Vector2 CalcContentSize()
+		public Rectangle MeasureText()
 		{
 			var lines = (DisplayText ?? "").Split('\n');
-			return new Vector2(lines.Max(l => l.Length) * FontHeight / 2, lines.Length * (FontHeight + Spacing));
+			var width = lines.Max(l => l.Length * (FontHeight / 2 + LetterSpacing));
+			return new Rectangle(Vector2.Zero, new Vector2(width, lines.Length * (FontHeight + Spacing)));
+		}
+		public SerializableFont Font = new SerializableFont();
+		public int GradientMapIndex = -1;
+		public RenderingMode RenderMode;
+		public ICaret Caret { get; } = new Caret();
+
+		/// <summary>Lowers the font height (not under the minimum) until the text fits the widget.</summary>
+		public void FitTextInsideWidgetArea(float minFontHeight = 10)
+		{
+			while (FontHeight > minFontHeight && (MeasureText().Width > Width || MeasureText().Height > Height))
+				FontHeight = Math.Max(minFontHeight, FontHeight - 1);
 		}
 	}
 
 	public class RichText : Widget, IText
 	{
-		public TextOverflowMode OverflowMode { get; set; }
-		public bool Localizable { get; set; }
 		public float FontHeight { get; set; } = 15;
 		public float Spacing { get; set; }
+		public float LetterSpacing { get; set; }
 		public Color4 TextColor { get; set; } = Color4.White;
 		public bool WordSplitAllowed { get; set; }
+		public bool TrimWhitespaces { get; set; } = true;
+		public bool ForceUncutText { get; set; }
 		public HAlignment HAlignment { get; set; }
 		public VAlignment VAlignment { get; set; }
-		public string DisplayText => Text;
+		public event TextProcessorDelegate TextProcessor;
+
+		/// <summary>The text after the text processors.</summary>
+		public string DisplayText {
+			get {
+				var text = Text;
+				if (TextProcessor != null)
+					foreach (TextProcessorDelegate p in TextProcessor.GetInvocationList())
+						p(ref text, this);
+				return text;
+			}
+		}
+
+		/// <summary>Each character taken as wide as half the font height, one line per text line.</summary>
+		public Rectangle MeasureText()
+		{
+			var lines = (DisplayText ?? "").Split('\n');
+			var width = lines.Max(l => l.Length * (FontHeight / 2 + LetterSpacing));
+			return new Rectangle(Vector2.Zero, new Vector2(width, lines.Length * (FontHeight + Spacing)));
+		}
+		public string ErrorMessage;
+
+		/// <summary>The text with the markup characters '<', '>' and '&' escaped.</summary>
+		public static string Escape(string text) => text?.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;");
 	}
 
 	public class Image : Widget
@@ -71,6 +146,7 @@ namespace Lime
 		ITexture texture;
 		public Vector2 UV0;
 		public Vector2 UV1 = Vector2.One;
+		public IMaterial CustomMaterial;
 
 		public Image() { }
 		public Image(ITexture texture) { this.texture = texture; Size = (Vector2)texture.ImageSize; }
@@ -85,6 +161,19 @@ namespace Lime
 		public bool Closed;
 
 		public IEnumerable<SplinePoint> Points => Nodes.OfType<SplinePoint>();
+
+		/// <summary>Length measured with the given number of steps (the spline is a polyline here).</summary>
+		public float CalcLengthAccurate(int approximateAccuracy) => CalcLength();
+
+		/// <summary>The parameter (0 to 1 along the whole length) of the point at the distance.</summary>
+		public float CalcParamForLength(float length)
+		{
+			var total = CalcLength();
+			return total > 0 ? Mathf.Clamp(length / total, 0, 1) : 0;
+		}
+
+		public Vector2 CalcPointViaParameter(float param) => CalcPoint(param * CalcLength());
+		public Vector2 CalcDerivativeViaParameter(float param) => CalcDerivative(param * CalcLength());
 
 		/// <summary>Points along the spline every step units.</summary>
 		public IEnumerable<Vector2> CalcPoints(float step)
@@ -133,12 +222,31 @@ namespace Lime
 		public bool Straight;
 		public float TangentAngle;
 		public float TangentWeight;
+
+		/// <summary>The point's place (in its spline's size units) seen from the container.</summary>
+		public Vector2 CalcPositionInSpaceOf(Widget container)
+		{
+			var spline = Parent as Widget;
+			if (spline == null)
+				return Position;
+			return spline.CalcTransitionToSpaceOf(container).TransformVector(Position * spline.Size);
+		}
+	}
+
+	/// <summary>Names a node to be found by id when first used.</summary>
+	public class NodeReference<T> where T : Node
+	{
+		public readonly string Id;
+		public NodeReference(string id) { Id = id; }
+		public T GetNode(Node root) => root.TryFind<T>(">" + Id);
 	}
 
 	public class SplineGear : Node
 	{
 		public string WidgetId;
 		public string SplineId;
+		public NodeReference<Widget> WidgetRef;
+		public NodeReference<Spline> SplineRef;
 		public float SplineOffset;
 	}
 
@@ -170,17 +278,19 @@ namespace Lime
 		public Widget Slider;
 		public bool CanScroll = true;
 		public bool RejectOrtogonalSwipes;
+		public bool ScrollWhenContentFits = true;
+		public bool CenterWhenContentFits;
 		public event Action ScrollPositionChanged;
 
-		public ScrollView(Frame frame, ScrollDirection direction = ScrollDirection.Vertical, bool processChildrenFirst = false)
+		public ScrollView(Widget frame, ScrollDirection direction = ScrollDirection.Vertical, bool processChildrenFirst = false)
 		{
-			Frame = frame;
+			Frame = (Frame)frame;
 			Direction = direction;
 			Content = new Frame { Id = "Content", Size = frame.Size };
 			frame.AddNode(Content);
 		}
 
-		public ScrollView(Frame frame, Widget slider, ScrollDirection direction = ScrollDirection.Vertical) : this(frame, direction)
+		public ScrollView(Widget frame, Widget slider, ScrollDirection direction = ScrollDirection.Vertical) : this(frame, direction)
 		{
 			Slider = slider;
 		}
@@ -200,6 +310,7 @@ namespace Lime
 		public float MaxScrollPosition => Math.Max(0, Direction == ScrollDirection.Vertical ? Content.Height - Frame.Height : Content.Width - Frame.Width);
 
 		public bool IsDragging => false;
+		public bool IsScrolling() => false;
 
 		public void ScrollTo(float position, bool instantly = false) => ScrollPosition = Mathf.Clamp(position, MinScrollPosition, MaxScrollPosition);
 	}
@@ -209,16 +320,26 @@ namespace Lime
 	{
 		readonly List<Widget> items = new List<Widget>();
 
-		public ListView(Frame frame, ScrollDirection direction = ScrollDirection.Vertical, bool processChildrenFirst = false, bool showScrollIndicator = true)
+		public ListView(Widget frame, ScrollDirection direction = ScrollDirection.Vertical, bool processChildrenFirst = false, bool shrink = true, bool scrollWhiteSpace = true, bool showScrollIndicator = true)
 			: base(frame, direction, processChildrenFirst) { }
 
-		public ListView(Frame frame, Widget slider, ScrollDirection direction = ScrollDirection.Vertical)
+		public ListView(Widget frame, Widget slider, ScrollDirection direction = ScrollDirection.Vertical, bool scrollWhiteSpace = true)
 			: base(frame, slider, direction) { }
 
 		public int Count => items.Count;
 		public Widget this[int index] => items[index];
 
 		public void Add(Widget item) => Insert(items.Count, item);
+
+		public void Refresh() => Arrange();
+
+		/// <summary>Scrolls so the item is at the start of the view.</summary>
+		public void ScrollToItem(Widget item, bool instantly = false)
+		{
+			if (item == null)
+				return;
+			ScrollTo(Direction == ScrollDirection.Vertical ? item.Y : item.X, instantly);
+		}
 
 		public void Insert(int index, Widget item)
 		{
@@ -299,12 +420,6 @@ namespace Lime
 		public Color4 Color = Color4.White;
 	}
 
-	public class Model : Node3D
-	{
-		public Model() { }
-		public Model(string path) { CreateFromAssetBundle(path, this); }
-	}
-
 	/// <summary>No video can play here: a played video ends at once.</summary>
 	public class VideoPlayer : Image
 	{
@@ -315,10 +430,10 @@ namespace Lime
 		public VideoPlayer(Widget parentWidget) { parentWidget.AddNode(this); Size = parentWidget.Size; }
 
 		public void InitPlayer(string sourcePath) { Status = VideoPlayerStatus.None; }
-		public void Start() { Status = VideoPlayerStatus.Ended; }
+		public void Start(System.Action onStart = null) { Status = VideoPlayerStatus.Ended; onStart?.Invoke(); }
 		public void Pause() { if (Status == VideoPlayerStatus.Playing) Status = VideoPlayerStatus.Paused; }
 		public void Stop() { Status = VideoPlayerStatus.Ended; }
-		public float CurrentPosition => 0;
+		public float CurrentPosition { get; set; }
 		public float Duration => 0;
 	}
 }

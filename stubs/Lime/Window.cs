@@ -41,10 +41,13 @@ namespace Lime
 		public Vector2 ClientSize = new Vector2(1024, 768);
 	}
 
-	public class Window : IWindow
+	public abstract class CommonWindow
 	{
-		public static IWindow Current { get; private set; }
+		public static IWindow Current { get; protected set; }
+	}
 
+	public class Window : CommonWindow, IWindow
+	{
 		readonly List<Action> onRendering = new List<Action>();
 
 		public WindowInput Input { get; } = new WindowInput();

@@ -1462,5 +1462,226 @@ namespace CO.Valmelia.Sdk.Connect
 			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Connect.RaveConnectPluginBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).KeyName);
 		}
 
+
+		[Register ("useTokenForRaveUpgrade", "(Ljava/lang/String;)V", "GetUseTokenForRaveUpgrade_Ljava_lang_String_Handler")]
+		public virtual unsafe void UseTokenForRaveUpgrade (string p0)
+		{
+			if (id_useTokenForRaveUpgrade_Ljava_lang_String_ == IntPtr.Zero)
+				id_useTokenForRaveUpgrade_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "useTokenForRaveUpgrade", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_useTokenForRaveUpgrade_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		static IntPtr id_syncFriends_Lco_valmelia_sdk_RaveCompletionListener_;
+		[Register ("syncFriends", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetSyncFriends_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void SyncFriends (CO.Valmelia.Sdk.IRaveCompletionListener p0)
+		{
+			if (id_syncFriends_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_syncFriends_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "syncFriends", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_syncFriends_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		[Register ("startIntentSenderForResult", "(Landroid/content/IntentSender;ILandroid/content/Intent;III)V", "GetStartIntentSenderForResult_Landroid_content_IntentSender_ILandroid_content_Intent_IIIHandler")]
+		public virtual unsafe void StartIntentSenderForResult (Android.Content.IntentSender p0, int p1, Android.Content.Intent p2, int p3, int p4, int p5)
+		{
+			if (id_startIntentSenderForResult_Landroid_content_IntentSender_ILandroid_content_Intent_III == IntPtr.Zero)
+				id_startIntentSenderForResult_Landroid_content_IntentSender_ILandroid_content_Intent_III = JNIEnv.GetMethodID (class_ref, "startIntentSenderForResult", "(Landroid/content/IntentSender;ILandroid/content/Intent;III)V");
+			JNIEnv.CallVoidMethod (Handle, id_startIntentSenderForResult_Landroid_content_IntentSender_ILandroid_content_Intent_III, new JValue (p0), new JValue (p1), new JValue (p2), new JValue (p3), new JValue (p4), new JValue (p5));
+		}
+
+		[Register ("startActivityForResult", "(Landroid/content/Intent;I)V", "GetStartActivityForResult_Landroid_content_Intent_IHandler")]
+		public virtual unsafe void StartActivityForResult (Android.Content.Intent p0, int p1)
+		{
+			if (id_startActivityForResult_Landroid_content_Intent_I == IntPtr.Zero)
+				id_startActivityForResult_Landroid_content_Intent_I = JNIEnv.GetMethodID (class_ref, "startActivityForResult", "(Landroid/content/Intent;I)V");
+			JNIEnv.CallVoidMethod (Handle, id_startActivityForResult_Landroid_content_Intent_I, new JValue (p0), new JValue (p1));
+		}
+
+		static IntPtr id_share_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_connect_RaveConnectPluginShareRequestsListener_;
+		[Register ("share", "(Ljava/util/List;Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/connect/RaveConnectPluginShareRequestsListener;)V", "GetShare_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_connect_RaveConnectPluginShareRequestsListener_Handler")]
+		public virtual unsafe void Share (System.Collections.Generic.IList<string> p0, string p1, string p2, CO.Valmelia.Sdk.Connect.IRaveConnectPluginShareRequestsListener p3)
+		{
+			if (id_share_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_connect_RaveConnectPluginShareRequestsListener_ == IntPtr.Zero)
+				id_share_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_connect_RaveConnectPluginShareRequestsListener_ = JNIEnv.GetMethodID (class_ref, "share", "(Ljava/util/List;Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/connect/RaveConnectPluginShareRequestsListener;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_share_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_connect_RaveConnectPluginShareRequestsListener_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		[Register ("setFriendsSyncEnabled", "(Z)V", "GetSetFriendsSyncEnabled_ZHandler")]
+		public virtual unsafe void SetFriendsSyncEnabled (bool p0)
+		{
+			if (id_setFriendsSyncEnabled_Z == IntPtr.Zero)
+				id_setFriendsSyncEnabled_Z = JNIEnv.GetMethodID (class_ref, "setFriendsSyncEnabled", "(Z)V");
+			JNIEnv.CallVoidMethod (Handle, id_setFriendsSyncEnabled_Z, new JValue (p0));
+		}
+
+		static IntPtr id_post_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_;
+		[Register ("post", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetPost_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void Post (string p0, string p1, string p2, CO.Valmelia.Sdk.IRaveCompletionListener p3)
+		{
+			if (id_post_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_post_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "post", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_post_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		[Register ("onStart", "(Landroid/app/Activity;)V", "GetOnStart_Landroid_app_Activity_Handler")]
+		public virtual unsafe void OnStart (Android.App.Activity p0)
+		{
+			if (id_onStart_Landroid_app_Activity_ == IntPtr.Zero)
+				id_onStart_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "onStart", "(Landroid/app/Activity;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onStart_Landroid_app_Activity_, new JValue (p0));
+		}
+
+		[Register ("onSaveInstanceState", "(Landroid/os/Bundle;)V", "GetOnSaveInstanceState_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void OnSaveInstanceState (Android.OS.Bundle p0)
+		{
+			if (id_onSaveInstanceState_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onSaveInstanceState_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onSaveInstanceState", "(Landroid/os/Bundle;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onSaveInstanceState_Landroid_os_Bundle_, new JValue (p0));
+		}
+
+		[Register ("onActivityResult", "(IILandroid/content/Intent;)Z", "GetOnActivityResult_IILandroid_content_Intent_Handler")]
+		public virtual unsafe bool OnActivityResult (int p0, int p1, Android.Content.Intent p2)
+		{
+			if (id_onActivityResult_IILandroid_content_Intent_ == IntPtr.Zero)
+				id_onActivityResult_IILandroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onActivityResult", "(IILandroid/content/Intent;)Z");
+			return JNIEnv.CallBooleanMethod (Handle, id_onActivityResult_IILandroid_content_Intent_, new JValue (p0), new JValue (p1), new JValue (p2));
+		}
+
+		static IntPtr id_mirrorUnlockAchievement_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_;
+		[Register ("mirrorUnlockAchievement", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetMirrorUnlockAchievement_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void MirrorUnlockAchievement (string p0, CO.Valmelia.Sdk.IRaveCompletionListener p1)
+		{
+			if (id_mirrorUnlockAchievement_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_mirrorUnlockAchievement_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "mirrorUnlockAchievement", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_mirrorUnlockAchievement_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		static IntPtr id_mirrorSubmitScore_Ljava_lang_String_FLco_valmelia_sdk_RaveCompletionListener_;
+		[Register ("mirrorSubmitScore", "(Ljava/lang/String;FLco/valmelia/sdk/RaveCompletionListener;)V", "GetMirrorSubmitScore_Ljava_lang_String_FLco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void MirrorSubmitScore (string p0, float p1, CO.Valmelia.Sdk.IRaveCompletionListener p2)
+		{
+			if (id_mirrorSubmitScore_Ljava_lang_String_FLco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_mirrorSubmitScore_Ljava_lang_String_FLco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "mirrorSubmitScore", "(Ljava/lang/String;FLco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_mirrorSubmitScore_Ljava_lang_String_FLco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("mapConnectResponse", "(Lorg/json/JSONObject;)Lco/valmelia/sdk/connect/RaveConnectPlugin$ConnectState;", "GetMapConnectResponse_Lorg_json_JSONObject_Handler")]
+		public virtual unsafe CO.Valmelia.Sdk.Connect.RaveConnectPluginConnectState MapConnectResponse (Org.Json.JSONObject p0)
+		{
+			if (id_mapConnectResponse_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_mapConnectResponse_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "mapConnectResponse", "(Lorg/json/JSONObject;)Lco/valmelia/sdk/connect/RaveConnectPlugin$ConnectState;");
+			return global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Connect.RaveConnectPluginConnectState> (JNIEnv.CallObjectMethod (Handle, id_mapConnectResponse_Lorg_json_JSONObject_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register ("initialize", "(Landroid/content/Context;)V", "GetInitialize_Landroid_content_Context_Handler")]
+		public virtual unsafe void Initialize (Android.Content.Context p0)
+		{
+			if (id_initialize_Landroid_content_Context_ == IntPtr.Zero)
+				id_initialize_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "initialize", "(Landroid/content/Context;)V");
+			JNIEnv.CallVoidMethod (Handle, id_initialize_Landroid_content_Context_, new JValue (p0));
+		}
+
+		static IntPtr id_getNewToken_Lco_valmelia_sdk_RaveCompletionListener_;
+		[Register ("getNewToken", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetGetNewToken_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void GetNewToken (CO.Valmelia.Sdk.IRaveCompletionListener p0)
+		{
+			if (id_getNewToken_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_getNewToken_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "getNewToken", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_getNewToken_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		static IntPtr id_getCurrentToken_Lco_valmelia_sdk_connect_RaveConnectPlugin_RaveTokenType_;
+		[Register ("getCurrentToken", "(Lco/valmelia/sdk/connect/RaveConnectPlugin$RaveTokenType;)Ljava/lang/String;", "GetGetCurrentToken_Lco_valmelia_sdk_connect_RaveConnectPlugin_RaveTokenType_Handler")]
+		public virtual unsafe string GetCurrentToken (CO.Valmelia.Sdk.Connect.RaveConnectPluginRaveTokenType p0)
+		{
+			if (id_getCurrentToken_Lco_valmelia_sdk_connect_RaveConnectPlugin_RaveTokenType_ == IntPtr.Zero)
+				id_getCurrentToken_Lco_valmelia_sdk_connect_RaveConnectPlugin_RaveTokenType_ = JNIEnv.GetMethodID (class_ref, "getCurrentToken", "(Lco/valmelia/sdk/connect/RaveConnectPlugin$RaveTokenType;)Ljava/lang/String;");
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getCurrentToken_Lco_valmelia_sdk_connect_RaveConnectPlugin_RaveTokenType_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+		}
+
+		static IntPtr id_fetchExternalContacts_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_;
+		[Register ("fetchExternalContacts", "(Lco/valmelia/sdk/core/RaveContactsManager$RaveContactsListener;)V", "GetFetchExternalContacts_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_Handler")]
+		public virtual unsafe void FetchExternalContacts (CO.Valmelia.Sdk.Core.IRaveContactsManagerRaveContactsListener p0)
+		{
+			if (id_fetchExternalContacts_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_ == IntPtr.Zero)
+				id_fetchExternalContacts_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_ = JNIEnv.GetMethodID (class_ref, "fetchExternalContacts", "(Lco/valmelia/sdk/core/RaveContactsManager$RaveContactsListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_fetchExternalContacts_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_, new JValue (p0));
+		}
+
+		static IntPtr id_checkReadiness_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_;
+		[Register ("checkReadiness", "(Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveReadinessListener;)V", "GetCheckReadiness_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Handler")]
+		public virtual unsafe void CheckReadiness (CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveReadinessListener p0)
+		{
+			if (id_checkReadiness_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_ == IntPtr.Zero)
+				id_checkReadiness_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_ = JNIEnv.GetMethodID (class_ref, "checkReadiness", "(Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveReadinessListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_checkReadiness_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_, new JValue (p0));
+		}
+
+		static IntPtr id_attemptTokenMigration_Lco_valmelia_sdk_RaveCompletionListener_;
+		[Register ("attemptTokenMigration", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetAttemptTokenMigration_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void AttemptTokenMigration (CO.Valmelia.Sdk.IRaveCompletionListener p0)
+		{
+			if (id_attemptTokenMigration_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_attemptTokenMigration_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "attemptTokenMigration", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_attemptTokenMigration_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		[Register ("setLeaderboardKeyMap", "(Ljava/util/Map;)V", "GetSetLeaderboardKeyMap_Ljava_util_Map_Handler")]
+		public virtual unsafe void SetLeaderboardKeyMap (System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			if (id_setLeaderboardKeyMap_Ljava_util_Map_ == IntPtr.Zero)
+				id_setLeaderboardKeyMap_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "setLeaderboardKeyMap", "(Ljava/util/Map;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_setLeaderboardKeyMap_Ljava_util_Map_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setAchievementKeyMap", "(Ljava/util/Map;)V", "GetSetAchievementKeyMap_Ljava_util_Map_Handler")]
+		public virtual unsafe void SetAchievementKeyMap (System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			if (id_setAchievementKeyMap_Ljava_util_Map_ == IntPtr.Zero)
+				id_setAchievementKeyMap_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "setAchievementKeyMap", "(Ljava/util/Map;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_setAchievementKeyMap_Ljava_util_Map_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

@@ -105,5 +105,30 @@ namespace CO.Valmelia.Sdk.Core {
 		}
 		#endregion
 
+
+		public unsafe bool ShouldImportToken (string pluginKey)
+		{
+			if (id_shouldImportToken_Ljava_lang_String_ == IntPtr.Zero)
+				id_shouldImportToken_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "shouldImportToken", "(Ljava/lang/String;)Z");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				return JNIEnv.CallBooleanMethod (Handle, id_shouldImportToken_Ljava_lang_String_, new JValue (native_pluginKey));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		IntPtr id_performPostImportAction_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_;
+		public unsafe void PerformPostImportAction (string pluginKey, IRaveCompletionListener listener)
+		{
+			if (id_performPostImportAction_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_performPostImportAction_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "performPostImportAction", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_performPostImportAction_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_pluginKey), new JValue (listener));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
 	}
 }

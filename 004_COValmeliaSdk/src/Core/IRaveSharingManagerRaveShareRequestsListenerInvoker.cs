@@ -85,5 +85,18 @@ namespace CO.Valmelia.Sdk.Core
 #pragma warning restore 0169
 
 		IntPtr id_onComplete_Ljava_util_List_Lco_ravesocial_sdk_RaveException_;
+
+		IntPtr id_onComplete_Ljava_util_List_Lco_valmelia_sdk_RaveException_;
+		public unsafe void OnComplete (IList<RaveSharingManagerRaveShareRequest> p0, RaveException p1)
+		{
+			if (id_onComplete_Ljava_util_List_Lco_valmelia_sdk_RaveException_ == IntPtr.Zero)
+				id_onComplete_Ljava_util_List_Lco_valmelia_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Ljava/util/List;Lco/valmelia/sdk/RaveException;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<RaveSharingManagerRaveShareRequest>.ToLocalJniHandle (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_onComplete_Ljava_util_List_Lco_valmelia_sdk_RaveException_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

@@ -152,6 +152,11 @@ namespace CO.Valmelia.Sdk.Core {
 					id_getBirthdate = JNIEnv.GetMethodID (class_ref, "getBirthdate", "()Ljava/util/Date;");
 				return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallObjectMethod  (Handle, id_getBirthdate), JniHandleOwnership.TransferLocalRef);
 			}
+			set {
+				if (id_setBirthdate_Ljava_util_Date_ == IntPtr.Zero)
+					id_setBirthdate_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "setBirthdate", "(Ljava/util/Date;)V");
+				JNIEnv.CallVoidMethod  (Handle, id_setBirthdate_Ljava_util_Date_, new JValue (value));
+			}
 		}
 #pragma warning restore 0169
 
@@ -201,6 +206,16 @@ namespace CO.Valmelia.Sdk.Core {
 				// through TransferLocalRef. A null Java result becomes null.
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getDisplayName), JniHandleOwnership.TransferLocalRef);
 			}
+			set {
+				if (id_setDisplayName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setDisplayName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDisplayName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setDisplayName_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 #pragma warning restore 0169
 
@@ -241,6 +256,16 @@ namespace CO.Valmelia.Sdk.Core {
 				if (id_getEmail == IntPtr.Zero)
 					id_getEmail = JNIEnv.GetMethodID (class_ref, "getEmail", "()Ljava/lang/String;");
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getEmail), JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (id_setEmail_Ljava_lang_String_ == IntPtr.Zero)
+					id_setEmail_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setEmail", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setEmail_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 #pragma warning restore 0169
@@ -311,6 +336,16 @@ namespace CO.Valmelia.Sdk.Core {
 				if (id_getGender == IntPtr.Zero)
 					id_getGender = JNIEnv.GetMethodID (class_ref, "getGender", "()Ljava/lang/String;");
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getGender), JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (id_setGender_Ljava_lang_String_ == IntPtr.Zero)
+					id_setGender_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setGender", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setGender_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 #pragma warning restore 0169
@@ -409,6 +444,16 @@ namespace CO.Valmelia.Sdk.Core {
 					id_getPictureURL = JNIEnv.GetMethodID (class_ref, "getPictureURL", "()Ljava/lang/String;");
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getPictureURL), JniHandleOwnership.TransferLocalRef);
 			}
+			set {
+				if (id_setPictureURL_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPictureURL_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPictureURL", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setPictureURL_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 #pragma warning restore 0169
 
@@ -478,6 +523,16 @@ namespace CO.Valmelia.Sdk.Core {
 				if (id_getRealName == IntPtr.Zero)
 					id_getRealName = JNIEnv.GetMethodID (class_ref, "getRealName", "()Ljava/lang/String;");
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getRealName), JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (id_setRealName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setRealName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setRealName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setRealName_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 #pragma warning restore 0169
@@ -573,6 +628,16 @@ namespace CO.Valmelia.Sdk.Core {
 				if (id_getUsername == IntPtr.Zero)
 					id_getUsername = JNIEnv.GetMethodID (class_ref, "getUsername", "()Ljava/lang/String;");
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getUsername), JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (id_setUsername_Ljava_lang_String_ == IntPtr.Zero)
+					id_setUsername_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUsername", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setUsername_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 #pragma warning restore 0169

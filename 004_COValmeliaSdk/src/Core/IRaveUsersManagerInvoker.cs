@@ -465,15 +465,15 @@ namespace CO.Valmelia.Sdk.Core {
 		/// The call runs synchronously and returns the wrapped Java user, or null when Java returns
 		/// null.
 		/// </summary>
-		public unsafe global::CO.Valmelia.Sdk.Internal.Core.RaveUserImpl GetUserById (string p0)
+		public unsafe global::CO.Valmelia.Sdk.Core.IRaveUser GetUserById (string p0)
 		{
 			if (id_getUserById_Ljava_lang_String_ == IntPtr.Zero)
-				id_getUserById_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getUserById", "(Ljava/lang/String;)Lco/ravesocial/sdk/internal/core/RaveUserImpl;");
+				id_getUserById_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getUserById", "(Ljava/lang/String;)Lco/ravesocial/sdk/core/RaveUser;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (JNIEnv.NewString (p0));
 			// The result is wrapped with TransferLocalRef before the id string is freed. The
 			// returned user does not depend on that string reference.
-			global::CO.Valmelia.Sdk.Internal.Core.RaveUserImpl __ret = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveUserImpl> (JNIEnv.CallObjectMethod  (Handle, id_getUserById_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			global::CO.Valmelia.Sdk.Core.IRaveUser __ret = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveUser> (JNIEnv.CallObjectMethod  (Handle, id_getUserById_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			// The id string's local reference is freed after the call, the same as for the void
 			// methods with a string argument.
 			JNIEnv.DeleteLocalRef (__args [0].l);

@@ -85,6 +85,18 @@ namespace CO.Valmelia.Sdk.Core
 #pragma warning restore 0169
 
         global::System.IntPtr id_onComplete_Ljava_util_List_Lco_valmelia_sdk_RaveException_;
+
+        public unsafe void OnComplete (System.Collections.Generic.IList<string> p0, CO.Valmelia.Sdk.RaveException p1)
+        {
+            if (id_onComplete_Ljava_util_List_Lco_valmelia_sdk_RaveException_ == global::System.IntPtr.Zero)
+                id_onComplete_Ljava_util_List_Lco_valmelia_sdk_RaveException_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "onComplete", "(Ljava/util/List;Lco/valmelia/sdk/RaveException;)V");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p0);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_onComplete_Ljava_util_List_Lco_valmelia_sdk_RaveException_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
     }
 
     public class RaveAppDataKeysManagerAppDataKeyListEventArgs: global::System.EventArgs
@@ -229,6 +241,18 @@ namespace CO.Valmelia.Sdk.Core
 #pragma warning restore 0169
 
         global::System.IntPtr id_onComplete_Ljava_lang_String_Lco_valmelia_sdk_RaveException_;
+
+        public unsafe void OnComplete (string selectedKey, RaveException exception)
+        {
+            if (id_onComplete_Ljava_lang_String_Lco_valmelia_sdk_RaveException_ == global::System.IntPtr.Zero)
+                id_onComplete_Ljava_lang_String_Lco_valmelia_sdk_RaveException_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "onComplete", "(Ljava/lang/String;Lco/valmelia/sdk/RaveException;)V");
+            global::System.IntPtr native_selectedKey = global::Android.Runtime.JNIEnv.NewString (selectedKey);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_onComplete_Ljava_lang_String_Lco_valmelia_sdk_RaveException_, new global::Android.Runtime.JValue (native_selectedKey), new global::Android.Runtime.JValue (exception));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_selectedKey);
+            }
+        }
     }
 
     public class RaveAppDataKeysManagerAppDataKeyEventArgs: global::System.EventArgs

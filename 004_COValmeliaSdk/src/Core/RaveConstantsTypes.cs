@@ -549,6 +549,18 @@ namespace CO.Valmelia.Sdk.Core
         }
 
         private static IntPtr java_class_ref = JNIEnv.FindClass("co/ravesocial/sdk/core/RaveGiftsManager$RaveContactsGiftResultListener");
+
+        public unsafe void OnComplete (IList<RaveGiftsManagerRaveContactGiftResult> p0, RaveException p1)
+        {
+            if (id_onComplete_Ljava_util_List_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+                id_onComplete_Ljava_util_List_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Ljava/util/List;Lco/ravesocial/sdk/RaveException;)V");
+            IntPtr native_p0 = global::Android.Runtime.JavaList<RaveGiftsManagerRaveContactGiftResult>.ToLocalJniHandle (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_onComplete_Ljava_util_List_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (p1));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
     }
 
     /// <summary>
@@ -689,6 +701,20 @@ namespace CO.Valmelia.Sdk.Core
         }
 
         private static IntPtr java_class_ref = JNIEnv.FindClass("co/ravesocial/sdk/core/RaveGiftsManager$RaveGiftAndShareResultListener");
+
+        public unsafe void OnComplete (IList<RaveSharingManagerRaveShareRequest> p0, IList<RaveGiftsManagerRaveContactGiftResult> p1, RaveException p2)
+        {
+            if (id_onComplete_Ljava_util_List_Ljava_util_List_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+                id_onComplete_Ljava_util_List_Ljava_util_List_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Ljava/util/List;Ljava/util/List;Lco/ravesocial/sdk/RaveException;)V");
+            IntPtr native_p0 = global::Android.Runtime.JavaList<RaveSharingManagerRaveShareRequest>.ToLocalJniHandle (p0);
+            IntPtr native_p1 = global::Android.Runtime.JavaList<RaveGiftsManagerRaveContactGiftResult>.ToLocalJniHandle (p1);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_onComplete_Ljava_util_List_Ljava_util_List_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
     }
 
     /// <summary>

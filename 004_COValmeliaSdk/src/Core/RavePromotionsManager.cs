@@ -4,7 +4,6 @@ using Android.OS;
 using Android.Net;
 using Android.Content;
 using CO.Valmelia.Sdk.Core;
-using CO.Valmelia.Promotion;
 
 namespace CO.Valmelia.Sdk.Core
 {

@@ -135,6 +135,13 @@ namespace CO.Valmelia.Sdk.Internal {
 
 			IntPtr id_onComplete_ZLjava_util_Date_Lco_ravesocial_sdk_RaveException_;
 
+
+			public unsafe void OnComplete (bool p0, Date p1, RaveException p2)
+			{
+				if (id_onComplete_ZLjava_util_Date_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+					id_onComplete_ZLjava_util_Date_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(ZLjava/util/Date;Lco/ravesocial/sdk/RaveException;)V");
+				JNIEnv.CallVoidMethod (Handle, id_onComplete_ZLjava_util_Date_Lco_ravesocial_sdk_RaveException_, new JValue (p0), new JValue (p1), new JValue (p2));
+			}
 		}
 		
 		/// <summary>

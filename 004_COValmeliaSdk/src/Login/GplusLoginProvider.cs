@@ -737,5 +737,20 @@ namespace CO.Valmelia.Sdk.Login {
 
 		static IntPtr id_startReadinessCheck_Lco_valmelia_sdk_login_LoginProvider_RaveReadinessListener_;
 
+
+		[Register ("postTextWithImage", "(Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetPostTextWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void PostTextWithImage (string p0, string p1, global::CO.Valmelia.Sdk.IRaveCompletionListener p2)
+		{
+			if (id_postTextWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_postTextWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "postTextWithImage", "(Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_postTextWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 	}
 }

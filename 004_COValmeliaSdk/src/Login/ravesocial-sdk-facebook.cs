@@ -228,6 +228,21 @@ namespace CO.Valmelia.Sdk.Login {
 
 		IntPtr id_postTextWithImage_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_;
 		static IntPtr java_class_ref = JNIEnv.FindClass ("co/ravesocial/sdk/login/GplusPluginFeatures");
+
+		IntPtr id_postTextWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_;
+		public unsafe void PostTextWithImage (string p0, string p1, global::CO.Valmelia.Sdk.IRaveCompletionListener p2)
+		{
+			if (id_postTextWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_postTextWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "postTextWithImage", "(Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_postTextWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 	}
 }
 namespace CO.Valmelia.Sdk.Login {
@@ -330,6 +345,26 @@ namespace CO.Valmelia.Sdk.Login {
 		/// shares it.
 		/// </summary>
 		static IntPtr java_class_ref = JNIEnv.FindClass ("co/ravesocial/sdk/login/LoginHost");
+
+		public unsafe global::CO.Valmelia.Sdk.Login.LoginProvider GetLoginProvider (string p0)
+		{
+			if (id_getLoginProvider_Ljava_lang_String_ == IntPtr.Zero)
+				id_getLoginProvider_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getLoginProvider", "(Ljava/lang/String;)Lco/valmelia/sdk/login/LoginProvider;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Login.LoginProvider> (JNIEnv.CallObjectMethod (Handle, id_getLoginProvider_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		IntPtr id_addLoginProvider_Lco_valmelia_sdk_login_LoginProvider_;
+		public unsafe void AddLoginProvider (global::CO.Valmelia.Sdk.Login.LoginProvider p0)
+		{
+			if (id_addLoginProvider_Lco_valmelia_sdk_login_LoginProvider_ == IntPtr.Zero)
+				id_addLoginProvider_Lco_valmelia_sdk_login_LoginProvider_ = JNIEnv.GetMethodID (class_ref, "addLoginProvider", "(Lco/valmelia/sdk/login/LoginProvider;)V");
+			JNIEnv.CallVoidMethod (Handle, id_addLoginProvider_Lco_valmelia_sdk_login_LoginProvider_, new JValue (p0));
+		}
 	}
 
 }
@@ -423,6 +458,22 @@ namespace CO.Valmelia.Sdk.Login {
 		IntPtr id_onLoginResult_Lco_ravesocial_sdk_login_LoginProvider_Lco_ravesocial_sdk_login_LoginProvider_LoginResult_Lco_ravesocial_sdk_login_LoginProvider_PostLoginResult_;
 		IntPtr id_onProfileRetrieved_Lco_ravesocial_sdk_login_LoginProviderProfile_;
 		static IntPtr java_class_ref = JNIEnv.FindClass ("co/ravesocial/sdk/login/LoginProviderCallbackListener");
+
+		IntPtr id_onProfileRetrieved_Lco_valmelia_sdk_login_LoginProviderProfile_;
+		public unsafe void OnProfileRetrieved (global::CO.Valmelia.Sdk.Login.LoginProviderProfile p0)
+		{
+			if (id_onProfileRetrieved_Lco_valmelia_sdk_login_LoginProviderProfile_ == IntPtr.Zero)
+				id_onProfileRetrieved_Lco_valmelia_sdk_login_LoginProviderProfile_ = JNIEnv.GetMethodID (class_ref, "onProfileRetrieved", "(Lco/valmelia/sdk/login/LoginProviderProfile;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onProfileRetrieved_Lco_valmelia_sdk_login_LoginProviderProfile_, new JValue (p0));
+		}
+
+		IntPtr id_onLoginResult_Lco_valmelia_sdk_login_LoginProvider_Lco_valmelia_sdk_login_LoginProvider_LoginResult_Lco_valmelia_sdk_login_LoginProvider_PostLoginResult_;
+		public unsafe void OnLoginResult (global::CO.Valmelia.Sdk.Login.LoginProvider p0, global::CO.Valmelia.Sdk.Login.LoginProvider.LoginResult p1, global::CO.Valmelia.Sdk.Login.LoginProvider.PostLoginResult p2)
+		{
+			if (id_onLoginResult_Lco_valmelia_sdk_login_LoginProvider_Lco_valmelia_sdk_login_LoginProvider_LoginResult_Lco_valmelia_sdk_login_LoginProvider_PostLoginResult_ == IntPtr.Zero)
+				id_onLoginResult_Lco_valmelia_sdk_login_LoginProvider_Lco_valmelia_sdk_login_LoginProvider_LoginResult_Lco_valmelia_sdk_login_LoginProvider_PostLoginResult_ = JNIEnv.GetMethodID (class_ref, "onLoginResult", "(Lco/valmelia/sdk/login/LoginProvider;Lco/valmelia/sdk/login/LoginProvider$LoginResult;Lco/valmelia/sdk/login/LoginProvider$PostLoginResult;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onLoginResult_Lco_valmelia_sdk_login_LoginProvider_Lco_valmelia_sdk_login_LoginProvider_LoginResult_Lco_valmelia_sdk_login_LoginProvider_PostLoginResult_, new JValue (p0), new JValue (p1), new JValue (p2));
+		}
 	}
 }
 namespace CO.Valmelia.Sdk.Login {
@@ -606,6 +657,21 @@ namespace CO.Valmelia.Sdk.Login {
 
 		IntPtr id_onComplete_Ljava_util_List_Ljava_util_List_Lco_ravesocial_sdk_RaveException_;
 		static IntPtr java_class_ref = JNIEnv.FindClass ("co/ravesocial/sdk/login/RaveProviderShareRequestsListener");
+
+		IntPtr id_onComplete_Ljava_util_List_Ljava_util_List_Lco_valmelia_sdk_RaveException_;
+		public unsafe void OnComplete (global::System.Collections.Generic.IList<string> p0, global::System.Collections.Generic.IList<string> p1, global::CO.Valmelia.Sdk.RaveException p2)
+		{
+			if (id_onComplete_Ljava_util_List_Ljava_util_List_Lco_valmelia_sdk_RaveException_ == IntPtr.Zero)
+				id_onComplete_Ljava_util_List_Ljava_util_List_Lco_valmelia_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Ljava/util/List;Ljava/util/List;Lco/valmelia/sdk/RaveException;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_onComplete_Ljava_util_List_Ljava_util_List_Lco_valmelia_sdk_RaveException_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 	}
 
 }

@@ -110,5 +110,24 @@ namespace CO.Valmelia.Sdk.UI {
 			__this.OnUpdateApplicationConfig (p0);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnUpdateApplicationConfig (global::CO.Valmelia.Sdk.Internal.RaveApplicationConfiguration p0)
+		{
+			if (id_onUpdateApplicationConfig_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_ == IntPtr.Zero)
+				id_onUpdateApplicationConfig_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_ = JNIEnv.GetMethodID (class_ref, "onUpdateApplicationConfig", "(Lco/valmelia/sdk/internal/global::CO.Valmelia.Sdk.Internal.RaveApplicationConfiguration;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onUpdateApplicationConfig_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_, new JValue (p0));
+		}
+
+		public unsafe void ConfigSyncFail (int p0, string p1)
+		{
+			if (id_configSyncFail_ILjava_lang_String_ == IntPtr.Zero)
+				id_configSyncFail_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "configSyncFail", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_configSyncFail_ILjava_lang_String_, new JValue (p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 	}
 }

@@ -1,5 +1,4 @@
 using System;
-using BFG;
 using System.Collections.Generic;
 using System.Linq;
 

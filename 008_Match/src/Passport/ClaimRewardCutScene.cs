@@ -8,7 +8,7 @@ namespace Match.Passport
 	/// Splits reward totals across several flying bursts. Fractions build up in Remained* until a
 	/// whole unit can fly.
 	/// </summary>
-	internal class ClaimRewardCutScene
+	public class ClaimRewardCutScene
 	{
 		public Action<Rectangle, int, int> FlyVoucherAction;
 		public Action<Rectangle, int, int> FlyCoinsAction;

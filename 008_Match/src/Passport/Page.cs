@@ -115,7 +115,7 @@ namespace Match.Passport
 		/// </summary>
 		public virtual void OrientationChanged() {}
 
-		public virtual void RunClaimRewardAnimation(float speed) {}
+		public virtual void RunClaimRewardAnimation(float speed, ClaimRewardCutScene cutScene) {}
 
 		public virtual void ShowTutorialsIfNeccesary() {}
 	}

@@ -1,4 +1,3 @@
-using GoN2.Scenes;
 using Lime;
 using Match;
 using Match.ScreensAndDialogs;

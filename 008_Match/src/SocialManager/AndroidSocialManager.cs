@@ -25,7 +25,6 @@ using Debug = Lime.Debug;
 using Logger = Lime.Logger;
 using Uri = Android.Net.Uri;
 using static Match.Config;
-using Match.Common;
 using Action = System.Action;
 using Application = Match.Application;
 using AssetPack;

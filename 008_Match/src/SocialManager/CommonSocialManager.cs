@@ -12,7 +12,6 @@ using MusicPlaybackInfo = Match.MusicPlaybackInfo;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
-using Match.Offline;
 
 namespace Match.SocialManager
 {
@@ -414,7 +413,7 @@ namespace Match.SocialManager
             yield return null;
 		}
 
-		protected virtual void PrintActionResult (Exception ex, string successMessage, string failMessage)
+		protected virtual void PrintActionResult (System.Exception ex, string successMessage, string failMessage)
 		{
 			if (ex == null) {
 				if (successMessage != null) {

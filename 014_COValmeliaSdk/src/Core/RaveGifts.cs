@@ -1,5 +1,4 @@
 using Android.Runtime;
-using CO.Valmelia.Sdk.View;
 using Java.Lang;
 using Java.Util;
 using System;
@@ -185,14 +184,14 @@ namespace CO.Valmelia.Sdk.Core
 		static IntPtr id_attachGiftWithKey_Ljava_lang_String_Ljava_util_List_Lco_valmelia_sdk_RaveCompletionListener_;
 		//Metadata.xml XPath method reference: path="/api/package[@name='co.valmelia.sdk.core']/class[@name='RaveGifts']/method[@name='attachGiftWithKey' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.List&lt;? extends co.valmelia.sdk.view.RaveSharingManager.RaveShareRequest&gt;'] and parameter[3][@type='co.valmelia.sdk.RaveCompletionListener']]"
 		[global::Android.Runtime.Register ("attachGiftWithKey", "(Ljava/lang/String;Ljava/util/List;Lco/valmelia/sdk/RaveCompletionListener;)V", "")]
-		public static unsafe void AttachGiftWithKey (string p0, global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.View.RaveSharingManagerRaveShareRequest> p1, global::CO.Valmelia.Sdk.IRaveCompletionListener p2)
+		public static unsafe void AttachGiftWithKey (string p0, global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.RaveSharingManagerRaveShareRequest> p1, global::CO.Valmelia.Sdk.IRaveCompletionListener p2)
 		{
 			if (id_attachGiftWithKey_Ljava_lang_String_Ljava_util_List_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
 				id_attachGiftWithKey_Ljava_lang_String_Ljava_util_List_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetStaticMethodID (class_ref, "attachGiftWithKey", "(Ljava/lang/String;Ljava/util/List;Lco/valmelia/sdk/RaveCompletionListener;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			// ToLocalJniHandle gives the list to Java as a local reference. It is released in the
 			// finally block together with the string.
-			IntPtr native_p1 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.View.RaveSharingManagerRaveShareRequest>.ToLocalJniHandle (p1);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.RaveSharingManagerRaveShareRequest>.ToLocalJniHandle (p1);
 			try {
 				JValue* __args = stackalloc JValue [3];
 				__args [0] = new JValue (native_p0);

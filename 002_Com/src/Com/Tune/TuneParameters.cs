@@ -5,6 +5,7 @@ using Android.Util;
 
 namespace Com.Tune
 {
+	using Android = global::Android;
 	public partial class TuneParameters
 	{
 		 public virtual unsafe string DeviceBuild {

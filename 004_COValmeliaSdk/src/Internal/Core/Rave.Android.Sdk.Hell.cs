@@ -9,7 +9,7 @@ using CO.Valmelia.Sdk.Core;
 namespace CO.Valmelia.Sdk.Internal.Core {
 	// Metadata.xml XPath class reference: path="/api/package[@name='co.ravesocial.sdk.internal.core']/class[@name='RaveUsersManagerImpl']"
 	[global::Android.Runtime.Register ("co/ravesocial/sdk/internal/core/RaveUsersManagerImpl", DoNotGenerateAcw=true)]
-	public partial class RaveUsersManagerImpl : global::CO.Valmelia.Sdk.Internal.Core.RaveCoreSupport, global::CO.Valmelia.Sdk.Core.IRaveUsersManager, global::CO.Valmelia.Sdk.Core.IRaveCoreUsers {
+	public partial class RaveUsersManagerImpl : global::CO.Valmelia.Sdk.Internal.Core.RaveCoreSupport, global::CO.Valmelia.Sdk.Core.IRaveUsersManager, global::CO.Valmelia.Sdk.Internal.Core.IRaveCoreUsers {
 		static IntPtr TAG_jfieldId;
 		static IntPtr currentUser_jfieldId;
 		static IntPtr userObservers_jfieldId;
@@ -628,5 +628,181 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 
 		static IntPtr id_updateUserById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_;
 
+
+		[Register ("updateUserById", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetUpdateUserById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void UpdateUserById (string p0, IRaveCompletionListener p1)
+		{
+			if (id_updateUserById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_updateUserById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateUserById", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_updateUserById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("updateCurrent", "(Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetUpdateCurrent_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void UpdateCurrent (IRaveCompletionListener p0)
+		{
+			if (id_updateCurrent_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_updateCurrent_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateCurrent", "(Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_updateCurrent_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		[Register ("removeCurrentUserObserver", "(Lco/ravesocial/sdk/core/RaveUsersManager$RaveCurrentUserObserver;)V", "GetRemoveCurrentUserObserver_Lco_ravesocial_sdk_core_RaveUsersManager_RaveCurrentUserObserver_Handler")]
+		public virtual unsafe void RemoveCurrentUserObserver (CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveCurrentUserObserver p0)
+		{
+			if (id_removeCurrentUserObserver_Lco_ravesocial_sdk_core_RaveUsersManager_RaveCurrentUserObserver_ == IntPtr.Zero)
+				id_removeCurrentUserObserver_Lco_ravesocial_sdk_core_RaveUsersManager_RaveCurrentUserObserver_ = JNIEnv.GetMethodID (class_ref, "removeCurrentUserObserver", "(Lco/ravesocial/sdk/core/RaveUsersManager$RaveCurrentUserObserver;)V");
+			JNIEnv.CallVoidMethod (Handle, id_removeCurrentUserObserver_Lco_ravesocial_sdk_core_RaveUsersManager_RaveCurrentUserObserver_, new JValue (p0));
+		}
+
+		[Register ("pushUserChanges", "(Lco/ravesocial/sdk/core/RaveUsersManager$RaveUserChanges;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetPushUserChanges_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUserChanges_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void PushUserChanges (CO.Valmelia.Sdk.Core.RaveUsersManagerRaveUserChanges p0, IRaveCompletionListener p1)
+		{
+			if (id_pushUserChanges_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUserChanges_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_pushUserChanges_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUserChanges_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "pushUserChanges", "(Lco/ravesocial/sdk/core/RaveUsersManager$RaveUserChanges;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_pushUserChanges_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUserChanges_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
+		}
+
+		[Register ("pushProfilePicture", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetPushProfilePicture_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void PushProfilePicture (string p0, IRaveCompletionListener p1)
+		{
+			if (id_pushProfilePicture_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_pushProfilePicture_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "pushProfilePicture", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_pushProfilePicture_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("pushCurrent", "(Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetPushCurrent_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void PushCurrent (IRaveCompletionListener p0)
+		{
+			if (id_pushCurrent_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_pushCurrent_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "pushCurrent", "(Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_pushCurrent_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		[Register ("getUserById", "(Ljava/lang/String;)Lco/ravesocial/sdk/core/RaveUser;", "GetGetUserById_Ljava_lang_String_Handler")]
+		public virtual unsafe CO.Valmelia.Sdk.Core.IRaveUser GetUserById (string p0)
+		{
+			if (id_getUserById_Ljava_lang_String_ == IntPtr.Zero)
+				id_getUserById_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getUserById", "(Ljava/lang/String;)Lco/ravesocial/sdk/core/RaveUser;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Core.IRaveUser> (JNIEnv.CallObjectMethod (Handle, id_getUserById_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("fetchRandomUsersForApplication", "(Ljava/lang/String;ZILco/ravesocial/sdk/core/RaveUsersManager$RaveUsersListener;)V", "GetFetchRandomUsersForApplication_Ljava_lang_String_ZILco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Handler")]
+		public virtual unsafe void FetchRandomUsersForApplication (string p0, bool p1, int p2, CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveUsersListener p3)
+		{
+			if (id_fetchRandomUsersForApplication_Ljava_lang_String_ZILco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_ == IntPtr.Zero)
+				id_fetchRandomUsersForApplication_Ljava_lang_String_ZILco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_ = JNIEnv.GetMethodID (class_ref, "fetchRandomUsersForApplication", "(Ljava/lang/String;ZILco/ravesocial/sdk/core/RaveUsersManager$RaveUsersListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_fetchRandomUsersForApplication_Ljava_lang_String_ZILco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_, new JValue (native_p0), new JValue (p1), new JValue (p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("fetchRandomUsersForApplication", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveUsersManager$RaveUsersListener;)V", "GetFetchRandomUsersForApplication_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Handler")]
+		public virtual unsafe void FetchRandomUsersForApplication (string p0, CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveUsersListener p1)
+		{
+			if (id_fetchRandomUsersForApplication_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_ == IntPtr.Zero)
+				id_fetchRandomUsersForApplication_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_ = JNIEnv.GetMethodID (class_ref, "fetchRandomUsersForApplication", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveUsersManager$RaveUsersListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_fetchRandomUsersForApplication_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("fetchRandomUsersForApplication", "(Lco/ravesocial/sdk/core/RaveUsersManager$RaveUsersListener;)V", "GetFetchRandomUsersForApplication_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Handler")]
+		public virtual unsafe void FetchRandomUsersForApplication (CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveUsersListener p0)
+		{
+			if (id_fetchRandomUsersForApplication_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_ == IntPtr.Zero)
+				id_fetchRandomUsersForApplication_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_ = JNIEnv.GetMethodID (class_ref, "fetchRandomUsersForApplication", "(Lco/ravesocial/sdk/core/RaveUsersManager$RaveUsersListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_fetchRandomUsersForApplication_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_, new JValue (p0));
+		}
+
+		[Register ("fetchIdentitiesForApplication", "(Lco/ravesocial/sdk/core/RaveUsersManager$RaveIdentitiesListener;)V", "GetFetchIdentitiesForApplication_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_Handler")]
+		public virtual unsafe void FetchIdentitiesForApplication (CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveIdentitiesListener p0)
+		{
+			if (id_fetchIdentitiesForApplication_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_ == IntPtr.Zero)
+				id_fetchIdentitiesForApplication_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_ = JNIEnv.GetMethodID (class_ref, "fetchIdentitiesForApplication", "(Lco/ravesocial/sdk/core/RaveUsersManager$RaveIdentitiesListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_fetchIdentitiesForApplication_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_, new JValue (p0));
+		}
+
+		[Register ("fetchIdentities", "(Lco/ravesocial/sdk/core/RaveUsersManager$RaveIdentitiesListener;)V", "GetFetchIdentities_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_Handler")]
+		public virtual unsafe void FetchIdentities (CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveIdentitiesListener p0)
+		{
+			if (id_fetchIdentities_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_ == IntPtr.Zero)
+				id_fetchIdentities_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_ = JNIEnv.GetMethodID (class_ref, "fetchIdentities", "(Lco/ravesocial/sdk/core/RaveUsersManager$RaveIdentitiesListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_fetchIdentities_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_, new JValue (p0));
+		}
+
+		[Register ("fetchAccessToken", "(Lco/ravesocial/sdk/core/AccessTokenListener;)V", "GetFetchAccessToken_Lco_ravesocial_sdk_core_AccessTokenListener_Handler")]
+		public virtual unsafe void FetchAccessToken (CO.Valmelia.Sdk.Core.IAccessTokenListener p0)
+		{
+			if (id_fetchAccessToken_Lco_ravesocial_sdk_core_AccessTokenListener_ == IntPtr.Zero)
+				id_fetchAccessToken_Lco_ravesocial_sdk_core_AccessTokenListener_ = JNIEnv.GetMethodID (class_ref, "fetchAccessToken", "(Lco/ravesocial/sdk/core/AccessTokenListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_fetchAccessToken_Lco_ravesocial_sdk_core_AccessTokenListener_, new JValue (p0));
+		}
+
+		[Register ("checkThirdPartyAccountExists", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveUsersManager$RaveAccountExistsListener;)V", "GetCheckThirdPartyAccountExists_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveAccountExistsListener_Handler")]
+		public virtual unsafe void CheckThirdPartyAccountExists (string p0, CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveAccountExistsListener p1)
+		{
+			if (id_checkThirdPartyAccountExists_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveAccountExistsListener_ == IntPtr.Zero)
+				id_checkThirdPartyAccountExists_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveAccountExistsListener_ = JNIEnv.GetMethodID (class_ref, "checkThirdPartyAccountExists", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveUsersManager$RaveAccountExistsListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_checkThirdPartyAccountExists_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveAccountExistsListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("checkAccountExists", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveUsersManager$RaveAccountExistsListener;)V", "GetCheckAccountExists_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveAccountExistsListener_Handler")]
+		public virtual unsafe void CheckAccountExists (string p0, CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveAccountExistsListener p1)
+		{
+			if (id_checkAccountExists_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveAccountExistsListener_ == IntPtr.Zero)
+				id_checkAccountExists_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveAccountExistsListener_ = JNIEnv.GetMethodID (class_ref, "checkAccountExists", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveUsersManager$RaveAccountExistsListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_checkAccountExists_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveAccountExistsListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("addCurrentUserObserver", "(Lco/ravesocial/sdk/core/RaveUsersManager$RaveCurrentUserObserver;)V", "GetAddCurrentUserObserver_Lco_ravesocial_sdk_core_RaveUsersManager_RaveCurrentUserObserver_Handler")]
+		public virtual unsafe void AddCurrentUserObserver (CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveCurrentUserObserver p0)
+		{
+			if (id_addCurrentUserObserver_Lco_ravesocial_sdk_core_RaveUsersManager_RaveCurrentUserObserver_ == IntPtr.Zero)
+				id_addCurrentUserObserver_Lco_ravesocial_sdk_core_RaveUsersManager_RaveCurrentUserObserver_ = JNIEnv.GetMethodID (class_ref, "addCurrentUserObserver", "(Lco/ravesocial/sdk/core/RaveUsersManager$RaveCurrentUserObserver;)V");
+			JNIEnv.CallVoidMethod (Handle, id_addCurrentUserObserver_Lco_ravesocial_sdk_core_RaveUsersManager_RaveCurrentUserObserver_, new JValue (p0));
+		}
+
+		[Register ("fireUserDataChanged", "(Ljava/util/Collection;)V", "GetFireUserDataChanged_Ljava_util_Collection_Handler")]
+		public virtual unsafe void FireUserDataChanged (System.Collections.Generic.ICollection<string> p0)
+		{
+			if (id_fireUserDataChanged_Ljava_util_Collection_ == IntPtr.Zero)
+				id_fireUserDataChanged_Ljava_util_Collection_ = JNIEnv.GetMethodID (class_ref, "fireUserDataChanged", "(Ljava/util/Collection;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_fireUserDataChanged_Ljava_util_Collection_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

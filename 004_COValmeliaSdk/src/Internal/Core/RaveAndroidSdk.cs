@@ -440,6 +440,79 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 #pragma warning restore 0169
 
 		IntPtr id_setLoginSystemRunListener_Lco_ravesocial_sdk_RaveCompletionListener_;
+
+		public unsafe void SetLoginSystemRunListener (IRaveCompletionListener p0)
+		{
+			if (id_setLoginSystemRunListener_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_setLoginSystemRunListener_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "setLoginSystemRunListener", "(Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_setLoginSystemRunListener_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		public unsafe void RegisterDeviceId (string p0, IRaveCompletionListener p1)
+		{
+			if (id_registerDeviceId_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_registerDeviceId_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "registerDeviceId", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_registerDeviceId_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public unsafe void OnUserUpdated (CO.Valmelia.Sdk.Internal.Dao.User p0, IRaveCompletionListener p1)
+		{
+			if (id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "onUserUpdated", "(Lco/ravesocial/sdk/internal/dao/global::CO.Valmelia.Sdk.Internal.Dao.User;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
+		}
+
+		public unsafe void OnStart (IRaveCompletionListener p0)
+		{
+			if (id_onStart_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_onStart_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "onStart", "(Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onStart_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		public unsafe void MergeAccountWith (string p0, IRaveCompletionListener p1)
+		{
+			if (id_mergeAccountWith_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_mergeAccountWith_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "mergeAccountWith", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_mergeAccountWith_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public unsafe void InvalidSID (IRaveCompletionListener p0)
+		{
+			if (id_invalidSID_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_invalidSID_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "invalidSID", "(Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_invalidSID_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		public unsafe void FireLoginStatusUpdated (CO.Valmelia.Sdk.Login.RaveLoginStatusListenerRaveLoginStatus p0, RaveException p1)
+		{
+			if (id_fireLoginStatusUpdated_Lco_ravesocial_sdk_login_RaveLoginStatusListener_RaveLoginStatus_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_fireLoginStatusUpdated_Lco_ravesocial_sdk_login_RaveLoginStatusListener_RaveLoginStatus_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "fireLoginStatusUpdated", "(Lco/ravesocial/sdk/login/RaveLoginStatusListener$RaveLoginStatus;Lco/ravesocial/sdk/RaveException;)V");
+			JNIEnv.CallVoidMethod (Handle, id_fireLoginStatusUpdated_Lco_ravesocial_sdk_login_RaveLoginStatusListener_RaveLoginStatus_Lco_ravesocial_sdk_RaveException_, new JValue (p0), new JValue (p1));
+		}
+
+		public unsafe void DidNetworkChange (IRaveCompletionListener p0)
+		{
+			if (id_didNetworkChange_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_didNetworkChange_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "didNetworkChange", "(Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_didNetworkChange_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		public unsafe void AcquireToken (CO.Valmelia.Sdk.Connect.IRaveConnectPlugin p0, bool p1, IRaveCompletionListener p2)
+		{
+			if (id_acquireToken_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ZLco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_acquireToken_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ZLco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "acquireToken", "(Lco/ravesocial/sdk/connect/RaveConnectPlugin;ZLco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_acquireToken_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ZLco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1), new JValue (p2));
+		}
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='co.ravesocial.sdk.internal.core']/interface[@name='RaveCoreContacts']"
@@ -531,6 +604,18 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 #pragma warning restore 0169
 
 		IntPtr id_tryFriendsSync_Ljava_lang_String_ZLco_ravesocial_sdk_RaveCompletionListener_;
+
+		public unsafe void TryFriendsSync (string p0, bool p1, IRaveCompletionListener p2)
+		{
+			if (id_tryFriendsSync_Ljava_lang_String_ZLco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_tryFriendsSync_Ljava_lang_String_ZLco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "tryFriendsSync", "(Ljava/lang/String;ZLco/ravesocial/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_tryFriendsSync_Ljava_lang_String_ZLco_ravesocial_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 
 }

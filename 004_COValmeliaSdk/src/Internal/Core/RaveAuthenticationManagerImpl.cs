@@ -1456,5 +1456,426 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		{
 			return new global::CO.Valmelia.Sdk.Login.IRaveLoginStatusListenerImplementor (this);
 		}
+
+		static IntPtr id_setLoginSystemRunListener_Lco_ravesocial_sdk_RaveCompletionListener_;
+		[Register ("setLoginSystemRunListener", "(Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetSetLoginSystemRunListener_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void SetLoginSystemRunListener (IRaveCompletionListener p0)
+		{
+			if (id_setLoginSystemRunListener_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_setLoginSystemRunListener_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "setLoginSystemRunListener", "(Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_setLoginSystemRunListener_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		static IntPtr id_registerDeviceId_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_;
+		[Register ("registerDeviceId", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetRegisterDeviceId_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void RegisterDeviceId (string p0, IRaveCompletionListener p1)
+		{
+			if (id_registerDeviceId_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_registerDeviceId_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "registerDeviceId", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_registerDeviceId_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		static IntPtr id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_;
+		[Register ("onUserUpdated", "(Lco/ravesocial/sdk/internal/dao/global::CO.Valmelia.Sdk.Internal.Dao.User;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetOnUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void OnUserUpdated (CO.Valmelia.Sdk.Internal.Dao.User p0, IRaveCompletionListener p1)
+		{
+			if (id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "onUserUpdated", "(Lco/ravesocial/sdk/internal/dao/global::CO.Valmelia.Sdk.Internal.Dao.User;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
+		}
+
+		static IntPtr id_onStart_Lco_ravesocial_sdk_RaveCompletionListener_;
+		[Register ("onStart", "(Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetOnStart_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void OnStart (IRaveCompletionListener p0)
+		{
+			if (id_onStart_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_onStart_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "onStart", "(Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onStart_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		static IntPtr id_mergeAccountWith_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_;
+		[Register ("mergeAccountWith", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetMergeAccountWith_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void MergeAccountWith (string p0, IRaveCompletionListener p1)
+		{
+			if (id_mergeAccountWith_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_mergeAccountWith_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "mergeAccountWith", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_mergeAccountWith_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		static IntPtr id_invalidSID_Lco_ravesocial_sdk_RaveCompletionListener_;
+		[Register ("invalidSID", "(Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetInvalidSID_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void InvalidSID (IRaveCompletionListener p0)
+		{
+			if (id_invalidSID_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_invalidSID_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "invalidSID", "(Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_invalidSID_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		static IntPtr id_fireLoginStatusUpdated_Lco_ravesocial_sdk_login_RaveLoginStatusListener_RaveLoginStatus_Lco_ravesocial_sdk_RaveException_;
+		[Register ("fireLoginStatusUpdated", "(Lco/ravesocial/sdk/login/RaveLoginStatusListener$RaveLoginStatus;Lco/ravesocial/sdk/RaveException;)V", "GetFireLoginStatusUpdated_Lco_ravesocial_sdk_login_RaveLoginStatusListener_RaveLoginStatus_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void FireLoginStatusUpdated (CO.Valmelia.Sdk.Login.RaveLoginStatusListenerRaveLoginStatus p0, RaveException p1)
+		{
+			if (id_fireLoginStatusUpdated_Lco_ravesocial_sdk_login_RaveLoginStatusListener_RaveLoginStatus_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_fireLoginStatusUpdated_Lco_ravesocial_sdk_login_RaveLoginStatusListener_RaveLoginStatus_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "fireLoginStatusUpdated", "(Lco/ravesocial/sdk/login/RaveLoginStatusListener$RaveLoginStatus;Lco/ravesocial/sdk/RaveException;)V");
+			JNIEnv.CallVoidMethod (Handle, id_fireLoginStatusUpdated_Lco_ravesocial_sdk_login_RaveLoginStatusListener_RaveLoginStatus_Lco_ravesocial_sdk_RaveException_, new JValue (p0), new JValue (p1));
+		}
+
+		static IntPtr id_didNetworkChange_Lco_ravesocial_sdk_RaveCompletionListener_;
+		[Register ("didNetworkChange", "(Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetDidNetworkChange_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void DidNetworkChange (IRaveCompletionListener p0)
+		{
+			if (id_didNetworkChange_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_didNetworkChange_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "didNetworkChange", "(Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_didNetworkChange_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		static IntPtr id_acquireToken_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ZLco_ravesocial_sdk_RaveCompletionListener_;
+		[Register ("acquireToken", "(Lco/ravesocial/sdk/connect/RaveConnectPlugin;ZLco/ravesocial/sdk/RaveCompletionListener;)V", "GetAcquireToken_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ZLco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void AcquireToken (CO.Valmelia.Sdk.Connect.IRaveConnectPlugin p0, bool p1, IRaveCompletionListener p2)
+		{
+			if (id_acquireToken_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ZLco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_acquireToken_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ZLco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "acquireToken", "(Lco/ravesocial/sdk/connect/RaveConnectPlugin;ZLco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_acquireToken_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ZLco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1), new JValue (p2));
+		}
+
+		[Register ("useTokenForRaveUpgradeWith", "(Ljava/lang/String;Ljava/lang/String;)V", "GetUseTokenForRaveUpgradeWith_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void UseTokenForRaveUpgradeWith (string pluginKey, string token)
+		{
+			if (id_useTokenForRaveUpgradeWith_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_useTokenForRaveUpgradeWith_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "useTokenForRaveUpgradeWith", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			IntPtr native_token = JNIEnv.NewString (token);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_useTokenForRaveUpgradeWith_Ljava_lang_String_Ljava_lang_String_, new JValue (native_pluginKey), new JValue (native_token));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+				JNIEnv.DeleteLocalRef (native_token);
+			}
+		}
+
+		[Register ("setTokenImportPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveTokenImportPolicy;)V", "GetSetTokenImportPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_Handler")]
+		public virtual unsafe void SetTokenImportPolicyFor (string pluginKey, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveTokenImportPolicy policy)
+		{
+			if (id_setTokenImportPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_ == IntPtr.Zero)
+				id_setTokenImportPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_ = JNIEnv.GetMethodID (class_ref, "setTokenImportPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveTokenImportPolicy;)V");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_setTokenImportPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_, new JValue (native_pluginKey), new JValue (policy));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		static IntPtr id_setMergePolicy_Lco_valmelia_sdk_core_RaveMergePolicy_;
+		[Register ("setMergePolicy", "(Lco/valmelia/sdk/core/RaveMergePolicy;)V", "GetSetMergePolicy_Lco_valmelia_sdk_core_RaveMergePolicy_Handler")]
+		public virtual unsafe void SetMergePolicy (global::CO.Valmelia.Sdk.Core.IRaveMergePolicy policy)
+		{
+			if (id_setMergePolicy_Lco_valmelia_sdk_core_RaveMergePolicy_ == IntPtr.Zero)
+				id_setMergePolicy_Lco_valmelia_sdk_core_RaveMergePolicy_ = JNIEnv.GetMethodID (class_ref, "setMergePolicy", "(Lco/valmelia/sdk/core/RaveMergePolicy;)V");
+			JNIEnv.CallVoidMethod (Handle, id_setMergePolicy_Lco_valmelia_sdk_core_RaveMergePolicy_, new JValue (policy));
+		}
+
+		[Register ("setLoginStatusListener", "(Lco/valmelia/sdk/login/RaveLoginStatusListener;)V", "GetSetLoginStatusListener_Lco_valmelia_sdk_login_RaveLoginStatusListener_Handler")]
+		public virtual unsafe void SetLoginStatusListener (CO.Valmelia.Sdk.Login.IRaveLoginStatusListener listener)
+		{
+			if (id_setLoginStatusListener_Lco_valmelia_sdk_login_RaveLoginStatusListener_ == IntPtr.Zero)
+				id_setLoginStatusListener_Lco_valmelia_sdk_login_RaveLoginStatusListener_ = JNIEnv.GetMethodID (class_ref, "setLoginStatusListener", "(Lco/valmelia/sdk/login/RaveLoginStatusListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_setLoginStatusListener_Lco_valmelia_sdk_login_RaveLoginStatusListener_, new JValue (listener));
+		}
+
+		[Register ("setInvalidTokenPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveInvalidTokenPolicy;)V", "GetSetInvalidTokenPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_Handler")]
+		public virtual unsafe void SetInvalidTokenPolicyFor (string pluginKey, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveInvalidTokenPolicy policy)
+		{
+			if (id_setInvalidTokenPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_ == IntPtr.Zero)
+				id_setInvalidTokenPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_ = JNIEnv.GetMethodID (class_ref, "setInvalidTokenPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveInvalidTokenPolicy;)V");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_setInvalidTokenPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_, new JValue (native_pluginKey), new JValue (policy));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		[Register ("setDisconnectPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveDisconnectPolicy;)V", "GetSetDisconnectPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_Handler")]
+		public virtual unsafe void SetDisconnectPolicyFor (string pluginKey, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveDisconnectPolicy policy)
+		{
+			if (id_setDisconnectPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_ == IntPtr.Zero)
+				id_setDisconnectPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_ = JNIEnv.GetMethodID (class_ref, "setDisconnectPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveDisconnectPolicy;)V");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_setDisconnectPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_, new JValue (native_pluginKey), new JValue (policy));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		[Register ("setDefaultTokenImportPolicy", "(Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveTokenImportPolicy;)V", "GetSetDefaultTokenImportPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_Handler")]
+		public virtual unsafe void SetDefaultTokenImportPolicy (global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveTokenImportPolicy policy)
+		{
+			if (id_setDefaultTokenImportPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_ == IntPtr.Zero)
+				id_setDefaultTokenImportPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_ = JNIEnv.GetMethodID (class_ref, "setDefaultTokenImportPolicy", "(Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveTokenImportPolicy;)V");
+			JNIEnv.CallVoidMethod (Handle, id_setDefaultTokenImportPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_, new JValue (policy));
+		}
+
+		[Register ("setDefaultInvalidTokenPolicy", "(Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveInvalidTokenPolicy;)V", "GetSetDefaultInvalidTokenPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_Handler")]
+		public virtual unsafe void SetDefaultInvalidTokenPolicy (global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveInvalidTokenPolicy policy)
+		{
+			if (id_setDefaultInvalidTokenPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_ == IntPtr.Zero)
+				id_setDefaultInvalidTokenPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_ = JNIEnv.GetMethodID (class_ref, "setDefaultInvalidTokenPolicy", "(Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveInvalidTokenPolicy;)V");
+			JNIEnv.CallVoidMethod (Handle, id_setDefaultInvalidTokenPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_, new JValue (policy));
+		}
+
+		[Register ("setDefaultDisconnectPolicy", "(Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveDisconnectPolicy;)V", "GetSetDefaultDisconnectPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_Handler")]
+		public virtual unsafe void SetDefaultDisconnectPolicy (global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveDisconnectPolicy policy)
+		{
+			if (id_setDefaultDisconnectPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_ == IntPtr.Zero)
+				id_setDefaultDisconnectPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_ = JNIEnv.GetMethodID (class_ref, "setDefaultDisconnectPolicy", "(Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveDisconnectPolicy;)V");
+			JNIEnv.CallVoidMethod (Handle, id_setDefaultDisconnectPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_, new JValue (policy));
+		}
+
+		[Register ("setDefaultConflictResolutionPolicy", "(Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConflictResolutionPolicy;)V", "GetSetDefaultConflictResolutionPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_Handler")]
+		public virtual unsafe void SetDefaultConflictResolutionPolicy (global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveConflictResolutionPolicy policy)
+		{
+			if (id_setDefaultConflictResolutionPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_ == IntPtr.Zero)
+				id_setDefaultConflictResolutionPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_ = JNIEnv.GetMethodID (class_ref, "setDefaultConflictResolutionPolicy", "(Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConflictResolutionPolicy;)V");
+			JNIEnv.CallVoidMethod (Handle, id_setDefaultConflictResolutionPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_, new JValue (policy));
+		}
+
+		[Register ("setConflictResolutionPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConflictResolutionPolicy;)V", "GetSetConflictResolutionPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_Handler")]
+		public virtual unsafe void SetConflictResolutionPolicyFor (string pluginKey, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveConflictResolutionPolicy policy)
+		{
+			if (id_setConflictResolutionPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_ == IntPtr.Zero)
+				id_setConflictResolutionPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_ = JNIEnv.GetMethodID (class_ref, "setConflictResolutionPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConflictResolutionPolicy;)V");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_setConflictResolutionPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_, new JValue (native_pluginKey), new JValue (policy));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		[Register ("setCALOptOut", "(Z)V", "GetSetCALOptOut_ZHandler")]
+		public virtual unsafe void SetCALOptOut (bool optOut)
+		{
+			if (id_setCALOptOut_Z == IntPtr.Zero)
+				id_setCALOptOut_Z = JNIEnv.GetMethodID (class_ref, "setCALOptOut", "(Z)V");
+			JNIEnv.CallVoidMethod (Handle, id_setCALOptOut_Z, new JValue (optOut));
+		}
+
+		[Register ("registerConnectPlugin", "(Ljava/lang/String;)V", "GetRegisterConnectPlugin_Ljava_lang_String_Handler")]
+		public virtual unsafe void RegisterConnectPlugin (string pluginName)
+		{
+			if (id_registerConnectPlugin_Ljava_lang_String_ == IntPtr.Zero)
+				id_registerConnectPlugin_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "registerConnectPlugin", "(Ljava/lang/String;)V");
+			IntPtr native_pluginName = JNIEnv.NewString (pluginName);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_registerConnectPlugin_Ljava_lang_String_, new JValue (native_pluginName));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginName);
+			}
+		}
+
+		[Register ("registerConnectPlugin", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;)V", "GetRegisterConnectPlugin_Lco_valmelia_sdk_connect_RaveConnectPlugin_Handler")]
+		public virtual unsafe void RegisterConnectPlugin (CO.Valmelia.Sdk.Connect.IRaveConnectPlugin plugin)
+		{
+			if (id_registerConnectPlugin_Lco_valmelia_sdk_connect_RaveConnectPlugin_ == IntPtr.Zero)
+				id_registerConnectPlugin_Lco_valmelia_sdk_connect_RaveConnectPlugin_ = JNIEnv.GetMethodID (class_ref, "registerConnectPlugin", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;)V");
+			JNIEnv.CallVoidMethod (Handle, id_registerConnectPlugin_Lco_valmelia_sdk_connect_RaveConnectPlugin_, new JValue (plugin));
+		}
+
+		[Register ("loginWith", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetLoginWith_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void LoginWith (string pluginKey, IRaveCompletionListener listener)
+		{
+			if (id_loginWith_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_loginWith_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "loginWith", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_loginWith_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_pluginKey), new JValue (listener));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		[Register ("loginAsGuest", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetLoginAsGuest_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void LoginAsGuest (string identifier, IRaveCompletionListener listener)
+		{
+			if (id_loginAsGuest_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_loginAsGuest_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "loginAsGuest", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_identifier = JNIEnv.NewString (identifier);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_loginAsGuest_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_identifier), new JValue (listener));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_identifier);
+			}
+		}
+
+		[Register ("logOut", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetLogOut_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void LogOut (IRaveCompletionListener listener)
+		{
+			if (id_logOut_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_logOut_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "logOut", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_logOut_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (listener));
+		}
+
+		[Register ("lastKnownReadinessOf", "(Ljava/lang/String;)Z", "GetLastKnownReadinessOf_Ljava_lang_String_Handler")]
+		public virtual unsafe bool LastKnownReadinessOf (string pluginKey)
+		{
+			if (id_lastKnownReadinessOf_Ljava_lang_String_ == IntPtr.Zero)
+				id_lastKnownReadinessOf_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "lastKnownReadinessOf", "(Ljava/lang/String;)Z");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				return JNIEnv.CallBooleanMethod (Handle, id_lastKnownReadinessOf_Ljava_lang_String_, new JValue (native_pluginKey));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		[Register ("getCurrentTokenFrom", "(Ljava/lang/String;Lco/valmelia/sdk/connect/RaveConnectPlugin$RaveTokenType;)Ljava/lang/String;", "GetGetCurrentTokenFrom_Ljava_lang_String_Lco_valmelia_sdk_connect_RaveConnectPlugin_RaveTokenType_Handler")]
+		public virtual unsafe string GetCurrentTokenFrom (string pluginKey, CO.Valmelia.Sdk.Connect.RaveConnectPluginRaveTokenType tokenType)
+		{
+			if (id_getCurrentTokenFrom_Ljava_lang_String_Lco_valmelia_sdk_connect_RaveConnectPlugin_RaveTokenType_ == IntPtr.Zero)
+				id_getCurrentTokenFrom_Ljava_lang_String_Lco_valmelia_sdk_connect_RaveConnectPlugin_RaveTokenType_ = JNIEnv.GetMethodID (class_ref, "getCurrentTokenFrom", "(Ljava/lang/String;Lco/valmelia/sdk/connect/RaveConnectPlugin$RaveTokenType;)Ljava/lang/String;");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getCurrentTokenFrom_Ljava_lang_String_Lco_valmelia_sdk_connect_RaveConnectPlugin_RaveTokenType_, new JValue (native_pluginKey), new JValue (tokenType)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		[Register ("getCurrentTokenFrom", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetCurrentTokenFrom_Ljava_lang_String_Handler")]
+		public virtual unsafe string GetCurrentTokenFrom (string pluginKey)
+		{
+			if (id_getCurrentTokenFrom_Ljava_lang_String_ == IntPtr.Zero)
+				id_getCurrentTokenFrom_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getCurrentTokenFrom", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getCurrentTokenFrom_Ljava_lang_String_, new JValue (native_pluginKey)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		[Register ("getConnectPlugin", "(Ljava/lang/String;)Ljava/lang/Object;", "GetGetConnectPlugin_Ljava_lang_String_Handler")]
+		public virtual unsafe Java.Lang.Object GetConnectPlugin (string pluginKey)
+		{
+			if (id_getConnectPlugin_Ljava_lang_String_ == IntPtr.Zero)
+				id_getConnectPlugin_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getConnectPlugin", "(Ljava/lang/String;)Ljava/lang/Object;");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				return global::Java.Lang.Object.GetObject<Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getConnectPlugin_Ljava_lang_String_, new JValue (native_pluginKey)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		[Register ("forceConnectTo", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetForceConnectTo_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void ForceConnectTo (string pluginKey, IRaveCompletionListener listener)
+		{
+			if (id_forceConnectTo_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_forceConnectTo_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "forceConnectTo", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_forceConnectTo_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_pluginKey), new JValue (listener));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		[Register ("fetchThirdPartyInfo", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConnectStateListener;)V", "GetFetchThirdPartyInfo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_Handler")]
+		public virtual unsafe void FetchThirdPartyInfo (string pluginKey, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveConnectStateListener listener)
+		{
+			if (id_fetchThirdPartyInfo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_ == IntPtr.Zero)
+				id_fetchThirdPartyInfo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_ = JNIEnv.GetMethodID (class_ref, "fetchThirdPartyInfo", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConnectStateListener;)V");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_fetchThirdPartyInfo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_, new JValue (native_pluginKey), new JValue (listener));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		[Register ("fetchConnectStateOf", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConnectStateListener;)V", "GetFetchConnectStateOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_Handler")]
+		public virtual unsafe void FetchConnectStateOf (string pluginKey, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveConnectStateListener listener)
+		{
+			if (id_fetchConnectStateOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_ == IntPtr.Zero)
+				id_fetchConnectStateOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_ = JNIEnv.GetMethodID (class_ref, "fetchConnectStateOf", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConnectStateListener;)V");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_fetchConnectStateOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_, new JValue (native_pluginKey), new JValue (listener));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		[Register ("disconnectFrom", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetDisconnectFrom_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void DisconnectFrom (string pluginKey, IRaveCompletionListener listener)
+		{
+			if (id_disconnectFrom_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_disconnectFrom_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "disconnectFrom", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_disconnectFrom_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_pluginKey), new JValue (listener));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		[Register ("connectTo", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetConnectTo_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void ConnectTo (string pluginKey, IRaveCompletionListener listener)
+		{
+			if (id_connectTo_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_connectTo_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "connectTo", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_connectTo_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_pluginKey), new JValue (listener));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		[Register ("connectTo", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConflictResolutionPolicy;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetConnectTo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void ConnectTo (string pluginKey, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveConflictResolutionPolicy policy, IRaveCompletionListener listener)
+		{
+			if (id_connectTo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_connectTo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "connectTo", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConflictResolutionPolicy;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_connectTo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_pluginKey), new JValue (policy), new JValue (listener));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		[Register ("checkReadinessOf", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveReadinessListener;)V", "GetCheckReadinessOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Handler")]
+		public virtual unsafe void CheckReadinessOf (string pluginKey, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveReadinessListener listener)
+		{
+			if (id_checkReadinessOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_ == IntPtr.Zero)
+				id_checkReadinessOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_ = JNIEnv.GetMethodID (class_ref, "checkReadinessOf", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveReadinessListener;)V");
+			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_checkReadinessOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_, new JValue (native_pluginKey), new JValue (listener));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_pluginKey);
+			}
+		}
+
+		[Register ("checkCrossAppLogin", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetCheckCrossAppLogin_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void CheckCrossAppLogin (IRaveCompletionListener listener)
+		{
+			if (id_checkCrossAppLogin_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_checkCrossAppLogin_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "checkCrossAppLogin", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_checkCrossAppLogin_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (listener));
+		}
 	}
 }

@@ -613,5 +613,217 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 
 		static IntPtr id_updateFacebook_Lco_valmelia_sdk_RaveCompletionListener_;
 
+
+		static IntPtr id_tryFriendsSync_Ljava_lang_String_ZLco_ravesocial_sdk_RaveCompletionListener_;
+		[Register ("tryFriendsSync", "(Ljava/lang/String;ZLco/ravesocial/sdk/RaveCompletionListener;)V", "GetTryFriendsSync_Ljava_lang_String_ZLco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void TryFriendsSync (string p0, bool p1, IRaveCompletionListener p2)
+		{
+			if (id_tryFriendsSync_Ljava_lang_String_ZLco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_tryFriendsSync_Ljava_lang_String_ZLco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "tryFriendsSync", "(Ljava/lang/String;ZLco/ravesocial/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_tryFriendsSync_Ljava_lang_String_ZLco_ravesocial_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("updateFacebook", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetUpdateFacebook_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void UpdateFacebook (IRaveCompletionListener p0)
+		{
+			if (id_updateFacebook_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_updateFacebook_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateFacebook", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_updateFacebook_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		[Register ("updateAllUsingThisApplication", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetUpdateAllUsingThisApplication_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void UpdateAllUsingThisApplication (IRaveCompletionListener p0)
+		{
+			if (id_updateAllUsingThisApplication_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_updateAllUsingThisApplication_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateAllUsingThisApplication", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_updateAllUsingThisApplication_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		[Register ("updateAllUsingApplication", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetUpdateAllUsingApplication_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void UpdateAllUsingApplication (string p0, IRaveCompletionListener p1)
+		{
+			if (id_updateAllUsingApplication_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_updateAllUsingApplication_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateAllUsingApplication", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_updateAllUsingApplication_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("updateAll", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetUpdateAll_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void UpdateAll (IRaveCompletionListener p0)
+		{
+			if (id_updateAll_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_updateAll_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateAll", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_updateAll_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		[Register ("stopFriendSyncFor", "(Ljava/lang/String;)V", "GetStopFriendSyncFor_Ljava_lang_String_Handler")]
+		public virtual unsafe void StopFriendSyncFor (string p0)
+		{
+			if (id_stopFriendSyncFor_Ljava_lang_String_ == IntPtr.Zero)
+				id_stopFriendSyncFor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "stopFriendSyncFor", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_stopFriendSyncFor_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("startFriendSyncFor", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetStartFriendSyncFor_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void StartFriendSyncFor (string p0, IRaveCompletionListener p1)
+		{
+			if (id_startFriendSyncFor_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_startFriendSyncFor_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "startFriendSyncFor", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_startFriendSyncFor_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("isFriendSyncEnabled", "(Ljava/lang/String;)Z", "GetIsFriendSyncEnabled_Ljava_lang_String_Handler")]
+		public virtual unsafe bool IsFriendSyncEnabled (string p0)
+		{
+			if (id_isFriendSyncEnabled_Ljava_lang_String_ == IntPtr.Zero)
+				id_isFriendSyncEnabled_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isFriendSyncEnabled", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return JNIEnv.CallBooleanMethod (Handle, id_isFriendSyncEnabled_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("inviteToAppVia", "(Ljava/lang/String;Ljava/util/List;Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetInviteToAppVia_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void InviteToAppVia (string p0, IList<global::CO.Valmelia.Sdk.Core.IRaveContact> p1, string p2, IRaveCompletionListener p3)
+		{
+			if (id_inviteToAppVia_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_inviteToAppVia_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "inviteToAppVia", "(Ljava/lang/String;Ljava/util/List;Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveContact>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_inviteToAppVia_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		[Register ("getContactByRaveId", "(Ljava/lang/String;)Lco/valmelia/sdk/core/RaveContact;", "GetGetContactByRaveId_Ljava_lang_String_Handler")]
+		public virtual unsafe global::CO.Valmelia.Sdk.Core.IRaveContact GetContactByRaveId (string p0)
+		{
+			if (id_getContactByRaveId_Ljava_lang_String_ == IntPtr.Zero)
+				id_getContactByRaveId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getContactByRaveId", "(Ljava/lang/String;)Lco/valmelia/sdk/core/RaveContact;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveContact> (JNIEnv.CallObjectMethod (Handle, id_getContactByRaveId_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("getAllUsingApplication", "(Ljava/lang/String;)Ljava/util/List;", "GetGetAllUsingApplication_Ljava_lang_String_Handler")]
+		public virtual unsafe IList<global::CO.Valmelia.Sdk.Core.IRaveContact> GetAllUsingApplication (string p0)
+		{
+			if (id_getAllUsingApplication_Ljava_lang_String_ == IntPtr.Zero)
+				id_getAllUsingApplication_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getAllUsingApplication", "(Ljava/lang/String;)Ljava/util/List;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveContact>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getAllUsingApplication_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("fetchExternalFromAll", "(Lco/valmelia/sdk/core/RaveContactsManager$RaveContactsFilter;Lco/valmelia/sdk/core/RaveContactsManager$RaveContactsListener;)V", "GetFetchExternalFromAll_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsFilter_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_Handler")]
+		public virtual unsafe void FetchExternalFromAll (global::CO.Valmelia.Sdk.Core.RaveContactsManagerRaveContactsFilter p0, global::CO.Valmelia.Sdk.Core.IRaveContactsManagerRaveContactsListener p1)
+		{
+			if (id_fetchExternalFromAll_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsFilter_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_ == IntPtr.Zero)
+				id_fetchExternalFromAll_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsFilter_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_ = JNIEnv.GetMethodID (class_ref, "fetchExternalFromAll", "(Lco/valmelia/sdk/core/RaveContactsManager$RaveContactsFilter;Lco/valmelia/sdk/core/RaveContactsManager$RaveContactsListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_fetchExternalFromAll_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsFilter_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_, new JValue (p0), new JValue (p1));
+		}
+
+		[Register ("fetchExternalFrom", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveContactsManager$RaveContactsFilter;Lco/valmelia/sdk/core/RaveContactsManager$RaveContactsListener;)V", "GetFetchExternalFrom_Ljava_lang_String_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsFilter_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_Handler")]
+		public virtual unsafe void FetchExternalFrom (string p0, global::CO.Valmelia.Sdk.Core.RaveContactsManagerRaveContactsFilter p1, global::CO.Valmelia.Sdk.Core.IRaveContactsManagerRaveContactsListener p2)
+		{
+			if (id_fetchExternalFrom_Ljava_lang_String_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsFilter_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_ == IntPtr.Zero)
+				id_fetchExternalFrom_Ljava_lang_String_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsFilter_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_ = JNIEnv.GetMethodID (class_ref, "fetchExternalFrom", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveContactsManager$RaveContactsFilter;Lco/valmelia/sdk/core/RaveContactsManager$RaveContactsListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_fetchExternalFrom_Ljava_lang_String_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsFilter_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_, new JValue (native_p0), new JValue (p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("deleteContact", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetDeleteContact_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void DeleteContact (string p0, IRaveCompletionListener p1)
+		{
+			if (id_deleteContact_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_deleteContact_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "deleteContact", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_deleteContact_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("createContactInstance", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lco/valmelia/sdk/core/RaveContact;", "GetCreateContactInstance_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::CO.Valmelia.Sdk.Core.IRaveContact CreateContactInstance (string p0, string p1, string p2, string p3)
+		{
+			if (id_createContactInstance_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_createContactInstance_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "createContactInstance", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lco/valmelia/sdk/core/RaveContact;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				return global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveContact> (JNIEnv.CallObjectMethod (Handle, id_createContactInstance_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (native_p3)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
+		[Register ("addPhoneBookContactsByEmail", "(Ljava/util/List;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetAddPhoneBookContactsByEmail_Ljava_util_List_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void AddPhoneBookContactsByEmail (IList<string> p0, IRaveCompletionListener p1)
+		{
+			if (id_addPhoneBookContactsByEmail_Ljava_util_List_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_addPhoneBookContactsByEmail_Ljava_util_List_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "addPhoneBookContactsByEmail", "(Ljava/util/List;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_addPhoneBookContactsByEmail_Ljava_util_List_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("addContactsByUsername", "(Ljava/util/List;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetAddContactsByUsername_Ljava_util_List_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void AddContactsByUsername (IList<string> p0, IRaveCompletionListener p1)
+		{
+			if (id_addContactsByUsername_Ljava_util_List_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_addContactsByUsername_Ljava_util_List_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "addContactsByUsername", "(Ljava/util/List;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_addContactsByUsername_Ljava_util_List_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

@@ -41,7 +41,7 @@ namespace CO.Valmelia.Sdk.Internal.Core
 
 		static IntPtr id_ctor_Lco_ravesocial_sdk_internal_dao_Gift_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='co.ravesocial.sdk.internal.core']/class[@name='RaveGiftImpl']/constructor[@name='RaveGiftImpl' and count(parameter)=1 and parameter[1][@type='co.ravesocial.sdk.internal.dao.Gift']]"
-		[Register (".ctor", "(Lco/ravesocial/sdk/internal/dao/Gift;)V", "", ignoreManaged=true)]
+		[Register (".ctor", "(Lco/ravesocial/sdk/internal/dao/Gift;)V", "")]
 		public unsafe RaveGiftImpl (global::CO.Valmelia.Sdk.Internal.Dao.Gift p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means the Java side already created this peer and is activating

@@ -1269,5 +1269,364 @@ namespace CO.Valmelia.Sdk.Internal.Core
 			__this.UpdateGifts (p0);
 		}
 
+
+		[Register ("updateGifts", "(Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetUpdateGifts_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void UpdateGifts (IRaveCompletionListener p0)
+		{
+			if (id_updateGifts_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_updateGifts_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateGifts", "(Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_updateGifts_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		[Register ("updateGiftTypes", "(Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetUpdateGiftTypes_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void UpdateGiftTypes (IRaveCompletionListener p0)
+		{
+			if (id_updateGiftTypes_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_updateGiftTypes_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateGiftTypes", "(Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_updateGiftTypes_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		[Register ("updateGiftRequests", "(Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetUpdateGiftRequests_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void UpdateGiftRequests (IRaveCompletionListener p0)
+		{
+			if (id_updateGiftRequests_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_updateGiftRequests_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateGiftRequests", "(Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_updateGiftRequests_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
+		[Register ("sendGiftWithKeyToUsers", "(Ljava/lang/String;Ljava/util/List;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftResultListener;)V", "GetSendGiftWithKeyToUsers_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_Handler")]
+		public virtual unsafe void SendGiftWithKeyToUsers (string p0, global::System.Collections.Generic.IList<string> p1, global::CO.Valmelia.Sdk.Core.IRaveGiftsManagerRaveGiftResultListener p2)
+		{
+			if (id_sendGiftWithKeyToUsers_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_ == IntPtr.Zero)
+				id_sendGiftWithKeyToUsers_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_ = JNIEnv.GetMethodID (class_ref, "sendGiftWithKeyToUsers", "(Ljava/lang/String;Ljava/util/List;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftResultListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_sendGiftWithKeyToUsers_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("sendGiftWithKeyToContactsAndShareVia", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftAndShareResultListener;)V", "GetSendGiftWithKeyToContactsAndShareVia_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftAndShareResultListener_Handler")]
+		public virtual unsafe void SendGiftWithKeyToContactsAndShareVia (string p0, string p1, global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveContact> p2, string p3, string p4, global::CO.Valmelia.Sdk.Core.IRaveGiftsManagerRaveGiftAndShareResultListener p5)
+		{
+			if (id_sendGiftWithKeyToContactsAndShareVia_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftAndShareResultListener_ == IntPtr.Zero)
+				id_sendGiftWithKeyToContactsAndShareVia_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftAndShareResultListener_ = JNIEnv.GetMethodID (class_ref, "sendGiftWithKeyToContactsAndShareVia", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftAndShareResultListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveContact>.ToLocalJniHandle (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_sendGiftWithKeyToContactsAndShareVia_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftAndShareResultListener_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (native_p3), new JValue (native_p4), new JValue (p5));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+			}
+		}
+
+		[Register ("sendGiftWithKeyToContactsAndShare", "(Ljava/lang/String;Ljava/util/List;Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftAndShareResultListener;)V", "GetSendGiftWithKeyToContactsAndShare_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftAndShareResultListener_Handler")]
+		public virtual unsafe void SendGiftWithKeyToContactsAndShare (string p0, global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveContact> p1, string p2, string p3, global::CO.Valmelia.Sdk.Core.IRaveGiftsManagerRaveGiftAndShareResultListener p4)
+		{
+			if (id_sendGiftWithKeyToContactsAndShare_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftAndShareResultListener_ == IntPtr.Zero)
+				id_sendGiftWithKeyToContactsAndShare_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftAndShareResultListener_ = JNIEnv.GetMethodID (class_ref, "sendGiftWithKeyToContactsAndShare", "(Ljava/lang/String;Ljava/util/List;Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftAndShareResultListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveContact>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_sendGiftWithKeyToContactsAndShare_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftAndShareResultListener_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (native_p3), new JValue (p4));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
+		[Register ("sendGiftWithKeyToContacts", "(Ljava/lang/String;Ljava/util/List;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveContactsGiftResultListener;)V", "GetSendGiftWithKeyToContacts_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveContactsGiftResultListener_Handler")]
+		public virtual unsafe void SendGiftWithKeyToContacts (string p0, global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveContact> p1, global::CO.Valmelia.Sdk.Core.IRaveGiftsManagerRaveContactsGiftResultListener p2)
+		{
+			if (id_sendGiftWithKeyToContacts_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveContactsGiftResultListener_ == IntPtr.Zero)
+				id_sendGiftWithKeyToContacts_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveContactsGiftResultListener_ = JNIEnv.GetMethodID (class_ref, "sendGiftWithKeyToContacts", "(Ljava/lang/String;Ljava/util/List;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveContactsGiftResultListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveContact>.ToLocalJniHandle (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_sendGiftWithKeyToContacts_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveContactsGiftResultListener_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("sendGiftToUsersById", "(Ljava/lang/String;Ljava/util/List;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftResultListener;)V", "GetSendGiftToUsersById_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_Handler")]
+		public virtual unsafe void SendGiftToUsersById (string p0, global::System.Collections.Generic.IList<string> p1, global::CO.Valmelia.Sdk.Core.IRaveGiftsManagerRaveGiftResultListener p2)
+		{
+			if (id_sendGiftToUsersById_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_ == IntPtr.Zero)
+				id_sendGiftToUsersById_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_ = JNIEnv.GetMethodID (class_ref, "sendGiftToUsersById", "(Ljava/lang/String;Ljava/util/List;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftResultListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_sendGiftToUsersById_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("sendGiftToUsers", "(Lco/ravesocial/sdk/core/RaveGiftType;Ljava/util/List;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftResultListener;)V", "GetSendGiftToUsers_Lco_ravesocial_sdk_core_RaveGiftType_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_Handler")]
+		public virtual unsafe void SendGiftToUsers (global::CO.Valmelia.Sdk.Core.IRaveGiftType p0, global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveUser> p1, global::CO.Valmelia.Sdk.Core.IRaveGiftsManagerRaveGiftResultListener p2)
+		{
+			if (id_sendGiftToUsers_Lco_ravesocial_sdk_core_RaveGiftType_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_ == IntPtr.Zero)
+				id_sendGiftToUsers_Lco_ravesocial_sdk_core_RaveGiftType_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_ = JNIEnv.GetMethodID (class_ref, "sendGiftToUsers", "(Lco/ravesocial/sdk/core/RaveGiftType;Ljava/util/List;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftResultListener;)V");
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveUser>.ToLocalJniHandle (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_sendGiftToUsers_Lco_ravesocial_sdk_core_RaveGiftType_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_, new JValue (p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("requestGiftWithKeyFromUsers", "(Ljava/lang/String;Ljava/util/List;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftResultListener;)V", "GetRequestGiftWithKeyFromUsers_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_Handler")]
+		public virtual unsafe void RequestGiftWithKeyFromUsers (string p0, global::System.Collections.Generic.IList<string> p1, global::CO.Valmelia.Sdk.Core.IRaveGiftsManagerRaveGiftResultListener p2)
+		{
+			if (id_requestGiftWithKeyFromUsers_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_ == IntPtr.Zero)
+				id_requestGiftWithKeyFromUsers_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_ = JNIEnv.GetMethodID (class_ref, "requestGiftWithKeyFromUsers", "(Ljava/lang/String;Ljava/util/List;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftResultListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_requestGiftWithKeyFromUsers_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("requestGiftFromUsersById", "(Ljava/lang/String;Ljava/util/List;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftResultListener;)V", "GetRequestGiftFromUsersById_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_Handler")]
+		public virtual unsafe void RequestGiftFromUsersById (string p0, global::System.Collections.Generic.IList<string> p1, global::CO.Valmelia.Sdk.Core.IRaveGiftsManagerRaveGiftResultListener p2)
+		{
+			if (id_requestGiftFromUsersById_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_ == IntPtr.Zero)
+				id_requestGiftFromUsersById_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_ = JNIEnv.GetMethodID (class_ref, "requestGiftFromUsersById", "(Ljava/lang/String;Ljava/util/List;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftResultListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_requestGiftFromUsersById_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("requestGiftFromUsers", "(Lco/ravesocial/sdk/core/RaveGiftType;Ljava/util/List;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftResultListener;)V", "GetRequestGiftFromUsers_Lco_ravesocial_sdk_core_RaveGiftType_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_Handler")]
+		public virtual unsafe void RequestGiftFromUsers (global::CO.Valmelia.Sdk.Core.IRaveGiftType p0, global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveUser> p1, global::CO.Valmelia.Sdk.Core.IRaveGiftsManagerRaveGiftResultListener p2)
+		{
+			if (id_requestGiftFromUsers_Lco_ravesocial_sdk_core_RaveGiftType_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_ == IntPtr.Zero)
+				id_requestGiftFromUsers_Lco_ravesocial_sdk_core_RaveGiftType_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_ = JNIEnv.GetMethodID (class_ref, "requestGiftFromUsers", "(Lco/ravesocial/sdk/core/RaveGiftType;Ljava/util/List;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftResultListener;)V");
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveUser>.ToLocalJniHandle (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_requestGiftFromUsers_Lco_ravesocial_sdk_core_RaveGiftType_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_, new JValue (p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("rejectGiftById", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetRejectGiftById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void RejectGiftById (string p0, IRaveCompletionListener p1)
+		{
+			if (id_rejectGiftById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_rejectGiftById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "rejectGiftById", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_rejectGiftById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("rejectGift", "(Lco/ravesocial/sdk/core/RaveGift;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetRejectGift_Lco_ravesocial_sdk_core_RaveGift_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void RejectGift (global::CO.Valmelia.Sdk.Core.IRaveGift p0, IRaveCompletionListener p1)
+		{
+			if (id_rejectGift_Lco_ravesocial_sdk_core_RaveGift_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_rejectGift_Lco_ravesocial_sdk_core_RaveGift_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "rejectGift", "(Lco/ravesocial/sdk/core/RaveGift;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_rejectGift_Lco_ravesocial_sdk_core_RaveGift_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
+		}
+
+		[Register ("ignoreGiftRequestById", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetIgnoreGiftRequestById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void IgnoreGiftRequestById (string p0, IRaveCompletionListener p1)
+		{
+			if (id_ignoreGiftRequestById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_ignoreGiftRequestById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "ignoreGiftRequestById", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_ignoreGiftRequestById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("ignoreGiftRequest", "(Lco/ravesocial/sdk/core/RaveGiftRequest;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetIgnoreGiftRequest_Lco_ravesocial_sdk_core_RaveGiftRequest_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void IgnoreGiftRequest (global::CO.Valmelia.Sdk.Core.IRaveGiftRequest p0, IRaveCompletionListener p1)
+		{
+			if (id_ignoreGiftRequest_Lco_ravesocial_sdk_core_RaveGiftRequest_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_ignoreGiftRequest_Lco_ravesocial_sdk_core_RaveGiftRequest_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "ignoreGiftRequest", "(Lco/ravesocial/sdk/core/RaveGiftRequest;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_ignoreGiftRequest_Lco_ravesocial_sdk_core_RaveGiftRequest_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
+		}
+
+		[Register ("grantGiftRequestById", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetGrantGiftRequestById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void GrantGiftRequestById (string p0, IRaveCompletionListener p1)
+		{
+			if (id_grantGiftRequestById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_grantGiftRequestById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "grantGiftRequestById", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_grantGiftRequestById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("grantGiftRequest", "(Lco/ravesocial/sdk/core/RaveGiftRequest;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetGrantGiftRequest_Lco_ravesocial_sdk_core_RaveGiftRequest_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void GrantGiftRequest (global::CO.Valmelia.Sdk.Core.IRaveGiftRequest p0, IRaveCompletionListener p1)
+		{
+			if (id_grantGiftRequest_Lco_ravesocial_sdk_core_RaveGiftRequest_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_grantGiftRequest_Lco_ravesocial_sdk_core_RaveGiftRequest_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "grantGiftRequest", "(Lco/ravesocial/sdk/core/RaveGiftRequest;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_grantGiftRequest_Lco_ravesocial_sdk_core_RaveGiftRequest_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
+		}
+
+		[Register ("getGiftTypeByName", "(Ljava/lang/String;)Lco/ravesocial/sdk/core/RaveGiftType;", "GetGetGiftTypeByName_Ljava_lang_String_Handler")]
+		public virtual unsafe global::CO.Valmelia.Sdk.Core.IRaveGiftType GetGiftTypeByName (string p0)
+		{
+			if (id_getGiftTypeByName_Ljava_lang_String_ == IntPtr.Zero)
+				id_getGiftTypeByName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getGiftTypeByName", "(Ljava/lang/String;)Lco/ravesocial/sdk/core/RaveGiftType;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveGiftType> (JNIEnv.CallObjectMethod (Handle, id_getGiftTypeByName_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("getGiftTypeByKey", "(Ljava/lang/String;)Lco/ravesocial/sdk/core/RaveGiftType;", "GetGetGiftTypeByKey_Ljava_lang_String_Handler")]
+		public virtual unsafe global::CO.Valmelia.Sdk.Core.IRaveGiftType GetGiftTypeByKey (string p0)
+		{
+			if (id_getGiftTypeByKey_Ljava_lang_String_ == IntPtr.Zero)
+				id_getGiftTypeByKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getGiftTypeByKey", "(Ljava/lang/String;)Lco/ravesocial/sdk/core/RaveGiftType;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveGiftType> (JNIEnv.CallObjectMethod (Handle, id_getGiftTypeByKey_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("getGiftRequestById", "(Ljava/lang/String;)Lco/ravesocial/sdk/core/RaveGiftRequest;", "GetGetGiftRequestById_Ljava_lang_String_Handler")]
+		public virtual unsafe global::CO.Valmelia.Sdk.Core.IRaveGiftRequest GetGiftRequestById (string p0)
+		{
+			if (id_getGiftRequestById_Ljava_lang_String_ == IntPtr.Zero)
+				id_getGiftRequestById_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getGiftRequestById", "(Ljava/lang/String;)Lco/ravesocial/sdk/core/RaveGiftRequest;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveGiftRequest> (JNIEnv.CallObjectMethod (Handle, id_getGiftRequestById_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("getGiftById", "(Ljava/lang/String;)Lco/ravesocial/sdk/core/RaveGift;", "GetGetGiftById_Ljava_lang_String_Handler")]
+		public virtual unsafe global::CO.Valmelia.Sdk.Core.IRaveGift GetGiftById (string p0)
+		{
+			if (id_getGiftById_Ljava_lang_String_ == IntPtr.Zero)
+				id_getGiftById_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getGiftById", "(Ljava/lang/String;)Lco/ravesocial/sdk/core/RaveGift;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveGift> (JNIEnv.CallObjectMethod (Handle, id_getGiftById_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("fetchGiftKeyForExternalId", "(Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftKeyListener;)V", "GetFetchGiftKeyForExternalId_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftKeyListener_Handler")]
+		public virtual unsafe void FetchGiftKeyForExternalId (string p0, string p1, global::CO.Valmelia.Sdk.Core.IRaveGiftsManagerRaveGiftKeyListener p2)
+		{
+			if (id_fetchGiftKeyForExternalId_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftKeyListener_ == IntPtr.Zero)
+				id_fetchGiftKeyForExternalId_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftKeyListener_ = JNIEnv.GetMethodID (class_ref, "fetchGiftKeyForExternalId", "(Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftKeyListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_fetchGiftKeyForExternalId_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftKeyListener_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("fetchGiftContentForShareInstall", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftContentListener;)V", "GetFetchGiftContentForShareInstall_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftContentListener_Handler")]
+		public virtual unsafe void FetchGiftContentForShareInstall (string p0, global::CO.Valmelia.Sdk.Core.IRaveGiftsManagerRaveGiftContentListener p1)
+		{
+			if (id_fetchGiftContentForShareInstall_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftContentListener_ == IntPtr.Zero)
+				id_fetchGiftContentForShareInstall_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftContentListener_ = JNIEnv.GetMethodID (class_ref, "fetchGiftContentForShareInstall", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftContentListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_fetchGiftContentForShareInstall_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftContentListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("detachGiftKeyForExternalId", "(Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftKeyListener;)V", "GetDetachGiftKeyForExternalId_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftKeyListener_Handler")]
+		public virtual unsafe void DetachGiftKeyForExternalId (string p0, string p1, global::CO.Valmelia.Sdk.Core.IRaveGiftsManagerRaveGiftKeyListener p2)
+		{
+			if (id_detachGiftKeyForExternalId_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftKeyListener_ == IntPtr.Zero)
+				id_detachGiftKeyForExternalId_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftKeyListener_ = JNIEnv.GetMethodID (class_ref, "detachGiftKeyForExternalId", "(Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/core/RaveGiftsManager$RaveGiftKeyListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_detachGiftKeyForExternalId_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftKeyListener_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("attachGiftWithKey", "(Ljava/lang/String;Ljava/util/List;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetAttachGiftWithKey_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void AttachGiftWithKey (string p0, global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.RaveSharingManagerRaveShareRequest> p1, IRaveCompletionListener p2)
+		{
+			if (id_attachGiftWithKey_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_attachGiftWithKey_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "attachGiftWithKey", "(Ljava/lang/String;Ljava/util/List;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.RaveSharingManagerRaveShareRequest>.ToLocalJniHandle (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_attachGiftWithKey_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("acceptGiftById", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetAcceptGiftById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void AcceptGiftById (string p0, IRaveCompletionListener p1)
+		{
+			if (id_acceptGiftById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_acceptGiftById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "acceptGiftById", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_acceptGiftById_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("acceptGift", "(Lco/ravesocial/sdk/core/RaveGift;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetAcceptGift_Lco_ravesocial_sdk_core_RaveGift_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void AcceptGift (global::CO.Valmelia.Sdk.Core.IRaveGift p0, IRaveCompletionListener p1)
+		{
+			if (id_acceptGift_Lco_ravesocial_sdk_core_RaveGift_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_acceptGift_Lco_ravesocial_sdk_core_RaveGift_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "acceptGift", "(Lco/ravesocial/sdk/core/RaveGift;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_acceptGift_Lco_ravesocial_sdk_core_RaveGift_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
+		}
 	}
 }

@@ -539,5 +539,109 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_updateMyGlobalScoresAdjacent_ILco_ravesocial_sdk_RaveCompletionListener_;
+
+		[Register ("updateMyGlobalScoresAdjacent", "(ILco/ravesocial/sdk/RaveCompletionListener;)V", "GetUpdateMyGlobalScoresAdjacent_ILco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void UpdateMyGlobalScoresAdjacent (int p0, IRaveCompletionListener p1)
+		{
+			if (id_updateMyGlobalScoresAdjacent_ILco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_updateMyGlobalScoresAdjacent_ILco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateMyGlobalScoresAdjacent", "(ILco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_updateMyGlobalScoresAdjacent_ILco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
+		}
+
+		[Register ("updateMyGlobalScores", "(ILco/ravesocial/sdk/RaveCompletionListener;)V", "GetUpdateMyGlobalScores_ILco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void UpdateMyGlobalScores (int p0, IRaveCompletionListener p1)
+		{
+			if (id_updateMyGlobalScores_ILco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_updateMyGlobalScores_ILco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateMyGlobalScores", "(ILco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_updateMyGlobalScores_ILco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
+		}
+
+		[Register ("updateMyFriendsScoresAdjacent", "(ILco/ravesocial/sdk/RaveCompletionListener;)V", "GetUpdateMyFriendsScoresAdjacent_ILco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void UpdateMyFriendsScoresAdjacent (int p0, IRaveCompletionListener p1)
+		{
+			if (id_updateMyFriendsScoresAdjacent_ILco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_updateMyFriendsScoresAdjacent_ILco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateMyFriendsScoresAdjacent", "(ILco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_updateMyFriendsScoresAdjacent_ILco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
+		}
+
+		[Register ("updateMyFriendsScores", "(ILco/ravesocial/sdk/RaveCompletionListener;)V", "GetUpdateMyFriendsScores_ILco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void UpdateMyFriendsScores (int p0, IRaveCompletionListener p1)
+		{
+			if (id_updateMyFriendsScores_ILco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_updateMyFriendsScores_ILco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateMyFriendsScores", "(ILco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_updateMyFriendsScores_ILco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
+		}
+
+		[Register ("updateGlobalScores", "(IILco/ravesocial/sdk/RaveCompletionListener;)V", "GetUpdateGlobalScores_IILco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void UpdateGlobalScores (int p0, int p1, IRaveCompletionListener p2)
+		{
+			if (id_updateGlobalScores_IILco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_updateGlobalScores_IILco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateGlobalScores", "(IILco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_updateGlobalScores_IILco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1), new JValue (p2));
+		}
+
+		[Register ("updateFriendsScores", "(IILco/ravesocial/sdk/RaveCompletionListener;)V", "GetUpdateFriendsScores_IILco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void UpdateFriendsScores (int p0, int p1, IRaveCompletionListener p2)
+		{
+			if (id_updateFriendsScores_IILco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_updateFriendsScores_IILco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateFriendsScores", "(IILco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_updateFriendsScores_IILco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1), new JValue (p2));
+		}
+
+		[Register ("submitScore", "(ILco/ravesocial/sdk/RaveCompletionListener;)V", "GetSubmitScore_ILco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void SubmitScore (int p0, IRaveCompletionListener p1)
+		{
+			if (id_submitScore_ILco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_submitScore_ILco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "submitScore", "(ILco/ravesocial/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_submitScore_ILco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
+		}
+
+		[Register ("getMyGlobalScoresAdjacent", "(I)Ljava/util/List;", "GetGetMyGlobalScoresAdjacent_IHandler")]
+		public virtual unsafe global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveScore> GetMyGlobalScoresAdjacent (int p0)
+		{
+			if (id_getMyGlobalScoresAdjacent_I == IntPtr.Zero)
+				id_getMyGlobalScoresAdjacent_I = JNIEnv.GetMethodID (class_ref, "getMyGlobalScoresAdjacent", "(I)Ljava/util/List;");
+			return global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveScore>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getMyGlobalScoresAdjacent_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register ("getMyGlobalScores", "(I)Ljava/util/List;", "GetGetMyGlobalScores_IHandler")]
+		public virtual unsafe global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveScore> GetMyGlobalScores (int p0)
+		{
+			if (id_getMyGlobalScores_I == IntPtr.Zero)
+				id_getMyGlobalScores_I = JNIEnv.GetMethodID (class_ref, "getMyGlobalScores", "(I)Ljava/util/List;");
+			return global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveScore>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getMyGlobalScores_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register ("getMyFriendsScoresAdjacent", "(I)Ljava/util/List;", "GetGetMyFriendsScoresAdjacent_IHandler")]
+		public virtual unsafe global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveScore> GetMyFriendsScoresAdjacent (int p0)
+		{
+			if (id_getMyFriendsScoresAdjacent_I == IntPtr.Zero)
+				id_getMyFriendsScoresAdjacent_I = JNIEnv.GetMethodID (class_ref, "getMyFriendsScoresAdjacent", "(I)Ljava/util/List;");
+			return global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveScore>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getMyFriendsScoresAdjacent_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register ("getMyFriendsScores", "(I)Ljava/util/List;", "GetGetMyFriendsScores_IHandler")]
+		public virtual unsafe global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveScore> GetMyFriendsScores (int p0)
+		{
+			if (id_getMyFriendsScores_I == IntPtr.Zero)
+				id_getMyFriendsScores_I = JNIEnv.GetMethodID (class_ref, "getMyFriendsScores", "(I)Ljava/util/List;");
+			return global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveScore>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getMyFriendsScores_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register ("getGlobalScores", "(II)Ljava/util/List;", "GetGetGlobalScores_IIHandler")]
+		public virtual unsafe global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveScore> GetGlobalScores (int p0, int p1)
+		{
+			if (id_getGlobalScores_II == IntPtr.Zero)
+				id_getGlobalScores_II = JNIEnv.GetMethodID (class_ref, "getGlobalScores", "(II)Ljava/util/List;");
+			return global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveScore>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getGlobalScores_II, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+		}
+
+		[Register ("getFriendsScores", "(II)Ljava/util/List;", "GetGetFriendsScores_IIHandler")]
+		public virtual unsafe global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveScore> GetFriendsScores (int p0, int p1)
+		{
+			if (id_getFriendsScores_II == IntPtr.Zero)
+				id_getFriendsScores_II = JNIEnv.GetMethodID (class_ref, "getFriendsScores", "(II)Ljava/util/List;");
+			return global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveScore>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getFriendsScores_II, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }

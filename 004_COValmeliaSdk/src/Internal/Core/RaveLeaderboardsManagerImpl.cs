@@ -535,5 +535,269 @@ namespace CO.Valmelia.Sdk.Internal.Core
             IRaveCompletionListener completionHandler = Java.Lang.Object.GetObject<IRaveCompletionListener>(native_p2, JniHandleOwnership.DoNotTransfer);
             __this.UpdateMyGlobalScoresAdjacent(leaderboardKey, p1, completionHandler);
         }
+
+        [global::Android.Runtime.Register ("submitScoreDirect", "(Ljava/lang/String;ILjava/util/Date;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetSubmitScoreDirect_Ljava_lang_String_ILjava_util_Date_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+        public virtual unsafe void SubmitScoreDirect (string p0, int p1, Date p2, IRaveCompletionListener p3)
+        {
+            if (id_submitScoreDirect_Ljava_lang_String_ILjava_util_Date_Lco_ravesocial_sdk_RaveCompletionListener_ == global::System.IntPtr.Zero)
+                id_submitScoreDirect_Ljava_lang_String_ILjava_util_Date_Lco_ravesocial_sdk_RaveCompletionListener_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "submitScoreDirect", "(Ljava/lang/String;ILjava/util/Date;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_submitScoreDirect_Ljava_lang_String_ILjava_util_Date_Lco_ravesocial_sdk_RaveCompletionListener_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2), new global::Android.Runtime.JValue (p3));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        static global::System.IntPtr id_updateMyGlobalScoresAdjacent_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_;
+        [global::Android.Runtime.Register ("updateMyGlobalScoresAdjacent", "(Ljava/lang/String;ILco/valmelia/sdk/RaveCompletionListener;)V", "GetUpdateMyGlobalScoresAdjacent_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_Handler")]
+        public virtual unsafe void UpdateMyGlobalScoresAdjacent (string p0, int p1, IRaveCompletionListener p2)
+        {
+            if (id_updateMyGlobalScoresAdjacent_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_ == global::System.IntPtr.Zero)
+                id_updateMyGlobalScoresAdjacent_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "updateMyGlobalScoresAdjacent", "(Ljava/lang/String;ILco/valmelia/sdk/RaveCompletionListener;)V");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_updateMyGlobalScoresAdjacent_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        static global::System.IntPtr id_updateMyGlobalScores_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_;
+        [global::Android.Runtime.Register ("updateMyGlobalScores", "(Ljava/lang/String;ILco/valmelia/sdk/RaveCompletionListener;)V", "GetUpdateMyGlobalScores_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_Handler")]
+        public virtual unsafe void UpdateMyGlobalScores (string p0, int p1, IRaveCompletionListener p2)
+        {
+            if (id_updateMyGlobalScores_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_ == global::System.IntPtr.Zero)
+                id_updateMyGlobalScores_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "updateMyGlobalScores", "(Ljava/lang/String;ILco/valmelia/sdk/RaveCompletionListener;)V");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_updateMyGlobalScores_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        static global::System.IntPtr id_updateMyFriendsScoresAdjacent_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_;
+        [global::Android.Runtime.Register ("updateMyFriendsScoresAdjacent", "(Ljava/lang/String;ILco/valmelia/sdk/RaveCompletionListener;)V", "GetUpdateMyFriendsScoresAdjacent_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_Handler")]
+        public virtual unsafe void UpdateMyFriendsScoresAdjacent (string p0, int p1, IRaveCompletionListener p2)
+        {
+            if (id_updateMyFriendsScoresAdjacent_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_ == global::System.IntPtr.Zero)
+                id_updateMyFriendsScoresAdjacent_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "updateMyFriendsScoresAdjacent", "(Ljava/lang/String;ILco/valmelia/sdk/RaveCompletionListener;)V");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_updateMyFriendsScoresAdjacent_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        static global::System.IntPtr id_updateMyFriendsScores_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_;
+        [global::Android.Runtime.Register ("updateMyFriendsScores", "(Ljava/lang/String;ILco/valmelia/sdk/RaveCompletionListener;)V", "GetUpdateMyFriendsScores_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_Handler")]
+        public virtual unsafe void UpdateMyFriendsScores (string p0, int p1, IRaveCompletionListener p2)
+        {
+            if (id_updateMyFriendsScores_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_ == global::System.IntPtr.Zero)
+                id_updateMyFriendsScores_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "updateMyFriendsScores", "(Ljava/lang/String;ILco/valmelia/sdk/RaveCompletionListener;)V");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_updateMyFriendsScores_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        static global::System.IntPtr id_updateLeaderboards_Lco_valmelia_sdk_RaveCompletionListener_;
+        [global::Android.Runtime.Register ("updateLeaderboards", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetUpdateLeaderboards_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+        public virtual unsafe void UpdateLeaderboards (IRaveCompletionListener p0)
+        {
+            if (id_updateLeaderboards_Lco_valmelia_sdk_RaveCompletionListener_ == global::System.IntPtr.Zero)
+                id_updateLeaderboards_Lco_valmelia_sdk_RaveCompletionListener_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "updateLeaderboards", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+            global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_updateLeaderboards_Lco_valmelia_sdk_RaveCompletionListener_, new global::Android.Runtime.JValue (p0));
+        }
+
+        static global::System.IntPtr id_updateLeaderboard_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_;
+        [global::Android.Runtime.Register ("updateLeaderboard", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetUpdateLeaderboard_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+        public virtual unsafe void UpdateLeaderboard (string p0, IRaveCompletionListener p1)
+        {
+            if (id_updateLeaderboard_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == global::System.IntPtr.Zero)
+                id_updateLeaderboard_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "updateLeaderboard", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_updateLeaderboard_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        static global::System.IntPtr id_updateGlobalScores_Ljava_lang_String_IILco_valmelia_sdk_RaveCompletionListener_;
+        [global::Android.Runtime.Register ("updateGlobalScores", "(Ljava/lang/String;IILco/valmelia/sdk/RaveCompletionListener;)V", "GetUpdateGlobalScores_Ljava_lang_String_IILco_valmelia_sdk_RaveCompletionListener_Handler")]
+        public virtual unsafe void UpdateGlobalScores (string p0, int p1, int p2, IRaveCompletionListener p3)
+        {
+            if (id_updateGlobalScores_Ljava_lang_String_IILco_valmelia_sdk_RaveCompletionListener_ == global::System.IntPtr.Zero)
+                id_updateGlobalScores_Ljava_lang_String_IILco_valmelia_sdk_RaveCompletionListener_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "updateGlobalScores", "(Ljava/lang/String;IILco/valmelia/sdk/RaveCompletionListener;)V");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_updateGlobalScores_Ljava_lang_String_IILco_valmelia_sdk_RaveCompletionListener_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2), new global::Android.Runtime.JValue (p3));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        static global::System.IntPtr id_updateFriendsScores_Ljava_lang_String_IILco_valmelia_sdk_RaveCompletionListener_;
+        [global::Android.Runtime.Register ("updateFriendsScores", "(Ljava/lang/String;IILco/valmelia/sdk/RaveCompletionListener;)V", "GetUpdateFriendsScores_Ljava_lang_String_IILco_valmelia_sdk_RaveCompletionListener_Handler")]
+        public virtual unsafe void UpdateFriendsScores (string p0, int p1, int p2, IRaveCompletionListener p3)
+        {
+            if (id_updateFriendsScores_Ljava_lang_String_IILco_valmelia_sdk_RaveCompletionListener_ == global::System.IntPtr.Zero)
+                id_updateFriendsScores_Ljava_lang_String_IILco_valmelia_sdk_RaveCompletionListener_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "updateFriendsScores", "(Ljava/lang/String;IILco/valmelia/sdk/RaveCompletionListener;)V");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_updateFriendsScores_Ljava_lang_String_IILco_valmelia_sdk_RaveCompletionListener_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2), new global::Android.Runtime.JValue (p3));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        static global::System.IntPtr id_submitScore_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_;
+        [global::Android.Runtime.Register ("submitScore", "(Ljava/lang/String;ILco/valmelia/sdk/RaveCompletionListener;)V", "GetSubmitScore_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_Handler")]
+        public virtual unsafe void SubmitScore (string p0, int p1, IRaveCompletionListener p2)
+        {
+            if (id_submitScore_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_ == global::System.IntPtr.Zero)
+                id_submitScore_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "submitScore", "(Ljava/lang/String;ILco/valmelia/sdk/RaveCompletionListener;)V");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                global::Android.Runtime.JNIEnv.CallVoidMethod (Handle, id_submitScore_Ljava_lang_String_ILco_valmelia_sdk_RaveCompletionListener_, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2));
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [global::Android.Runtime.Register ("getMyGlobalScoresAdjacent", "(Ljava/lang/String;I)Ljava/util/List;", "GetGetMyGlobalScoresAdjacent_Ljava_lang_String_IHandler")]
+        public virtual unsafe global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveScore> GetMyGlobalScoresAdjacent (string p0, int p1)
+        {
+            if (id_getMyGlobalScoresAdjacent_Ljava_lang_String_I == global::System.IntPtr.Zero)
+                id_getMyGlobalScoresAdjacent_Ljava_lang_String_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getMyGlobalScoresAdjacent", "(Ljava/lang/String;I)Ljava/util/List;");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                return global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveScore>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getMyGlobalScoresAdjacent_Ljava_lang_String_I, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [global::Android.Runtime.Register ("getMyGlobalScores", "(Ljava/lang/String;I)Ljava/util/List;", "GetGetMyGlobalScores_Ljava_lang_String_IHandler")]
+        public virtual unsafe global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveScore> GetMyGlobalScores (string p0, int p1)
+        {
+            if (id_getMyGlobalScores_Ljava_lang_String_I == global::System.IntPtr.Zero)
+                id_getMyGlobalScores_Ljava_lang_String_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getMyGlobalScores", "(Ljava/lang/String;I)Ljava/util/List;");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                return global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveScore>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getMyGlobalScores_Ljava_lang_String_I, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [global::Android.Runtime.Register ("getMyFriendsScoresAdjacent", "(Ljava/lang/String;I)Ljava/util/List;", "GetGetMyFriendsScoresAdjacent_Ljava_lang_String_IHandler")]
+        public virtual unsafe global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveScore> GetMyFriendsScoresAdjacent (string p0, int p1)
+        {
+            if (id_getMyFriendsScoresAdjacent_Ljava_lang_String_I == global::System.IntPtr.Zero)
+                id_getMyFriendsScoresAdjacent_Ljava_lang_String_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getMyFriendsScoresAdjacent", "(Ljava/lang/String;I)Ljava/util/List;");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                return global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveScore>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getMyFriendsScoresAdjacent_Ljava_lang_String_I, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [global::Android.Runtime.Register ("getMyFriendsScores", "(Ljava/lang/String;I)Ljava/util/List;", "GetGetMyFriendsScores_Ljava_lang_String_IHandler")]
+        public virtual unsafe global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveScore> GetMyFriendsScores (string p0, int p1)
+        {
+            if (id_getMyFriendsScores_Ljava_lang_String_I == global::System.IntPtr.Zero)
+                id_getMyFriendsScores_Ljava_lang_String_I = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getMyFriendsScores", "(Ljava/lang/String;I)Ljava/util/List;");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                return global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveScore>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getMyFriendsScores_Ljava_lang_String_I, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [global::Android.Runtime.Register ("getLeaderboard", "(Ljava/lang/String;)Lco/valmelia/sdk/core/RaveLeaderboard;", "GetGetLeaderboard_Ljava_lang_String_Handler")]
+        public virtual unsafe global::CO.Valmelia.Sdk.Core.IRaveLeaderboard GetLeaderboard (string p0)
+        {
+            if (id_getLeaderboard_Ljava_lang_String_ == global::System.IntPtr.Zero)
+                id_getLeaderboard_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getLeaderboard", "(Ljava/lang/String;)Lco/valmelia/sdk/core/RaveLeaderboard;");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                return global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveLeaderboard> (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getLeaderboard_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [global::Android.Runtime.Register ("getHighScore", "(Ljava/lang/String;)Ljava/lang/Integer;", "GetGetHighScore_Ljava_lang_String_Handler")]
+        public virtual unsafe Integer GetHighScore (string p0)
+        {
+            if (id_getHighScore_Ljava_lang_String_ == global::System.IntPtr.Zero)
+                id_getHighScore_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getHighScore", "(Ljava/lang/String;)Ljava/lang/Integer;");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                return global::Java.Lang.Object.GetObject<Integer> (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getHighScore_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [global::Android.Runtime.Register ("getGlobalScores", "(Ljava/lang/String;II)Ljava/util/List;", "GetGetGlobalScores_Ljava_lang_String_IIHandler")]
+        public virtual unsafe global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveScore> GetGlobalScores (string p0, int p1, int p2)
+        {
+            if (id_getGlobalScores_Ljava_lang_String_II == global::System.IntPtr.Zero)
+                id_getGlobalScores_Ljava_lang_String_II = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getGlobalScores", "(Ljava/lang/String;II)Ljava/util/List;");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                return global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveScore>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getGlobalScores_Ljava_lang_String_II, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [global::Android.Runtime.Register ("getGlobalPosition", "(Ljava/lang/String;)Ljava/lang/Integer;", "GetGetGlobalPosition_Ljava_lang_String_Handler")]
+        public virtual unsafe Integer GetGlobalPosition (string p0)
+        {
+            if (id_getGlobalPosition_Ljava_lang_String_ == global::System.IntPtr.Zero)
+                id_getGlobalPosition_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getGlobalPosition", "(Ljava/lang/String;)Ljava/lang/Integer;");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                return global::Java.Lang.Object.GetObject<Integer> (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getGlobalPosition_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [global::Android.Runtime.Register ("getFriendsScores", "(Ljava/lang/String;II)Ljava/util/List;", "GetGetFriendsScores_Ljava_lang_String_IIHandler")]
+        public virtual unsafe global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveScore> GetFriendsScores (string p0, int p1, int p2)
+        {
+            if (id_getFriendsScores_Ljava_lang_String_II == global::System.IntPtr.Zero)
+                id_getFriendsScores_Ljava_lang_String_II = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getFriendsScores", "(Ljava/lang/String;II)Ljava/util/List;");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                return global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveScore>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getFriendsScores_Ljava_lang_String_II, new global::Android.Runtime.JValue (native_p0), new global::Android.Runtime.JValue (p1), new global::Android.Runtime.JValue (p2)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
+        [global::Android.Runtime.Register ("getFriendsPosition", "(Ljava/lang/String;)Ljava/lang/Integer;", "GetGetFriendsPosition_Ljava_lang_String_Handler")]
+        public virtual unsafe Integer GetFriendsPosition (string p0)
+        {
+            if (id_getFriendsPosition_Ljava_lang_String_ == global::System.IntPtr.Zero)
+                id_getFriendsPosition_Ljava_lang_String_ = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "getFriendsPosition", "(Ljava/lang/String;)Ljava/lang/Integer;");
+            global::System.IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+            try {
+                return global::Java.Lang.Object.GetObject<Integer> (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getFriendsPosition_Ljava_lang_String_, new global::Android.Runtime.JValue (native_p0)), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            } finally {
+                global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
     }
 }

@@ -99,5 +99,13 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 #pragma warning restore 0169
 
 		static IntPtr id_updateRecommendedApps_Lco_valmelia_sdk_RaveCompletionListener_;
+
+		[Register ("updateRecommendedApps", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetUpdateRecommendedApps_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void UpdateRecommendedApps (IRaveCompletionListener p0)
+		{
+			if (id_updateRecommendedApps_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_updateRecommendedApps_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "updateRecommendedApps", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_updateRecommendedApps_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (p0));
+		}
 	}
 }

@@ -314,5 +314,145 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		static IntPtr id_tweetWithImage_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_;
 
 		// End of class: co.ravesocial.sdk.internal.core.RaveSharingManagerImpl
+
+		static IntPtr id_tweetWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_;
+		[Register ("tweetWithImage", "(Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetTweetWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void TweetWithImage (string p0, string p1, IRaveCompletionListener p2)
+		{
+			if (id_tweetWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_tweetWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "tweetWithImage", "(Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_tweetWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		static IntPtr id_tweet_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_;
+		[Register ("tweet", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetTweet_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void Tweet (string p0, IRaveCompletionListener p1)
+		{
+			if (id_tweet_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_tweet_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "tweet", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_tweet_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		static IntPtr id_shareVia_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_core_RaveSharingManager_RaveShareRequestsListener_;
+		[Register ("shareVia", "(Ljava/lang/String;Ljava/util/List;Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/core/RaveSharingManager$RaveShareRequestsListener;)V", "GetShareVia_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_core_RaveSharingManager_RaveShareRequestsListener_Handler")]
+		public virtual unsafe void ShareVia (string p0, global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveContact> p1, string p2, string p3, global::CO.Valmelia.Sdk.Core.IRaveSharingManagerRaveShareRequestsListener p4)
+		{
+			if (id_shareVia_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_core_RaveSharingManager_RaveShareRequestsListener_ == IntPtr.Zero)
+				id_shareVia_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_core_RaveSharingManager_RaveShareRequestsListener_ = JNIEnv.GetMethodID (class_ref, "shareVia", "(Ljava/lang/String;Ljava/util/List;Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/core/RaveSharingManager$RaveShareRequestsListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveContact>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_shareVia_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_core_RaveSharingManager_RaveShareRequestsListener_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (native_p3), new JValue (p4));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
+		static IntPtr id_share_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_core_RaveSharingManager_RaveShareRequestsListener_;
+		[Register ("share", "(Ljava/util/List;Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/core/RaveSharingManager$RaveShareRequestsListener;)V", "GetShare_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_core_RaveSharingManager_RaveShareRequestsListener_Handler")]
+		public virtual unsafe void Share (global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveContact> p0, string p1, string p2, global::CO.Valmelia.Sdk.Core.IRaveSharingManagerRaveShareRequestsListener p3)
+		{
+			if (id_share_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_core_RaveSharingManager_RaveShareRequestsListener_ == IntPtr.Zero)
+				id_share_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_core_RaveSharingManager_RaveShareRequestsListener_ = JNIEnv.GetMethodID (class_ref, "share", "(Ljava/util/List;Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/core/RaveSharingManager$RaveShareRequestsListener;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveContact>.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_share_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_core_RaveSharingManager_RaveShareRequestsListener_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		static IntPtr id_postToGooglePlusWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_;
+		[Register ("postToGooglePlusWithImage", "(Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetPostToGooglePlusWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void PostToGooglePlusWithImage (string p0, string p1, IRaveCompletionListener p2)
+		{
+			if (id_postToGooglePlusWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_postToGooglePlusWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "postToGooglePlusWithImage", "(Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_postToGooglePlusWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		static IntPtr id_postToFacebookWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_;
+		[Register ("postToFacebookWithImage", "(Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetPostToFacebookWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void PostToFacebookWithImage (string p0, string p1, IRaveCompletionListener p2)
+		{
+			if (id_postToFacebookWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_postToFacebookWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "postToFacebookWithImage", "(Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_postToFacebookWithImage_Ljava_lang_String_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		static IntPtr id_postToFacebook_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_;
+		[Register ("postToFacebook", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetPostToFacebook_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void PostToFacebook (string p0, IRaveCompletionListener p1)
+		{
+			if (id_postToFacebook_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_postToFacebook_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "postToFacebook", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_postToFacebook_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("getExternalIdForShareInstall", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetExternalIdForShareInstall_Ljava_lang_String_Handler")]
+		public virtual unsafe string GetExternalIdForShareInstall (string p0)
+		{
+			if (id_getExternalIdForShareInstall_Ljava_lang_String_ == IntPtr.Zero)
+				id_getExternalIdForShareInstall_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getExternalIdForShareInstall", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getExternalIdForShareInstall_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("clearExternalIdForShareInstall", "(Ljava/lang/String;)V", "GetClearExternalIdForShareInstall_Ljava_lang_String_Handler")]
+		public virtual unsafe void ClearExternalIdForShareInstall (string p0)
+		{
+			if (id_clearExternalIdForShareInstall_Ljava_lang_String_ == IntPtr.Zero)
+				id_clearExternalIdForShareInstall_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "clearExternalIdForShareInstall", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_clearExternalIdForShareInstall_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

@@ -87,6 +87,18 @@ namespace CO.Valmelia.Sdk.UI.Scenes
 			base.Dispose (disposing);
 		}
 
+
+		public unsafe void OnSceneComplete (bool p0, bool p1, string p2, bool p3, RaveException p4)
+		{
+			if (id_onSceneComplete_ZZLjava_lang_String_ZLco_valmelia_sdk_RaveException_ == IntPtr.Zero)
+				id_onSceneComplete_ZZLjava_lang_String_ZLco_valmelia_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "onSceneComplete", "(ZZLjava/lang/String;ZLco/valmelia/sdk/RaveException;)V");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_onSceneComplete_ZZLjava_lang_String_ZLco_valmelia_sdk_RaveException_, new JValue (p0), new JValue (p1), new JValue (native_p2), new JValue (p3), new JValue (p4));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 	}
 
 	/// <summary>

@@ -86,6 +86,13 @@ namespace CO.Valmelia.Sdk.UI.Scenes
 			base.Dispose (disposing);
 		}
 
+
+		public unsafe void OnSceneComplete (bool p0, bool p1, RaveException p2)
+		{
+			if (id_onSceneComplete_ZZLco_valmelia_sdk_RaveException_ == IntPtr.Zero)
+				id_onSceneComplete_ZZLco_valmelia_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "onSceneComplete", "(ZZLco/valmelia/sdk/RaveException;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onSceneComplete_ZZLco_valmelia_sdk_RaveException_, new JValue (p0), new JValue (p1), new JValue (p2));
+		}
 	}
 
 	/// <summary>

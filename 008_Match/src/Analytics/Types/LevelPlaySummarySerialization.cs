@@ -31,7 +31,7 @@ namespace Match.Analytics.Types
 			combos[combo - 1]++;
 		}
 
-		public async Task SaveToTsvFileAsync()
+		public async System.Threading.Tasks.Task SaveToTsvFileAsync()
 		{
 			if (!LevelPlaySummary.Enabled)
 				return;
@@ -676,7 +676,7 @@ namespace Match.Analytics.Types
 			}
 		}
 
-		public async Task SaveToTsvFileAsync()
+		public async System.Threading.Tasks.Task SaveToTsvFileAsync()
 		{
 			if (!Enabled)
 				return;

@@ -41,12 +41,6 @@ namespace Match.ScreensAndDialogs.GameScreen
 			Reshuffling,
 			WonKB
 		}
-
-		enum FinishingCascadeType
-		{
-			Cleavers = 0,
-			QueuedLines = 1,
-		}
 	}
 
 	public class GoalsPanelFiller

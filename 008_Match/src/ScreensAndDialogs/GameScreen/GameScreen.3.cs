@@ -11,18 +11,9 @@ using Player = Lime.Audio.FMODPlayer;
 using Match;
 using Match.Analytics;
 using Match.Analytics.Types;
-using Match.Analytics.Type;
-using Match.Analytics.EventBusAudit;
 using Match.Tutorial;
-using Match.Services;
 using Match.Avatars;
-using Match.InGame;
-using Match.Ads;
-using Match.Ads.RewardedAd;
 using Match.Testing;
-using Match.Swipes;
-using Match.Widgets;
-using Match.Popups;
 
 
 namespace Match.ScreensAndDialogs.GameScreen

@@ -4,15 +4,10 @@ using System.Linq;
 using Lime;
 using Match.Analytics;
 using Match.Analytics.Types;
-using Match.BF2;
-using Match.BF2.Gameplay;
-using Match.Dialogs;
 using Match.ScreensAndDialogs;
 using Match.Source.ScreensAndDialogs;
 using Match.Testing;
 using Match.Tutorial;
-using Match.UI.Widgets;
-using Match.UI.Widgets.Goals;
 
 namespace Match.ScreensAndDialogs.GameScreen
 {

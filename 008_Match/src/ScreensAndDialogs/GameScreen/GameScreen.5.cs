@@ -7,7 +7,6 @@ using Match.Testing;
 using Yuzu.Metadata;
 using System.Collections;
 
-using Match.Telemetry;
 
 namespace Match.ScreensAndDialogs.GameScreen
 {

@@ -228,7 +228,7 @@ namespace Match.ScreensAndDialogs.GameScreen
                 }
                 // The clock only runs while this screen is on top, time is not frozen, no menu is
                 // open, the window has focus and the opening animations are over.
-                if (IsTopDialog() && timeFrozen == TimeFrozenType.False && !inGameMenuControl.Opened && !displayFinishTurns && Application.IsWindowFocused && !playingStartupAnimations)
+                if (IsTopDialog() && timeFrozen == TimeFrozenType.None && !inGameMenuControl.Opened && !displayFinishTurns && Application.IsWindowFocused && !playingStartupAnimations)
                 {
                     timeLimit -= delta;
                 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Lime;
 using Match.Analytics.Types;
-using Match.GameLogic;
 using Match.Testing;
 using RainbowDash;
 using SerializableFont = Lime.SerializableFont;

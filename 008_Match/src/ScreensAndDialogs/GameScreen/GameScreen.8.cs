@@ -4,19 +4,12 @@ namespace Match.ScreensAndDialogs.GameScreen
 	using System.Collections.Generic;
 	using System.Linq;
 	using Lime;
-	using Match.Analytics.Log;
 	using Match.Analytics.Types;
-	using Match.Audio;
-	using Match.Exception;
-	using Match.HorizontalListConstraints;
-	using Match.Source.Dialogs.ExtraHero;
 	using Match.Testing;
-	using Match.Narrative.LevelComplete;
 	using System.Diagnostics;
 
 	public partial class GameScreen : Dialog
 	{
-		public LevelPlaySummary LevelPlaySummary { get; set; }
 
 		public void SwitchLevelPlaySummaryEnabled()
 		{

@@ -4,27 +4,12 @@ using System.Linq;
 using LetsEat.GeneratedScenes;
 using Lime;
 using Match.Analytics;
-using Match.Analytics.Extensions;
 using Match.Analytics.Types;
-using Match.Assets.Scripts.Social;
 using Match.Debug;
-using Match.Extensions.Lime;
-using Match.Infrastructure.Kumquat;
-using Match.ScreensAndDialogs.GameScreen.Boards;
-using Match.ScreensAndDialogs.GameScreen.Boosters;
-using Match.ScreensAndDialogs.GameScreen.DialogBodies;
-using Match.ScreensAndDialogs.GameScreen.Effects;
-using Match.ScreensAndDialogs.GameScreen.EndOfLimits;
-using Match.ScreensAndDialogs.GameScreen.FinalBonuses;
-using Match.ScreensAndDialogs.GameScreen.WhiteGoalCell;
-using Match.ScreensAndDialogs.GameScreens.Elements;
 using Match.ScreensAndDialogs.SceneElements;
-using Match.Shell;
 using Match.Testing;
 using Match.Tutorial;
-using Match.Tutorial.GPM;
 using Match.WheelOfFortune;
-using Match.WhiteGoalCell;
 using Tangerine.Core;
 
 namespace Match.ScreensAndDialogs.GameScreen
@@ -182,15 +167,8 @@ namespace Match.ScreensAndDialogs.GameScreen
 		private enum FinishingCascadeType
 		{
 			None,
-			Blasts,
-			TurnConversion
-		}
-
-		private enum TimeFrozenType
-		{
-			None,
-			Looking,
-			TurnConversion
+			WithCleaver,
+			WithLine
 		}
 
 		private GameScreen.FinishingCascadeType finishingCascadeType = GameScreen.FinishingCascadeType.None;

@@ -1,11 +1,6 @@
 using Lime;
-using Match.Extensions;
-using Match.Localization;
-using Match.Special;
 using Match.Tutorial;
 using Orange;
-using Match.StarterPack;
-using Match.Advertisments;
 
 namespace Match.ScreensAndDialogs.Map
 {

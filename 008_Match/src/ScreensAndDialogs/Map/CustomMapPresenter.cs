@@ -1,6 +1,5 @@
 using System;
 using Lime;
-using Match.Metrics;
 
 namespace Match.ScreensAndDialogs.Map
 {

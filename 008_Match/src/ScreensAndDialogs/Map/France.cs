@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Lime;
 using Match.ScreensAndDialogs.SceneElements;
-using Match.ScreensAndDialogs.Tutorials;
 
 namespace Match.ScreensAndDialogs.Map
 {

@@ -1,8 +1,5 @@
 using System;
 using Lime;
-using Match.Extensions;
-using Match.GooglePlay;
-using Match.Localization;
 using Orange;
 
 namespace Match.ScreensAndDialogs.Map

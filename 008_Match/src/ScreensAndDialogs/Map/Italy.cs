@@ -2,18 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lime;
-using Match.Advertisments;
-using Match.ExperimentalBuildings;
-using Match.Extensions;
-using Match.Game;
-using Match.Helpers;
-using Match.Localization;
-using Match.GooglePlay;
-using Match.Metrics;
-using Match.Special;
 using Match.Tutorial;
 using BradeRen;
-using Match.Services;
 
 namespace Match.ScreensAndDialogs.Map
 {

@@ -5,11 +5,9 @@ using System.Linq;
 using Lime;
 using Match.ScreensAndDialogs.SceneElements;
 using Match.Tutorial;
-using Match.UI;
 using Color = Lime.Color;
 using Component = Lime.Component;
 using Exception = System.Exception;
-using Match.Game;
 using Match.Source.ScreensAndDialogs;
 
 namespace Match.ScreensAndDialogs.Map

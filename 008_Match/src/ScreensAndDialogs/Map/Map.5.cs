@@ -5,9 +5,7 @@ using System.Linq;
 using Lime;
 using Yuzu;
 using RainbowDash;
-using Match.ScreensAndDialogs.Map.Manager;
 using Match.ScreensAndDialogs.SceneElements;
-using Match.ScreensAndDialogs.Drawing;
 
 namespace Match.ScreensAndDialogs.Map
 {

@@ -1,7 +1,4 @@
 using Lime;
-using Match.Localization;
-using Match.Localization.Texts;
-using RaveSocial;
 using System;
 using System.Collections.Generic;
 using System.Linq;

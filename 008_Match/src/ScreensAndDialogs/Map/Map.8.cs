@@ -5,20 +5,7 @@ using System.Linq;
 
 using Lime;
 
-using Match.AbTesting;
-using Match.Messages;
-using Match.ScreensAndDialogs.Boosters;
-using Match.ScreensAndDialogs.Collections;
-using Match.ScreensAndDialogs.Map.BasicCollectibles;
-using Match.ScreensAndDialogs.Map.CollectibleCities;
-using Match.ScreensAndDialogs.Map.Tutorial;
-using Match.ScreensAndDialogs.Store;
-using Match.ScreensAndDialogs.Tutorial.BeforeFirslLife;
-using Match.Serial;
-using Match.Serial.Event;
 using Match.Tutorial;
-using Match.Tutorial.Dialogs;
-using Match.Ui.Serial;
 
 using Yuzu;
 

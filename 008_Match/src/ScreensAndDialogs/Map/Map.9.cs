@@ -2,25 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lime;
-using Match.AIRPlayground;
-using Match.Audio;
-using Match.Chests;
-using Match.ExperimentalBuildings;
-using Match.Extensions;
-using Match.Game;
-using Match.GooglePlay;
-using Match.Helpers;
-using Match.Localization;
-using Match.Match;
-using Match.Match3;
-using Match.Metrics;
-using Match.Services;
-using Match.Special;
 using Match.Tutorial;
-using Mating;
-using Match.Scenes;
 using BradeRen;
-using Match.Slave;
 using LetsEat.Scenes;
 
 namespace Match.ScreensAndDialogs.Map

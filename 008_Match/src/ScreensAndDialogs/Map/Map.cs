@@ -1,27 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BFG.Ads;
 using Lime;
 using Match;
-using Match.Models;
-using Match.ScreensAndDialogs.DailyBonus;
-using Match.ScreensAndDialogs.Log_in;
-using Match.ScreensAndDialogs.Notifications;
-using Match.ScreensAndDialogs.RewardCalendarDialog;
 using Match.ScreensAndDialogs.SceneElements;
-using Match.ScreensAndDialogs.SceneElements.LevelInfo;
 using Match.Social;
 using Match.Tutorial;
-using KualaLumpur;
-using Match.ScreensAndDialogs.KeyBuildingDialog;
 using LetsEat.Scenes;
-using Match.GameObjects;
-using Match.GeneratedScenes;
-using AR.Crawler.Extensions;
-using Match.ScreensAndDialogs.ShopDialog;
-using Match.ScreensAndDialogs.WelcomeBackDialog;
-using Match.ScreensAndDialogs.SceneElements.Chat;
 
 namespace Match.ScreensAndDialogs.Map
 {

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lime;
-using Match.ScreensAndDialogs.MagicLab;
 using Match.ScreensAndDialogs.GameScreen;
 using Match.Analytics.Types;
-using Match.ScreensAndDialogs.LoaderScreen;
 using Yuzu;
 using LetsEat.Scenes;
 

@@ -4,23 +4,9 @@ using System.Collections.Generic;
 
 using Lime;
 
-using Match.AbTesting;
-using Match.Audio;
-using Match.Messages;
-using Match.ScreensAndDialogs.Award;
-using Match.ScreensAndDialogs.Boosters;
-using Match.ScreensAndDialogs.Boosters.ResourceShop;
 using Match.ScreensAndDialogs.Map;
-using Match.ScreensAndDialogs.Map.BasicCollectibles;
-using Match.ScreensAndDialogs.Map.CollectibleCities;
-using Match.ScreensAndDialogs.Map.LevelTransition;
-using Match.ScreensAndDialogs.Map.TempFix;
 using Match.ScreensAndDialogs.SceneElements;
-using Match.ScreensAndDialogs.Store;
-using Match.Serial;
 using Match.Tutorial;
-using Match.Tutorial.Dialogs;
-using Match.Ui.Serial;
 
 using Yuzu;
 

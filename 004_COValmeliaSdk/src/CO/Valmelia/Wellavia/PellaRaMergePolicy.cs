@@ -92,5 +92,13 @@ namespace CO.Valmelia.Wellavia
 
         static IntPtr id_makeUserMergeDecision_Lco_valmelia_sdk_core_RaveMergeUser_Lco_valmelia_sdk_core_RaveMergePolicy_RaveMergeDecisionListener_;
 
+
+        [Register ("makeUserMergeDecision", "(Lco/valmelia/sdk/core/RaveMergeUser;Lco/valmelia/sdk/core/RaveMergePolicy$RaveMergeDecisionListener;)V", "GetMakeUserMergeDecision_Lco_valmelia_sdk_core_RaveMergeUser_Lco_valmelia_sdk_core_RaveMergePolicy_RaveMergeDecisionListener_Handler")]
+        public virtual unsafe void MakeUserMergeDecision (global::CO.Valmelia.Sdk.Core.IRaveMergeUser p0, global::CO.Valmelia.Sdk.Core.IRaveMergePolicyRaveMergeDecisionListener p1)
+        {
+            if (id_makeUserMergeDecision_Lco_valmelia_sdk_core_RaveMergeUser_Lco_valmelia_sdk_core_RaveMergePolicy_RaveMergeDecisionListener_ == IntPtr.Zero)
+                id_makeUserMergeDecision_Lco_valmelia_sdk_core_RaveMergeUser_Lco_valmelia_sdk_core_RaveMergePolicy_RaveMergeDecisionListener_ = JNIEnv.GetMethodID (class_ref, "makeUserMergeDecision", "(Lco/valmelia/sdk/core/RaveMergeUser;Lco/valmelia/sdk/core/RaveMergePolicy$RaveMergeDecisionListener;)V");
+            JNIEnv.CallVoidMethod (Handle, id_makeUserMergeDecision_Lco_valmelia_sdk_core_RaveMergeUser_Lco_valmelia_sdk_core_RaveMergePolicy_RaveMergeDecisionListener_, new JValue (p0), new JValue (p1));
+        }
     }
 }

@@ -453,6 +453,18 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 				__this.OnComplete (p0, p1, p2, p3);
 			}
 
+
+			public unsafe void OnComplete (CO.Valmelia.Sdk.Internal.Dao.User p0, System.Collections.Generic.ICollection<string> p1, CO.Valmelia.Sdk.Connect.RaveConnectPluginConnectState p2, RaveException p3)
+			{
+				if (id_onComplete_Lco_ravesocial_sdk_internal_dao_User_Ljava_util_Collection_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ConnectState_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+					id_onComplete_Lco_ravesocial_sdk_internal_dao_User_Ljava_util_Collection_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ConnectState_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Lco/ravesocial/sdk/internal/dao/global::CO.Valmelia.Sdk.Internal.Dao.User;Ljava/util/Collection;Lco/ravesocial/sdk/connect/RaveConnectPlugin$ConnectState;Lco/ravesocial/sdk/RaveException;)V");
+				IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_onComplete_Lco_ravesocial_sdk_internal_dao_User_Ljava_util_Collection_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ConnectState_Lco_ravesocial_sdk_RaveException_, new JValue (p0), new JValue (native_p1), new JValue (p2), new JValue (p3));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
 		}
 
 		/// <summary>
@@ -595,6 +607,18 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 				__this.OnComplete (p0, p1);
 			}
 
+
+			public unsafe void OnComplete (string p0, RaveException p1)
+			{
+				if (id_onComplete_Ljava_lang_String_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+					id_onComplete_Ljava_lang_String_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveException;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_onComplete_Ljava_lang_String_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (p1));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 		}
 
 		/// <summary>
@@ -709,6 +733,18 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 				__this.OnComplete (p0, p1);
 			}
 
+
+			public unsafe void OnComplete (string p0, RaveException p1)
+			{
+				if (id_onComplete_Ljava_lang_String_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+					id_onComplete_Ljava_lang_String_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveException;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_onComplete_Ljava_lang_String_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (p1));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 		}
 
 		/// <summary>
@@ -823,6 +859,13 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 				__this.OnComplete (p0, p1);
 			}
 
+
+			public unsafe void OnComplete (CO.Valmelia.Sdk.Internal.Dao.User p0, RaveException p1)
+			{
+				if (id_onComplete_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+					id_onComplete_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Lco/ravesocial/sdk/internal/dao/global::CO.Valmelia.Sdk.Internal.Dao.User;Lco/ravesocial/sdk/RaveException;)V");
+				JNIEnv.CallVoidMethod (Handle, id_onComplete_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveException_, new JValue (p0), new JValue (p1));
+			}
 		}
 
 		/// <summary>

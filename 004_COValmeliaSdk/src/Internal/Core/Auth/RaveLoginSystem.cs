@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 
 	[global::Android.Runtime.Register ("co/ravesocial/sdk/internal/core/auth/RaveLoginSystem", DoNotGenerateAcw=true)]
-	public partial class RaveLoginSystem : global::CO.Valmelia.Sdk.Internal.Core.Auth.RaveCoreSupport {
+	public partial class RaveLoginSystem : global::CO.Valmelia.Sdk.Internal.Core.RaveCoreSupport {
 
 		/// <summary>
 		/// Holds the Java class reference once it has been looked up. It starts at zero, and
@@ -1613,6 +1613,13 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 				__this.Run (p0);
 			}
 #pragma warning restore 0169
+
+			public unsafe void Run (global::CO.Valmelia.Sdk.Internal.Core.Auth.RaveLoginSystem.IRaveLoginActionActionComplete p0)
+			{
+				if (id_run_Lco_ravesocial_sdk_internal_core_auth_RaveLoginSystem_RaveLoginAction_ActionComplete_ == IntPtr.Zero)
+					id_run_Lco_ravesocial_sdk_internal_core_auth_RaveLoginSystem_RaveLoginAction_ActionComplete_ = JNIEnv.GetMethodID (class_ref, "run", "(Lco/ravesocial/sdk/internal/core/auth/RaveLoginSystem$RaveLoginAction$ActionComplete;)V");
+				JNIEnv.CallVoidMethod (Handle, id_run_Lco_ravesocial_sdk_internal_core_auth_RaveLoginSystem_RaveLoginAction_ActionComplete_, new JValue (p0));
+			}
 		}
 
 		/// <summary>

@@ -1,0 +1,77 @@
+// Stand-in for Lime's text editor and caret (Lime engine): the editor takes typed text into
+// its widget; the caret display only keeps its parameters.
+using System;
+
+namespace Lime
+{
+	public class VerticalLineCaret : CustomPresenter, ICaretPresenter
+	{
+		public Vector2 Position { get; set; }
+		public bool Visible { get; set; }
+		public Color4 Color { get; set; } = Color4.Black;
+		public float Width { get; set; }
+		public float Thickness { get; set; } = 1;
+	}
+
+	public class CaretParams
+	{
+		public ICaretPresenter CaretPresenter;
+		public float BlinkInterval = 0.5f;
+		public bool FollowTextColor;
+	}
+
+	public class CaretDisplay
+	{
+		public readonly Widget Widget;
+		public readonly ICaret Caret;
+		public readonly CaretParams CaretParams;
+
+		public CaretDisplay(Widget widget, ICaret caret, CaretParams caretParams)
+		{
+			Widget = widget;
+			Caret = caret;
+			CaretParams = caretParams;
+			widget.CompoundPostPresenter.Add(caretParams.CaretPresenter);
+		}
+	}
+
+	public class EditorParams
+	{
+		public int MaxLength;
+		public int MaxLines;
+		public Predicate<string> AcceptText;
+
+		public static bool AcceptNumber(string text) => double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out _);
+	}
+
+	/// <summary>Holds the text of a widget as it is typed: Insert adds at the caret within the
+	/// limits of the parameters.</summary>
+	public class Editor
+	{
+		public readonly Widget Container;
+		public readonly EditorParams EditorParams;
+		public readonly ICaret CaretPos = new Caret();
+
+		public Editor(Widget container, EditorParams editorParams, Widget focusable = null, Widget scroll = null)
+		{
+			Container = container;
+			EditorParams = editorParams;
+			CaretPos.Pos = container.Text?.Length ?? 0;
+		}
+
+		public void Insert(string s)
+		{
+			var text = Container.Text ?? "";
+			var pos = Math.Min(CaretPos.Pos, text.Length);
+			var result = text.Insert(pos, s);
+			if (EditorParams.MaxLength > 0 && result.Length > EditorParams.MaxLength)
+				return;
+			if (EditorParams.MaxLines > 0 && result.Split('\n').Length > EditorParams.MaxLines)
+				return;
+			if (EditorParams.AcceptText != null && !EditorParams.AcceptText(result))
+				return;
+			Container.Text = result;
+			CaretPos.Pos = pos + s.Length;
+		}
+	}
+}
