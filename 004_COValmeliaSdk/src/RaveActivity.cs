@@ -169,6 +169,19 @@ namespace CO.Valmelia.Sdk {
 			__this.AddOnTapListener (p0, p1);
 		}
 
+		[Register ("addOnTapListener", "(Ljava/lang/String;Ljava/lang/Object;)V", "GetAddOnTapListener_Ljava_lang_String_Landroid_view_View_OnClickListener_Handler")]
+		public virtual unsafe void AddOnTapListener (string p0, global::Android.Views.View.IOnClickListener p1)
+		{
+			if (id_addOnTapListener_Ljava_lang_String_Landroid_view_View_OnClickListener_ == IntPtr.Zero)
+				id_addOnTapListener_Ljava_lang_String_Landroid_view_View_OnClickListener_ = JNIEnv.GetMethodID (class_ref, "addOnTapListener", "(Ljava/lang/String;Ljava/lang/Object;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_addOnTapListener_Ljava_lang_String_Landroid_view_View_OnClickListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_applyCSS_Ljava_lang_String_Landroid_view_ViewGroup_;
 		static Delegate GetApplyCSS_Ljava_lang_String_Landroid_view_ViewGroup_Handler ()
 		{
@@ -183,6 +196,19 @@ namespace CO.Valmelia.Sdk {
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.ViewGroup p1 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.ApplyCSS (p0, p1);
+		}
+
+		[Register ("applyCSS", "(Ljava/lang/String;Landroid/view/ViewGroup;)V", "GetApplyCSS_Ljava_lang_String_Landroid_view_ViewGroup_Handler")]
+		public virtual unsafe void ApplyCSS (string p0, global::Android.Views.ViewGroup p1)
+		{
+			if (id_applyCSS_Ljava_lang_String_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_applyCSS_Ljava_lang_String_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "applyCSS", "(Ljava/lang/String;Landroid/view/ViewGroup;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_applyCSS_Ljava_lang_String_Landroid_view_ViewGroup_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate cb_createDefaultRootView;
@@ -237,6 +263,19 @@ namespace CO.Valmelia.Sdk {
 			return __ret;
 		}
 
+		[Register ("findViewByXMLId", "(Ljava/lang/String;)Ljava/lang/Object;", "GetFindViewByXMLId_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.Object FindViewByXMLId (string p0)
+		{
+			if (id_findViewByXMLId_Ljava_lang_String_ == IntPtr.Zero)
+				id_findViewByXMLId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "findViewByXMLId", "(Ljava/lang/String;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_findViewByXMLId_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_getLocalizedString_Ljava_lang_String_;
 		static Delegate GetGetLocalizedString_Ljava_lang_String_Handler ()
 		{
@@ -253,6 +292,19 @@ namespace CO.Valmelia.Sdk {
 			// character sequence here, not a plain string handle.
 			IntPtr __ret = global::Android.Runtime.CharSequence.ToLocalJniHandle (__this.GetLocalizedStringFormatted (p0));
 			return __ret;
+		}
+
+		[Register ("getLocalizedString", "(Ljava/lang/String;)Ljava/lang/CharSequence;", "GetGetLocalizedString_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.ICharSequence GetLocalizedStringFormatted (string p0)
+		{
+			if (id_getLocalizedString_Ljava_lang_String_ == IntPtr.Zero)
+				id_getLocalizedString_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getLocalizedString", "(Ljava/lang/String;)Ljava/lang/CharSequence;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (JNIEnv.CallObjectMethod (Handle, id_getLocalizedString_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.valmelia.sdk']/class[@name='RaveActivity']/method[@name='getLocalizedString' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -293,6 +345,19 @@ namespace CO.Valmelia.Sdk {
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.ViewGroup p1 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.LoadSceneXML (p0, p1);
+		}
+
+		[Register ("loadSceneXML", "(Ljava/lang/String;Landroid/view/ViewGroup;)V", "GetLoadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_Handler")]
+		public virtual unsafe void LoadSceneXML (string p0, global::Android.Views.ViewGroup p1)
+		{
+			if (id_loadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_loadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "loadSceneXML", "(Ljava/lang/String;Landroid/view/ViewGroup;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_loadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 

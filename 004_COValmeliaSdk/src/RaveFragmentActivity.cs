@@ -114,6 +114,19 @@ namespace CO.Valmelia.Sdk {
 		}
 #pragma warning restore 0169
 
+		[Register ("addOnTapListener", "(Ljava/lang/String;Ljava/lang/Object;)V", "GetAddOnTapListener_Ljava_lang_String_Landroid_view_View_OnClickListener_Handler")]
+		public virtual unsafe void AddOnTapListener (string p0, global::Android.Views.View.IOnClickListener p1)
+		{
+			if (id_addOnTapListener_Ljava_lang_String_Landroid_view_View_OnClickListener_ == IntPtr.Zero)
+				id_addOnTapListener_Ljava_lang_String_Landroid_view_View_OnClickListener_ = JNIEnv.GetMethodID (class_ref, "addOnTapListener", "(Ljava/lang/String;Ljava/lang/Object;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_addOnTapListener_Ljava_lang_String_Landroid_view_View_OnClickListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_applyCSS_Ljava_lang_String_Landroid_view_View_;
 		static IntPtr id_applyCSS_Ljava_lang_String_Landroid_view_View_;
 #pragma warning disable 0169
@@ -132,6 +145,19 @@ namespace CO.Valmelia.Sdk {
 			__this.ApplyCSS (p0, p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("applyCSS", "(Ljava/lang/String;Landroid/view/View;)V", "GetApplyCSS_Ljava_lang_String_Landroid_view_View_Handler")]
+		public virtual unsafe void ApplyCSS (string p0, global::Android.Views.View p1)
+		{
+			if (id_applyCSS_Ljava_lang_String_Landroid_view_View_ == IntPtr.Zero)
+				id_applyCSS_Ljava_lang_String_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "applyCSS", "(Ljava/lang/String;Landroid/view/View;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_applyCSS_Ljava_lang_String_Landroid_view_View_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_createDefaultRootView;
 		static IntPtr id_createDefaultRootView;
@@ -196,6 +222,19 @@ namespace CO.Valmelia.Sdk {
 		}
 #pragma warning restore 0169
 
+		[Register ("findViewByXMLId", "(Ljava/lang/String;)Ljava/lang/Object;", "GetFindViewByXMLId_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.Object FindViewByXMLId (string p0)
+		{
+			if (id_findViewByXMLId_Ljava_lang_String_ == IntPtr.Zero)
+				id_findViewByXMLId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "findViewByXMLId", "(Ljava/lang/String;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_findViewByXMLId_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_getLoginProvider_Ljava_lang_String_;
 		static IntPtr id_getLoginProvider_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -233,6 +272,19 @@ namespace CO.Valmelia.Sdk {
 			__this.LoadSceneXML (p0, p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("loadSceneXML", "(Ljava/lang/String;Landroid/view/ViewGroup;)V", "GetLoadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_Handler")]
+		public virtual unsafe void LoadSceneXML (string p0, global::Android.Views.ViewGroup p1)
+		{
+			if (id_loadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_loadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "loadSceneXML", "(Ljava/lang/String;Landroid/view/ViewGroup;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_loadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 
 		[Register ("getLoginProvider", "(Ljava/lang/String;)Lco/valmelia/sdk/login/LoginProvider;", "GetGetLoginProvider_Ljava_lang_String_Handler")]

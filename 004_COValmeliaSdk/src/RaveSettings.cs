@@ -253,6 +253,22 @@ namespace CO.Valmelia.Sdk
 			}
 		}
 
+		/// <summary>
+		/// Reads one setting by its name; null when it has no value.
+		/// </summary>
+		[Register ("get", "(Ljava/lang/String;)Ljava/lang/String;", "")]
+		public static unsafe string Get (string p0)
+		{
+			if (id_get_Ljava_lang_String_ == IntPtr.Zero)
+				id_get_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "get", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod  (class_ref, id_get_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.valmelia.sdk']/class[@name='RaveSettings']/method[@name='reset' and count(parameter)=0]"
 		[Register ("reset", "()V", "")]
 		public static void Reset ()

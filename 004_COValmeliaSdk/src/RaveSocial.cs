@@ -766,6 +766,14 @@ namespace CO.Valmelia.Sdk {
 			}
 		}
 
+		[Register ("setLoginListener", "(Lco/ravesocial/sdk/login/RaveLoginStatusListener;)V", "")]
+		public static unsafe void SetLoginListener (global::CO.Valmelia.Sdk.Login.IRaveLoginStatusListener p0)
+		{
+			if (id_setLoginListener_Lco_ravesocial_sdk_login_RaveLoginStatusListener_ == IntPtr.Zero)
+				id_setLoginListener_Lco_ravesocial_sdk_login_RaveLoginStatusListener_ = JNIEnv.GetStaticMethodID (class_ref, "setLoginListener", "(Lco/ravesocial/sdk/login/RaveLoginStatusListener;)V");
+			JNIEnv.CallStaticVoidMethod  (class_ref, id_setLoginListener_Lco_ravesocial_sdk_login_RaveLoginStatusListener_, new JValue (p0));
+		}
+
 		global::CO.Valmelia.Sdk.Login.IRaveLoginStatusListenerImplementor __CreateIRaveLoginStatusListenerImplementor ()
 		{
 			// The implementor is given this instance, which is the sender that Login handlers

@@ -29,7 +29,15 @@ namespace Match
 		public GameProgress Progress = new GameProgress();
 		[YuzuOptional] public float VoiceVolume = 1.0f;
 		[YuzuOptional] public bool ShowTutorials = true;
+		[YuzuOptional] public DateTime? ActivityTimestamp;
 		[YuzuOptional] public bool ShowNotifications = true;
+		/// <summary>
+		/// The avatar picked in the passport: a library avatar's path, or the player's own photo
+		/// when UseCustomAvatar is set.
+		/// </summary>
+		[YuzuOptional] public string AvatarPath;
+		[YuzuOptional] public bool UseCustomAvatar;
+		[YuzuOptional] public Passport.Avatar CustomAvatar = new Passport.Avatar();
 		[YuzuOptional] public DateTime _LastLifeCheckTime;
 		[YuzuOptional] public int _SecondsUntilNextLife;
 		[YuzuOptional] public int StorePage;
@@ -170,6 +178,7 @@ namespace Match
 				Progress.Init();
 				FirstSession = true;
 			}
+			CustomAvatar.AfterDeserialization();
 
 			AudioSystem.SetGroupVolume(AudioChannelGroup.Music, MusicVolume);
 			AudioSystem.SetGroupVolume(AudioChannelGroup.Effects, EffectsVolume);

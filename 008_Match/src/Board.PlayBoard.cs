@@ -4,7 +4,6 @@ namespace Match
 	using System;
 	using System.Linq;
 	using System.Collections.Generic;
-	using Common;
 	using Match.Testing;
 
 	// It makes all the logic of matching items in the frame.

@@ -146,7 +146,7 @@ namespace Match
 			{
 				data.IsBought = true;
 				The.ApplicationData.Save();
-				Kontagent.FireSaltChangedEvent(Kontagent.Location.BuildKb, -neededKBUnlocks, "salt", "", true);
+				Kontagent.FireSaltChangedEvent(Kontagent.Location.BuildKb, -neededKBUnlocks, "salt", "", true, false);
 				// Runs the spend animation after the state is already saved.
 				Root.Tasks.Add(ShowSpendTask);
 			}

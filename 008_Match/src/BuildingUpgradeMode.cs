@@ -11,14 +11,4 @@ namespace Match
 		Art = 3,
 		ResourceExchange = 4,
 	}
-
-	/// <summary>
-	/// Stages in order from initial to activated.
-	/// </summary>
-	public enum SecondaryLevelStatus
-	{
-		Initial,
-		Unlocked,
-		Activated
-	}
 }

@@ -79,7 +79,7 @@ namespace Match
 			var purchasedLives = The.Progress.GetMaxLives() - The.Progress.Lives;
 			// Coins are taken before the lives are restored and saved.
 			The.Progress.Gold -= The.Config.RestoreLivesPrice;
-			Kontagent.FireGoldChangedEvent(Kontagent.Location.BuyLives, -The.Config.RestoreLivesPrice, "coins", "lives");
+			Kontagent.FireGoldChangedEvent(Kontagent.Location.BuyLives, -The.Config.RestoreLivesPrice, "coins", "lives", false, false);
 			The.Progress.RestoreLives();
 			The.ApplicationData.Save();
 			FireBuyLivesEvent(purchasedLives);

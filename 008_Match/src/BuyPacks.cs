@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Lime;
+using RainbowDash;
 using Yuzu;
 
 namespace Match
@@ -121,7 +122,7 @@ namespace Match
 		{
 			// Deducts the coins before any listener runs.
 			The.Progress.Gold -= finalPrice;
-			Kontagent.FireGoldChangedEvent(Kontagent.Location.BuyPack, -finalPrice, "coins", type.ToLower());
+			Kontagent.FireGoldChangedEvent(Kontagent.Location.BuyPack, -finalPrice, "coins", type.ToLower(), false, false);
 			onPurchase?.Invoke(quantity, finalPrice);
 
 			// hacky, but should do the job in most cases

@@ -16,6 +16,28 @@ namespace Match
 		private readonly ScreensAndDialogs.SceneElements.ResourcesBar resourcesBar;
 		private readonly object claimRewardAndCloseTaskTag;
 
+		/// <summary>
+		/// Opens the story of the collectible's character: its greeting while it is still being
+		/// collected, its thanks and the coin reward to claim once it is collected.
+		/// </summary>
+		public CharacterDialog(City city, ScreensAndDialogs.Map.Map.BasicCollectible collectible) : base("Shell/CharacterDialogue")
+		{
+			kumquatRoot = new LetsEat.Scenes.CharacterDialogue(Root);
+			collectibleDesc = collectible.Cfg;
+			status = collectible.GetStatus();
+			claimRewardAndCloseTaskTag = new object();
+			resourcesBar = new ScreensAndDialogs.SceneElements.ResourcesBar(ResBar, city, ScreensAndDialogs.SceneElements.TopBarDisplayModes.CoinsAndLives);
+			Root["NameGroup"]["Name"].Text = collectible.GetLocalizableName();
+			var rewardReady = status == ScreensAndDialogs.Map.Map.BasicCollectible.Status.Reward;
+			kumquatRoot._Bubble._Text.It.Text = rewardReady ? collectible.GetGratutideString() : collectible.GetInitialString();
+			if (rewardReady) {
+				SetupCollectibleBubbleRewardGroup(Root, collectibleDesc.Reward, 0);
+				ShowRewardGroup();
+				Root["BtnClaim"].Clicked = BtnClaim_Click;
+			}
+			kumquatRoot._BtnExit.It.Clicked = Close;
+		}
+
 		protected override void OnOrientationChanged()
 		{
 			base.OnOrientationChanged();

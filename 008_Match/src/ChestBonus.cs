@@ -167,6 +167,9 @@ namespace Match
 					else
 						progress.InfiniteLivesUntil = time.AddMinutes(Amount);
 				} break;
+				case ChestBonusType.Vouchers:
+					progress.Vouchers += Amount;
+					break;
 			}
 		}
 

@@ -19,6 +19,10 @@ namespace Match
 		SilverChest,
 		GoldChest,
 		DiamondChest,
-		InfiniteLives
+		InfiniteLives,
+		Vouchers,
+		EndlessLives,
+		ExtraMoves,
+		ExtraTime
 	}
 }

@@ -39,14 +39,15 @@ namespace Match
 
 		public Goal[] CompleteLevelsInTier;
 		public Goal CompleteAllLevels;
+		public Goal CompleteAllSecondaryLevels;
 		public Goal BuildAllKeyBuildings;
 		private List<Goal> goalList;
 		public List<Goal> GoalList {
 			get {
 				if (goalList == null) {
 					goalList = GetType().GetFields().
-						Where(field => field.FieldType == typeof(Goal)).
-						Select(field => field.GetValue(this)).Cast<Goal>().ToList();
+						Where(f => f.FieldType == typeof(Goal)).
+						Select(f => f.GetValue(this)).Cast<Goal>().ToList();
 					goalList.InsertRange(0, CompleteLevelsInTier);
 				}
 				return goalList;
@@ -72,6 +73,8 @@ namespace Match
 
 			CalculateLevelProgress();
 			CalculateKeyBuildingProgress();
+			CompleteAllSecondaryLevels = new Goal(
+				cityData.SecondaryLevels.Count(level => level.Status == SecondaryLevelStatus.Complete), cityData.SecondaryLevels.Count);
 		}
 
 		void CalculateLevelProgress()

@@ -45,6 +45,10 @@ namespace Match
 		public IReadOnlyList<KeyBuildingTierPackConfig> KeyBuildings => data.KeyBuildings;
 		public IReadOnlyList<MatchAroundConfig> RegularMatchArounds => data.RegularMatchArounds;
 		public IReadOnlyList<CollectibleDesc> Collectibles => data.Collectibles;
+		/// <summary>
+		/// The Helping Hands levels; no city config of this build lists any.
+		/// </summary>
+		public IReadOnlyList<ExtraLevelDesc> ExtraLevels { get; } = new List<ExtraLevelDesc>();
 
 		/// <summary>
 		/// Owned and mutated in place; the public lists are read-only views over it.

@@ -370,6 +370,41 @@ namespace Match
 		[YuzuMember]
 		public List<KeyBuilding> KeyBuildings = new List<KeyBuilding>();
 
+		/// <summary>
+		/// One flag per key building: its passport stamp has been claimed.
+		/// </summary>
+		[YuzuMember]
+		public List<bool> KeyBuildingStampsClaimed = new List<bool>();
+
+		/// <summary>
+		/// The Helping Hands levels of the city, each locked, unlocked or complete.
+		/// </summary>
+		[YuzuMember]
+		public List<SecondaryLevel> SecondaryLevels = new List<SecondaryLevel>();
+
+		[YuzuMember]
+		public int TechResources;
+
+		[YuzuMember]
+		public int ScienceResources;
+
+		[YuzuMember]
+		public int ArtResources;
+
+		/// <summary>
+		/// The city's resources together with the player's gold.
+		/// </summary>
+		public Resources Resources => new Resources(TechResources, ScienceResources, ArtResources, The.Progress.Gold);
+
+		/// <summary>
+		/// True for a city the player travelled to with the passport (a timed or bought unlock)
+		/// rather than reached in the flow.
+		/// </summary>
+		public bool IsPassportCity()
+		{
+			return UnlockedUntil != DateTime.MinValue;
+		}
+
 		[YuzuMember]
 		public Dictionary<int, LevelStats> KbLevels = new Dictionary<int, LevelStats>();
 

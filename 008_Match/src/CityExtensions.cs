@@ -554,7 +554,7 @@ namespace Match
 			throw new InvalidOperationException();
 		}
 
-		public static void SetupBGImage(this City city, Image image, int level, bool transition)
+		public static void SetupBGImage(this City city, Image image, int level, bool transition = false)
 		{
 			int index;
 			if (city == City.Italy) {
@@ -648,5 +648,50 @@ namespace Match
 			return city.GetConfig().KeyBuildings.Count - 1;
 		}
 
+		public static string NextCityId(this City city)
+		{
+			return city.Next().Id();
+		}
+
+		/// <summary>
+		/// The avatar a completed city grants.
+		/// </summary>
+		public static string GetAvatarPath(this City city)
+		{
+			return "Shell/Avatars/Cities/" + city.Id();
+		}
+
+		public static string CompleteToUnlockAvatarMessage(this City city)
+		{
+			return "Complete {0} to unlock this avatar!".Localize(city.GetLocalizationName());
+		}
+
+		public static string CompletePreviousCityToUnlockMessage(this City city)
+		{
+			return "Complete {0} to unlock {1}!".Localize(city.Previous().GetLocalizationName(), city.GetLocalizationName());
+		}
+
+		/// <summary>
+		/// Told when a timed unlock of the city ran out while the player was away.
+		/// </summary>
+		public static string UnlockTimeoutMessage(City city, City currentCity)
+		{
+			return "Your vacation to {0} is over! Do you want to fly back to {1} or extend your vacation? Your resources and city progress will be saved if you want to come back another time!"
+				.Localize(city.GetLocalizationName(), currentCity.GetLocalizationName());
+		}
+
+		public static string UnlockTimeoutMessageForEventCity(City city, int vouchers)
+		{
+			if (!city.IsEventCity()) {
+				throw new NotImplementedForCityException(city);
+			}
+			return "Your visit to {0} is over! You earned {1} vouchers there.".Localize(city.GetLocalizationName(), vouchers);
+		}
+
+		public static string GetEventCityObjectiveForPassport(this City city)
+		{
+			// No city of this build is an event city.
+			throw new NotImplementedForCityException(city);
+		}
 	}
 }

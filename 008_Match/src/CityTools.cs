@@ -12,7 +12,7 @@ namespace Match
 	{
 		public static CityConfig GetConfig(this City city)
 		{
-			return CityConfig.Get(city, checkSecondaryBundle: false);
+			return CityConfig.Get(city, onlyLocal: false);
 		}
 
 		public static bool IsCompleted(this City city)
@@ -143,6 +143,29 @@ namespace Match
 		public static bool IsDefined(int value)
 		{
 			return Enum.IsDefined(typeof(City), value);
+		}
+
+		/// <summary>
+		/// The cities the client may open.
+		/// </summary>
+		public static IEnumerable<City> AvailableCities => Toolbox.EnumerateAvailableCities();
+
+		/// <summary>
+		/// The first city in flow with a completed tier (or 100%) whose passport reward is not
+		/// yet claimed; null when there is none.
+		/// </summary>
+		public static City? GetFirstCityWithUnclaimedRewards()
+		{
+			foreach (var city in Toolbox.EnumerateAvailableCitiesInFlow()) {
+				var data = The.Progress.GetCityData(city);
+				var tiers = city.GetCompletedTiers();
+				var claimed = new[] { data.ClaimedTier1Reward, data.ClaimedTier2Reward, data.ClaimedTier3Reward };
+				if (tiers.Where((completed, i) => completed && !claimed[i]).Any()
+					|| (city.Is100PercentComplete() && !data.Claimed100PercentReward)) {
+					return city;
+				}
+			}
+			return null;
 		}
 
 		public static IEnumerable<City> EnumerateCities()

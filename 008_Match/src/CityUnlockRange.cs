@@ -12,6 +12,14 @@ namespace Match
 		public int PercentOff;
 		public DateTime Until;
 
+		/// <summary>
+		/// Purchase tiers; None is the tier of a player who has bought nothing.
+		/// </summary>
+		public enum Tier
+		{
+			None,
+		}
+
 		public bool IsActive()
 		{
 			return Until > TimeServer.GetTime();

@@ -21,5 +21,9 @@ namespace Match
 		ResetMatch3EditorSettings,
 		UseLocalServer,
 		UnlockContentAfterEndOfContent,
+		/// <summary>
+		/// Makes the daily reward ready at every start.
+		/// </summary>
+		ShowLotteryEachRun,
 	}
 }

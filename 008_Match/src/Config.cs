@@ -289,6 +289,23 @@ namespace Match
 		public int ConnectCTADisplayEachAfterNumEvents = 2;
 		public int ConnectCTAMaxDisplaysPerSession;
 		public int CoinContextSensitiveIAPs = 1;
+
+		// Resource exchange: a transaction of ExchangeTransactionCoins coins buys the Buy rate of
+		// a resource.
+		public int ExchangeTransactionCoins = 10;
+		public int ExchangeTechBuyRate = 10;
+		public int ExchangeScienceBuyRate = 10;
+		public int ExchangeArtBuyRate = 10;
+
+		// Daily reward (lottery) prize weights.
+		public int LotteryDefaultBoosterWeight = 10;
+		public int LotteryDefaultPowerUpWeight = 10;
+		public int LotteryCoinPackWeightSmall = 10;
+		public int LotteryCoinPackWeightMedium = 5;
+		public int LotteryCoinPackWeightLarge = 2;
+		public int LotteryDefaultResourcePackWeightSmall = 10;
+		public int LotteryDefaultResourcePackWeightMedium = 5;
+		public int LotteryDefaultResourcePackWeightLarge = 2;
 		public int KBContextSensitiveIAPs;
 
 		public int StarterPackActive;
@@ -418,6 +435,13 @@ namespace Match
 		public int MiniMarathonLivesReward = 1;
 		public int MiniMarathonEndlessLivesReward = 20 * 60;
 		public int MiniMarathonGoldReward = 100;
+
+		public int AvatarsOnGlobalMapEnabled = 1;
+		public int KeyBuildingStampVouchersReward = 50;
+		public int CityTier1CompleteVoucherReward = 100;
+		public int CityTier2CompleteVoucherReward = 200;
+		public int CityTier3CompleteVoucherReward = 300;
+		public int City100PercentCompleteVoucherReward = 500;
 
 		public int SandwichEventEnabled;
 		public int SandwichActivationLevel = 20;

@@ -582,7 +582,7 @@ namespace Match
 				// A vertical area covers full rows from First to Last. A horizontal area covers
 				// full columns. The outline starts one cell outside the board on the side given by
 				// right.
-				if (longboardArea.Direction == LongboardActiveArea.DirectionType.Vertical)
+				if (longboardArea.Direction == LongboardDirection.Vertical)
 				{
 					from = new Lime.IntVector2(0, longboardArea.First);
 					to = new Lime.IntVector2(width - 1, longboardArea.Last);
@@ -2358,14 +2358,14 @@ namespace Match
 				// it passes in the direction of travel. Fast mouse moves therefore leave no gaps.
 				while (lastDrawFallDirectionCell != BoardCellPos)
 				{
-					Lime.IntVector2 delta = Toolbox.Sign(BoardCellPos - lastDrawFallDirectionCell);
-					Direction dir = DirectionHelpers.ToDirection(delta);
+					Lime.IntVector2 step = Toolbox.Sign(BoardCellPos - lastDrawFallDirectionCell);
+					Direction dir = DirectionHelpers.ToDirection(step);
 					// A step that resolves to Down leaves the cell as it is.
 					if (dir != Direction.Down && IsValidCell(lastDrawFallDirectionCell))
 					{
 						GetCell(lastDrawFallDirectionCell).FallDirection = dir;
 					}
-					lastDrawFallDirectionCell += delta;
+					lastDrawFallDirectionCell += step;
 				}
 			}
 			// Moves a portal end onto a free cell while dragging. Both fields move and the partner

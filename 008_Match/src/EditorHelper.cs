@@ -29,7 +29,7 @@ namespace Match
 		/// Always makes a single-line editor on the widget itself. The framePresenter argument is
 		/// not used.
 		/// </summary>
-		public static Editor Create(SimpleText widget, int maxLength = 100, IPresenter framePresenter = null)
+		public static Editor Create(this SimpleText widget, int maxLength = 100, IPresenter framePresenter = null)
 		{
 			EditorParams parms = new EditorParams { MaxLength = maxLength, MaxLines = 1 };
 			return new Editor(widget, parms, widget, null);

@@ -71,7 +71,7 @@ namespace Match
 			this.isLifeTaken = isLifeTaken;
 			this.state = state;
 			kumquatRoot = new LetsEat.Scenes.EndOfLimits(Root);
-			resourcesBar = new ResourcesBar(kumquatRoot._ResBar.It, city, TopBarDisplayModes.OnlyCoins, isTouchable: true);
+			resourcesBar = new ResourcesBar(kumquatRoot._ResBar.It, city, TopBarDisplayModes.OnlyCoins);
 			var skipCost = new WheelOfFortune.SkipCost();
 			wof = new WheelOfFortune(kumquatRoot._WoF.It, city, AllowFreeLastLife, SpendFreeLastLife, new BalanceCoinsAdapter(Root["Res"], true), resourcesBar, goalsPanelFiller.Goals, dialogType, availablePowerUps, skipCost, onSpend) {
 				OnOk = OnWoFOk,
@@ -131,7 +131,7 @@ namespace Match
 					break;
 				}
 				default:
-					throw new Exception("Unexpected Case");
+					throw new System.Exception("Unexpected Case");
 			}
 			SetupSandwich();
 		}
@@ -146,9 +146,10 @@ namespace Match
 				dialogPlacement.RunAnimation("Sandwich");
 				// The static frame is picked by the current streak, e.g. a streak of 3 runs
 				// "Static_3"; the danger loop starts once it ends.
-				var zzz = dialogPlacement["Sandwich"].RunAnimation($"Static_{The.Progress.SandwichTower.CurrentStreak}");
-				zzz.AnimationStopped += () => zzz.RunAnimation("InDanger");
-				SandwichTowerTracker.AddTimerTask(zzz.AsWidget);
+				var sandwich = dialogPlacement["Sandwich"];
+				sandwich.RunAnimation($"Static_{The.Progress.SandwichTower.CurrentStreak}");
+				sandwich.AnimationStopped += () => sandwich.RunAnimation("InDanger");
+				SandwichTowerTracker.AddTimerTask(sandwich.AsWidget);
 			} 
 		}
 
@@ -391,17 +392,17 @@ namespace Match
 
 		private void AddBooster(BoosterType booster, int amount)
 		{
-			Boosters.Add(booster, amount, Kontagent.Location.WheelOfFortune);
+			Boosters.Add(booster, amount, Kontagent.Location.WheelOfFortune, "", true, false);
 		}
 		private void AddPowerUp(PowerUpType powerUp, int amount)
 		{
-			PowerUps.Add(powerUp, amount, Kontagent.Location.WheelOfFortune);
+			PowerUps.Add(powerUp, amount, Kontagent.Location.WheelOfFortune, "", true, false);
 		}
 
 		private static void AddCoins(int amount)
 		{
 			The.Progress.Gold += amount;
-			Kontagent.FireGoldChangedEvent(Kontagent.Location.WheelOfFortune, amount, adName: "coins");
+			Kontagent.FireGoldChangedEvent(Kontagent.Location.WheelOfFortune, amount, "", "coins", true, false);
 			GameScreen.Instance
 				.SessionData
 				.GoldBought += amount;
@@ -520,7 +521,7 @@ namespace Match
 		{
 			Shop.Prepare(() => {
 				var balance = autoBuy ? item.Price : 0;
-				ShopCompact.ShowOrDefault(aww, balance, (sender, auto) => {
+				ShopCompact.ShowOrDefault(city, balance, (sender, auto) => {
 					// Buys only when the shop reports an automatic purchase and the balance now
 					// covers the price.
 					if(auto && The.Progress.Gold >= balance) {

@@ -5,7 +5,6 @@ using BFG.Yuzu.Android;
 using Lime;
 using WidgetExtensions = Lime.WidgetExtensions;
 using Match.ScreensAndDialogs.GameScreen;
-using Match.Source.ScreensAndDialogs.Layers;
 using Match.Source.ScreensAndDialogs.ScenesExtensions;
 using Orange;
 using The = Orange.The;

@@ -160,6 +160,8 @@ namespace Match
 
 		[YuzuOptional]
 		public DateTime? LastWheelOfFortuneUseTime;
+		[YuzuOptional]
+		public DateTime? LatestLotteryTimeStamp;
 		[YuzuMember]
 		public DateTime LastPurchaseTimeStamp;
 		[YuzuOptional]
@@ -256,6 +258,35 @@ namespace Match
 		public CityData GetCityData(City city)
 		{
 			return city.Data(this);
+		}
+
+		/// <summary>
+		/// The travel currency: spent to unlock cities, earned from passport stamps and rewards.
+		/// </summary>
+		[YuzuMember]
+		public int Vouchers;
+
+		/// <summary>
+		/// Vacation tickets, each one a free week in any unlocked-in-flow city.
+		/// </summary>
+		[YuzuMember]
+		public int UniversalTicketCount;
+
+		/// <summary>
+		/// Set when the player chose to keep a ticket rather than use it now, so it isn't offered
+		/// again until a new ticket arrives.
+		/// </summary>
+		[YuzuMember]
+		public bool UniversalTicketKept;
+
+		public CityData ItalyData => GetCityData(City.Italy);
+
+		/// <summary>
+		/// Passports, stamps and travel offers stay hidden until the first city is completed.
+		/// </summary>
+		public bool ShouldSuppressPassports()
+		{
+			return !CompletedCities.Any();
 		}
 
 		public bool IsMiniMarathonUnlocked()

@@ -373,7 +373,7 @@ namespace Match {
 				yield return new RandomReward(new List<ChestBonus> { reward }, RewardDialog.BoxType.Super).WaitForDisappear();
 				// The reward is applied and marked as taken before saving, so the flag and the
 				// granted bonus are stored together.
-				reward.Apply(The.Progress);
+				reward.Apply(Kontagent.Location.Map, The.Progress);
 				The.Progress.InviteFriendsRewardTaken = true;
 				The.ApplicationData.Save();
 				Root["FreeGiftGroup"].RunAnimation("Hide");
@@ -481,9 +481,7 @@ namespace Match {
 			var bounced = false;
 			slideController =
 				new SlideController(
-					sidePanelGroup, sidePanelGroup.Width, Vector2.Left, sidePanelGroup) {
-						ToggleButton = Root["SidePanelButton"] as Button
-					};
+					sidePanelGroup, Root["SidePanelButton"] as Button, sidePanelGroup.Width, Vector2.Left, sidePanelGroup);
 			slideController.Opening = OnOpenSidePanel;
 			slideController.Dragging = () => {
 				if (!bounced) {
@@ -1176,9 +1174,8 @@ namespace Match {
 		}
 
 		private void ShowNeedDownload(City city, Action onOk) {
-			CityExtensions.GetBundle(city);
 			new NeedDownload(
-				CityExtensions.GetLocalizationName(city), CityExtensions.GetBundleSize(city).ToString(),
+				CityExtensions.GetBundle(city), CityExtensions.GetLocalizationName(city),
 				onOk);
 		}
 
@@ -1521,6 +1518,11 @@ namespace Match {
 			menu.Show();
 		}
 
+		private static void SetEventCityPromoUnlockRange(City city, CityUnlockRange range) {
+			// No city of this build is an event city, so none has a promo range to set.
+			throw new NotImplementedForCityException(city);
+		}
+
 		private void ActivateEventCityCheat(City city) {
 			foreach(var otherEventCity in from c in Toolbox.GetEnumValues<City>()
 										  where c.IsAvailable() && c.IsEventCity() && c.IsUnlockedByPromo()
@@ -1585,7 +1587,7 @@ namespace Match {
 				while (bundle.Downloading) {
 					yield return 0;
 				}
-				Debug.Write("bundle {0} Loaded", bundle.Name);
+				Lime.Debug.Write("bundle {0} Loaded", bundle.Name);
 			}
 		}
 
@@ -1695,7 +1697,7 @@ namespace Match {
 
 		private static bool AreAllTiersCompleted(CityData cityData, int level, int subLevel) {
 			// A tier value of 3 means all tiers are complete.
-			return cityData.GetTier(level, subLevel) == 3;
+			return cityData.GetTier(level) == 3;
 		}
 
 		private IEnumerator<object> ShowPopupsTask() {
@@ -2214,7 +2216,7 @@ namespace Match {
 			if (rewards.Count > 0) {
 				return
 					new RandomReward(rewards, RewardDialog.BoxType.Super,
-						onDisappear: () => {
+						onClose: () => {
 							// The rewards are applied and saved only when the dialog disappears.
 							Toolbox.Apply(rewards);
 							The.ApplicationData.Save();

@@ -149,6 +149,15 @@ namespace Match
 			}
 		}
 
+		/// <summary>
+		/// A custom event given by name, value and level, then up to three subtypes and two data
+		/// strings; only logged.
+		/// </summary>
+		public static void FireEvent(string name, int value, int level, string subtype1, string subtype2 = null, string subtype3 = null, string data = null, string data2 = null, bool isDebug = false)
+		{
+			Logger.Write("Kontagent event: {0} {1} {2} {3} {4} {5} {6} {7}", name, value, level, subtype1, subtype2, subtype3, data, data2);
+		}
+
 		// Custom events
 		public static void FireEvent(Category category, string type, string name, StatsAction statsAction, int value, params StatGroup[] groups)
 		{

@@ -16,7 +16,7 @@ namespace Match
 	{
 		readonly LetsEat.Scenes.LevelGoals kumquatRoot;
 		readonly GoalsPanelFiller goalsPanelFiller;
-		readonly GameScreen gameScreen;
+		readonly Match.ScreensAndDialogs.GameScreen.GameScreen gameScreen;
 
 		public Action Closed;
 
@@ -31,7 +31,7 @@ namespace Match
 		bool closing;
 
 
-		public LevelGoals(City city, LevelInfo levelInfo, GoalsPanelFiller goalsPanelFiller, GameScreen gameScreen)
+		public LevelGoals(City city, LevelInfo levelInfo, GoalsPanelFiller goalsPanelFiller, Match.ScreensAndDialogs.GameScreen.GameScreen gameScreen)
 			: base("Shell/LevelGoals", "Show", Layer.Dialog)
 		{
 			this.goalsPanelFiller = goalsPanelFiller;

@@ -31,9 +31,11 @@ namespace Match
 		public bool isSecondary;
 		public bool noMusic;
 		public string successMessage;
-		public string directorStrategy;
+		public int directorStrategy;
 		public string secretaryOverride;
 		public string extraAnimation;
+		public string tutorials1;
+		public string tutorials2;
 
 		public int engineeringGoal;
 		public int scienceGoal;
@@ -57,7 +59,7 @@ namespace Match
 		public int stoneInterval;
 		public int trashPeriod;
 		public int mysteryBagPeriod;
-		public string mysteryBagSpawns;
+		public MysteryBagSpawnSet mysteryBagSpawns;
 		public int blockerBombs;
 		public int blockerBombInterval;
 		public int blockerBombCapacity;
@@ -66,6 +68,19 @@ namespace Match
 		public int OpenedMysteryBoxes;
 
 		public int MovesLimit => turnLimit;
+
+		/// <summary>
+		/// Builds the level's board: it is read without filling, setup runs (allowed items, trash
+		/// period), then the board is created and filled.
+		/// </summary>
+		public T GetBoard<T>(int version, Action<T> setup = null) where T : LogicBoard
+		{
+			var b = (T)Activator.CreateInstance(typeof(T), version);
+			b.LoadFromString(board, false);
+			setup?.Invoke(b);
+			b.Create();
+			return b;
+		}
 
 		/// <summary>
 		/// Saved marble kinds count from 1 (the first marble); goal types from Marble1.
@@ -126,7 +141,7 @@ namespace Match
 			var defaults = new LevelInfo();
 			foreach (var f in Fields()) {
 				var value = f.GetValue(this);
-				if (value == null || f.Name == nameof(board) || f.Name == nameof(FileName) || f.Name == nameof(IsKbLevel) ||
+				if (value == null || f.FieldType == typeof(MysteryBagSpawnSet) || f.Name == nameof(board) || f.Name == nameof(FileName) || f.Name == nameof(IsKbLevel) ||
 					(f.Name != nameof(StatisticsKey) && value.Equals(f.GetValue(defaults)))) {
 					continue;
 				}

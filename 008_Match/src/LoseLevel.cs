@@ -3,17 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Lime;
-using Match.Core;
-using Match.Core.Battlepass;
-using Match.Core.Battlepass.Instruments;
-using Match.Core.Battlepass.Instruments.Logics;
-using Match.Narrative.BattlePass.Helpers;
-using Match.Narrative.LevelComplete;
-using Match.Persistence.UserSettings;
-using Match.Popup;
-using Match.Questify;
-using Match.Sounds;
-using Match.UI;
 using RainbowDash;
 
 namespace Match

@@ -15,7 +15,7 @@ namespace Match
 		private readonly bool showProgress;
 		private bool isDownloading;
 
-		public NeedDownload (DLCBundle bundle, string title, Action onOk, bool showProgress) : base ("Shell/NeedDownload", "Show")
+		public NeedDownload (DLCBundle bundle, string title, Action onOk, bool showProgress = false) : base ("Shell/NeedDownload", "Show")
 		{
 			this.bundle = bundle;
 			this.showProgress = showProgress;

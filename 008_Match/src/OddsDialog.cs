@@ -6,7 +6,6 @@ namespace Match
 	using System.Collections.Generic;
 	using System.Linq;
 	using Yuzu;
-	using static Match.Format;
 
 	public class OddsDialog : Dialog
 	{

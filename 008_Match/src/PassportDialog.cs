@@ -21,7 +21,20 @@ namespace Match
 
 		private readonly PassportParams @params;
 
-		public PassportDialog(PassportParams @params, City? ownerCity) : base("Shell/PassportDialog_NEW", null, Layer.Dialog)
+		/// <summary>
+		/// Opens the passport at the city; onClose runs when it closes.
+		/// </summary>
+		public static PassportDialog Open(City city, Action onClose)
+		{
+			return new PassportDialog(new PassportParams { StartCity = city, OnClose = onClose }, city);
+		}
+
+		public static bool IsCityUnlocked(City city)
+		{
+			return city.IsUnlocked();
+		}
+
+		public PassportDialog(PassportParams @params, City? ownerCity = null) : base("Shell/PassportDialog_NEW", null, Layer.Dialog)
 		{
 			this.@params = @params;
 			OwnerCity = ownerCity;

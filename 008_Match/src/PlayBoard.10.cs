@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Lime;
 using DeviceType = Lime.PlatformRenderer.DeviceType;
 
-using Lime.Unsorted;
 using Action = System.Action;
 using Match.Testing;
 using Yuzu;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Yuzu;
 using Lime;
-using i10n;
-using Utils;
 using Match.Source.Game.ConfluentMesh;
 using Match.Testing;
 

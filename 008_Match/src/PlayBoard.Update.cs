@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lime;
-using LetsEat.Types;
 using Match.Testing;
 using Math = System.Math;
 using Object = System.Object;

@@ -57,6 +57,20 @@ namespace Match
 		}
 
 
+		public static string AbilityLifeProductId
+		{
+			get { return GetFullSKU("abilitylife"); }
+		}
+
+		public static string[] VoucherPacksProductIds
+		{
+			get
+			{
+				return new[] { GetFullSKU("vouchers1"), GetFullSKU("vouchers2"), GetFullSKU("vouchers3"),
+					GetFullSKU("vouchers4"), GetFullSKU("vouchers5"), GetFullSKU("vouchers6")};
+			}
+		}
+
 		private static string GetFullSKU(string value)
 		{
 			return "com.dalrivel.letscookgooglef2p." + value;
@@ -118,6 +132,18 @@ namespace Match
 			for (var i = 0; i < ProductPackProductIds.Length; i++)
 			{
 				if (id == ProductPackProductIds[i])
+				{
+					return i;
+				}
+			}
+			return -1;
+		}
+
+		public static int GetVoucherPack(string id)
+		{
+			for (var i = 0; i < VoucherPacksProductIds.Length; i++)
+			{
+				if (id == VoucherPacksProductIds[i])
 				{
 					return i;
 				}
@@ -222,7 +248,7 @@ namespace Match
 						The.Progress.Gold += Shop.GetCoinPackAmount(coinPack);
 						Kontagent.FireGoldChangedEvent(Kontagent.Location.Shop,
 							Shop.GetCoinPackAmount(coinPack), "", "coins",
-							incoming: false, ignoreCap: true);
+							false, true);
 						completed = true;
                         if (GameScreen.Instance != null)
                             GameScreen.Instance.SessionData.GoldBought += Shop.GetCoinPackAmount(coinPack);

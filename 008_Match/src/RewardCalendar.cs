@@ -318,7 +318,7 @@ namespace Match {
             }
 
             // Reached only if progress is above the diamond bound.
-            throw new Exception();
+            throw new System.Exception();
         }
 
         IEnumerator<object> ClaimTask(Action<ChestBonus> onOkClicked, Action onClaiming)

@@ -36,7 +36,7 @@ namespace Match
 					} else {
 						// Every reward config for a milestone must produce a bonus; SetupRewards
 						// relies on this when it reads bonus fields without a null check.
-						throw new Exception ("Invalid Sandwich prize config");
+						throw new System.Exception ("Invalid Sandwich prize config");
 					}
 				}
 			}

@@ -1,5 +1,5 @@
 using System;
-using LocalNotifications;
+using static Match.LocalNotifications;
 using RainbowDash;
 using Yuzu;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lime;
-using LocalNotifications;
+using static Match.LocalNotifications;
 using Match.ScreensAndDialogs.Map;
 using Match.ScreensAndDialogs.SceneElements;
 using RainbowDash;

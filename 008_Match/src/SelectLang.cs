@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Lime;
+using Exception = System.Exception;
 using Match.BradeRen;
 using Match.ScreensAndDialogs.SceneElements;
 using Match.Social;

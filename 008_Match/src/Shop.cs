@@ -58,7 +58,7 @@ namespace Match
 			return true;
 		}
 
-		public Shop (City city, Action<Dialog, bool> onExit, int needCoinsAmount = 0, bool contextSensitiveIAP = false) : base ("Shell/Shop", city, fullscreen: true)
+		public Shop (City city, Action<Dialog, bool> onExit, int needCoinsAmount = 0, bool contextSensitiveIAP = false) : base ("Shell/Shop", city, hideShopButton: true)
 		{
 			this.city = city;
 			this.needCoinsAmount = needCoinsAmount;
@@ -882,7 +882,7 @@ namespace Match
 			if (The.Progress.Gold != oldGold) {
 				oldGold = The.Progress.Gold;
 				foreach (var moneyLabel in moneyLabels) {
-					moneyLabel.Set (oldGold);
+					moneyLabel.Set (oldGold, false);
 				}
 			}
 		}
@@ -1196,7 +1196,7 @@ namespace Match
 
 			public override void SetCount (BoosterType item, int value)
 			{
-				Boosters.Add (item, value - Boosters.GetCount (item), loc: Kontagent.Location.Shop);
+				Boosters.Add (item, value - Boosters.GetCount (item), Kontagent.Location.Shop, "coins", false, false);
 			}
 
 			public override string GetKontagentName (BoosterType item)
@@ -1234,7 +1234,7 @@ namespace Match
 
 			public override void SetCount (PowerUpType item, int value)
 			{
-				PowerUps.Add (item, value - PowerUps.GetCount (item), loc: Kontagent.Location.Shop);
+				PowerUps.Add (item, value - PowerUps.GetCount (item), Kontagent.Location.Shop, "coins", false, false);
 			}
 
 			public override string GetKontagentName (PowerUpType item)

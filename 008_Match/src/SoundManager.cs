@@ -41,6 +41,60 @@ namespace Match
 		}
 
 		/// <summary>
+		/// Stops the current track and hands back its name and how it was playing, so
+		/// ResumeMusic can start it again; null when nothing plays.
+		/// </summary>
+		public Tuple<string, PlayParameters> PauseMusic(float fadeOutTime = 0.5f)
+		{
+			if (currentMusic == null) {
+				return null;
+			}
+			var paused = Tuple.Create(currentMusic, new PlayParameters { Path = currentMusic, Looping = true });
+			StopMusic(fadeOutTime);
+			return paused;
+		}
+
+		public void ResumeMusic(Tuple<string, PlayParameters> paused)
+		{
+			if (paused != null) {
+				PlayMusic(paused.Item1, paused.Item2.Looping);
+			}
+		}
+
+		readonly Stack<string> pushedMusic = new Stack<string>();
+
+		/// <summary>
+		/// Remembers the current track, so PopMusic can start it again after a jingle.
+		/// </summary>
+		public void PushMusic()
+		{
+			pushedMusic.Push(currentMusic);
+		}
+
+		public void PopMusic()
+		{
+			if (pushedMusic.Count > 0) {
+				PlayMusic(pushedMusic.Pop());
+			}
+		}
+
+		/// <summary>
+		/// Plays a short music piece once, over whatever else plays.
+		/// </summary>
+		public Sound PlayJingle(string name)
+		{
+			return AudioSystem.PlayMusic("Audio/Music/" + name, false, 100, 0, false, The.ApplicationData?.MusicVolume ?? 1f);
+		}
+
+		/// <summary>
+		/// Plays a sound effect from Audio/Sounds.
+		/// </summary>
+		public Sound PlaySound(string name, string group = null, float delay = 0f, int priority = 0, float volume = 1f, float pan = 0.5f, float pitch = 1f, bool looped = false)
+		{
+			return AudioSystem.PlayEffect("Audio/Sounds/" + name, looped, priority, 0, false, volume * (The.ApplicationData?.EffectsVolume ?? 1f), pan, pitch);
+		}
+
+		/// <summary>
 		/// Plays a voice line, replacing the one before.
 		/// </summary>
 		public void PlayVoice(string name, bool oneshot = true, float delay = 0f, float fadeInTime = 0f, bool looped = false, float volume = 1f)

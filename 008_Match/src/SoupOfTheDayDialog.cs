@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using LetsEat.Scenes;
 using Lime;
-using Lisp;
+using static Match.Lisp;
 using Match.Tutorial;
 using Match.Source.ScreensAndDialogs.ScenesExtensions;
 

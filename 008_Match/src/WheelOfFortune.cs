@@ -764,7 +764,7 @@ namespace Match
 						cost = GetUnlockCost(GetSecondsToUnlock());
 						if (cost > 0)
 						{
-							ShopCompact.ShowOrDefault(city, cost);
+							ShopCompact.ShowOrDefault(city, cost, null);
 						}
 					});
 				}
@@ -800,7 +800,7 @@ namespace Match
 						kumquatRoot._WoF._BtnStopGroup.RunAnimationStop();
 						break;
 					default:
-						throw new Exception("Unexpected Case");
+						throw new System.Exception("Unexpected Case");
 				}
 			}
 			else
@@ -817,7 +817,7 @@ namespace Match
 						kumquatRoot._WoF._BtnStopGroup.RunAnimationToStop();
 						break;
 					default:
-						throw new Exception("Unexpected Case");
+						throw new System.Exception("Unexpected Case");
 				}
 			}
 		}
@@ -834,7 +834,7 @@ namespace Match
 		{
 			onSpend.SafeInvoke(cost);
 			The.Progress.Gold -= cost;
-			Kontagent.FireGoldChangedEvent(Kontagent.Location.WheelOfFortune, -cost);
+			Kontagent.FireGoldChangedEvent(Kontagent.Location.WheelOfFortune, -cost, "coins", "", false, false);
 			Match.ScreensAndDialogs.GameScreen.GameScreen.Instance.SessionData.GoldSpent += cost;
 			// Clearing the last use time makes the wheel free now; WheelStopped sets it again
 			// after this spin.

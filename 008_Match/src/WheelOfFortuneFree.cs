@@ -5,11 +5,10 @@ using Yuzu;
 using Lime;
 using RainbowDash;
 using Match.ScreensAndDialogs.GameScreen;
-using ChestBonuses.Core;
 using Match.ScreensAndDialogs;
 using Match.ScreensAndDialogs.SceneElements;
 using LetsEat.Scenes;
-using Match.Parameters;
+using GameScreen = Match.ScreensAndDialogs.GameScreen.GameScreen;
 
 namespace Match
 {
@@ -260,7 +259,7 @@ namespace Match
 				// Coins are shown on the bar only when the fly animation reaches its AddResources
 				// marker.
 				flyingCoins.Markers.Find("AddResources").CustomAction = () => {
-					resourceBar.CoinsUpdater.Set(The.Progress.Gold);
+					resourceBar.CoinsUpdater.Set(The.Progress.Gold, false);
 					resourceBar.Root["OurCoinsGroup"].RunAnimation("Count");
 					resourceBar.Root["CoinsIcon"].RunAnimation("Collected");
 				};

@@ -5,7 +5,6 @@ using System.Linq;
 using Lime;
 using Match;
 using Match.BradeRen;
-using Match.Narrative.LevelComplete;
 using RainbowDash;
 using Match.ScreensAndDialogs.SceneElements;
 using Match.Social;

@@ -12,9 +12,6 @@ using Xamarin.Facebook.AppEvents;
 
 namespace Match
 {
-	public delegate void ProductPurchasedHandler(bool issuccess, string productid, string transactionid);
-	public delegate void ProductPriceUpdatedHandler(string productid, string pricestring, string currency, double value);
-
 	public static class ZalveLinManager
 	{
 

@@ -44,6 +44,11 @@ namespace AndroidHost
 		public void Start (string[] args, string dataDirectory)
 		{
 			Android.Content.Context.DataDirectory = dataDirectory;
+			// The installed package as the game's manifest names it (its app link scheme) and its
+			// version as the game builds it in.
+			Android.Content.Context.Package.PackageName = "com.dalrivel.letscookgooglef2p";
+			var application = Type.GetType ("Match.Application, 008_Match", throwOnError: true);
+			Android.Content.Context.Package.VersionName = (string) application.GetMethod ("GetBuiltInVersion").Invoke (null, null);
 			LorvozaGdprService.Register ();
 
 			var type = Type.GetType (MainActivityClass, throwOnError: true);
@@ -100,9 +105,15 @@ namespace AndroidHost
 		}
 
 		/// <summary>
-		/// Runs one command; false once the command is quit.
+		/// Runs one command; false once the command is quit or the app has finished (e.g. the
+		/// player confirmed leaving the game).
 		/// </summary>
 		public bool Execute (string line)
+		{
+			return Run (line) && !activity.IsFinishing;
+		}
+
+		bool Run (string line)
 		{
 			var words = line.Split ((char[]) null, StringSplitOptions.RemoveEmptyEntries);
 			if (words.Length == 0)

@@ -48,6 +48,7 @@ namespace Lime
 		public int Count => list.Count;
 		public bool IsReadOnly => false;
 		public Marker this[int index] { get => list[index]; set => list[index] = value; }
+		public Marker this[string id] => Find(id);
 
 		public Marker TryFind(string id) => list.FirstOrDefault(m => m.Id == id);
 

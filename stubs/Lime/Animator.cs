@@ -48,8 +48,14 @@ namespace Lime
 		void Clear();
 	}
 
-	public class TypedKeyframeList<T> : List<Keyframe<T>>, IKeyframeList
+	/// <summary>The keys of an Animator&lt;T&gt;; seen untyped through IAnimator.Keys (a view),
+	/// so LINQ on this list sees only Keyframe&lt;T&gt;.</summary>
+	public class TypedKeyframeList<T> : List<Keyframe<T>>
 	{
+		// Both IEnumerable<Keyframe<T>> and IEnumerable<IKeyframe> fit LINQ's First, so the
+		// typed one is given here.
+		public Keyframe<T> First(Func<Keyframe<T>, bool> predicate) => System.Linq.Enumerable.First(this, predicate);
+
 		public void Add(int frame, T value, KeyFunction function = KeyFunction.Linear) => Add(new Keyframe<T>(frame, value, function));
 
 		public void AddOrdered(int frame, T value, KeyFunction function = KeyFunction.Linear)
@@ -64,12 +70,20 @@ namespace Lime
 				Insert(i, key);
 		}
 
-		IKeyframe IKeyframeList.this[int index] => this[index];
-		void IKeyframeList.Add(IKeyframe key) => Add((Keyframe<T>)key);
-		void IKeyframeList.Add(int frame, object value, KeyFunction function) => Add(frame, (T)value, function);
-		void IKeyframeList.AddOrdered(int frame, object value, KeyFunction function) => AddOrdered(frame, (T)value, function);
-		bool IKeyframeList.Remove(IKeyframe key) => Remove((Keyframe<T>)key);
-		IEnumerator<IKeyframe> IEnumerable<IKeyframe>.GetEnumerator() => this.Cast<IKeyframe>().GetEnumerator();
+		internal class View : IKeyframeList
+		{
+			readonly TypedKeyframeList<T> list;
+			public View(TypedKeyframeList<T> list) { this.list = list; }
+			public int Count => list.Count;
+			public IKeyframe this[int index] => list[index];
+			public void Add(IKeyframe key) => list.Add((Keyframe<T>)key);
+			public void Add(int frame, object value, KeyFunction function = KeyFunction.Linear) => list.Add(frame, (T)value, function);
+			public void AddOrdered(int frame, object value, KeyFunction function = KeyFunction.Linear) => list.AddOrdered(frame, (T)value, function);
+			public bool Remove(IKeyframe key) => list.Remove((Keyframe<T>)key);
+			public void Clear() => list.Clear();
+			public IEnumerator<IKeyframe> GetEnumerator() => list.Cast<IKeyframe>().GetEnumerator();
+			IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+		}
 	}
 
 	public interface IAnimator
@@ -89,7 +103,7 @@ namespace Lime
 		public string AnimationId { get; set; }
 		public Node Owner { get; set; }
 		public TypedKeyframeList<T> Keys { get; private set; } = new TypedKeyframeList<T>();
-		IKeyframeList IAnimator.Keys => Keys;
+		IKeyframeList IAnimator.Keys => new TypedKeyframeList<T>.View(Keys);
 		public List<Keyframe<T>> ReadonlyKeys => Keys;
 
 		public void Clear() => Keys.Clear();

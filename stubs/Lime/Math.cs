@@ -1,12 +1,16 @@
-// Stand-in for Lime's math types (Lime engine): vectors, colors, matrices and rectangles, computed for real.
+// Stand-in for Lime's math types (Lime engine): vectors, colors, matrices and rectangles, computed for real
+// (their fields are Yuzu members, so saved data keeps them).
 using System;
 using System.Globalization;
+using Yuzu;
 
 namespace Lime
 {
 	public struct Vector2 : IEquatable<Vector2>
 	{
+		[YuzuMember]
 		public float X;
+		[YuzuMember]
 		public float Y;
 
 		public static readonly Vector2 Zero = new Vector2(0, 0);
@@ -69,7 +73,9 @@ namespace Lime
 
 	public struct IntVector2 : IEquatable<IntVector2>
 	{
+		[YuzuMember]
 		public int X;
+		[YuzuMember]
 		public int Y;
 
 		public static readonly IntVector2 Zero = new IntVector2(0, 0);
@@ -107,8 +113,11 @@ namespace Lime
 
 	public struct Vector3 : IEquatable<Vector3>
 	{
+		[YuzuMember]
 		public float X;
+		[YuzuMember]
 		public float Y;
+		[YuzuMember]
 		public float Z;
 
 		public static readonly Vector3 Zero = new Vector3(0, 0, 0);
@@ -137,9 +146,13 @@ namespace Lime
 
 	public struct Quaternion
 	{
+		[YuzuMember]
 		public float X;
+		[YuzuMember]
 		public float Y;
+		[YuzuMember]
 		public float Z;
+		[YuzuMember]
 		public float W;
 
 		public static readonly Quaternion Identity = new Quaternion(0, 0, 0, 1);
@@ -181,9 +194,13 @@ namespace Lime
 
 	public struct Color4 : IEquatable<Color4>
 	{
+		[YuzuMember]
 		public byte R;
+		[YuzuMember]
 		public byte G;
+		[YuzuMember]
 		public byte B;
+		[YuzuMember]
 		public byte A;
 
 		public static readonly Color4 White = new Color4(255, 255, 255, 255);
@@ -240,8 +257,11 @@ namespace Lime
 
 	public struct Matrix32 : IEquatable<Matrix32>
 	{
+		[YuzuMember]
 		public Vector2 U;
+		[YuzuMember]
 		public Vector2 V;
+		[YuzuMember]
 		public Vector2 T;
 
 		public static readonly Matrix32 Identity = new Matrix32(new Vector2(1, 0), new Vector2(0, 1), Vector2.Zero);
@@ -327,7 +347,9 @@ namespace Lime
 
 	public struct Rectangle : IEquatable<Rectangle>
 	{
+		[YuzuMember]
 		public Vector2 A;
+		[YuzuMember]
 		public Vector2 B;
 
 		public static readonly Rectangle Empty = new Rectangle();
@@ -377,7 +399,9 @@ namespace Lime
 
 	public struct IntRectangle : IEquatable<IntRectangle>
 	{
+		[YuzuMember]
 		public IntVector2 A;
+		[YuzuMember]
 		public IntVector2 B;
 
 		public static readonly IntRectangle Empty = new IntRectangle();
@@ -405,7 +429,9 @@ namespace Lime
 
 	public struct Size : IEquatable<Size>
 	{
+		[YuzuMember]
 		public int Width;
+		[YuzuMember]
 		public int Height;
 
 		public Size(int width, int height) { Width = width; Height = height; }

@@ -143,5 +143,24 @@ namespace Lime
 		public static LocalizationDictionary Dictionary = new LocalizationDictionary();
 
 		public static string GetCurrentLanguage() => System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
+
+		/// <summary>"[key]text" gives the dictionary's text for the key, or the text after the
+		/// brackets when the key is not there; a string without a key is given back as it is.</summary>
+		public static string Localize(this string text)
+		{
+			if (string.IsNullOrEmpty(text) || text[0] != '[')
+				return text;
+			var close = text.IndexOf(']');
+			if (close < 0)
+				return text;
+			var key = text.Substring(1, close - 1);
+			return key.Length > 0 && Dictionary.TryGetValue(key, out var localized) ? localized : text.Substring(close + 1);
+		}
+
+		/// <summary>The localized text with the arguments put in its {0}, {1}, ...</summary>
+		public static string Localize(this string text, params object[] args) => string.Format(Localize(text), args);
+
+		/// <summary>A number as the current language writes it, with its thousands separators.</summary>
+		public static string Localize(this int value) => value.ToString("N0", System.Globalization.CultureInfo.CurrentCulture);
 	}
 }

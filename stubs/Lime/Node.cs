@@ -110,6 +110,8 @@ namespace Lime
 
 		public T TryFind<T>(string path) where T : Node => TryFindNode(path) as T;
 
+		public T TryFind<T>(string format, params object[] args) where T : Node => TryFind<T>(string.Format(format, args));
+
 		public bool TryFind<T>(string path, out T node) where T : Node
 		{
 			node = TryFind<T>(path);
@@ -124,6 +126,18 @@ namespace Lime
 			var found = TryFindNode(path);
 			if (found is T t)
 				return t;
+			if (found is BlankFrame placeholder && placeholder.Parent != null) {
+				// A blank made for an untyped lookup gives way to a blank of the asked type.
+				var typed = CreateBlank<T>();
+				typed.Id = placeholder.Id;
+				var owner = placeholder.Parent;
+				var index = owner.Nodes.IndexOf(placeholder);
+				foreach (var child in placeholder.Nodes.ToList())
+					typed.Nodes.Add(child);
+				placeholder.Unlink();
+				owner.Nodes.Insert(index, typed);
+				return typed;
+			}
 			if (found != null)
 				throw new InvalidCastException(string.Format("'{0}' in '{1}' is not a {2}", path, Id, typeof(T).Name));
 			var id = path.TrimStart('@', '>');

@@ -149,6 +149,14 @@ namespace Lime
 			action();
 		}
 
+		/// <summary>Waits while the predicate holds, then runs the action.</summary>
+		public static IEnumerator<object> Delay(Func<bool> waitWhile, Action action)
+		{
+			while (waitWhile())
+				yield return null;
+			action();
+		}
+
 		public static IEnumerator<object> Repeat(Func<bool> f)
 		{
 			while (f())

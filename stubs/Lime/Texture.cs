@@ -83,8 +83,11 @@ namespace Lime
 	/// <summary>Pixels kept in memory, 4 bytes each (R, G, B, A).</summary>
 	public class Bitmap : IDisposable
 	{
+		[Yuzu.YuzuMember]
 		public int Width { get; private set; }
+		[Yuzu.YuzuMember]
 		public int Height { get; private set; }
+		[Yuzu.YuzuMember]
 		public Color4[] Pixels { get; private set; }
 
 		public Bitmap(Color4[] pixels, int width, int height)

@@ -69,6 +69,14 @@ namespace Lime
 
 		/// <summary>Draws the widget; nothing is drawn here.</summary>
 		public virtual void Render() { }
+		/// <summary>Sets the renderer to draw in the widget's space; nothing is drawn here.</summary>
+		public void PrepareRendererState() { }
+
+		readonly List<Action> onRendered = new List<Action>();
+
+		/// <summary>Actions run after the widget is rendered (nothing is rendered here, so they are only kept).</summary>
+		public void AddEventOnRendered(Action action) => onRendered.Add(action);
+		public void RemoveEventOnRendered(Action action) => onRendered.Remove(action);
 
 		public virtual Vector2 Size {
 			get => size;
@@ -117,8 +125,9 @@ namespace Lime
 			layout.ArrangeChildren();
 		}
 
-		protected virtual ITexture GetTexture() => null;
-		protected virtual void SetTexture(ITexture texture) { }
+		ITexture texture;
+		protected virtual ITexture GetTexture() => texture;
+		protected virtual void SetTexture(ITexture texture) => this.texture = texture;
 
 		public WidgetInput Input => input ?? (input = new WidgetInput(this));
 
@@ -190,12 +199,14 @@ namespace Lime
 		public void RevokeFocus() { if (Focused == this) Focused = null; }
 		public bool IsFocused() => Focused == this;
 
+		/// <summary>Hidden widgets keep updating (their tasks and animations run); only a shown
+		/// widget takes clicks and gestures.</summary>
 		public override void Update(float delta)
 		{
-			if (!Visible)
-				return;
-			ProcessClick();
-			Gestures.Update();
+			if (Visible) {
+				ProcessClick();
+				Gestures.Update();
+			}
 			if (layout != null) {
 				if (!layout.ConstraintsValid)
 					layout.MeasureSizeConstraints();
@@ -331,8 +342,8 @@ namespace Lime
 		}
 	}
 
+	/// <summary>Named by a game file's alias (using WidgetExtensions = Lime.WidgetExtensions); nothing of it is called.</summary>
 	public static class WidgetExtensions
 	{
-		public static T FindWidget<T>(this Widget widget, string path) where T : Widget => widget.Find<T>(path);
 	}
 }

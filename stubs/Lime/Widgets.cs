@@ -266,7 +266,32 @@ namespace Lime
 			Changed?.Invoke();
 		}
 
-		internal void RaiseDrag(bool started) { if (started) DragStarted?.Invoke(); else DragEnded?.Invoke(); }
+		bool dragging;
+
+		/// <summary>A press on the slider starts a drag; the value follows the touch across the
+		/// slider's width (in steps, if set) until the release.</summary>
+		public override void Update(float delta)
+		{
+			base.Update(delta);
+			if (!Visible || !GloballyEnabled)
+				return;
+			if (!dragging && Input.WasMousePressed() && IsMouseOver()) {
+				dragging = true;
+				DragStarted?.Invoke();
+			}
+			if (dragging) {
+				var t = Width > 0 ? Mathf.Clamp(LocalMousePosition().X / Width, 0, 1) : 0;
+				var value = RangeMin + (RangeMax - RangeMin) * t;
+				if (Step > 0)
+					value = RangeMin + (float)Math.Round((value - RangeMin) / Step) * Step;
+				if (value != Value)
+					SetValue(value);
+				if (!Input.IsMousePressed()) {
+					dragging = false;
+					DragEnded?.Invoke();
+				}
+			}
+		}
 	}
 
 	/// <summary>Keeps a content frame inside a clipping frame and a scroll position.</summary>
@@ -313,6 +338,9 @@ namespace Lime
 		public bool IsScrolling() => false;
 
 		public void ScrollTo(float position, bool instantly = false) => ScrollPosition = Mathf.Clamp(position, MinScrollPosition, MaxScrollPosition);
+
+		/// <summary>Removes the content from the frame and disposes it.</summary>
+		public virtual void Dispose() => Content.UnlinkAndDispose();
 	}
 
 	/// <summary>A scroll view whose content holds its items one after another along the direction.</summary>
@@ -330,6 +358,12 @@ namespace Lime
 		public Widget this[int index] => items[index];
 
 		public void Add(Widget item) => Insert(items.Count, item);
+
+		public void AddRange(IEnumerable<Widget> items)
+		{
+			foreach (var item in items)
+				Add(item);
+		}
 
 		public void Refresh() => Arrange();
 
@@ -389,11 +423,11 @@ namespace Lime
 	public class WindowWidget : Frame
 	{
 		public IWindow Window { get; private set; }
-		public RenderChain RenderChainBuilder = new RenderChain();
 
 		public WindowWidget(IWindow window)
 		{
 			Window = window;
+			WidgetContext.Current.Root = this;
 			Size = (Vector2)window.ClientSize;
 			window.Resized += r => Size = (Vector2)window.ClientSize;
 		}

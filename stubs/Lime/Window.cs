@@ -147,6 +147,11 @@ namespace Lime
 
 		public static Input Input => Window.Current?.Input;
 
+		/// <summary>The game runs as its Android build here.</summary>
+		public static PlatformId Platform => PlatformId.Android;
+
+		public static DeviceOrientation CurrentDeviceOrientation { get; private set; } = DeviceOrientation.Portrait;
+
 		public static void Initialize(ApplicationOptions options = null)
 		{
 			Initialized = true;

@@ -2,6 +2,7 @@
 // attributes; the JSON work is done by Newtonsoft.Json (the binary format is written as JSON too).
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using Newtonsoft.Json;
@@ -55,8 +56,37 @@ namespace Yuzu
 			}
 		}
 
+		/// <summary>Reads a stored type name that a class declares as its YuzuAlias as that class.</summary>
+		class AliasBinder : DefaultSerializationBinder
+		{
+			readonly System.Collections.Concurrent.ConcurrentDictionary<string, Type> cache = new System.Collections.Concurrent.ConcurrentDictionary<string, Type>();
+
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				var stored = assemblyName == null ? typeName : typeName + ", " + assemblyName;
+				return cache.GetOrAdd(stored, _ => Find(assemblyName, typeName, stored));
+			}
+
+			Type Find(string assemblyName, string typeName, string stored)
+			{
+				foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies()) {
+					Type[] types;
+					try {
+						types = assembly.GetTypes();
+					} catch (ReflectionTypeLoadException e) {
+						types = e.Types;
+					}
+					foreach (var t in types)
+						if (t != null && t.GetCustomAttributes<YuzuAlias>(false).Any(a => a.Alias == stored))
+							return t;
+				}
+				return base.BindToType(assemblyName, typeName);
+			}
+		}
+
 		static readonly JsonSerializerSettings settings = new JsonSerializerSettings {
 			ContractResolver = new Resolver(),
+			SerializationBinder = new AliasBinder(),
 			TypeNameHandling = TypeNameHandling.Auto,
 			ObjectCreationHandling = ObjectCreationHandling.Replace,
 			MissingMemberHandling = MissingMemberHandling.Ignore,

@@ -847,6 +847,21 @@ namespace CO.Valmelia.Sdk.Connect
 			__this.CacheToken (p0, p1);
 		}
 
+		[Register ("cacheToken", "(Ljava/lang/String;Ljava/lang/String;)V", "GetCacheToken_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void CacheToken (string p0, string p1)
+		{
+			if (id_cacheToken_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_cacheToken_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "cacheToken", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_cacheToken_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate GetCallSafely_Ljava_lang_String_ZLco_ravesocial_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Lco_ravesocial_sdk_RaveException_Handler ()
 		{
 			if (cb_callSafely_Ljava_lang_String_ZLco_ravesocial_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Lco_ravesocial_sdk_RaveException_ == null)
@@ -869,6 +884,19 @@ namespace CO.Valmelia.Sdk.Connect
 			__this.CallSafely (p0, p1, p2, p3);
 		}
 
+		[Register ("callSafely", "(Ljava/lang/String;ZLco/valmelia/sdk/core/RaveAuthenticationManager$RaveReadinessListener;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_ZLco_ravesocial_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, bool p1, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveReadinessListener p2, global::CO.Valmelia.Sdk.RaveException p3)
+		{
+			if (id_callSafely_Ljava_lang_String_ZLco_ravesocial_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_ZLco_ravesocial_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;ZLco/valmelia/sdk/core/RaveAuthenticationManager$RaveReadinessListener;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_ZLco_ravesocial_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (p1), new JValue (p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate GetCallSafely_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Lco_ravesocial_sdk_RaveException_Handler ()
 		{
 			if (cb_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Lco_ravesocial_sdk_RaveException_ == null)
@@ -883,6 +911,19 @@ namespace CO.Valmelia.Sdk.Connect
 			global::CO.Valmelia.Sdk.IRaveCompletionListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::CO.Valmelia.Sdk.RaveException p2 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.RaveException> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.CallSafely (p0, p1, p2);
+		}
+
+		[Register ("callSafely", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, global::CO.Valmelia.Sdk.IRaveCompletionListener p1, global::CO.Valmelia.Sdk.RaveException p2)
+		{
+			if (id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetCallSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveContactsManager_RaveContactsListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_Handler ()
@@ -905,6 +946,21 @@ namespace CO.Valmelia.Sdk.Connect
 			__this.CallSafely (p0, p1, p2, p3);
 		}
 
+		[Register ("callSafely", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveContactsManager$RaveContactsListener;Ljava/util/List;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveContactsManager_RaveContactsListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, global::CO.Valmelia.Sdk.Core.IRaveContactsManagerRaveContactsListener p1, global::System.Collections.Generic.IList<CO.Valmelia.Sdk.Core.IRaveContact> p2, global::CO.Valmelia.Sdk.RaveException p3)
+		{
+			if (id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveContactsManager_RaveContactsListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveContactsManager_RaveContactsListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveContactsManager$RaveContactsListener;Ljava/util/List;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p2 = global::Android.Runtime.JavaList<CO.Valmelia.Sdk.Core.IRaveContact>.ToLocalJniHandle (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveContactsManager_RaveContactsListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (p1), new JValue (native_p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		static Delegate GetCallSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_Handler ()
 		{
 			if (cb_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_ == null)
@@ -921,6 +977,21 @@ namespace CO.Valmelia.Sdk.Connect
 			global::System.Collections.Generic.IList<CO.Valmelia.Sdk.Core.IRaveUser> p2 = global::Android.Runtime.JavaList<CO.Valmelia.Sdk.Core.IRaveUser>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
 			global::CO.Valmelia.Sdk.RaveException p3 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.RaveException> (native_p3, JniHandleOwnership.DoNotTransfer);
 			__this.CallSafely (p0, p1, p2, p3);
+		}
+
+		[Register ("callSafely", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveUsersManager$RaveUsersListener;Ljava/util/List;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, global::CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveUsersListener p1, global::System.Collections.Generic.IList<CO.Valmelia.Sdk.Core.IRaveUser> p2, global::CO.Valmelia.Sdk.RaveException p3)
+		{
+			if (id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveUsersManager$RaveUsersListener;Ljava/util/List;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p2 = global::Android.Runtime.JavaList<CO.Valmelia.Sdk.Core.IRaveUser>.ToLocalJniHandle (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (p1), new JValue (native_p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static Delegate GetCheckReadiness_Lco_ravesocial_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Handler ()
@@ -951,6 +1022,23 @@ namespace CO.Valmelia.Sdk.Connect
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.CheckSDKVersion (p0, p1, p2);
+		}
+
+		[Register ("checkSDKVersion", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetCheckSDKVersion_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void CheckSDKVersion (string p0, string p1, string p2)
+		{
+			if (id_checkSDKVersion_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_checkSDKVersion_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "checkSDKVersion", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_checkSDKVersion_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static Delegate GetFetchExternalContacts_Lco_ravesocial_sdk_core_RaveContactsManager_RaveContactsListener_Handler ()
@@ -986,6 +1074,19 @@ namespace CO.Valmelia.Sdk.Connect
 			return __ret;
 		}
 
+		[Register ("getCachedToken", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetCachedToken_Ljava_lang_String_Handler")]
+		public virtual unsafe string GetCachedToken (string p0)
+		{
+			if (id_getCachedToken_Ljava_lang_String_ == IntPtr.Zero)
+				id_getCachedToken_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getCachedToken", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getCachedToken_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate GetGetConnectedId_Lco_ravesocial_sdk_core_RaveUser_Handler ()
 		{
 			if (cb_getConnectedId_Lco_ravesocial_sdk_core_RaveUser_ == null)
@@ -999,6 +1100,14 @@ namespace CO.Valmelia.Sdk.Connect
 			global::CO.Valmelia.Sdk.Core.IRaveUser p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveUser> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.NewString (__this.GetConnectedId (p0));
 			return __ret;
+		}
+
+		[Register ("getConnectedId", "(Lco/valmelia/sdk/core/RaveUser;)Ljava/lang/String;", "GetGetConnectedId_Lco_ravesocial_sdk_core_RaveUser_Handler")]
+		public virtual unsafe string GetConnectedId (global::CO.Valmelia.Sdk.Core.IRaveUser p0)
+		{
+			if (id_getConnectedId_Lco_ravesocial_sdk_core_RaveUser_ == IntPtr.Zero)
+				id_getConnectedId_Lco_ravesocial_sdk_core_RaveUser_ = JNIEnv.GetMethodID (class_ref, "getConnectedId", "(Lco/valmelia/sdk/core/RaveUser;)Ljava/lang/String;");
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getConnectedId_Lco_ravesocial_sdk_core_RaveUser_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetGetCurrentToken_Lco_ravesocial_sdk_connect_RaveConnectPlugin_RaveTokenType_Handler ()
@@ -1090,6 +1199,19 @@ namespace CO.Valmelia.Sdk.Connect
 			global::CO.Valmelia.Sdk.Connect.RaveConnectPluginBase __this = global::Java.Lang.Object.GetObject<CO.Valmelia.Sdk.Connect.RaveConnectPluginBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.MigrateV2TokenStorage (p0);
+		}
+
+		[Register ("migrateV2TokenStorage", "(Ljava/lang/String;)V", "GetMigrateV2TokenStorage_Ljava_lang_String_Handler")]
+		public virtual unsafe void MigrateV2TokenStorage (string p0)
+		{
+			if (id_migrateV2TokenStorage_Ljava_lang_String_ == IntPtr.Zero)
+				id_migrateV2TokenStorage_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "migrateV2TokenStorage", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_migrateV2TokenStorage_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetMirrorSubmitScore_Ljava_lang_String_FLco_ravesocial_sdk_RaveCompletionListener_Handler ()
@@ -1433,6 +1555,19 @@ namespace CO.Valmelia.Sdk.Connect
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.VersionToInt (p0);
 			return __ret;
+		}
+
+		[Register ("versionToInt", "(Ljava/lang/String;)I", "GetVersionToInt_Ljava_lang_String_Handler")]
+		public virtual unsafe int VersionToInt (string p0)
+		{
+			if (id_versionToInt_Ljava_lang_String_ == IntPtr.Zero)
+				id_versionToInt_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "versionToInt", "(Ljava/lang/String;)I");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return JNIEnv.CallIntMethod (Handle, id_versionToInt_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static Delegate GetGetDisplayNameHandler ()

@@ -184,6 +184,19 @@ namespace CO.Valmelia.Sdk.Core
 		}
 #pragma warning restore 0169
 
+		[Register ("callSafely", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, global::CO.Valmelia.Sdk.IRaveCompletionListener p1, global::CO.Valmelia.Sdk.RaveException p2)
+		{
+			if (id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Lco_ravesocial_sdk_RaveException_;
 
 		static Delegate cb_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_;
@@ -202,12 +215,27 @@ namespace CO.Valmelia.Sdk.Core
 		{
 			global::CO.Valmelia.Sdk.Core.RaveCoreManager __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.RaveCoreManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Core.RaveUsersManager.IRaveUsersListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.RaveUsersManager.IRaveUsersListener> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IList<RaveUser> p2 = global::Android.Runtime.JavaList<RaveUser>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveUsersListener p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveUsersListener> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<IRaveUser> p2 = global::Android.Runtime.JavaList<IRaveUser>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
 			global::CO.Valmelia.Sdk.RaveException p3 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.RaveException> (native_p3, JniHandleOwnership.DoNotTransfer);
 			__this.CallSafely (p0, p1, p2, p3);
 		}
 #pragma warning restore 0169
+
+		[Register ("callSafely", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveUsersManager$RaveUsersListener;Ljava/util/List;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, global::CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveUsersListener p1, global::System.Collections.Generic.IList<IRaveUser> p2, global::CO.Valmelia.Sdk.RaveException p3)
+		{
+			if (id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveUsersManager$RaveUsersListener;Ljava/util/List;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p2 = global::Android.Runtime.JavaList<IRaveUser>.ToLocalJniHandle (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (p1), new JValue (native_p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		static IntPtr id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_;
 
@@ -228,12 +256,27 @@ namespace CO.Valmelia.Sdk.Core
 		{
 			global::CO.Valmelia.Sdk.Core.RaveCoreManager __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.RaveCoreManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IList<RaveSharingManager.RaveShareRequest> p1 = global::Android.Runtime.JavaList<RaveSharingManager.RaveShareRequest>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Core.RaveSharingManager.IRaveShareRequestsListener p2 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.RaveSharingManager.IRaveShareRequestsListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<RaveSharingManagerRaveShareRequest> p1 = global::Android.Runtime.JavaList<RaveSharingManagerRaveShareRequest>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.Core.IRaveSharingManagerRaveShareRequestsListener p2 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveSharingManagerRaveShareRequestsListener> (native_p2, JniHandleOwnership.DoNotTransfer);
 			global::CO.Valmelia.Sdk.RaveException p3 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.RaveException> (native_p3, JniHandleOwnership.DoNotTransfer);
 			__this.CallSafely (p0, p1, p2, p3);
 		}
 #pragma warning restore 0169
+
+		[Register ("callSafely", "(Ljava/lang/String;Ljava/util/List;Lco/ravesocial/sdk/core/RaveSharingManager$RaveShareRequestsListener;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveSharingManager_RaveShareRequestsListener_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, global::System.Collections.Generic.IList<RaveSharingManagerRaveShareRequest> p1, global::CO.Valmelia.Sdk.Core.IRaveSharingManagerRaveShareRequestsListener p2, global::CO.Valmelia.Sdk.RaveException p3)
+		{
+			if (id_callSafely_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveSharingManager_RaveShareRequestsListener_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveSharingManager_RaveShareRequestsListener_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;Ljava/util/List;Lco/ravesocial/sdk/core/RaveSharingManager$RaveShareRequestsListener;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<RaveSharingManagerRaveShareRequest>.ToLocalJniHandle (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveSharingManager_RaveShareRequestsListener_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (native_p1), new JValue (p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static IntPtr id_callSafely_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveSharingManager_RaveShareRequestsListener_Lco_ravesocial_sdk_RaveException_;
 
@@ -265,6 +308,21 @@ namespace CO.Valmelia.Sdk.Core
 			__this.SendSimpleJSONRequest (p0, p1, p2, p3, p4);
 		}
 #pragma warning restore 0169
+
+		[Register ("sendSimpleJSONRequest", "(ILjava/lang/String;Lorg/json/JSONObject;Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetSendSimpleJSONRequest_ILjava_lang_String_Lorg_json_JSONObject_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void SendSimpleJSONRequest (int p0, string p1, global::Org.Json.JSONObject p2, string p3, global::CO.Valmelia.Sdk.IRaveCompletionListener p4)
+		{
+			if (id_sendSimpleJSONRequest_ILjava_lang_String_Lorg_json_JSONObject_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_sendSimpleJSONRequest_ILjava_lang_String_Lorg_json_JSONObject_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "sendSimpleJSONRequest", "(ILjava/lang/String;Lorg/json/JSONObject;Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_sendSimpleJSONRequest_ILjava_lang_String_Lorg_json_JSONObject_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (native_p1), new JValue (p2), new JValue (native_p3), new JValue (p4));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
 
 		static IntPtr id_sendSimpleJSONRequest_ILjava_lang_String_Lorg_json_JSONObject_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_;
 

@@ -119,6 +119,14 @@ namespace CO.Valmelia.Sdk.Internal {
 			return __ret;
 		}
 
+		[Register ("checkIfUnzippedSkinExists", "(Landroid/content/Context;Lco/valmelia/sdk/internal/RaveApplicationConfiguration$ConfigBundle;)Z", "GetCheckIfUnzippedSkinExists_Landroid_content_Context_Lco_ravesocial_sdk_internal_RaveApplicationConfiguration_ConfigBundle_Handler")]
+		public virtual unsafe bool CheckIfUnzippedSkinExists (global::Android.Content.Context p0, global::CO.Valmelia.Sdk.Internal.RaveApplicationConfiguration.ConfigBundle p1)
+		{
+			if (id_checkIfUnzippedSkinExists_Landroid_content_Context_Lco_ravesocial_sdk_internal_RaveApplicationConfiguration_ConfigBundle_ == IntPtr.Zero)
+				id_checkIfUnzippedSkinExists_Landroid_content_Context_Lco_ravesocial_sdk_internal_RaveApplicationConfiguration_ConfigBundle_ = JNIEnv.GetMethodID (class_ref, "checkIfUnzippedSkinExists", "(Landroid/content/Context;Lco/valmelia/sdk/internal/RaveApplicationConfiguration$ConfigBundle;)Z");
+			return JNIEnv.CallBooleanMethod (Handle, id_checkIfUnzippedSkinExists_Landroid_content_Context_Lco_ravesocial_sdk_internal_RaveApplicationConfiguration_ConfigBundle_, new JValue (p0), new JValue (p1));
+		}
+
 		static IntPtr id_checkIfUnzippedSkinExists_Landroid_content_Context_Lco_ravesocial_sdk_internal_RaveApplicationConfiguration_ConfigBundle_;
 
 		static Delegate cb_fetchConfigBundleMetadata_Lco_ravesocial_sdk_RaveCompletionListener_;
@@ -138,6 +146,14 @@ namespace CO.Valmelia.Sdk.Internal {
 			global::CO.Valmelia.Sdk.Internal.RaveConfigManager __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.RaveConfigManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::CO.Valmelia.Sdk.IRaveCompletionListener p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.IRaveCompletionListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.FetchConfigBundleMetadata (p0);
+		}
+
+		[Register ("fetchConfigBundleMetadata", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetFetchConfigBundleMetadata_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void FetchConfigBundleMetadata (global::CO.Valmelia.Sdk.IRaveCompletionListener p0)
+		{
+			if (id_fetchConfigBundleMetadata_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_fetchConfigBundleMetadata_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "fetchConfigBundleMetadata", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_fetchConfigBundleMetadata_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
 		}
 
 		static IntPtr id_fetchConfigBundleMetadata_Lco_ravesocial_sdk_RaveCompletionListener_;
@@ -160,6 +176,14 @@ namespace CO.Valmelia.Sdk.Internal {
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::CO.Valmelia.Sdk.Internal.RaveApplicationConfiguration.ConfigBundle p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.RaveApplicationConfiguration.ConfigBundle> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.StartSkinDownloading (p0, p1);
+		}
+
+		[Register ("startSkinDownloading", "(Landroid/content/Context;Lco/valmelia/sdk/internal/RaveApplicationConfiguration$ConfigBundle;)V", "GetStartSkinDownloading_Landroid_content_Context_Lco_ravesocial_sdk_internal_RaveApplicationConfiguration_ConfigBundle_Handler")]
+		public virtual unsafe void StartSkinDownloading (global::Android.Content.Context p0, global::CO.Valmelia.Sdk.Internal.RaveApplicationConfiguration.ConfigBundle p1)
+		{
+			if (id_startSkinDownloading_Landroid_content_Context_Lco_ravesocial_sdk_internal_RaveApplicationConfiguration_ConfigBundle_ == IntPtr.Zero)
+				id_startSkinDownloading_Landroid_content_Context_Lco_ravesocial_sdk_internal_RaveApplicationConfiguration_ConfigBundle_ = JNIEnv.GetMethodID (class_ref, "startSkinDownloading", "(Landroid/content/Context;Lco/valmelia/sdk/internal/RaveApplicationConfiguration$ConfigBundle;)V");
+			JNIEnv.CallVoidMethod (Handle, id_startSkinDownloading_Landroid_content_Context_Lco_ravesocial_sdk_internal_RaveApplicationConfiguration_ConfigBundle_, new JValue (p0), new JValue (p1));
 		}
 
 		static IntPtr id_startSkinDownloading_Landroid_content_Context_Lco_ravesocial_sdk_internal_RaveApplicationConfiguration_ConfigBundle_;

@@ -429,6 +429,21 @@ namespace CO.Valmelia.Sdk.Internal {
 			__this.Save (p0, p1, p2);
 		}
 
+		[Register ("save", "(Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/core/RaveUser$RaveUserState;)V", "GetSave_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUser_RaveUserState_Handler")]
+		public virtual unsafe void Save (string p0, string p1, global::CO.Valmelia.Sdk.Core.RaveUserRaveUserState p2)
+		{
+			if (id_save_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUser_RaveUserState_ == IntPtr.Zero)
+				id_save_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUser_RaveUserState_ = JNIEnv.GetMethodID (class_ref, "save", "(Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/core/RaveUser$RaveUserState;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_save_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUser_RaveUserState_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_setContext_Landroid_content_Context_;
 		static Delegate GetSetContext_Landroid_content_Context_Handler ()
 		{
@@ -446,6 +461,14 @@ namespace CO.Valmelia.Sdk.Internal {
 			global::CO.Valmelia.Sdk.Internal.RaveCrossAppLoginManager __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.RaveCrossAppLoginManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetContext (p0);
+		}
+
+		[Register ("setContext", "(Landroid/content/Context;)V", "GetSetContext_Landroid_content_Context_Handler")]
+		public virtual unsafe void SetContext (global::Android.Content.Context p0)
+		{
+			if (id_setContext_Landroid_content_Context_ == IntPtr.Zero)
+				id_setContext_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "setContext", "(Landroid/content/Context;)V");
+			JNIEnv.CallVoidMethod (Handle, id_setContext_Landroid_content_Context_, new JValue (p0));
 		}
 
 		static Delegate cb_update_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUser_RaveUserState_Z;
@@ -467,6 +490,19 @@ namespace CO.Valmelia.Sdk.Internal {
 			global::CO.Valmelia.Sdk.Core.RaveUserRaveUserState p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.RaveUserRaveUserState> (native_p1, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Update (p0, p1, p2));
 			return __ret;
+		}
+
+		[Register ("update", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveUser$RaveUserState;Z)Ljava/lang/Object;", "GetUpdate_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUser_RaveUserState_ZHandler")]
+		public virtual unsafe global::Java.Lang.Object Update (string p0, global::CO.Valmelia.Sdk.Core.RaveUserRaveUserState p1, bool p2)
+		{
+			if (id_update_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUser_RaveUserState_Z == IntPtr.Zero)
+				id_update_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUser_RaveUserState_Z = JNIEnv.GetMethodID (class_ref, "update", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveUser$RaveUserState;Z)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_update_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUser_RaveUserState_Z, new JValue (native_p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 
 		static IntPtr id_save_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUser_RaveUserState_;

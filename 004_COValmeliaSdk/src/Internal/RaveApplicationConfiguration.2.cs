@@ -144,6 +144,17 @@ namespace CO.Valmelia.Sdk.Internal
 					} finally {
 					}
 				}
+				[Register ("setAppMaxVersion", "(Ljava/lang/String;)V", "GetSetAppMaxVersion_Ljava_lang_String_Handler")]
+				set {
+					if (id_setAppMaxVersion_Ljava_lang_String_ == IntPtr.Zero)
+						id_setAppMaxVersion_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAppMaxVersion", "(Ljava/lang/String;)V");
+						IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						JNIEnv.CallVoidMethod (Handle, id_setAppMaxVersion_Ljava_lang_String_, new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='co.valmelia.sdk.internal']/class[@name='RaveApplicationConfiguration.ConfigBundle']/method[@name='getAppMinVersion' and count(parameter)=0]"
@@ -206,6 +217,17 @@ namespace CO.Valmelia.Sdk.Internal
 					} finally {
 					}
 				}
+				[Register ("setAppMinVersion", "(Ljava/lang/String;)V", "GetSetAppMinVersion_Ljava_lang_String_Handler")]
+				set {
+					if (id_setAppMinVersion_Ljava_lang_String_ == IntPtr.Zero)
+						id_setAppMinVersion_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setAppMinVersion", "(Ljava/lang/String;)V");
+						IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						JNIEnv.CallVoidMethod (Handle, id_setAppMinVersion_Ljava_lang_String_, new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='co.valmelia.sdk.internal']/class[@name='RaveApplicationConfiguration.ConfigBundle']/method[@name='getMd5' and count(parameter)=0]"
@@ -263,6 +285,17 @@ namespace CO.Valmelia.Sdk.Internal
 						else
 							return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMd5", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 					} finally {
+					}
+				}
+				[Register ("setMd5", "(Ljava/lang/String;)V", "GetSetMd5_Ljava_lang_String_Handler")]
+				set {
+					if (id_setMd5_Ljava_lang_String_ == IntPtr.Zero)
+						id_setMd5_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMd5", "(Ljava/lang/String;)V");
+						IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						JNIEnv.CallVoidMethod (Handle, id_setMd5_Ljava_lang_String_, new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
 					}
 				}
 			}
@@ -323,6 +356,17 @@ namespace CO.Valmelia.Sdk.Internal
 					} finally {
 					}
 				}
+				[Register ("setName", "(Ljava/lang/String;)V", "GetSetName_Ljava_lang_String_Handler")]
+				set {
+					if (id_setName_Ljava_lang_String_ == IntPtr.Zero)
+						id_setName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setName", "(Ljava/lang/String;)V");
+						IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						JNIEnv.CallVoidMethod (Handle, id_setName_Ljava_lang_String_, new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='co.valmelia.sdk.internal']/class[@name='RaveApplicationConfiguration.ConfigBundle']/method[@name='getSize' and count(parameter)=0]"
@@ -380,6 +424,17 @@ namespace CO.Valmelia.Sdk.Internal
 						else
 							return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSize", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 					} finally {
+					}
+				}
+				[Register ("setSize", "(Ljava/lang/String;)V", "GetSetSize_Ljava_lang_String_Handler")]
+				set {
+					if (id_setSize_Ljava_lang_String_ == IntPtr.Zero)
+						id_setSize_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSize", "(Ljava/lang/String;)V");
+						IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						JNIEnv.CallVoidMethod (Handle, id_setSize_Ljava_lang_String_, new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
 					}
 				}
 			}
@@ -445,6 +500,17 @@ namespace CO.Valmelia.Sdk.Internal
 					} finally {
 					}
 				}
+				[Register ("setUplodadAt", "(Ljava/lang/String;)V", "GetSetUplodadAt_Ljava_lang_String_Handler")]
+				set {
+					if (id_setUplodadAt_Ljava_lang_String_ == IntPtr.Zero)
+						id_setUplodadAt_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUplodadAt", "(Ljava/lang/String;)V");
+						IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						JNIEnv.CallVoidMethod (Handle, id_setUplodadAt_Ljava_lang_String_, new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='co.valmelia.sdk.internal']/class[@name='RaveApplicationConfiguration.ConfigBundle']/method[@name='getUrl' and count(parameter)=0]"
@@ -501,6 +567,17 @@ namespace CO.Valmelia.Sdk.Internal
 						else
 							return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUrl", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 					} finally {
+					}
+				}
+				[Register ("setUrl", "(Ljava/lang/String;)V", "GetSetUrl_Ljava_lang_String_Handler")]
+				set {
+					if (id_setUrl_Ljava_lang_String_ == IntPtr.Zero)
+						id_setUrl_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUrl", "(Ljava/lang/String;)V");
+						IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						JNIEnv.CallVoidMethod (Handle, id_setUrl_Ljava_lang_String_, new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
 					}
 				}
 			}
@@ -561,6 +638,17 @@ namespace CO.Valmelia.Sdk.Internal
 					} finally {
 					}
 				}
+				[Register ("setUuid", "(Ljava/lang/String;)V", "GetSetUuid_Ljava_lang_String_Handler")]
+				set {
+					if (id_setUuid_Ljava_lang_String_ == IntPtr.Zero)
+						id_setUuid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUuid", "(Ljava/lang/String;)V");
+						IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						JNIEnv.CallVoidMethod (Handle, id_setUuid_Ljava_lang_String_, new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
+					}
+				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='co.valmelia.sdk.internal']/class[@name='RaveApplicationConfiguration.ConfigBundle']/method[@name='getVersion' and count(parameter)=0]"
@@ -617,6 +705,17 @@ namespace CO.Valmelia.Sdk.Internal
 						else
 							return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getVersion", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 					} finally {
+					}
+				}
+				[Register ("setVersion", "(Ljava/lang/String;)V", "GetSetVersion_Ljava_lang_String_Handler")]
+				set {
+					if (id_setVersion_Ljava_lang_String_ == IntPtr.Zero)
+						id_setVersion_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setVersion", "(Ljava/lang/String;)V");
+						IntPtr native_value = JNIEnv.NewString (value);
+					try {
+						JNIEnv.CallVoidMethod (Handle, id_setVersion_Ljava_lang_String_, new JValue (native_value));
+					} finally {
+						JNIEnv.DeleteLocalRef (native_value);
 					}
 				}
 			}

@@ -127,6 +127,12 @@ namespace CO.Valmelia.Sdk.Internal
 					} finally {
 					}
 				}
+				[Register ("setEnabled", "(Z)V", "GetSetEnabled_ZHandler")]
+				set {
+					if (id_setEnabled_Z == IntPtr.Zero)
+						id_setEnabled_Z = JNIEnv.GetMethodID (class_ref, "setEnabled", "(Z)V");
+					JNIEnv.CallVoidMethod (Handle, id_setEnabled_Z, new JValue (value));
+				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='co.valmelia.sdk.internal']/class[@name='RaveApplicationConfiguration.Control']/method[@name='getSuspendChecks' and count(parameter)=0]"
@@ -190,6 +196,12 @@ namespace CO.Valmelia.Sdk.Internal
 							return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSuspendChecks", "()J"));
 					} finally {
 					}
+				}
+				[Register ("setSuspendChecks", "(J)V", "GetSetSuspendChecks_JHandler")]
+				set {
+					if (id_setSuspendChecks_J == IntPtr.Zero)
+						id_setSuspendChecks_J = JNIEnv.GetMethodID (class_ref, "setSuspendChecks", "(J)V");
+					JNIEnv.CallVoidMethod (Handle, id_setSuspendChecks_J, new JValue (value));
 				}
 			}
 

@@ -136,6 +136,14 @@ namespace CO.Valmelia.Sdk.Internal
 			global::CO.Valmelia.Sdk.Internal.RaveApplicationConfiguration.ConfigBundle p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.RaveApplicationConfiguration.ConfigBundle> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetConfigBundle (p0);
 		}
+
+		[Register ("setConfigBundle", "(Lco/valmelia/sdk/internal/RaveApplicationConfiguration$ConfigBundle;)V", "GetSetConfigBundle_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_ConfigBundle_Handler")]
+		public virtual unsafe void SetConfigBundle (global::CO.Valmelia.Sdk.Internal.RaveApplicationConfiguration.ConfigBundle p0)
+		{
+			if (id_setConfigBundle_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_ConfigBundle_ == IntPtr.Zero)
+				id_setConfigBundle_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_ConfigBundle_ = JNIEnv.GetMethodID (class_ref, "setConfigBundle", "(Lco/valmelia/sdk/internal/RaveApplicationConfiguration$ConfigBundle;)V");
+			JNIEnv.CallVoidMethod (Handle, id_setConfigBundle_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_ConfigBundle_, new JValue (p0));
+		}
 #pragma warning disable 0169
 		static Delegate GetSetConfigBundle_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_ConfigBundle_Handler ()
 		{
@@ -157,6 +165,14 @@ namespace CO.Valmelia.Sdk.Internal
 			global::CO.Valmelia.Sdk.Internal.RaveApplicationConfiguration __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.RaveApplicationConfiguration> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::CO.Valmelia.Sdk.Internal.RaveApplicationConfiguration.Control p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.RaveApplicationConfiguration.Control> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetControl (p0);
+		}
+
+		[Register ("setControl", "(Lco/valmelia/sdk/internal/RaveApplicationConfiguration$Control;)V", "GetSetControl_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_Control_Handler")]
+		public virtual unsafe void SetControl (global::CO.Valmelia.Sdk.Internal.RaveApplicationConfiguration.Control p0)
+		{
+			if (id_setControl_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_Control_ == IntPtr.Zero)
+				id_setControl_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_Control_ = JNIEnv.GetMethodID (class_ref, "setControl", "(Lco/valmelia/sdk/internal/RaveApplicationConfiguration$Control;)V");
+			JNIEnv.CallVoidMethod (Handle, id_setControl_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_Control_, new JValue (p0));
 		}
 #pragma warning disable 0169
 		static Delegate GetSetControl_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_Control_Handler ()

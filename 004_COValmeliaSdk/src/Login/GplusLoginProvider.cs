@@ -327,6 +327,14 @@ namespace CO.Valmelia.Sdk.Login {
 		}
 #pragma warning restore 0169
 
+		[Register ("attemptAutoLogin", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetAttemptAutoLogin_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void AttemptAutoLogin (global::CO.Valmelia.Sdk.IRaveCompletionListener p0)
+		{
+			if (id_attemptAutoLogin_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_attemptAutoLogin_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "attemptAutoLogin", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_attemptAutoLogin_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
 		static IntPtr id_attemptAutoLogin_Lco_valmelia_sdk_RaveCompletionListener_;
 
 		static Delegate cb_cacheToken_Ljava_lang_String_;
@@ -347,6 +355,19 @@ namespace CO.Valmelia.Sdk.Login {
 			__this.CacheToken (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("cacheToken", "(Ljava/lang/String;)V", "GetCacheToken_Ljava_lang_String_Handler")]
+		public virtual unsafe void CacheToken (string p0)
+		{
+			if (id_cacheToken_Ljava_lang_String_ == IntPtr.Zero)
+				id_cacheToken_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "cacheToken", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_cacheToken_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static IntPtr id_cacheToken_Ljava_lang_String_;
 
@@ -408,6 +429,14 @@ namespace CO.Valmelia.Sdk.Login {
 		}
 #pragma warning restore 0169
 
+		[Register ("doConnect", "(Z)V", "GetDoConnect_ZHandler")]
+		public virtual unsafe void DoConnect (bool p0)
+		{
+			if (id_doConnect_Z == IntPtr.Zero)
+				id_doConnect_Z = JNIEnv.GetMethodID (class_ref, "doConnect", "(Z)V");
+			JNIEnv.CallVoidMethod (Handle, id_doConnect_Z, new JValue (p0));
+		}
+
 		static IntPtr id_doConnect_Z;
 
 		static Delegate cb_doDisconnectFromExistingRaveAccount_Lco_valmelia_sdk_RaveCompletionListener_;
@@ -426,6 +455,14 @@ namespace CO.Valmelia.Sdk.Login {
 			__this.DoDisconnectFromExistingRaveAccount (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("doDisconnectFromExistingRaveAccount", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetDoDisconnectFromExistingRaveAccount_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void DoDisconnectFromExistingRaveAccount (global::CO.Valmelia.Sdk.IRaveCompletionListener p0)
+		{
+			if (id_doDisconnectFromExistingRaveAccount_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_doDisconnectFromExistingRaveAccount_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "doDisconnectFromExistingRaveAccount", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_doDisconnectFromExistingRaveAccount_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (p0));
+		}
 
 		static IntPtr id_doDisconnectFromExistingRaveAccount_Lco_valmelia_sdk_RaveCompletionListener_;
 
@@ -448,6 +485,14 @@ namespace CO.Valmelia.Sdk.Login {
 		}
 #pragma warning restore 0169
 
+		[Register ("doLogin", "(Lco/valmelia/sdk/login/LoginProvider$PostLoginAction;)V", "GetDoLogin_Lco_valmelia_sdk_login_LoginProvider_PostLoginAction_Handler")]
+		public virtual unsafe void DoLogin (global::CO.Valmelia.Sdk.Login.LoginProvider.PostLoginAction p0)
+		{
+			if (id_doLogin_Lco_valmelia_sdk_login_LoginProvider_PostLoginAction_ == IntPtr.Zero)
+				id_doLogin_Lco_valmelia_sdk_login_LoginProvider_PostLoginAction_ = JNIEnv.GetMethodID (class_ref, "doLogin", "(Lco/valmelia/sdk/login/LoginProvider$PostLoginAction;)V");
+			JNIEnv.CallVoidMethod (Handle, id_doLogin_Lco_valmelia_sdk_login_LoginProvider_PostLoginAction_, new JValue (p0));
+		}
+
 		static IntPtr id_doLogin_Lco_valmelia_sdk_login_LoginProvider_PostLoginAction_;
 
 		static Delegate cb_initSession_Landroid_os_Bundle_;
@@ -468,6 +513,14 @@ namespace CO.Valmelia.Sdk.Login {
 			__this.InitSession (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("initSession", "(Landroid/os/Bundle;)V", "GetInitSession_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void InitSession (global::Android.OS.Bundle p0)
+		{
+			if (id_initSession_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_initSession_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "initSession", "(Landroid/os/Bundle;)V");
+			JNIEnv.CallVoidMethod (Handle, id_initSession_Landroid_os_Bundle_, new JValue (p0));
+		}
 
 		static IntPtr id_initSession_Landroid_os_Bundle_;
 
@@ -493,6 +546,14 @@ namespace CO.Valmelia.Sdk.Login {
 		}
 #pragma warning restore 0169
 
+		[Register ("onActivityResult", "(IILandroid/content/Intent;)Z", "GetOnActivityResult_IILandroid_content_Intent_Handler")]
+		public virtual unsafe bool OnActivityResult (int p0, int p1, global::Android.Content.Intent p2)
+		{
+			if (id_onActivityResult_IILandroid_content_Intent_ == IntPtr.Zero)
+				id_onActivityResult_IILandroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onActivityResult", "(IILandroid/content/Intent;)Z");
+			return JNIEnv.CallBooleanMethod (Handle, id_onActivityResult_IILandroid_content_Intent_, new JValue (p0), new JValue (p1), new JValue (p2));
+		}
+
 		static IntPtr id_onActivityResult_IILandroid_content_Intent_;
 
 		static Delegate cb_onConnected_Landroid_os_Bundle_;
@@ -511,6 +572,14 @@ namespace CO.Valmelia.Sdk.Login {
 			__this.OnConnected (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("onConnected", "(Landroid/os/Bundle;)V", "GetOnConnected_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void OnConnected (global::Android.OS.Bundle p0)
+		{
+			if (id_onConnected_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onConnected_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onConnected", "(Landroid/os/Bundle;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onConnected_Landroid_os_Bundle_, new JValue (p0));
+		}
 
 		static IntPtr id_onConnected_Landroid_os_Bundle_;
 
@@ -532,6 +601,14 @@ namespace CO.Valmelia.Sdk.Login {
 			__this.OnConnectionSuspended (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("onConnectionSuspended", "(I)V", "GetOnConnectionSuspended_IHandler")]
+		public virtual unsafe void OnConnectionSuspended (int p0)
+		{
+			if (id_onConnectionSuspended_I == IntPtr.Zero)
+				id_onConnectionSuspended_I = JNIEnv.GetMethodID (class_ref, "onConnectionSuspended", "(I)V");
+			JNIEnv.CallVoidMethod (Handle, id_onConnectionSuspended_I, new JValue (p0));
+		}
 
 		static IntPtr id_onConnectionSuspended_I;
 
@@ -595,6 +672,14 @@ namespace CO.Valmelia.Sdk.Login {
 		}
 #pragma warning restore 0169
 
+		[Register ("onSaveInstanceState", "(Landroid/os/Bundle;)V", "GetOnSaveInstanceState_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void OnSaveInstanceState (global::Android.OS.Bundle p0)
+		{
+			if (id_onSaveInstanceState_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onSaveInstanceState_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onSaveInstanceState", "(Landroid/os/Bundle;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onSaveInstanceState_Landroid_os_Bundle_, new JValue (p0));
+		}
+
 		static IntPtr id_onSaveInstanceState_Landroid_os_Bundle_;
 
 		static Delegate cb_onStart_Landroid_app_Activity_;
@@ -615,6 +700,14 @@ namespace CO.Valmelia.Sdk.Login {
 			__this.OnStart (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("onStart", "(Landroid/app/Activity;)V", "GetOnStart_Landroid_app_Activity_Handler")]
+		public virtual unsafe void OnStart (global::Android.App.Activity p0)
+		{
+			if (id_onStart_Landroid_app_Activity_ == IntPtr.Zero)
+				id_onStart_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "onStart", "(Landroid/app/Activity;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onStart_Landroid_app_Activity_, new JValue (p0));
+		}
 
 		static IntPtr id_onStart_Landroid_app_Activity_;
 
@@ -734,6 +827,14 @@ namespace CO.Valmelia.Sdk.Login {
 			__this.StartReadinessCheck (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("startReadinessCheck", "(Lco/valmelia/sdk/login/LoginProvider$RaveReadinessListener;)V", "GetStartReadinessCheck_Lco_valmelia_sdk_login_LoginProvider_RaveReadinessListener_Handler")]
+		public virtual unsafe void StartReadinessCheck (global::CO.Valmelia.Sdk.Login.LoginProvider.IRaveReadinessListener p0)
+		{
+			if (id_startReadinessCheck_Lco_valmelia_sdk_login_LoginProvider_RaveReadinessListener_ == IntPtr.Zero)
+				id_startReadinessCheck_Lco_valmelia_sdk_login_LoginProvider_RaveReadinessListener_ = JNIEnv.GetMethodID (class_ref, "startReadinessCheck", "(Lco/valmelia/sdk/login/LoginProvider$RaveReadinessListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_startReadinessCheck_Lco_valmelia_sdk_login_LoginProvider_RaveReadinessListener_, new JValue (p0));
+		}
 
 		static IntPtr id_startReadinessCheck_Lco_valmelia_sdk_login_LoginProvider_RaveReadinessListener_;
 

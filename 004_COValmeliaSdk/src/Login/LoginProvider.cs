@@ -119,7 +119,31 @@ namespace CO.Valmelia.Sdk.Login {
 
 			internal TokenType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		}
+		/// <summary>
+		/// Binding of the Java type naming what a provider does once its login finishes; values are
+		/// only passed on.
+		/// </summary>
+		[global::Android.Runtime.Register ("co/valmelia/sdk/login/LoginProvider$PostLoginAction", DoNotGenerateAcw=true)]
+		public sealed partial class PostLoginAction : global::Java.Lang.Enum {
+
+			internal PostLoginAction (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		}
+
+		/// <summary>
+		/// Java's LoginProvider.RaveReadinessListener, handed to StartReadinessCheck; it is only
+		/// passed on here.
+		/// </summary>
+		[global::Android.Runtime.Register ("co/valmelia/sdk/login/LoginProvider$RaveReadinessListener", "", "CO.Valmelia.Sdk.Login.LoginProvider/IRaveReadinessListenerInvoker")]
+		public interface IRaveReadinessListener : IJavaObject, IDisposable {
+		}
+
+		[global::Android.Runtime.Register ("co/valmelia/sdk/login/LoginProvider$RaveReadinessListener", DoNotGenerateAcw=true)]
+		internal partial class IRaveReadinessListenerInvoker : global::Java.Lang.Object, IRaveReadinessListener {
+
+			public IRaveReadinessListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		}
 	}
+
 
 	[global::Android.Runtime.Register ("co/valmelia/sdk/login/LoginProvider", DoNotGenerateAcw=true)]
 	internal partial class LoginProviderInvoker : LoginProvider {

@@ -114,7 +114,7 @@ namespace CO.Valmelia.Sdk.UI {
 		public unsafe void OnUpdateApplicationConfig (global::CO.Valmelia.Sdk.Internal.RaveApplicationConfiguration p0)
 		{
 			if (id_onUpdateApplicationConfig_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_ == IntPtr.Zero)
-				id_onUpdateApplicationConfig_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_ = JNIEnv.GetMethodID (class_ref, "onUpdateApplicationConfig", "(Lco/valmelia/sdk/internal/global::CO.Valmelia.Sdk.Internal.RaveApplicationConfiguration;)V");
+				id_onUpdateApplicationConfig_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_ = JNIEnv.GetMethodID (class_ref, "onUpdateApplicationConfig", "(Lco/valmelia/sdk/internal/RaveApplicationConfiguration;)V");
 			JNIEnv.CallVoidMethod (Handle, id_onUpdateApplicationConfig_Lco_valmelia_sdk_internal_RaveApplicationConfiguration_, new JValue (p0));
 		}
 

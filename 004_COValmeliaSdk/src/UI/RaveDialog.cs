@@ -85,6 +85,19 @@ namespace CO.Valmelia.Sdk.UI
             __this.AddOnTapListener(p0, p1);
         }
 
+        [Register ("addOnTapListener", "(Ljava/lang/String;Ljava/lang/Object;)V", "GetAddOnTapListener_Ljava_lang_String_Landroid_view_View_OnClickListener_Handler")]
+        public virtual unsafe void AddOnTapListener (string p0, Android.Views.View.IOnClickListener p1)
+        {
+            if (id_addOnTapListener_Ljava_lang_String_Landroid_view_View_OnClickListener_ == IntPtr.Zero)
+                id_addOnTapListener_Ljava_lang_String_Landroid_view_View_OnClickListener_ = JNIEnv.GetMethodID (class_ref, "addOnTapListener", "(Ljava/lang/String;Ljava/lang/Object;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_addOnTapListener_Ljava_lang_String_Landroid_view_View_OnClickListener_, new JValue (native_p0), new JValue (p1));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate GetApplyCSS_Ljava_lang_String_Landroid_view_ViewGroup_Handler()
         {
             if (cb_applyCSS_Ljava_lang_String_Landroid_view_ViewGroup_ == null)
@@ -98,6 +111,19 @@ namespace CO.Valmelia.Sdk.UI
             var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             var p1 = Java.Lang.Object.GetObject<Android.Views.ViewGroup>(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.ApplyCSS(p0, p1);
+        }
+
+        [Register ("applyCSS", "(Ljava/lang/String;Landroid/view/ViewGroup;)V", "GetApplyCSS_Ljava_lang_String_Landroid_view_ViewGroup_Handler")]
+        public virtual unsafe void ApplyCSS (string p0, Android.Views.ViewGroup p1)
+        {
+            if (id_applyCSS_Ljava_lang_String_Landroid_view_ViewGroup_ == IntPtr.Zero)
+                id_applyCSS_Ljava_lang_String_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "applyCSS", "(Ljava/lang/String;Landroid/view/ViewGroup;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_applyCSS_Ljava_lang_String_Landroid_view_ViewGroup_, new JValue (native_p0), new JValue (p1));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         /// <summary>
@@ -159,6 +185,19 @@ namespace CO.Valmelia.Sdk.UI
             return JNIEnv.ToLocalJniHandle(__this.FindViewByXMLId(p0));
         }
 
+        [Register ("findViewByXMLId", "(Ljava/lang/String;)Ljava/lang/Object;", "GetFindViewByXMLId_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Java.Lang.Object FindViewByXMLId (string p0)
+        {
+            if (id_findViewByXMLId_Ljava_lang_String_ == IntPtr.Zero)
+                id_findViewByXMLId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "findViewByXMLId", "(Ljava/lang/String;)Ljava/lang/Object;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_findViewByXMLId_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate GetLoadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_Handler()
         {
             if (cb_loadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_ == null)
@@ -172,6 +211,19 @@ namespace CO.Valmelia.Sdk.UI
             var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             var p1 = Java.Lang.Object.GetObject<Android.Views.ViewGroup>(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.LoadSceneXML(p0, p1);
+        }
+
+        [Register ("loadSceneXML", "(Ljava/lang/String;Landroid/view/ViewGroup;)V", "GetLoadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_Handler")]
+        public virtual unsafe void LoadSceneXML (string p0, Android.Views.ViewGroup p1)
+        {
+            if (id_loadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_ == IntPtr.Zero)
+                id_loadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "loadSceneXML", "(Ljava/lang/String;Landroid/view/ViewGroup;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_loadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_, new JValue (native_p0), new JValue (p1));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
     }
 

@@ -144,6 +144,19 @@ namespace CO.Valmelia.Sdk.UI
             __this.AddOnTapListener(p0, p1);
         }
 
+        [Register ("addOnTapListener", "(Ljava/lang/String;Ljava/lang/Object;)V", "GetAddOnTapListener_Ljava_lang_String_Landroid_view_View_OnClickListener_Handler")]
+        public virtual unsafe void AddOnTapListener (string p0, Android.Views.View.IOnClickListener p1)
+        {
+            if (id_addOnTapListener_Ljava_lang_String_Landroid_view_View_OnClickListener_ == IntPtr.Zero)
+                id_addOnTapListener_Ljava_lang_String_Landroid_view_View_OnClickListener_ = JNIEnv.GetMethodID (class_ref, "addOnTapListener", "(Ljava/lang/String;Ljava/lang/Object;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_addOnTapListener_Ljava_lang_String_Landroid_view_View_OnClickListener_, new JValue (native_p0), new JValue (p1));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         /// <summary>
         /// Handler for the one-argument applyCSS(View) overload, which is bound separately from
         /// applyCSS(String, View) and has its own delegate and method ID.
@@ -166,6 +179,14 @@ namespace CO.Valmelia.Sdk.UI
             __this.ApplyCSS(p0);
         }
 
+        [Register ("applyCSS", "(Landroid/view/View;)V", "GetApplyCSS_Landroid_view_View_Handler")]
+        public virtual unsafe void ApplyCSS (Android.Views.View p0)
+        {
+            if (id_applyCSS_Landroid_view_View_ == IntPtr.Zero)
+                id_applyCSS_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "applyCSS", "(Landroid/view/View;)V");
+            JNIEnv.CallVoidMethod (Handle, id_applyCSS_Landroid_view_View_, new JValue (p0));
+        }
+
         static System.Delegate GetApplyCSS_Ljava_lang_String_Landroid_view_View_Handler()
         {
             if (cb_applyCSS_Ljava_lang_String_Landroid_view_View_ == null)
@@ -179,6 +200,19 @@ namespace CO.Valmelia.Sdk.UI
             var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             var p1 = Java.Lang.Object.GetObject<Android.Views.View>(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.ApplyCSS(p0, p1);
+        }
+
+        [Register ("applyCSS", "(Ljava/lang/String;Landroid/view/View;)V", "GetApplyCSS_Ljava_lang_String_Landroid_view_View_Handler")]
+        public virtual unsafe void ApplyCSS (string p0, Android.Views.View p1)
+        {
+            if (id_applyCSS_Ljava_lang_String_Landroid_view_View_ == IntPtr.Zero)
+                id_applyCSS_Ljava_lang_String_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "applyCSS", "(Ljava/lang/String;Landroid/view/View;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_applyCSS_Ljava_lang_String_Landroid_view_View_, new JValue (native_p0), new JValue (p1));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static System.Delegate GetCreateDefaultRootViewHandler()
@@ -225,6 +259,19 @@ namespace CO.Valmelia.Sdk.UI
             return JNIEnv.ToLocalJniHandle(__this.FindViewByXMLId(p0));
         }
 
+        [Register ("findViewByXMLId", "(Ljava/lang/String;)Ljava/lang/Object;", "GetFindViewByXMLId_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Java.Lang.Object FindViewByXMLId (string p0)
+        {
+            if (id_findViewByXMLId_Ljava_lang_String_ == IntPtr.Zero)
+                id_findViewByXMLId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "findViewByXMLId", "(Ljava/lang/String;)Ljava/lang/Object;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_findViewByXMLId_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static System.Delegate GetGetLocalizedString_Ljava_lang_CharSequence_Handler()
         {
             if (cb_getLocalizedString_Ljava_lang_CharSequence_ == null)
@@ -241,6 +288,14 @@ namespace CO.Valmelia.Sdk.UI
             var __this = Java.Lang.Object.GetObject<RaveDialogCompatFragment>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var p0 = Java.Lang.Object.GetObject<Java.Lang.ICharSequence>(native_p0, JniHandleOwnership.DoNotTransfer);
             return Android.Runtime.CharSequence.ToLocalJniHandle(__this.GetLocalizedStringFormatted(p0));
+        }
+
+        [Register ("getLocalizedString", "(Ljava/lang/CharSequence;)Ljava/lang/CharSequence;", "GetGetLocalizedString_Ljava_lang_CharSequence_Handler")]
+        public virtual unsafe global::Java.Lang.ICharSequence GetLocalizedStringFormatted (Java.Lang.ICharSequence p0)
+        {
+            if (id_getLocalizedString_Ljava_lang_CharSequence_ == IntPtr.Zero)
+                id_getLocalizedString_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "getLocalizedString", "(Ljava/lang/CharSequence;)Ljava/lang/CharSequence;");
+            return global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (JNIEnv.CallObjectMethod (Handle, id_getLocalizedString_Ljava_lang_CharSequence_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -273,6 +328,14 @@ namespace CO.Valmelia.Sdk.UI
             __this.HashTaggedIds(p0);
         }
 
+        [Register ("hashTaggedIds", "(Landroid/view/View;)V", "GetHashTaggedIds_Landroid_view_View_Handler")]
+        public virtual unsafe void HashTaggedIds (Android.Views.View p0)
+        {
+            if (id_hashTaggedIds_Landroid_view_View_ == IntPtr.Zero)
+                id_hashTaggedIds_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "hashTaggedIds", "(Landroid/view/View;)V");
+            JNIEnv.CallVoidMethod (Handle, id_hashTaggedIds_Landroid_view_View_, new JValue (p0));
+        }
+
         static System.Delegate GetLoadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_Handler()
         {
             if (cb_loadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_ == null)
@@ -290,6 +353,19 @@ namespace CO.Valmelia.Sdk.UI
             var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             var p1 = Java.Lang.Object.GetObject<Android.Views.ViewGroup>(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.LoadSceneXML(p0, p1);
+        }
+
+        [Register ("loadSceneXML", "(Ljava/lang/String;Landroid/view/ViewGroup;)V", "GetLoadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_Handler")]
+        public virtual unsafe void LoadSceneXML (string p0, Android.Views.ViewGroup p1)
+        {
+            if (id_loadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_ == IntPtr.Zero)
+                id_loadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "loadSceneXML", "(Ljava/lang/String;Landroid/view/ViewGroup;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_loadSceneXML_Ljava_lang_String_Landroid_view_ViewGroup_, new JValue (native_p0), new JValue (p1));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
     }
 

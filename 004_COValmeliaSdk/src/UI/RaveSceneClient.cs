@@ -62,12 +62,12 @@ namespace CO.Valmelia.Sdk.UI
 				__args [0] = new JValue (p0);
 				// When a managed subclass is built, the Java object must be an instance of that
 				// subclass's own Java class so Java-side calls reach the managed overrides.
-				// StartCtor creates that instance, and FinishCtor ties it to this peer.
+				// StartCreateInstance creates that instance, and FinishCreateInstance ties it to this peer.
 				if (GetType () != typeof (RaveSceneClient)) {
 					SetHandle (
-							JNIEnv.StartCtor (GetType (), "(Landroid/content/Context;)V", __args),
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
 							JniHandleOwnership.TransferLocalRef);
-					JNIEnv.FinishCtor (Handle);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
 					return;
 				}
 

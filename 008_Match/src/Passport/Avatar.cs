@@ -45,8 +45,8 @@ namespace Match.Passport
 			if (File.Exists(path)) {
 				try {
 					return Serialization.ReadObjectFromFile<Bitmap>(path);
-				} catch (Exception exception) {
-					Debug.Write("Failed to load bitmap: {0}", exception.Message);
+				} catch (System.Exception exception) {
+					Lime.Debug.Write("Failed to load bitmap: {0}", exception.Message);
 				}
 			}
 			return null;
@@ -57,7 +57,7 @@ namespace Match.Passport
 			if (bitmap != null) {
 				try {
 					Serialization.WriteObjectToFile(path, bitmap, Serialization.Format.Binary);
-				} catch (Exception e) {
+				} catch (System.Exception e) {
 					Logger.Write("Save avatar bitmap failed: " + e.Message);
 				}
 			}
@@ -79,7 +79,7 @@ namespace Match.Passport
 			ITexture localTexture = null;
 			// Texture creation has to run on the main thread; the result is captured through the
 			// closure.
-			Application.InvokeOnMainThread(() => {
+			Lime.Application.InvokeOnMainThread(() => {
 				var texture = new Texture2D();
 				texture.LoadImage(localBitmap);
 				localTexture = texture;

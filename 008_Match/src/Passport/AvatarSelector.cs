@@ -197,7 +197,7 @@ namespace Match.Passport
 		
 		void Show()
 		{
-			root.Layer = Layer.Dialog;
+			root.Layer = (int)Layer.Dialog;
 			root.RunAnimation("Show");
 			foreach (var avatarButton in avatarButtons)
 				avatarButton.RunAnimation("Show");
@@ -208,7 +208,7 @@ namespace Match.Passport
 		
 		void Hide()
 		{
-			root.Layer = Layer.Default;
+			root.Layer = 0;
 			foreach (var avatarButton in avatarButtons)
 				avatarButton.RunAnimation("Hide");
 			onClose.SafeInvoke();

@@ -44,6 +44,7 @@ namespace Match.Passport
 			((IText)Root["TipPortrait/TipCS"]).OverflowMode = TextOverflowMode.Ellipsis;
 			Root["CityName"].Text = City.GetLocalizationName(false);
 			ArrivalStamp = new ArrivalStamp(Root["ArrivalStampGroup"], city);
+			DepartureStamp = new DepartureStamp(Root["DepartureStampGroup"], city);
 			Root["WaterMarkGroup"].RunAnimation(passport.Intro ? "Intro" : City.ToString());
 			UpdatePlayButton();
 			Root["Tip"]["Tip"].Text = City.CompletePreviousCityToUnlockMessage();
@@ -161,7 +162,7 @@ namespace Match.Passport
 				Passport.Close.SafeInvoke();
 				// A city without a bundle, or with one that attaches, loads directly; otherwise
 				// the global map opens with the city selected.
-				if (city == City.None || TryAttachBundle(city))
+				if (city.GetBundle() == null || TryAttachBundle(city))
 				{
 					// Start normal map
 					new MapLoader(city);

@@ -81,9 +81,9 @@ namespace Match.Passport
 		{
 			new ScreenCrossfade(() => {
 				Passport.Close.SafeInvoke();
-				// Paris never needs a bundle. Other cities fall back to the global map when their
-				// bundle is missing or fails to attach.
-				if (city == City.Paris || TryAttachBundle(city)) {
+				// A city without a bundle needs none. Other cities fall back to the global map when
+				// their bundle fails to attach.
+				if (city.GetBundle() == null || TryAttachBundle(city)) {
 					new MapLoader(city, null, null, true);
 				} else {
 					var map = new GlobalMap();

@@ -53,7 +53,7 @@ namespace Match.Passport
 		
 		void SetupButtons()
 		{
-			Root["BtnFacebook"].Clicked = The.SocialManager.ShowLoginOrStatusDialog;
+			Root["BtnFacebook"].Clicked = () => The.SocialManager.ShowLoginOrStatusDialog();
 			Root["BtnNameLogin"].Clicked = BtnNameLogin_Clicked;
 			Root["BtnAvatar"].Clicked = BtnAvatar_Clicked;
 		}

@@ -65,6 +65,29 @@ namespace Match.Passport
 		private bool skipRefreshBookmarks;
 		public bool HaveSomethingToClaim { get; set; }
 
+		/// <summary>
+		/// Rewards fly from a rectangle to their counter; each gets the rectangle, the number of
+		/// icons and the new total (and, for boosters, the rewards). The dialog may set them; by
+		/// default nothing flies.
+		/// </summary>
+		public Action<Rectangle, int, int> FlyCoinsAction = (from, count, total) => { };
+		public Action<Rectangle, int, int> FlyVouchersAction = (from, count, total) => { };
+		public Action<Rectangle, int, int, List<ChestBonus>> FlyBoosterAction = (from, count, total, rewards) => { };
+		public Action UpdateVoucherCounter;
+
+		/// <summary>
+		/// The tip shown by a reward box that can't be claimed yet is cloned from this one.
+		/// </summary>
+		public Widget TipRotationPrototype => Root["TipRotation"];
+
+		/// <summary>
+		/// Taps on reward boxes are ignored while pages switch or a city completion plays.
+		/// </summary>
+		public bool ButtonsLocked()
+		{
+			return SwitchLocked || cityCompletionTaskRunning;
+		}
+
 		public PassportController(Widget root, PassportDialog parentDialog, City? startCity = null, int? startKb = null, bool allowMassSwitch = true, bool intro = false, bool notAutomaticOpen = false, bool restrictPage = false, bool openCitiesPage = false)
 		{
 			this.restrictPage = restrictPage;
@@ -388,7 +411,7 @@ namespace Match.Passport
 				Kontagent.StatsAction.End,
 				0,
 				new Kontagent.StatStandard(),
-				new Kontagent.StatLocation(new LevelIdentity(city, city.Data(The.Progress).Levels.Count - 1), null),
+				new Kontagent.StatLocation(new LevelIdentity(city, city.Data(The.Progress).Levels.Count - 1), null, false),
 				Kontagent.StatUserStats.Fetch(),
 				new Kontagent.StatBalances(),
 				new Kontagent.StatFlags(),

@@ -48,7 +48,7 @@ namespace Match.Passport
 			bool departure;
 
 			public Controller(Widget root, City city, bool departure, bool allowMassSwitch, bool intro = false)
-				: base(root, city, allowMassSwitch, intro)
+				: base(root, null, city, null, allowMassSwitch, intro)
 			{
 				this.city = city;
 				this.departure = departure;

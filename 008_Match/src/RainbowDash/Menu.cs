@@ -20,6 +20,11 @@ namespace RainbowDash
 
 		public bool IsShown => frame.Parent != null;
 
+		/// <summary>
+		/// The frame that holds the menu's widgets while it is shown.
+		/// </summary>
+		public Widget Root => frame;
+
 		public Menu(Widget container, int layer = 100)
 		{
 			this.container = container;
@@ -50,6 +55,45 @@ namespace RainbowDash
 			}
 			frame.Size = container.Size;
 			container.PushNode(frame);
+			Current = this;
+		}
+
+		/// <summary>
+		/// The menu on screen, whose items flow scripts call by their CheatIdText.
+		/// </summary>
+		public static Menu Current { get; private set; }
+
+		public static IEnumerable<string> GetCheatList()
+		{
+			if (Current == null) {
+				yield break;
+			}
+			foreach (var section in Current.sections) {
+				foreach (var item in section.Items) {
+					yield return item.CheatIdText();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Runs an item of the shown menu as a click on it would.
+		/// </summary>
+		public static void Cheat(string cheatId)
+		{
+			var menu = Current;
+			foreach (var section in menu?.sections ?? new List<Section>()) {
+				foreach (var item in section.Items) {
+					if (item.CheatIdText() == cheatId) {
+						if (item.Enabled != null && !item.Enabled()) {
+							return;
+						}
+						menu.Hide();
+						item.Action?.Invoke();
+						return;
+					}
+				}
+			}
+			throw new InvalidOperationException("No cheat " + cheatId + " in the menu on screen");
 		}
 
 		public void Hide()
@@ -58,6 +102,9 @@ namespace RainbowDash
 				return;
 			}
 			frame.Unlink();
+			if (Current == this) {
+				Current = null;
+			}
 			Hidden?.Invoke();
 		}
 	}

@@ -47,6 +47,24 @@ namespace RainbowDash
 			return item;
 		}
 
+		/// <summary>
+		/// A button that does nothing while enabled returns false.
+		/// </summary>
+		public Item Item(string text, Action action, Func<bool> enabled)
+		{
+			var item = Item(text, action);
+			item.Enabled = enabled;
+			return item;
+		}
+
+		/// <summary>
+		/// A further section of the same menu, headed "Header/header".
+		/// </summary>
+		public Section SubSection(string header)
+		{
+			return Menu.Section((Header == null ? "" : Header + "/") + header);
+		}
+
 		public string CheatIdText()
 		{
 			return Header ?? ".";

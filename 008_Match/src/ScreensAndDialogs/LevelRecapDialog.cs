@@ -1,10 +1,5 @@
 using Lime;
 using LetsEat.Scenes;
-using Match.Audio;
-using Match.Handlers;
-using Match.Narrative.LevelComplete;
-using Match.ScreensAndDialogs.Buttons;
-using Match.ScreensAndDialogs.Helpers;
 using Match.ScreensAndDialogs.Map;
 using Match.ScreensAndDialogs.SceneElements;
 using RainbowDash;

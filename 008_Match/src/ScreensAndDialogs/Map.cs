@@ -259,7 +259,7 @@ namespace Match.ScreensAndDialogs
 			{
 				// Must run before loaded is set; the invalid check below decides whether the rest
 				// of setup happens at all.
-				LiftUpLastRegionIfRequired ();
+				LiftUpLastRegionIfRequired (false);
 
 				loaded = true;
 				if (invalid) {

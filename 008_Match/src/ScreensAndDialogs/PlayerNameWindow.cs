@@ -1,4 +1,3 @@
-using GoN2.Input;
 using Lime;
 using Match;
 using System;
@@ -13,7 +12,7 @@ namespace Match.ScreensAndDialogs
 	public class PlayerNameWindow : IDisposable
 	{
 		public Widget Window { get; private set; }
-		public Editor Editor { get; private set; }
+		public Lime.Editor Editor { get; private set; }
 
 		private string playerName;
 		public string PlayerName
@@ -52,7 +51,7 @@ namespace Match.ScreensAndDialogs
 			label.Localizable = false;
 			// MaxLength 14 matches the cut applied to the synced social name, so both paths give
 			// at most 14 characters.
-			Editor = new Editor(label, new EditorParams { MaxLength = 14, MaxLines = 1 },
+			Editor = new Lime.Editor(label, new EditorParams { MaxLength = 14, MaxLines = 1 },
 				label, null);
 			var caretDisplay = new CaretDisplay(label, Editor.CaretPos, new CaretParams {
 				BlinkInterval = 0.4f,

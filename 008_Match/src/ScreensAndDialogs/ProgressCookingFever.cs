@@ -62,7 +62,7 @@ namespace Match.ScreensAndDialogs
             kumquatRoot._WordContainer.It.Width = letterWith * eventData.Symbols.Count + 30 * (eventData.Symbols.Count - 1);
 
             // show the gold count without the event reward
-            resourcesBar.CoinsUpdater.Set(The.Progress.Gold - eventData.GoldFeverReward);
+            resourcesBar.CoinsUpdater.Set(The.Progress.Gold - eventData.GoldFeverReward, true);
             kumquatRoot._Reward._Amount.It.Text = eventData.GoldFeverReward.Localize();
             kumquatRoot._Reward._Amount.It.OverflowMode = TextOverflowMode.Ellipsis;
         }

@@ -1,4 +1,3 @@
-#if BOT_TESTS
 using Lime;
 using Yuzu;
 using System;
@@ -261,8 +260,8 @@ namespace Match.Testing
                 Message($"Name: {gs.City}-{gs.levelIdentity.Index + 1} tier {gs.Tier + 1}");
             }
             Message("Difficulty_level: -" + gs.previousAttempts);
-            Message("Statistics Key: {0}".Format(gs.Info.StatisticsKey));
-            Message("score: {0}/{1}, art: {2}/{3}, sci: {4}/{5}, tech: {6}/{7}".Format(
+            Message(string.Format("Statistics Key: {0}", gs.Info.StatisticsKey));
+            Message(string.Format("score: {0}/{1}, art: {2}/{3}, sci: {4}/{5}, tech: {6}/{7}", 
                 gs.GetScore(), gs.Info.scoreGoal,
                 gs.GetArtScore(), gs.Info.aestheticsGoal,
                 gs.GetSciScore(), gs.Info.scienceGoal,
@@ -291,19 +290,19 @@ namespace Match.Testing
                 Message("[WARNING]:Too much resources");
             }
 
-            Message("Turns: {0}/{1}".Format(gs.GetTurnLimit() - gs.GetTurnsLeft(), gs.GetTurnLimit()));
+            Message(string.Format("Turns: {0}/{1}", gs.GetTurnLimit() - gs.GetTurnsLeft(), gs.GetTurnLimit()));
 
             if ((gs.GetTurnLimit() != 0) && (gs.GetTurnsLeft() != 0) && (gs.GetTurnLimit() / gs.GetTurnsLeft() <= 2))
             {
                 Message("Too much TurnLimit");
             }
-            Message("Tiles: {0}/{1}".Format(gs.GetCleanedTiles(), gs.GetClearTilesGoal()));
-            Message("butter: {0}/{1}".Format(gs.GetTilesFilledWithButter(), gs.GetButterGoal()));
-            Message("Stones: {0}/{1}".Format(gs.GetDeliveredStones(), gs.GetDeliverStoneGoal()));
-            Message("Reshuffle Count: {0}".Format(gs.LevelPlaySummary.ShufflesCount));
+            Message(string.Format("Tiles: {0}/{1}", gs.GetCleanedTiles(), gs.GetClearTilesGoal()));
+            Message(string.Format("butter: {0}/{1}", gs.GetTilesFilledWithButter(), gs.GetButterGoal()));
+            Message(string.Format("Stones: {0}/{1}", gs.GetDeliveredStones(), gs.GetDeliverStoneGoal()));
+            Message(string.Format("Reshuffle Count: {0}", gs.LevelPlaySummary.ShufflesCount));
             if (gs.Info.timeLimit > 0)
             {
-                Message("Time: {0}/{1}".Format(gs.timeLimit, gs.Info.timeLimit));
+                Message(string.Format("Time: {0}/{1}", gs.timeLimit, gs.Info.timeLimit));
             }
         }
 
@@ -538,9 +537,9 @@ namespace Match.Testing
                                 cells[i, j].Item.widget.UnlinkAndDispose();
                                 cells[i, j].Item.widget = null;
                             }
-                            if ((cells[i, j].Item != null && (cells[i, j].Item.blockerBombCollectedItems != cells[i, j].Item.blockerBombProgress || cells[i, j].state != Cell.CellState.STABLE || cells[i, j].Item.autoDestroyTimer > 0)) || (cells[i, j].lockedFromFallingTimer > 0 || (cells[i, j].autoBreakTimer > 0)))
+                            if ((cells[i, j].Item != null && (cells[i, j].Item.blockerBombCollectedItems != cells[i, j].Item.blockerBombProgress || cells[i, j].state != CellState.Idle || cells[i, j].Item.autoDestroyTimer > 0)) || (cells[i, j].lockedFromFallingTimer > 0 || (cells[i, j].autoBreakTimer > 0)))
                                 return false;
-                            if ((cells[i, j].Item.widget != null && cells[i, j].Item.kind != ItemKind.ItemBlockerBombKind) || (cells[i, j].state != Cell.CellState.STABLE || cells[i, j].lockedFromFallingTimer > 0 || cells[i, j].Item.blockerBombCollectedItems != cells[i, j].Item.blockerBombProgress))
+                            if ((cells[i, j].Item.widget != null && cells[i, j].Item.kind != ItemKind.ItemBlockerBombKind) || (cells[i, j].state != CellState.Idle || cells[i, j].lockedFromFallingTimer > 0 || cells[i, j].Item.blockerBombCollectedItems != cells[i, j].Item.blockerBombProgress))
                                 return false;
                         }
                 }
@@ -1565,4 +1564,3 @@ namespace Match.Testing
         }
     }
 }
-#endif

@@ -5,6 +5,7 @@ using Yuzu;
 
 namespace Match.Testing
 {
+	using Application = Lime.Application;
 	/// <summary>
 	/// One recorded input event, replayed by Activate once playback reaches frame F.
 	/// </summary>

@@ -7,6 +7,7 @@ using Match.ScreensAndDialogs.GameScreen;
 #pragma warning disable 1591
 namespace Match.Testing
 {
+	using Application = Lime.Application;
     /// <summary>
     /// Records input per frame into actions and replays it in frame order.
     /// </summary>

@@ -21,5 +21,9 @@ namespace Match.Tutorial
 		FingerToRight,
 		FingerToTop,
 		FingerToLeft,
+		FingerTimebonusHorizontal,
+		FingerTimebonusVertical,
+		FingerTo2Lightnings_Horizontal,
+		FingerTo2Lightnings_Vertical,
 	}
 } // namespace Match.Tutorial

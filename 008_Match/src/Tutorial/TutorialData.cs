@@ -16,7 +16,8 @@ namespace Match.Tutorial
 			Top,
 			Bottom,
 			PortraitTopLanscapeBottom,
-			PortraitBottomLandscapeTop
+			PortraitBottomLandscapeTop,
+			AutoUpDown
 		}
 
 		public string Text;

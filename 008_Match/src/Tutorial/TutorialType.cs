@@ -70,5 +70,16 @@ namespace Match.Tutorial
 		SecondTierCollectible,
 		Butter,
 		BakingMolds,
+		FirstKbBuilding,
+		GlobalMapPlayButton,
+		GlobalMapSidePanel,
+		GlobalMapSidePanelPage,
+		GlobalMapPinchZoom,
+		GlobalMapRotation,
+		GlobalMapPinPick,
+		GlobalMapCitySlot,
+		PromoTicket,
+		PassportRewardClaiming,
+		Vouchers400,
 	}
 } // namespace Match.Tutorial

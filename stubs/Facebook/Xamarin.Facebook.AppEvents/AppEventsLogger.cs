@@ -23,5 +23,16 @@ namespace Xamarin.Facebook.AppEvents
 		{
 			IsAppActive = false;
 		}
+
+		AppEventsLogger () { }
+
+		public static AppEventsLogger NewLogger (Android.Content.Context context)
+		{
+			return new AppEventsLogger ();
+		}
+
+		public void LogPurchase (Java.Math.BigDecimal purchaseAmount, Java.Util.Currency currency)
+		{
+		}
 	}
 }

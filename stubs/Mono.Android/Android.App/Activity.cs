@@ -29,9 +29,16 @@ namespace Android.App
 		protected virtual void OnStop () { }
 		protected virtual void OnDestroy () { }
 		public virtual void OnWindowFocusChanged (bool hasFocus) { }
-		public virtual void OnBackPressed () { }
+		// Android's default for the back button: the activity finishes.
+		public virtual void OnBackPressed () { Finish (); }
+
+		// A finishing activity is closed by Android (OnPause, OnStop, OnDestroy).
+		public bool IsFinishing { get; private set; }
+		public virtual void Finish () { IsFinishing = true; }
 		public virtual void OnLowMemory () { }
 		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data) { }
+		// No other activity runs here, so nothing is started and no result comes back.
+		public virtual void StartActivityForResult (Android.Content.Intent intent, int requestCode) { }
 		public virtual void OnConfigurationChanged (Android.Content.Res.Configuration newConfig) { }
 		public virtual bool OnPrepareOptionsMenu (Android.Views.IMenu menu) { return true; }
 	}

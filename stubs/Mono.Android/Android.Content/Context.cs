@@ -28,6 +28,8 @@ namespace Android.Content
 		public const string AlarmService = "alarm";
 		public const string ConnectivityService = "connectivity";
 		public const string NotificationService = "notification";
+		public const string VibratorService = "vibrator";
+		public const string PowerService = "power";
 
 		// One instance of each system service for the whole process, as on a device.
 		static readonly System.Collections.Generic.Dictionary<string, Java.Lang.Object> services = new System.Collections.Generic.Dictionary<string, Java.Lang.Object> {
@@ -42,6 +44,11 @@ namespace Android.Content
 		}
 
 		public virtual Context ApplicationContext => this;
+		// The app's folder on external storage, as a folder of DataDirectory.
+		public virtual Java.IO.File GetExternalFilesDir (string type) => new Java.IO.File (System.IO.Path.Combine (DataDirectory, "external", type ?? ""));
+		public virtual ContentResolver ContentResolver => new ContentResolver ();
+		// Nothing is granted to the app on this host.
+		public virtual Android.Content.PM.Permission CheckCallingOrSelfPermission (string permission) => Android.Content.PM.Permission.Denied;
 		public virtual string PackageName => Package.PackageName;
 		public virtual Android.Content.PM.PackageManager PackageManager => new Android.Content.PM.PackageManager ();
 		public virtual Android.Content.Res.Resources Resources { get; } = new Android.Content.Res.Resources ();

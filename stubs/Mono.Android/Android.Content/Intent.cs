@@ -16,6 +16,40 @@ namespace Android.Content
 		}
 
 		public const string ActionView = "android.intent.action.VIEW";
+		public const string ActionGetContent = "android.intent.action.GET_CONTENT";
+		public const string ActionChooser = "android.intent.action.CHOOSER";
+
+		public Intent (string action)
+		{
+			Action = action;
+		}
+
+		public string Action { get; private set; }
+		public string Type { get; private set; }
+		public virtual Android.Net.Uri Data { get; set; }
+
+		public virtual Intent SetAction (string action)
+		{
+			Action = action;
+			return this;
+		}
+
+		public virtual Intent SetType (string type)
+		{
+			Type = type;
+			return this;
+		}
+
+		// A chooser wrapping the target intent; the title goes with it as an extra.
+		public static Intent CreateChooser (Intent target, string title)
+		{
+			var chooser = new Intent (ActionChooser);
+			chooser.PutExtra ("android.intent.extra.TITLE", title);
+			return chooser;
+		}
+
+		// No installed activity handles anything here.
+		public virtual ComponentName ResolveActivity (Android.Content.PM.PackageManager pm) => null;
 		public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
 		public const string CategoryDefault = "android.intent.category.DEFAULT";
 
@@ -35,6 +69,12 @@ namespace Android.Content
 		public virtual Intent PutExtra (string name, string value)
 		{
 			(extras ?? (extras = new Android.OS.Bundle ())).PutString (name, value);
+			return this;
+		}
+
+		public virtual Intent PutExtra (string name, Android.OS.IParcelable value)
+		{
+			(extras ?? (extras = new Android.OS.Bundle ())).PutParcelable (name, value);
 			return this;
 		}
 

@@ -5,10 +5,26 @@ using Android.Runtime;
 namespace Android.Net
 {
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
-	public abstract class Uri : Java.Lang.Object
+	public abstract class Uri : Java.Lang.Object, Android.OS.IParcelable
 	{
+		public int DescribeContents () => 0;
+		public void WriteToParcel (Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags) { }
+
 		protected Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public Uri () { }
+
+		public virtual string Path => null;
+
+		// A file: URI for the file on this machine's disk.
+		public static Uri FromFile (Java.IO.File file) => new FileUri (file.Path);
+
+		sealed class FileUri : Uri
+		{
+			readonly string path;
+			public FileUri (string path) { this.path = path; }
+			public override string Path => path;
+			public override string ToString () => "file://" + path;
+		}
 	}
 }

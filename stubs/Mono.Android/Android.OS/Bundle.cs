@@ -16,6 +16,7 @@ namespace Android.OS
 
 		public virtual void PutString (string key, string value) { values [key] = value; }
 		public virtual void PutInt (string key, int value) { values [key] = value; }
+		public virtual void PutParcelable (string key, IParcelable value) { values [key] = value; }
 
 		public virtual string GetString (string key, string defaultValue)
 		{

@@ -8,6 +8,7 @@ namespace Android.Runtime
 	public struct JValue
 	{
 		[FieldOffset (0)] internal long bits;
+		[FieldOffset (0)] public IntPtr l;
 
 		public static JValue Zero = new JValue ((long) 0);
 

@@ -14,6 +14,8 @@ namespace Java.IO
 		// A path on this machine's disk.
 		public File (string pathname) { Path = pathname; }
 
+		public File (File parent, string child) { Path = System.IO.Path.Combine (parent.Path, child); }
+
 		public virtual string Path { get; }
 		public virtual string AbsolutePath => System.IO.Path.GetFullPath (Path);
 	}

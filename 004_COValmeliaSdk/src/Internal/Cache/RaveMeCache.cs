@@ -202,6 +202,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             __this.ClearExcept (p0);
         }
 
+        [Register ("clearExcept", "(Ljava/lang/String;)V", "GetClearExcept_Ljava_lang_String_Handler")]
+        public virtual unsafe void ClearExcept (string p0)
+        {
+            if (id_clearExcept_Ljava_lang_String_ == IntPtr.Zero)
+                id_clearExcept_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "clearExcept", "(Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_clearExcept_Ljava_lang_String_, new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate GetCountGiftsHandler ()
         {
             if (cb_countGifts == null)
@@ -249,6 +262,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             __this.DeleteAchievement (p0);
         }
 
+        [Register ("deleteAchievement", "(Ljava/lang/String;)V", "GetDeleteAchievement_Ljava_lang_String_Handler")]
+        public virtual unsafe void DeleteAchievement (string p0)
+        {
+            if (id_deleteAchievement_Ljava_lang_String_ == IntPtr.Zero)
+                id_deleteAchievement_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "deleteAchievement", "(Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_deleteAchievement_Ljava_lang_String_, new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate GetDeleteContact_Ljava_lang_String_Handler ()
         {
             if (cb_deleteContact_Ljava_lang_String_ == null)
@@ -261,6 +287,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             var __this = Java.Lang.Object.GetObject<RaveMeCache> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.DeleteContact (p0);
+        }
+
+        [Register ("deleteContact", "(Ljava/lang/String;)V", "GetDeleteContact_Ljava_lang_String_Handler")]
+        public virtual unsafe void DeleteContact (string p0)
+        {
+            if (id_deleteContact_Ljava_lang_String_ == IntPtr.Zero)
+                id_deleteContact_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "deleteContact", "(Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_deleteContact_Ljava_lang_String_, new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate GetDeleteGift_Ljava_lang_String_Handler ()
@@ -277,6 +316,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             __this.DeleteGift (p0);
         }
 
+        [Register ("deleteGift", "(Ljava/lang/String;)V", "GetDeleteGift_Ljava_lang_String_Handler")]
+        public virtual unsafe void DeleteGift (string p0)
+        {
+            if (id_deleteGift_Ljava_lang_String_ == IntPtr.Zero)
+                id_deleteGift_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "deleteGift", "(Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_deleteGift_Ljava_lang_String_, new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate GetDeleteGiftRequest_Ljava_lang_String_Handler ()
         {
             if (cb_deleteGiftRequest_Ljava_lang_String_ == null)
@@ -289,6 +341,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             var __this = Java.Lang.Object.GetObject<RaveMeCache> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.DeleteGiftRequest (p0);
+        }
+
+        [Register ("deleteGiftRequest", "(Ljava/lang/String;)V", "GetDeleteGiftRequest_Ljava_lang_String_Handler")]
+        public virtual unsafe void DeleteGiftRequest (string p0)
+        {
+            if (id_deleteGiftRequest_Ljava_lang_String_ == IntPtr.Zero)
+                id_deleteGiftRequest_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "deleteGiftRequest", "(Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_deleteGiftRequest_Ljava_lang_String_, new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate GetGetContactByRaveId_Ljava_lang_String_Handler ()
@@ -309,6 +374,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             return __ret;
         }
 
+        [Register ("getContactByRaveId", "(Ljava/lang/String;)Ljava/lang/Object;", "GetGetContactByRaveId_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Java.Lang.Object GetContactByRaveId (string p0)
+        {
+            if (id_getContactByRaveId_Ljava_lang_String_ == IntPtr.Zero)
+                id_getContactByRaveId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getContactByRaveId", "(Ljava/lang/String;)Ljava/lang/Object;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getContactByRaveId_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate GetGetHighScore_Ljava_lang_String_Handler ()
         {
             if (cb_getHighScore_Ljava_lang_String_ == null)
@@ -322,6 +400,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetHighScore (p0));
             return __ret;
+        }
+
+        [Register ("getHighScore", "(Ljava/lang/String;)Ljava/lang/Object;", "GetGetHighScore_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Java.Lang.Object GetHighScore (string p0)
+        {
+            if (id_getHighScore_Ljava_lang_String_ == IntPtr.Zero)
+                id_getHighScore_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getHighScore", "(Ljava/lang/String;)Ljava/lang/Object;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getHighScore_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate GetLoadAchievementByKey_Ljava_lang_String_Handler ()
@@ -339,6 +430,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             return __ret;
         }
 
+        [Register ("loadAchievementByKey", "(Ljava/lang/String;)Ljava/lang/Object;", "GetLoadAchievementByKey_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Java.Lang.Object LoadAchievementByKey (string p0)
+        {
+            if (id_loadAchievementByKey_Ljava_lang_String_ == IntPtr.Zero)
+                id_loadAchievementByKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadAchievementByKey", "(Ljava/lang/String;)Ljava/lang/Object;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_loadAchievementByKey_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate GetLoadAchievementByUuid_Ljava_lang_String_Handler ()
         {
             if (cb_loadAchievementByUuid_Ljava_lang_String_ == null)
@@ -352,6 +456,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.LoadAchievementByUuid (p0));
             return __ret;
+        }
+
+        [Register ("loadAchievementByUuid", "(Ljava/lang/String;)Ljava/lang/Object;", "GetLoadAchievementByUuid_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Java.Lang.Object LoadAchievementByUuid (string p0)
+        {
+            if (id_loadAchievementByUuid_Ljava_lang_String_ == IntPtr.Zero)
+                id_loadAchievementByUuid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadAchievementByUuid", "(Ljava/lang/String;)Ljava/lang/Object;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_loadAchievementByUuid_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate GetLoadAchievementsHandler ()
@@ -413,6 +530,14 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             return JavaList<Achievement>.ToLocalJniHandle (__this.LoadAchievements (p0));
         }
 
+        [Register ("loadAchievements", "(Z)Ljava/util/List;", "GetLoadAchievements_ZHandler")]
+        public virtual unsafe global::System.Collections.Generic.IList<Achievement> LoadAchievements (bool p0)
+        {
+            if (id_loadAchievements_Z == IntPtr.Zero)
+                id_loadAchievements_Z = JNIEnv.GetMethodID (class_ref, "loadAchievements", "(Z)Ljava/util/List;");
+            return global::Android.Runtime.JavaList<Achievement>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_loadAchievements_Z, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+        }
+
         static Delegate GetLoadApps_IIHandler ()
         {
             if (cb_loadApps_II == null)
@@ -430,6 +555,14 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             return JavaList<Application>.ToLocalJniHandle (__this.LoadApps (p0, p1));
         }
 
+        [Register ("loadApps", "(II)Ljava/util/List;", "GetLoadApps_IIHandler")]
+        public virtual unsafe global::System.Collections.Generic.IList<Application> LoadApps (int p0, int p1)
+        {
+            if (id_loadApps_II == IntPtr.Zero)
+                id_loadApps_II = JNIEnv.GetMethodID (class_ref, "loadApps", "(II)Ljava/util/List;");
+            return global::Android.Runtime.JavaList<Application>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_loadApps_II, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+        }
+
         static Delegate GetLoadGiftByUuid_Ljava_lang_String_Handler ()
         {
             if (cb_loadGiftByUuid_Ljava_lang_String_ == null)
@@ -445,6 +578,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             return __ret;
         }
 
+        [Register ("loadGiftByUuid", "(Ljava/lang/String;)Ljava/lang/Object;", "GetLoadGiftByUuid_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Java.Lang.Object LoadGiftByUuid (string p0)
+        {
+            if (id_loadGiftByUuid_Ljava_lang_String_ == IntPtr.Zero)
+                id_loadGiftByUuid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadGiftByUuid", "(Ljava/lang/String;)Ljava/lang/Object;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_loadGiftByUuid_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate GetLoadGiftRequestByUuid_Ljava_lang_String_Handler ()
         {
             if (cb_loadGiftRequestByUuid_Ljava_lang_String_ == null)
@@ -458,6 +604,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.LoadGiftRequestByUuid (p0));
             return __ret;
+        }
+
+        [Register ("loadGiftRequestByUuid", "(Ljava/lang/String;)Ljava/lang/Object;", "GetLoadGiftRequestByUuid_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Java.Lang.Object LoadGiftRequestByUuid (string p0)
+        {
+            if (id_loadGiftRequestByUuid_Ljava_lang_String_ == IntPtr.Zero)
+                id_loadGiftRequestByUuid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadGiftRequestByUuid", "(Ljava/lang/String;)Ljava/lang/Object;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_loadGiftRequestByUuid_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate GetLoadGiftRequestsHandler ()
@@ -533,6 +692,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             return __ret;
         }
 
+        [Register ("loadLeaderboardByKey", "(Ljava/lang/String;)Ljava/lang/Object;", "GetLoadLeaderboardByKey_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Java.Lang.Object LoadLeaderboardByKey (string p0)
+        {
+            if (id_loadLeaderboardByKey_Ljava_lang_String_ == IntPtr.Zero)
+                id_loadLeaderboardByKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadLeaderboardByKey", "(Ljava/lang/String;)Ljava/lang/Object;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_loadLeaderboardByKey_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate GetLoadLeaderboardView_Ljava_lang_String_IILjava_lang_String_IIZHandler ()
         {
             if (cb_loadLeaderboardView_Ljava_lang_String_IILjava_lang_String_IIZ == null)
@@ -553,6 +725,21 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             // null becomes a zero handle.
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.LoadLeaderboardView (p0, p1, p2, p3, p4, p5, p6));
             return __ret;
+        }
+
+        [Register ("loadLeaderboardView", "(Ljava/lang/String;IILjava/lang/String;IIZ)Ljava/lang/Object;", "GetLoadLeaderboardView_Ljava_lang_String_IILjava_lang_String_IIZHandler")]
+        public virtual unsafe global::Java.Lang.Object LoadLeaderboardView (string p0, int p1, int p2, string p3, int p4, int p5, bool p6)
+        {
+            if (id_loadLeaderboardView_Ljava_lang_String_IILjava_lang_String_IIZ == IntPtr.Zero)
+                id_loadLeaderboardView_Ljava_lang_String_IILjava_lang_String_IIZ = JNIEnv.GetMethodID (class_ref, "loadLeaderboardView", "(Ljava/lang/String;IILjava/lang/String;IIZ)Ljava/lang/Object;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p3 = JNIEnv.NewString (p3);
+            try {
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_loadLeaderboardView_Ljava_lang_String_IILjava_lang_String_IIZ, new JValue (native_p0), new JValue (p1), new JValue (p2), new JValue (native_p3), new JValue (p4), new JValue (p5), new JValue (p6)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p3);
+            }
         }
 
         static Delegate GetLoadLeaderboardsHandler ()
@@ -602,6 +789,14 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             return __ret;
         }
 
+        [Register ("loadScoresByLeaderboardViewId", "(Ljava/lang/Long;)Ljava/util/List;", "GetLoadScoresByLeaderboardViewId_Ljava_lang_Long_Handler")]
+        public virtual unsafe global::System.Collections.Generic.IList<Score> LoadScoresByLeaderboardViewId (Java.Lang.Long p0)
+        {
+            if (id_loadScoresByLeaderboardViewId_Ljava_lang_Long_ == IntPtr.Zero)
+                id_loadScoresByLeaderboardViewId_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "loadScoresByLeaderboardViewId", "(Ljava/lang/Long;)Ljava/util/List;");
+            return global::Android.Runtime.JavaList<Score>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_loadScoresByLeaderboardViewId_Ljava_lang_Long_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+        }
+
         static Delegate GetLoadUserByUuid_Ljava_lang_String_Handler ()
         {
             if (cb_loadUserByUuid_Ljava_lang_String_ == null)
@@ -615,6 +810,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.LoadUserByUuid (p0));
             return __ret;
+        }
+
+        [Register ("loadUserByUuid", "(Ljava/lang/String;)Ljava/lang/Object;", "GetLoadUserByUuid_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Java.Lang.Object LoadUserByUuid (string p0)
+        {
+            if (id_loadUserByUuid_Ljava_lang_String_ == IntPtr.Zero)
+                id_loadUserByUuid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadUserByUuid", "(Ljava/lang/String;)Ljava/lang/Object;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_loadUserByUuid_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate GetSaveAchievements_Ljava_util_List_ZHandler ()
@@ -634,6 +842,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             __this.SaveAchievements (p0, p1);
         }
 
+        [Register ("saveAchievements", "(Ljava/util/List;Z)V", "GetSaveAchievements_Ljava_util_List_ZHandler")]
+        public virtual unsafe void SaveAchievements (IList<Achievement> p0, bool p1)
+        {
+            if (id_saveAchievements_Ljava_util_List_Z == IntPtr.Zero)
+                id_saveAchievements_Ljava_util_List_Z = JNIEnv.GetMethodID (class_ref, "saveAchievements", "(Ljava/util/List;Z)V");
+            IntPtr native_p0 = global::Android.Runtime.JavaList<Achievement>.ToLocalJniHandle (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_saveAchievements_Ljava_util_List_Z, new JValue (native_p0), new JValue (p1));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate GetSaveApps_Ljava_util_List_Handler ()
         {
             if (cb_saveApps_Ljava_util_List_ == null)
@@ -648,6 +869,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             // here.
             IList<Application> p0 = JavaList<Application>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.SaveApps (p0);
+        }
+
+        [Register ("saveApps", "(Ljava/util/List;)V", "GetSaveApps_Ljava_util_List_Handler")]
+        public virtual unsafe void SaveApps (IList<Application> p0)
+        {
+            if (id_saveApps_Ljava_util_List_ == IntPtr.Zero)
+                id_saveApps_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "saveApps", "(Ljava/util/List;)V");
+            IntPtr native_p0 = global::Android.Runtime.JavaList<Application>.ToLocalJniHandle (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_saveApps_Ljava_util_List_, new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate GetSaveGift_Lco_ravesocial_sdk_internal_dao_Gift_Handler ()
@@ -666,6 +900,14 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             __this.SaveGift (p0);
         }
 
+        [Register ("saveGift", "(Lco/valmelia/sdk/internal/dao/Gift;)V", "GetSaveGift_Lco_ravesocial_sdk_internal_dao_Gift_Handler")]
+        public virtual unsafe void SaveGift (Gift p0)
+        {
+            if (id_saveGift_Lco_ravesocial_sdk_internal_dao_Gift_ == IntPtr.Zero)
+                id_saveGift_Lco_ravesocial_sdk_internal_dao_Gift_ = JNIEnv.GetMethodID (class_ref, "saveGift", "(Lco/valmelia/sdk/internal/dao/Gift;)V");
+            JNIEnv.CallVoidMethod (Handle, id_saveGift_Lco_ravesocial_sdk_internal_dao_Gift_, new JValue (p0));
+        }
+
         static Delegate GetSaveGiftRequests_Ljava_util_List_Handler ()
         {
             if (cb_saveGiftRequests_Ljava_util_List_ == null)
@@ -682,6 +924,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             __this.SaveGiftRequests (p0);
         }
 
+        [Register ("saveGiftRequests", "(Ljava/util/List;)V", "GetSaveGiftRequests_Ljava_util_List_Handler")]
+        public virtual unsafe void SaveGiftRequests (IList<GiftRequest> p0)
+        {
+            if (id_saveGiftRequests_Ljava_util_List_ == IntPtr.Zero)
+                id_saveGiftRequests_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "saveGiftRequests", "(Ljava/util/List;)V");
+            IntPtr native_p0 = global::Android.Runtime.JavaList<GiftRequest>.ToLocalJniHandle (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_saveGiftRequests_Ljava_util_List_, new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate GetSaveGifts_Ljava_util_List_Handler ()
         {
             if (cb_saveGifts_Ljava_util_List_ == null)
@@ -695,6 +950,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             // The gift list stays owned by the native caller; only a wrapper is created here.
             IList<Gift> p0 = JavaList<Gift>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.SaveGifts (p0);
+        }
+
+        [Register ("saveGifts", "(Ljava/util/List;)V", "GetSaveGifts_Ljava_util_List_Handler")]
+        public virtual unsafe void SaveGifts (IList<Gift> p0)
+        {
+            if (id_saveGifts_Ljava_util_List_ == IntPtr.Zero)
+                id_saveGifts_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "saveGifts", "(Ljava/util/List;)V");
+            IntPtr native_p0 = global::Android.Runtime.JavaList<Gift>.ToLocalJniHandle (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_saveGifts_Ljava_util_List_, new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate GetSaveLeaderboard_Lco_ravesocial_sdk_internal_dao_Leaderboard_Handler ()
@@ -713,6 +981,14 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             __this.SaveLeaderboard (p0);
         }
 
+        [Register ("saveLeaderboard", "(Lco/valmelia/sdk/internal/dao/Leaderboard;)V", "GetSaveLeaderboard_Lco_ravesocial_sdk_internal_dao_Leaderboard_Handler")]
+        public virtual unsafe void SaveLeaderboard (Leaderboard p0)
+        {
+            if (id_saveLeaderboard_Lco_ravesocial_sdk_internal_dao_Leaderboard_ == IntPtr.Zero)
+                id_saveLeaderboard_Lco_ravesocial_sdk_internal_dao_Leaderboard_ = JNIEnv.GetMethodID (class_ref, "saveLeaderboard", "(Lco/valmelia/sdk/internal/dao/Leaderboard;)V");
+            JNIEnv.CallVoidMethod (Handle, id_saveLeaderboard_Lco_ravesocial_sdk_internal_dao_Leaderboard_, new JValue (p0));
+        }
+
         static Delegate GetSaveLeaderboards_Ljava_util_List_Handler ()
         {
             if (cb_saveLeaderboards_Ljava_util_List_ == null)
@@ -727,6 +1003,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             // here.
             IList<Leaderboard> p0 = JavaList<Leaderboard>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.SaveLeaderboards (p0);
+        }
+
+        [Register ("saveLeaderboards", "(Ljava/util/List;)V", "GetSaveLeaderboards_Ljava_util_List_Handler")]
+        public virtual unsafe void SaveLeaderboards (IList<Leaderboard> p0)
+        {
+            if (id_saveLeaderboards_Ljava_util_List_ == IntPtr.Zero)
+                id_saveLeaderboards_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "saveLeaderboards", "(Ljava/util/List;)V");
+            IntPtr native_p0 = global::Android.Runtime.JavaList<Leaderboard>.ToLocalJniHandle (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_saveLeaderboards_Ljava_util_List_, new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate GetSaveScoreToLocalLB_Ljava_lang_String_Ljava_lang_Integer_Handler ()
@@ -746,6 +1035,19 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             __this.SaveScoreToLocalLB (p0, p1);
         }
 
+        [Register ("saveScoreToLocalLB", "(Ljava/lang/String;Ljava/lang/Integer;)V", "GetSaveScoreToLocalLB_Ljava_lang_String_Ljava_lang_Integer_Handler")]
+        public virtual unsafe void SaveScoreToLocalLB (string p0, Java.Lang.Integer p1)
+        {
+            if (id_saveScoreToLocalLB_Ljava_lang_String_Ljava_lang_Integer_ == IntPtr.Zero)
+                id_saveScoreToLocalLB_Ljava_lang_String_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "saveScoreToLocalLB", "(Ljava/lang/String;Ljava/lang/Integer;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_saveScoreToLocalLB_Ljava_lang_String_Ljava_lang_Integer_, new JValue (native_p0), new JValue (p1));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate GetSaveUserPartial_Lco_ravesocial_sdk_internal_dao_User_Handler ()
         {
             if (cb_saveUserPartial_Lco_ravesocial_sdk_internal_dao_User_ == null)
@@ -760,6 +1062,14 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             // The user handle is borrowed from native code and wrapped without transfer of
             // ownership.
             __this.SaveUserPartial (p0);
+        }
+
+        [Register ("saveUserPartial", "(Lco/ravesocial/sdk/internal/dao/User;)V", "GetSaveUserPartial_Lco_ravesocial_sdk_internal_dao_User_Handler")]
+        public virtual unsafe void SaveUserPartial (User p0)
+        {
+            if (id_saveUserPartial_Lco_ravesocial_sdk_internal_dao_User_ == IntPtr.Zero)
+                id_saveUserPartial_Lco_ravesocial_sdk_internal_dao_User_ = JNIEnv.GetMethodID (class_ref, "saveUserPartial", "(Lco/ravesocial/sdk/internal/dao/User;)V");
+            JNIEnv.CallVoidMethod (Handle, id_saveUserPartial_Lco_ravesocial_sdk_internal_dao_User_, new JValue (p0));
         }
 
         static Delegate GetSaveUserThirdPartyToken_Ljava_lang_String_Ljava_lang_String_Handler ()
@@ -778,6 +1088,21 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             __this.SaveUserThirdPartyToken (p0, p1);
         }
 
+        [Register ("saveUserThirdPartyToken", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSaveUserThirdPartyToken_Ljava_lang_String_Ljava_lang_String_Handler")]
+        public virtual unsafe void SaveUserThirdPartyToken (string p0, string p1)
+        {
+            if (id_saveUserThirdPartyToken_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_saveUserThirdPartyToken_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "saveUserThirdPartyToken", "(Ljava/lang/String;Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_saveUserThirdPartyToken_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
         static Delegate GetUpdateAchievement_Lco_ravesocial_sdk_internal_dao_Achievement_Handler ()
         {
             if (cb_updateAchievement_Lco_ravesocial_sdk_internal_dao_Achievement_ == null)
@@ -792,6 +1117,14 @@ namespace CO.Valmelia.Sdk.Internal.Cache
             // Java object, or null for a zero handle.
             var p0 = Java.Lang.Object.GetObject<Achievement> (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.UpdateAchievement (p0);
+        }
+
+        [Register ("updateAchievement", "(Lco/valmelia/sdk/internal/dao/Achievement;)V", "GetUpdateAchievement_Lco_ravesocial_sdk_internal_dao_Achievement_Handler")]
+        public virtual unsafe void UpdateAchievement (Achievement p0)
+        {
+            if (id_updateAchievement_Lco_ravesocial_sdk_internal_dao_Achievement_ == IntPtr.Zero)
+                id_updateAchievement_Lco_ravesocial_sdk_internal_dao_Achievement_ = JNIEnv.GetMethodID (class_ref, "updateAchievement", "(Lco/valmelia/sdk/internal/dao/Achievement;)V");
+            JNIEnv.CallVoidMethod (Handle, id_updateAchievement_Lco_ravesocial_sdk_internal_dao_Achievement_, new JValue (p0));
         }
     }
 }

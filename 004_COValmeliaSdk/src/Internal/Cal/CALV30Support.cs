@@ -259,6 +259,14 @@ namespace CO.Valmelia.Sdk.Internal.Cal
         }
 #pragma warning restore 0169
 
+        [Register ("setContext", "(Landroid/content/Context;)V", "GetSetContext_Landroid_content_Context_Handler")]
+        public virtual unsafe void SetContext (global::Android.Content.Context p0)
+        {
+            if (id_setContext_Landroid_content_Context_ == IntPtr.Zero)
+                id_setContext_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "setContext", "(Landroid/content/Context;)V");
+            JNIEnv.CallVoidMethod (Handle, id_setContext_Landroid_content_Context_, new JValue (p0));
+        }
+
         /// <summary>
         /// Callback plumbing for writeCALData; the managed WriteCALData lives in another part of
         /// this partial class.
@@ -282,5 +290,13 @@ namespace CO.Valmelia.Sdk.Internal.Cal
             __this.WriteCALData(p0);
         }
 #pragma warning restore 0169
+
+        [Register ("writeCALData", "(Lco/ravesocial/sdk/internal/RaveCrossAppLoginManager$CALData;)V", "GetWriteCALData_Lco_ravesocial_sdk_internal_RaveCrossAppLoginManager_CALData_Handler")]
+        public virtual unsafe void WriteCALData (global::CO.Valmelia.Sdk.Internal.RaveCrossAppLoginManager.CALData p0)
+        {
+            if (id_writeCALData_Lco_ravesocial_sdk_internal_RaveCrossAppLoginManager_CALData_ == IntPtr.Zero)
+                id_writeCALData_Lco_ravesocial_sdk_internal_RaveCrossAppLoginManager_CALData_ = JNIEnv.GetMethodID (class_ref, "writeCALData", "(Lco/ravesocial/sdk/internal/RaveCrossAppLoginManager$CALData;)V");
+            JNIEnv.CallVoidMethod (Handle, id_writeCALData_Lco_ravesocial_sdk_internal_RaveCrossAppLoginManager_CALData_, new JValue (p0));
+        }
     }
 }

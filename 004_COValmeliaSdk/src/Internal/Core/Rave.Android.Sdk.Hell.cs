@@ -236,6 +236,21 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		}
 #pragma warning restore 0169
 
+		[Register ("callSafely", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveUsersManager$RaveIdentitiesListener;Ljava/util/List;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, global::CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveIdentitiesListener p1, global::System.Collections.Generic.IList<string> p2, global::CO.Valmelia.Sdk.RaveException p3)
+		{
+			if (id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveUsersManager$RaveIdentitiesListener;Ljava/util/List;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p2 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (p1), new JValue (native_p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		static IntPtr id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_;
 
 		static Delegate cb_checkAccountExists_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveAccountExistsListener_;
@@ -298,6 +313,14 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		}
 #pragma warning restore 0169
 
+		[Register ("createIdentitiesListenerCallbackAdapter", "(Lco/ravesocial/sdk/core/RaveUsersManager$RaveIdentitiesListener;)Ljava/lang/Object;", "GetCreateIdentitiesListenerCallbackAdapter_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_Handler")]
+		public virtual unsafe global::Java.Lang.Object CreateIdentitiesListenerCallbackAdapter (global::CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveIdentitiesListener p0)
+		{
+			if (id_createIdentitiesListenerCallbackAdapter_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_ == IntPtr.Zero)
+				id_createIdentitiesListenerCallbackAdapter_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_ = JNIEnv.GetMethodID (class_ref, "createIdentitiesListenerCallbackAdapter", "(Lco/ravesocial/sdk/core/RaveUsersManager$RaveIdentitiesListener;)Ljava/lang/Object;");
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_createIdentitiesListenerCallbackAdapter_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+		}
+
 		static IntPtr id_createIdentitiesListenerCallbackAdapter_Lco_ravesocial_sdk_core_RaveUsersManager_RaveIdentitiesListener_;
 
 		static Delegate cb_createUsersListenerCallbackAdapter_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_;
@@ -319,6 +342,14 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("createUsersListenerCallbackAdapter", "(Lco/ravesocial/sdk/core/RaveUsersManager$RaveUsersListener;)Ljava/lang/Object;", "GetCreateUsersListenerCallbackAdapter_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Handler")]
+		public virtual unsafe global::Java.Lang.Object CreateUsersListenerCallbackAdapter (global::CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveUsersListener p0)
+		{
+			if (id_createUsersListenerCallbackAdapter_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_ == IntPtr.Zero)
+				id_createUsersListenerCallbackAdapter_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_ = JNIEnv.GetMethodID (class_ref, "createUsersListenerCallbackAdapter", "(Lco/ravesocial/sdk/core/RaveUsersManager$RaveUsersListener;)Ljava/lang/Object;");
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_createUsersListenerCallbackAdapter_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+		}
 
 		static IntPtr id_createUsersListenerCallbackAdapter_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_;
 
@@ -797,7 +828,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		{
 			if (id_fireUserDataChanged_Ljava_util_Collection_ == IntPtr.Zero)
 				id_fireUserDataChanged_Ljava_util_Collection_ = JNIEnv.GetMethodID (class_ref, "fireUserDataChanged", "(Ljava/util/Collection;)V");
-			IntPtr native_p0 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaCollection<string>.ToLocalJniHandle (p0);
 			try {
 				JNIEnv.CallVoidMethod (Handle, id_fireUserDataChanged_Ljava_util_Collection_, new JValue (native_p0));
 			} finally {

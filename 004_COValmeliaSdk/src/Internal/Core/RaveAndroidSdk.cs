@@ -463,7 +463,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		public unsafe void OnUserUpdated (CO.Valmelia.Sdk.Internal.Dao.User p0, IRaveCompletionListener p1)
 		{
 			if (id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
-				id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "onUserUpdated", "(Lco/ravesocial/sdk/internal/dao/global::CO.Valmelia.Sdk.Internal.Dao.User;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+				id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "onUserUpdated", "(Lco/ravesocial/sdk/internal/dao/User;Lco/ravesocial/sdk/RaveCompletionListener;)V");
 			JNIEnv.CallVoidMethod (Handle, id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
 		}
 

@@ -395,6 +395,14 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		}
 #pragma warning restore 0169
 
+		[Register ("attemptCreateSession", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetAttemptCreateSession_Lco_valmelia_sdk_connect_RaveConnectPlugin_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void AttemptCreateSession (global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin p0, global::CO.Valmelia.Sdk.IRaveCompletionListener p1)
+		{
+			if (id_attemptCreateSession_Lco_valmelia_sdk_connect_RaveConnectPlugin_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_attemptCreateSession_Lco_valmelia_sdk_connect_RaveConnectPlugin_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "attemptCreateSession", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_attemptCreateSession_Lco_valmelia_sdk_connect_RaveConnectPlugin_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
+		}
+
 		static Delegate cb_attemptCreateSessionWithRegisterFallback_Lco_valmelia_sdk_connect_RaveConnectPlugin_ZLco_valmelia_sdk_RaveCompletionListener_;
 		static IntPtr id_attemptCreateSessionWithRegisterFallback_Lco_valmelia_sdk_connect_RaveConnectPlugin_ZLco_valmelia_sdk_RaveCompletionListener_;
 #pragma warning disable 0169
@@ -418,6 +426,14 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		}
 #pragma warning restore 0169
 
+		[Register ("attemptCreateSessionWithRegisterFallback", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;ZLco/valmelia/sdk/RaveCompletionListener;)V", "GetAttemptCreateSessionWithRegisterFallback_Lco_valmelia_sdk_connect_RaveConnectPlugin_ZLco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void AttemptCreateSessionWithRegisterFallback (global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin p0, bool p1, global::CO.Valmelia.Sdk.IRaveCompletionListener p2)
+		{
+			if (id_attemptCreateSessionWithRegisterFallback_Lco_valmelia_sdk_connect_RaveConnectPlugin_ZLco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_attemptCreateSessionWithRegisterFallback_Lco_valmelia_sdk_connect_RaveConnectPlugin_ZLco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "attemptCreateSessionWithRegisterFallback", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;ZLco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_attemptCreateSessionWithRegisterFallback_Lco_valmelia_sdk_connect_RaveConnectPlugin_ZLco_valmelia_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1), new JValue (p2));
+		}
+
 		static Delegate cb_attemptRegisterNewUser_Lco_valmelia_sdk_connect_RaveConnectPlugin_Lco_valmelia_sdk_RaveCompletionListener_;
 		static IntPtr id_attemptRegisterNewUser_Lco_valmelia_sdk_connect_RaveConnectPlugin_Lco_valmelia_sdk_RaveCompletionListener_;
 #pragma warning disable 0169
@@ -439,6 +455,14 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			__this.AttemptRegisterNewUser (p0, p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("attemptRegisterNewUser", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetAttemptRegisterNewUser_Lco_valmelia_sdk_connect_RaveConnectPlugin_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void AttemptRegisterNewUser (global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin p0, global::CO.Valmelia.Sdk.IRaveCompletionListener p1)
+		{
+			if (id_attemptRegisterNewUser_Lco_valmelia_sdk_connect_RaveConnectPlugin_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_attemptRegisterNewUser_Lco_valmelia_sdk_connect_RaveConnectPlugin_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "attemptRegisterNewUser", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_attemptRegisterNewUser_Lco_valmelia_sdk_connect_RaveConnectPlugin_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
+		}
 
 		static Delegate cb_callSafely_Ljava_lang_String_ZLco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Lco_valmelia_sdk_RaveException_;
 		static IntPtr id_callSafely_Ljava_lang_String_ZLco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Lco_valmelia_sdk_RaveException_;
@@ -462,10 +486,23 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			// still owns the references.
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveReadinessListener p2 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveReadinessListener> (native_p2, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.RaveException p3 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveException> (native_p3, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.RaveException p3 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.RaveException> (native_p3, JniHandleOwnership.DoNotTransfer);
 			__this.CallSafely (p0, p1, p2, p3);
 		}
 #pragma warning restore 0169
+
+		[Register ("callSafely", "(Ljava/lang/String;ZLco/valmelia/sdk/core/RaveAuthenticationManager$RaveReadinessListener;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_ZLco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Lco_valmelia_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, bool p1, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveReadinessListener p2, global::CO.Valmelia.Sdk.RaveException p3)
+		{
+			if (id_callSafely_Ljava_lang_String_ZLco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Lco_valmelia_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_ZLco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Lco_valmelia_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;ZLco/valmelia/sdk/core/RaveAuthenticationManager$RaveReadinessListener;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_ZLco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Lco_valmelia_sdk_RaveException_, new JValue (native_p0), new JValue (p1), new JValue (p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_callSafely_Ljava_lang_String_ZLjava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_Lco_valmelia_sdk_RaveException_;
 		static IntPtr id_callSafely_Ljava_lang_String_ZLjava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_Lco_valmelia_sdk_RaveException_;
@@ -490,10 +527,25 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveConnectStateListener p3 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveConnectStateListener> (native_p3, JniHandleOwnership.DoNotTransfer);
 			// The exception arrives as an ordinary argument wrapped as RaveException. Nothing in
 			// this marshaler throws it.
-			global::CO.Valmelia.Sdk.Internal.Core.RaveException p4 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveException> (native_p4, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.RaveException p4 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.RaveException> (native_p4, JniHandleOwnership.DoNotTransfer);
 			__this.CallSafely (p0, p1, p2, p3, p4);
 		}
 #pragma warning restore 0169
+
+		[Register ("callSafely", "(Ljava/lang/String;ZLjava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveConnectStateListener;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_ZLjava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_Lco_valmelia_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, bool p1, string p2, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveConnectStateListener p3, global::CO.Valmelia.Sdk.RaveException p4)
+		{
+			if (id_callSafely_Ljava_lang_String_ZLjava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_Lco_valmelia_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_ZLjava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_Lco_valmelia_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;ZLjava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveConnectStateListener;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_ZLjava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_Lco_valmelia_sdk_RaveException_, new JValue (native_p0), new JValue (p1), new JValue (native_p2), new JValue (p3), new JValue (p4));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		static Delegate cb_checkCrossAppLogin_Lco_valmelia_sdk_RaveCompletionListener_;
 		static IntPtr id_checkCrossAppLogin_Lco_valmelia_sdk_RaveCompletionListener_;
@@ -609,6 +661,19 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		}
 #pragma warning restore 0169
 
+		[Register ("createPostConnectAction", "(Ljava/lang/String;ZLco/valmelia/sdk/RaveCompletionListener;)Ljava/lang/Object;", "GetCreatePostConnectAction_Ljava_lang_String_ZLco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe global::Java.Lang.Object CreatePostConnectAction (string p0, bool p1, global::CO.Valmelia.Sdk.IRaveCompletionListener p2)
+		{
+			if (id_createPostConnectAction_Ljava_lang_String_ZLco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_createPostConnectAction_Ljava_lang_String_ZLco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "createPostConnectAction", "(Ljava/lang/String;ZLco/valmelia/sdk/RaveCompletionListener;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_createPostConnectAction_Ljava_lang_String_ZLco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_createPostLoginAction_Ljava_lang_String_ZLco_valmelia_sdk_RaveCompletionListener_;
 		static IntPtr id_createPostLoginAction_Ljava_lang_String_ZLco_valmelia_sdk_RaveCompletionListener_;
 #pragma warning disable 0169
@@ -632,6 +697,19 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("createPostLoginAction", "(Ljava/lang/String;ZLco/valmelia/sdk/RaveCompletionListener;)Ljava/lang/Object;", "GetCreatePostLoginAction_Ljava_lang_String_ZLco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe global::Java.Lang.Object CreatePostLoginAction (string p0, bool p1, global::CO.Valmelia.Sdk.IRaveCompletionListener p2)
+		{
+			if (id_createPostLoginAction_Ljava_lang_String_ZLco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_createPostLoginAction_Ljava_lang_String_ZLco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "createPostLoginAction", "(Ljava/lang/String;ZLco/valmelia/sdk/RaveCompletionListener;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_createPostLoginAction_Ljava_lang_String_ZLco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static IntPtr id_createUUID;
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.valmelia.sdk.internal.core']/class[@name='RaveAuthenticationManagerImpl']/method[@name='createUUID' and count(parameter)=0]"
@@ -757,7 +835,7 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		{
 			global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveAuthenticationManagerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::CO.Valmelia.Sdk.Login.RaveLoginStatusListenerRaveLoginStatus p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Login.RaveLoginStatusListenerRaveLoginStatus> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::CO.Valmelia.Sdk.Internal.Core.RaveException p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Core.RaveException> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::CO.Valmelia.Sdk.RaveException p1 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.RaveException> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.FireLoginStatusUpdated (p0, p1);
 		}
 #pragma warning restore 0169
@@ -870,6 +948,19 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("getTokenImportPolicyFor", "(Ljava/lang/String;)Ljava/lang/Object;", "GetGetTokenImportPolicyFor_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.Object GetTokenImportPolicyFor (string p0)
+		{
+			if (id_getTokenImportPolicyFor_Ljava_lang_String_ == IntPtr.Zero)
+				id_getTokenImportPolicyFor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getTokenImportPolicyFor", "(Ljava/lang/String;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getTokenImportPolicyFor_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_invalidSID_Lco_valmelia_sdk_RaveCompletionListener_;
 		static IntPtr id_invalidSID_Lco_valmelia_sdk_RaveCompletionListener_;
@@ -1481,11 +1572,11 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		}
 
 		static IntPtr id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_;
-		[Register ("onUserUpdated", "(Lco/ravesocial/sdk/internal/dao/global::CO.Valmelia.Sdk.Internal.Dao.User;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetOnUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		[Register ("onUserUpdated", "(Lco/ravesocial/sdk/internal/dao/User;Lco/ravesocial/sdk/RaveCompletionListener;)V", "GetOnUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
 		public virtual unsafe void OnUserUpdated (CO.Valmelia.Sdk.Internal.Dao.User p0, IRaveCompletionListener p1)
 		{
 			if (id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
-				id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "onUserUpdated", "(Lco/ravesocial/sdk/internal/dao/global::CO.Valmelia.Sdk.Internal.Dao.User;Lco/ravesocial/sdk/RaveCompletionListener;)V");
+				id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "onUserUpdated", "(Lco/ravesocial/sdk/internal/dao/User;Lco/ravesocial/sdk/RaveCompletionListener;)V");
 			JNIEnv.CallVoidMethod (Handle, id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
 		}
 
@@ -1563,11 +1654,11 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			}
 		}
 
-		[Register ("setTokenImportPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveTokenImportPolicy;)V", "GetSetTokenImportPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_Handler")]
+		[Register ("setTokenImportPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveTokenImportPolicy;)V", "GetSetTokenImportPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_Handler")]
 		public virtual unsafe void SetTokenImportPolicyFor (string pluginKey, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveTokenImportPolicy policy)
 		{
 			if (id_setTokenImportPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_ == IntPtr.Zero)
-				id_setTokenImportPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_ = JNIEnv.GetMethodID (class_ref, "setTokenImportPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveTokenImportPolicy;)V");
+				id_setTokenImportPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_ = JNIEnv.GetMethodID (class_ref, "setTokenImportPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveTokenImportPolicy;)V");
 			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
 			try {
 				JNIEnv.CallVoidMethod (Handle, id_setTokenImportPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_, new JValue (native_pluginKey), new JValue (policy));
@@ -1593,11 +1684,11 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			JNIEnv.CallVoidMethod (Handle, id_setLoginStatusListener_Lco_valmelia_sdk_login_RaveLoginStatusListener_, new JValue (listener));
 		}
 
-		[Register ("setInvalidTokenPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveInvalidTokenPolicy;)V", "GetSetInvalidTokenPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_Handler")]
+		[Register ("setInvalidTokenPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveInvalidTokenPolicy;)V", "GetSetInvalidTokenPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_Handler")]
 		public virtual unsafe void SetInvalidTokenPolicyFor (string pluginKey, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveInvalidTokenPolicy policy)
 		{
 			if (id_setInvalidTokenPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_ == IntPtr.Zero)
-				id_setInvalidTokenPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_ = JNIEnv.GetMethodID (class_ref, "setInvalidTokenPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveInvalidTokenPolicy;)V");
+				id_setInvalidTokenPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_ = JNIEnv.GetMethodID (class_ref, "setInvalidTokenPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveInvalidTokenPolicy;)V");
 			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
 			try {
 				JNIEnv.CallVoidMethod (Handle, id_setInvalidTokenPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_, new JValue (native_pluginKey), new JValue (policy));
@@ -1606,11 +1697,11 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			}
 		}
 
-		[Register ("setDisconnectPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveDisconnectPolicy;)V", "GetSetDisconnectPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_Handler")]
+		[Register ("setDisconnectPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveDisconnectPolicy;)V", "GetSetDisconnectPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_Handler")]
 		public virtual unsafe void SetDisconnectPolicyFor (string pluginKey, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveDisconnectPolicy policy)
 		{
 			if (id_setDisconnectPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_ == IntPtr.Zero)
-				id_setDisconnectPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_ = JNIEnv.GetMethodID (class_ref, "setDisconnectPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveDisconnectPolicy;)V");
+				id_setDisconnectPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_ = JNIEnv.GetMethodID (class_ref, "setDisconnectPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveDisconnectPolicy;)V");
 			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
 			try {
 				JNIEnv.CallVoidMethod (Handle, id_setDisconnectPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_, new JValue (native_pluginKey), new JValue (policy));
@@ -1619,43 +1710,43 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			}
 		}
 
-		[Register ("setDefaultTokenImportPolicy", "(Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveTokenImportPolicy;)V", "GetSetDefaultTokenImportPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_Handler")]
+		[Register ("setDefaultTokenImportPolicy", "(Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveTokenImportPolicy;)V", "GetSetDefaultTokenImportPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_Handler")]
 		public virtual unsafe void SetDefaultTokenImportPolicy (global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveTokenImportPolicy policy)
 		{
 			if (id_setDefaultTokenImportPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_ == IntPtr.Zero)
-				id_setDefaultTokenImportPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_ = JNIEnv.GetMethodID (class_ref, "setDefaultTokenImportPolicy", "(Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveTokenImportPolicy;)V");
+				id_setDefaultTokenImportPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_ = JNIEnv.GetMethodID (class_ref, "setDefaultTokenImportPolicy", "(Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveTokenImportPolicy;)V");
 			JNIEnv.CallVoidMethod (Handle, id_setDefaultTokenImportPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveTokenImportPolicy_, new JValue (policy));
 		}
 
-		[Register ("setDefaultInvalidTokenPolicy", "(Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveInvalidTokenPolicy;)V", "GetSetDefaultInvalidTokenPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_Handler")]
+		[Register ("setDefaultInvalidTokenPolicy", "(Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveInvalidTokenPolicy;)V", "GetSetDefaultInvalidTokenPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_Handler")]
 		public virtual unsafe void SetDefaultInvalidTokenPolicy (global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveInvalidTokenPolicy policy)
 		{
 			if (id_setDefaultInvalidTokenPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_ == IntPtr.Zero)
-				id_setDefaultInvalidTokenPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_ = JNIEnv.GetMethodID (class_ref, "setDefaultInvalidTokenPolicy", "(Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveInvalidTokenPolicy;)V");
+				id_setDefaultInvalidTokenPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_ = JNIEnv.GetMethodID (class_ref, "setDefaultInvalidTokenPolicy", "(Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveInvalidTokenPolicy;)V");
 			JNIEnv.CallVoidMethod (Handle, id_setDefaultInvalidTokenPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveInvalidTokenPolicy_, new JValue (policy));
 		}
 
-		[Register ("setDefaultDisconnectPolicy", "(Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveDisconnectPolicy;)V", "GetSetDefaultDisconnectPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_Handler")]
+		[Register ("setDefaultDisconnectPolicy", "(Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveDisconnectPolicy;)V", "GetSetDefaultDisconnectPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_Handler")]
 		public virtual unsafe void SetDefaultDisconnectPolicy (global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveDisconnectPolicy policy)
 		{
 			if (id_setDefaultDisconnectPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_ == IntPtr.Zero)
-				id_setDefaultDisconnectPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_ = JNIEnv.GetMethodID (class_ref, "setDefaultDisconnectPolicy", "(Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveDisconnectPolicy;)V");
+				id_setDefaultDisconnectPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_ = JNIEnv.GetMethodID (class_ref, "setDefaultDisconnectPolicy", "(Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveDisconnectPolicy;)V");
 			JNIEnv.CallVoidMethod (Handle, id_setDefaultDisconnectPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveDisconnectPolicy_, new JValue (policy));
 		}
 
-		[Register ("setDefaultConflictResolutionPolicy", "(Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConflictResolutionPolicy;)V", "GetSetDefaultConflictResolutionPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_Handler")]
+		[Register ("setDefaultConflictResolutionPolicy", "(Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveConflictResolutionPolicy;)V", "GetSetDefaultConflictResolutionPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_Handler")]
 		public virtual unsafe void SetDefaultConflictResolutionPolicy (global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveConflictResolutionPolicy policy)
 		{
 			if (id_setDefaultConflictResolutionPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_ == IntPtr.Zero)
-				id_setDefaultConflictResolutionPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_ = JNIEnv.GetMethodID (class_ref, "setDefaultConflictResolutionPolicy", "(Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConflictResolutionPolicy;)V");
+				id_setDefaultConflictResolutionPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_ = JNIEnv.GetMethodID (class_ref, "setDefaultConflictResolutionPolicy", "(Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveConflictResolutionPolicy;)V");
 			JNIEnv.CallVoidMethod (Handle, id_setDefaultConflictResolutionPolicy_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_, new JValue (policy));
 		}
 
-		[Register ("setConflictResolutionPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConflictResolutionPolicy;)V", "GetSetConflictResolutionPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_Handler")]
+		[Register ("setConflictResolutionPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveConflictResolutionPolicy;)V", "GetSetConflictResolutionPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_Handler")]
 		public virtual unsafe void SetConflictResolutionPolicyFor (string pluginKey, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveConflictResolutionPolicy policy)
 		{
 			if (id_setConflictResolutionPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_ == IntPtr.Zero)
-				id_setConflictResolutionPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_ = JNIEnv.GetMethodID (class_ref, "setConflictResolutionPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConflictResolutionPolicy;)V");
+				id_setConflictResolutionPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_ = JNIEnv.GetMethodID (class_ref, "setConflictResolutionPolicyFor", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveConflictResolutionPolicy;)V");
 			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
 			try {
 				JNIEnv.CallVoidMethod (Handle, id_setConflictResolutionPolicyFor_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_, new JValue (native_pluginKey), new JValue (policy));
@@ -1792,11 +1883,11 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			}
 		}
 
-		[Register ("fetchThirdPartyInfo", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConnectStateListener;)V", "GetFetchThirdPartyInfo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_Handler")]
+		[Register ("fetchThirdPartyInfo", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveConnectStateListener;)V", "GetFetchThirdPartyInfo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_Handler")]
 		public virtual unsafe void FetchThirdPartyInfo (string pluginKey, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveConnectStateListener listener)
 		{
 			if (id_fetchThirdPartyInfo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_ == IntPtr.Zero)
-				id_fetchThirdPartyInfo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_ = JNIEnv.GetMethodID (class_ref, "fetchThirdPartyInfo", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConnectStateListener;)V");
+				id_fetchThirdPartyInfo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_ = JNIEnv.GetMethodID (class_ref, "fetchThirdPartyInfo", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveConnectStateListener;)V");
 			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
 			try {
 				JNIEnv.CallVoidMethod (Handle, id_fetchThirdPartyInfo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_, new JValue (native_pluginKey), new JValue (listener));
@@ -1805,11 +1896,11 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			}
 		}
 
-		[Register ("fetchConnectStateOf", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConnectStateListener;)V", "GetFetchConnectStateOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_Handler")]
+		[Register ("fetchConnectStateOf", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveConnectStateListener;)V", "GetFetchConnectStateOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_Handler")]
 		public virtual unsafe void FetchConnectStateOf (string pluginKey, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveConnectStateListener listener)
 		{
 			if (id_fetchConnectStateOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_ == IntPtr.Zero)
-				id_fetchConnectStateOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_ = JNIEnv.GetMethodID (class_ref, "fetchConnectStateOf", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConnectStateListener;)V");
+				id_fetchConnectStateOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_ = JNIEnv.GetMethodID (class_ref, "fetchConnectStateOf", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveConnectStateListener;)V");
 			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
 			try {
 				JNIEnv.CallVoidMethod (Handle, id_fetchConnectStateOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_, new JValue (native_pluginKey), new JValue (listener));
@@ -1844,11 +1935,11 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			}
 		}
 
-		[Register ("connectTo", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConflictResolutionPolicy;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetConnectTo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		[Register ("connectTo", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveConflictResolutionPolicy;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetConnectTo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
 		public virtual unsafe void ConnectTo (string pluginKey, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveConflictResolutionPolicy policy, IRaveCompletionListener listener)
 		{
 			if (id_connectTo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
-				id_connectTo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "connectTo", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveConflictResolutionPolicy;Lco/valmelia/sdk/RaveCompletionListener;)V");
+				id_connectTo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "connectTo", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveConflictResolutionPolicy;Lco/valmelia/sdk/RaveCompletionListener;)V");
 			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
 			try {
 				JNIEnv.CallVoidMethod (Handle, id_connectTo_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveConflictResolutionPolicy_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_pluginKey), new JValue (policy), new JValue (listener));
@@ -1857,11 +1948,11 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			}
 		}
 
-		[Register ("checkReadinessOf", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveReadinessListener;)V", "GetCheckReadinessOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Handler")]
+		[Register ("checkReadinessOf", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveReadinessListener;)V", "GetCheckReadinessOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_Handler")]
 		public virtual unsafe void CheckReadinessOf (string pluginKey, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveReadinessListener listener)
 		{
 			if (id_checkReadinessOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_ == IntPtr.Zero)
-				id_checkReadinessOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_ = JNIEnv.GetMethodID (class_ref, "checkReadinessOf", "(Ljava/lang/String;Lco/valmelia/sdk/core/global::CO.Valmelia.Sdk.Core.RaveAuthenticationManager$RaveReadinessListener;)V");
+				id_checkReadinessOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_ = JNIEnv.GetMethodID (class_ref, "checkReadinessOf", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveReadinessListener;)V");
 			IntPtr native_pluginKey = JNIEnv.NewString (pluginKey);
 			try {
 				JNIEnv.CallVoidMethod (Handle, id_checkReadinessOf_Ljava_lang_String_Lco_valmelia_sdk_core_RaveAuthenticationManager_RaveReadinessListener_, new JValue (native_pluginKey), new JValue (listener));

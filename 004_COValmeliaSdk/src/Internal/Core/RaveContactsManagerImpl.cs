@@ -253,6 +253,21 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		}
 		#pragma warning restore 0169
 
+		[Register ("callSafely", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveContactsManager$RaveContactsListener;Ljava/util/List;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_Ljava_util_List_Lco_valmelia_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, global::CO.Valmelia.Sdk.Core.IRaveContactsManagerRaveContactsListener p1, global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveContact> p2, global::CO.Valmelia.Sdk.RaveException p3)
+		{
+			if (id_callSafely_Ljava_lang_String_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_Ljava_util_List_Lco_valmelia_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_Ljava_util_List_Lco_valmelia_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;Lco/valmelia/sdk/core/RaveContactsManager$RaveContactsListener;Ljava/util/List;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p2 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveContact>.ToLocalJniHandle (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_Ljava_util_List_Lco_valmelia_sdk_RaveException_, new JValue (native_p0), new JValue (p1), new JValue (native_p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		static IntPtr id_callSafely_Ljava_lang_String_Lco_valmelia_sdk_core_RaveContactsManager_RaveContactsListener_Ljava_util_List_Lco_valmelia_sdk_RaveException_;
 
 		static Delegate cb_createContactInstance_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
@@ -459,6 +474,14 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			__this.SetPhoneBookAutoUpdate (p0);
 		}
 		#pragma warning restore 0169
+
+		[Register ("setPhoneBookAutoUpdate", "(Z)V", "GetSetPhoneBookAutoUpdate_ZHandler")]
+		public virtual unsafe void SetPhoneBookAutoUpdate (bool p0)
+		{
+			if (id_setPhoneBookAutoUpdate_Z == IntPtr.Zero)
+				id_setPhoneBookAutoUpdate_Z = JNIEnv.GetMethodID (class_ref, "setPhoneBookAutoUpdate", "(Z)V");
+			JNIEnv.CallVoidMethod (Handle, id_setPhoneBookAutoUpdate_Z, new JValue (p0));
+		}
 
 		static IntPtr id_setPhoneBookAutoUpdate_Z;
 

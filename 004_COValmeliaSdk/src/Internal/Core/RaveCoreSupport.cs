@@ -108,6 +108,22 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_addKeyIfNotEqual_Ljava_lang_String_Ljava_util_Collection_Ljava_lang_Object_Ljava_lang_Object_;
+		[Register ("addKeyIfNotEqual", "(Ljava/lang/String;Ljava/util/Collection;Ljava/lang/Object;Ljava/lang/Object;)V", "GetAddKeyIfNotEqual_Ljava_lang_String_Ljava_util_Collection_Ljava_lang_Object_Ljava_lang_Object_Handler")]
+		public virtual unsafe void AddKeyIfNotEqual (string p0, global::System.Collections.Generic.ICollection<string> p1, global::Java.Lang.Object p2, global::Java.Lang.Object p3)
+		{
+			if (id_addKeyIfNotEqual_Ljava_lang_String_Ljava_util_Collection_Ljava_lang_Object_Ljava_lang_Object_ == IntPtr.Zero)
+				id_addKeyIfNotEqual_Ljava_lang_String_Ljava_util_Collection_Ljava_lang_Object_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "addKeyIfNotEqual", "(Ljava/lang/String;Ljava/util/Collection;Ljava/lang/Object;Ljava/lang/Object;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaCollection<string>.ToLocalJniHandle (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_addKeyIfNotEqual_Ljava_lang_String_Ljava_util_Collection_Ljava_lang_Object_Ljava_lang_Object_, new JValue (native_p0), new JValue (native_p1), new JValue (p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static IntPtr id_assertInitialized;
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.ravesocial.sdk.internal.core']/class[@name='RaveCoreSupport']/method[@name='assertInitialized' and count(parameter)=0]"
 		[Register ("assertInitialized", "()V", "")]
@@ -157,6 +173,20 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Lco_ravesocial_sdk_RaveException_;
+		[Register ("callSafely", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, global::CO.Valmelia.Sdk.IRaveCompletionListener p1, global::CO.Valmelia.Sdk.RaveException p2)
+		{
+			if (id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_;
 #pragma warning disable 0169
 		static Delegate GetCallSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_Handler ()
@@ -181,6 +211,22 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_;
+		[Register ("callSafely", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveUsersManager$RaveUsersListener;Ljava/util/List;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, global::CO.Valmelia.Sdk.Core.IRaveUsersManagerRaveUsersListener p1, global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.IRaveUser> p2, global::CO.Valmelia.Sdk.RaveException p3)
+		{
+			if (id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;Lco/ravesocial/sdk/core/RaveUsersManager$RaveUsersListener;Ljava/util/List;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p2 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.IRaveUser>.ToLocalJniHandle (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveUsersManager_RaveUsersListener_Ljava_util_List_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (p1), new JValue (native_p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		static Delegate cb_callSafely_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveSharingManager_RaveShareRequestsListener_Lco_ravesocial_sdk_RaveException_;
 #pragma warning disable 0169
 		static Delegate GetCallSafely_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveSharingManager_RaveShareRequestsListener_Lco_ravesocial_sdk_RaveException_Handler ()
@@ -201,6 +247,22 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_callSafely_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveSharingManager_RaveShareRequestsListener_Lco_ravesocial_sdk_RaveException_;
+		[Register ("callSafely", "(Ljava/lang/String;Ljava/util/List;Lco/valmelia/sdk/core/RaveSharingManager$RaveShareRequestsListener;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveSharingManager_RaveShareRequestsListener_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.RaveSharingManagerRaveShareRequest> p1, global::CO.Valmelia.Sdk.Core.IRaveSharingManagerRaveShareRequestsListener p2, global::CO.Valmelia.Sdk.RaveException p3)
+		{
+			if (id_callSafely_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveSharingManager_RaveShareRequestsListener_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveSharingManager_RaveShareRequestsListener_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;Ljava/util/List;Lco/valmelia/sdk/core/RaveSharingManager$RaveShareRequestsListener;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.RaveSharingManagerRaveShareRequest>.ToLocalJniHandle (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveSharingManager_RaveShareRequestsListener_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (native_p1), new JValue (p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_createCompletionCallback_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_;
 #pragma warning disable 0169
 		static Delegate GetCreateCompletionCallback_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Handler ()
@@ -220,6 +282,20 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_createCompletionCallback_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_;
+		[Register ("createCompletionCallback", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)Ljava/lang/Object;", "GetCreateCompletionCallback_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe global::Java.Lang.Object CreateCompletionCallback (string p0, global::CO.Valmelia.Sdk.IRaveCompletionListener p1)
+		{
+			if (id_createCompletionCallback_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_createCompletionCallback_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "createCompletionCallback", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_createCompletionCallback_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static IntPtr id_createException_ILjava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.ravesocial.sdk.internal.core']/class[@name='RaveCoreSupport']/method[@name='createException' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String']]"

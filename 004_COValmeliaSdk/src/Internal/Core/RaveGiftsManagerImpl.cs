@@ -377,6 +377,23 @@ namespace CO.Valmelia.Sdk.Internal.Core
 			__this.CallSafely (p0, p1, p2, p3, p4);
 		}
 
+		[Register ("callSafely", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/core/RaveGiftsManager$RaveGiftContentListener;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftContentListener_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, string p1, string p2, global::CO.Valmelia.Sdk.Core.IRaveGiftsManagerRaveGiftContentListener p3, global::CO.Valmelia.Sdk.RaveException p4)
+		{
+			if (id_callSafely_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftContentListener_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftContentListener_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lco/valmelia/sdk/core/RaveGiftsManager$RaveGiftContentListener;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftContentListener_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (p3), new JValue (p4));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		/// <summary>
 		/// Static holder for the callSafely overload taking a string, a List of contact results, a
 		/// contacts listener and an exception.
@@ -410,6 +427,21 @@ namespace CO.Valmelia.Sdk.Internal.Core
 			global::CO.Valmelia.Sdk.RaveException p3 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.RaveException> (native_p3, JniHandleOwnership.DoNotTransfer);
 			// Overload resolution picks CallSafely(string, IList, contacts listener, exception).
 			__this.CallSafely (p0, p1, p2, p3);
+		}
+
+		[Register ("callSafely", "(Ljava/lang/String;Ljava/util/List;Lco/valmelia/sdk/core/RaveGiftsManager$RaveContactsGiftResultListener;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveContactsGiftResultListener_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.RaveGiftsManagerRaveContactGiftResult> p1, global::CO.Valmelia.Sdk.Core.IRaveGiftsManagerRaveContactsGiftResultListener p2, global::CO.Valmelia.Sdk.RaveException p3)
+		{
+			if (id_callSafely_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveContactsGiftResultListener_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveContactsGiftResultListener_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;Ljava/util/List;Lco/valmelia/sdk/core/RaveGiftsManager$RaveContactsGiftResultListener;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.RaveGiftsManagerRaveContactGiftResult>.ToLocalJniHandle (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveContactsGiftResultListener_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (native_p1), new JValue (p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		/// <summary>
@@ -450,6 +482,23 @@ namespace CO.Valmelia.Sdk.Internal.Core
 			__this.CallSafely (p0, p1, p2, p3, p4);
 		}
 
+		[Register ("callSafely", "(Ljava/lang/String;Ljava/util/List;Ljava/util/List;Lco/valmelia/sdk/core/RaveGiftsManager$RaveGiftAndShareResultListener;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_Ljava_util_List_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftAndShareResultListener_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.RaveSharingManagerRaveShareRequest> p1, global::System.Collections.Generic.IList<global::CO.Valmelia.Sdk.Core.RaveGiftsManagerRaveContactGiftResult> p2, global::CO.Valmelia.Sdk.Core.IRaveGiftsManagerRaveGiftAndShareResultListener p3, global::CO.Valmelia.Sdk.RaveException p4)
+		{
+			if (id_callSafely_Ljava_lang_String_Ljava_util_List_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftAndShareResultListener_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_Ljava_util_List_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftAndShareResultListener_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;Ljava/util/List;Ljava/util/List;Lco/valmelia/sdk/core/RaveGiftsManager$RaveGiftAndShareResultListener;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.RaveSharingManagerRaveShareRequest>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaList<global::CO.Valmelia.Sdk.Core.RaveGiftsManagerRaveContactGiftResult>.ToLocalJniHandle (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_Ljava_util_List_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftAndShareResultListener_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (p3), new JValue (p4));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		/// <summary>
 		/// Static holder for the six-parameter callSafely overload taking three string lists.
 		/// </summary>
@@ -486,6 +535,25 @@ namespace CO.Valmelia.Sdk.Internal.Core
 			global::CO.Valmelia.Sdk.RaveException p5 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.RaveException> (native_p5, JniHandleOwnership.DoNotTransfer);
 			// Forwards to CallSafely with six arguments.
 			__this.CallSafely (p0, p1, p2, p3, p4, p5);
+		}
+
+		[Register ("callSafely", "(Ljava/lang/String;Ljava/util/List;Ljava/util/List;Ljava/util/List;Lco/valmelia/sdk/core/RaveGiftsManager$RaveGiftResultListener;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_Ljava_util_List_Ljava_util_List_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, global::System.Collections.Generic.IList<string> p1, global::System.Collections.Generic.IList<string> p2, global::System.Collections.Generic.IList<string> p3, global::CO.Valmelia.Sdk.Core.IRaveGiftsManagerRaveGiftResultListener p4, global::CO.Valmelia.Sdk.RaveException p5)
+		{
+			if (id_callSafely_Ljava_lang_String_Ljava_util_List_Ljava_util_List_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_Ljava_util_List_Ljava_util_List_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;Ljava/util/List;Ljava/util/List;Ljava/util/List;Lco/valmelia/sdk/core/RaveGiftsManager$RaveGiftResultListener;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p2);
+			IntPtr native_p3 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p3);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_Ljava_util_List_Ljava_util_List_Ljava_util_List_Lco_ravesocial_sdk_core_RaveGiftsManager_RaveGiftResultListener_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (native_p3), new JValue (p4), new JValue (p5));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
 		}
 
 		/// <summary>

@@ -240,6 +240,14 @@ namespace CO.Valmelia.Sdk.Internal.Core {
 		}
 #pragma warning restore 0169
 
+		[Register ("overridePosition", "(Ljava/lang/Integer;)V", "GetOverridePosition_Ljava_lang_Integer_Handler")]
+		public virtual unsafe void OverridePosition (global::Java.Lang.Integer p0)
+		{
+			if (id_overridePosition_Ljava_lang_Integer_ == IntPtr.Zero)
+				id_overridePosition_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "overridePosition", "(Ljava/lang/Integer;)V");
+			JNIEnv.CallVoidMethod (Handle, id_overridePosition_Ljava_lang_Integer_, new JValue (p0));
+		}
+
 		static IntPtr id_overridePosition_Ljava_lang_Integer_;
 
 		public static partial class InterfaceConsts {

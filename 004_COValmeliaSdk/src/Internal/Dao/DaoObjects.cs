@@ -144,6 +144,12 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setId", "(Ljava/lang/Long;)V", "GetSetId_Ljava_lang_Long_Handler")]
+			set {
+				if (id_setId_Ljava_lang_Long_ == IntPtr.Zero)
+					id_setId_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setId", "(Ljava/lang/Long;)V");
+				JNIEnv.CallVoidMethod (Handle, id_setId_Ljava_lang_Long_, new JValue (value));
+			}
 		}
 
 		private static Delegate cb_getLeaderboardViewId;
@@ -203,6 +209,12 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setLeaderboardViewId", "(Ljava/lang/Long;)V", "GetSetLeaderboardViewId_Ljava_lang_Long_Handler")]
+			set {
+				if (id_setLeaderboardViewId_Ljava_lang_Long_ == IntPtr.Zero)
+					id_setLeaderboardViewId_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setLeaderboardViewId", "(Ljava/lang/Long;)V");
+				JNIEnv.CallVoidMethod (Handle, id_setLeaderboardViewId_Ljava_lang_Long_, new JValue (value));
+			}
 		}
 
 		private static Delegate cb_getPosition;
@@ -260,6 +272,12 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setPosition", "(Ljava/lang/Integer;)V", "GetSetPosition_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setPosition_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setPosition_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setPosition", "(Ljava/lang/Integer;)V");
+				JNIEnv.CallVoidMethod (Handle, id_setPosition_Ljava_lang_Integer_, new JValue (value));
+			}
 		}
 
 		private static Delegate cb_getUserDisplayName;
@@ -316,6 +334,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setUserDisplayName", "(Ljava/lang/String;)V", "GetSetUserDisplayName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setUserDisplayName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setUserDisplayName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUserDisplayName", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setUserDisplayName_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		private static Delegate cb_getUserProfileImageUrl;
@@ -368,6 +397,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUserProfileImageUrl", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setUserProfileImageUrl", "(Ljava/lang/String;)V", "GetSetUserProfileImageUrl_Ljava_lang_String_Handler")]
+			set {
+				if (id_setUserProfileImageUrl_Ljava_lang_String_ == IntPtr.Zero)
+					id_setUserProfileImageUrl_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUserProfileImageUrl", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setUserProfileImageUrl_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -423,6 +463,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUserUuid", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setUserUuid", "(Ljava/lang/String;)V", "GetSetUserUuid_Ljava_lang_String_Handler")]
+			set {
+				if (id_setUserUuid_Ljava_lang_String_ == IntPtr.Zero)
+					id_setUserUuid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUserUuid", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setUserUuid_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -482,6 +533,14 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 		}
 #pragma warning restore 0169
 
+		[Register ("setScore", "(Ljava/lang/Integer;)V", "GetSetScore_Ljava_lang_Integer_Handler")]
+		public virtual unsafe void SetScore (global::Java.Lang.Integer p0)
+		{
+			if (id_setScore_Ljava_lang_Integer_ == IntPtr.Zero)
+				id_setScore_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setScore", "(Ljava/lang/Integer;)V");
+			JNIEnv.CallVoidMethod (Handle, id_setScore_Ljava_lang_Integer_, new JValue (p0));
+		}
+
 		static IntPtr id_setScore_Ljava_lang_Integer_;
 
 		private static Delegate cb_setUser_Lco_ravesocial_sdk_internal_dao_User_;
@@ -503,6 +562,14 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 			__this.SetUser (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setUser", "(Lco/ravesocial/sdk/internal/dao/User;)V", "GetSetUser_Lco_ravesocial_sdk_internal_dao_User_Handler")]
+		public virtual unsafe void SetUser (global::CO.Valmelia.Sdk.Internal.Dao.User p0)
+		{
+			if (id_setUser_Lco_ravesocial_sdk_internal_dao_User_ == IntPtr.Zero)
+				id_setUser_Lco_ravesocial_sdk_internal_dao_User_ = JNIEnv.GetMethodID (class_ref, "setUser", "(Lco/ravesocial/sdk/internal/dao/User;)V");
+			JNIEnv.CallVoidMethod (Handle, id_setUser_Lco_ravesocial_sdk_internal_dao_User_, new JValue (p0));
+		}
 
 		static IntPtr id_setUser_Lco_ravesocial_sdk_internal_dao_User_;
 

@@ -111,6 +111,12 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 					return Java.Lang.Object.GetObject<Java.Lang.Long> (JNIEnv.CallObjectMethod (Handle, id_getId), JniHandleOwnership.TransferLocalRef);
 				return Java.Lang.Object.GetObject<Java.Lang.Long> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getId", "()Ljava/lang/Long;")), JniHandleOwnership.TransferLocalRef);
 			}
+			[Register ("setId", "(Ljava/lang/Long;)V", "GetSetId_Ljava_lang_Long_Handler")]
+			set {
+				if (id_setId_Ljava_lang_Long_ == IntPtr.Zero)
+					id_setId_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setId", "(Ljava/lang/Long;)V");
+				JNIEnv.CallVoidMethod (Handle, id_setId_Ljava_lang_Long_, new JValue (value));
+			}
 		}
 
 		static Delegate GetGetSentHandler ()
@@ -148,6 +154,12 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				if (GetType () == ThresholdType)
 					return Java.Lang.Object.GetObject<Java.Lang.Boolean> (JNIEnv.CallObjectMethod (Handle, id_getSent), JniHandleOwnership.TransferLocalRef);
 				return Java.Lang.Object.GetObject<Java.Lang.Boolean> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSent", "()Ljava/lang/Boolean;")), JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setSent", "(Ljava/lang/Boolean;)V", "GetSetSent_Ljava_lang_Boolean_Handler")]
+			set {
+				if (id_setSent_Ljava_lang_Boolean_ == IntPtr.Zero)
+					id_setSent_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setSent", "(Ljava/lang/Boolean;)V");
+				JNIEnv.CallVoidMethod (Handle, id_setSent_Ljava_lang_Boolean_, new JValue (value));
 			}
 		}
 
@@ -194,6 +206,19 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 			// Java array. This is skipped when Java passed null.
 			if (p0 != null)
 				JNIEnv.CopyArray (p0, native_p0);
+		}
+
+		[Register ("setAction", "([B)V", "GetSetAction_arrayBHandler")]
+		public virtual unsafe void SetAction (byte[] p0)
+		{
+			if (id_setAction_arrayB == IntPtr.Zero)
+				id_setAction_arrayB = JNIEnv.GetMethodID (class_ref, "setAction", "([B)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_setAction_arrayB, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 	}
 }

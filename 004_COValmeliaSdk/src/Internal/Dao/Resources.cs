@@ -120,6 +120,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getIcon), JniHandleOwnership.TransferLocalRef);
 				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getIcon", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			}
+			[Register ("setIcon", "(Ljava/lang/String;)V", "GetSetIcon_Ljava_lang_String_Handler")]
+			set {
+				if (id_setIcon_Ljava_lang_String_ == IntPtr.Zero)
+					id_setIcon_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setIcon", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setIcon_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate GetGetIdHandler ()
@@ -163,6 +174,12 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 					return Java.Lang.Object.GetObject<Java.Lang.Long> (JNIEnv.CallObjectMethod (Handle, id_getId), JniHandleOwnership.TransferLocalRef);
 				return Java.Lang.Object.GetObject<Java.Lang.Long> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getId", "()Ljava/lang/Long;")), JniHandleOwnership.TransferLocalRef);
 			}
+			[Register ("setId", "(Ljava/lang/Long;)V", "GetSetId_Ljava_lang_Long_Handler")]
+			set {
+				if (id_setId_Ljava_lang_Long_ == IntPtr.Zero)
+					id_setId_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setId", "(Ljava/lang/Long;)V");
+				JNIEnv.CallVoidMethod (Handle, id_setId_Ljava_lang_Long_, new JValue (value));
+			}
 		}
 
 		static Delegate GetGetPromoImageUrlHandler ()
@@ -203,6 +220,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				if (GetType () == ThresholdType)
 					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getPromoImageUrl), JniHandleOwnership.TransferLocalRef);
 				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPromoImageUrl", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setPromoImageUrl", "(Ljava/lang/String;)V", "GetSetPromoImageUrl_Ljava_lang_String_Handler")]
+			set {
+				if (id_setPromoImageUrl_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPromoImageUrl_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPromoImageUrl", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setPromoImageUrl_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -247,6 +275,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				if (GetType () == ThresholdType)
 					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getSmapleImageUrls), JniHandleOwnership.TransferLocalRef);
 				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSmapleImageUrls", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setSmapleImageUrls", "(Ljava/lang/String;)V", "GetSetSmapleImageUrls_Ljava_lang_String_Handler")]
+			set {
+				if (id_setSmapleImageUrls_Ljava_lang_String_ == IntPtr.Zero)
+					id_setSmapleImageUrls_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSmapleImageUrls", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setSmapleImageUrls_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 	}

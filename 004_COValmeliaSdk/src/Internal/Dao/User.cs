@@ -289,6 +289,12 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setBirthdate", "(Ljava/util/Date;)V", "GetSetBirthdate_Ljava_util_Date_Handler")]
+			set {
+				if (id_setBirthdate_Ljava_util_Date_ == IntPtr.Zero)
+					id_setBirthdate_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "setBirthdate", "(Ljava/util/Date;)V");
+				JNIEnv.CallVoidMethod (Handle, id_setBirthdate_Ljava_util_Date_, new JValue (value));
+			}
 		}
 
 		/// <summary>
@@ -338,6 +344,12 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 						return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCreateAt", "()Ljava/util/Date;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
+			}
+			[Register ("setCreateAt", "(Ljava/util/Date;)V", "GetSetCreateAt_Ljava_util_Date_Handler")]
+			set {
+				if (id_setCreateAt_Ljava_util_Date_ == IntPtr.Zero)
+					id_setCreateAt_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "setCreateAt", "(Ljava/util/Date;)V");
+				JNIEnv.CallVoidMethod (Handle, id_setCreateAt_Ljava_util_Date_, new JValue (value));
 			}
 		}
 
@@ -397,6 +409,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setDisplayName", "(Ljava/lang/String;)V", "GetSetDisplayName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setDisplayName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setDisplayName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDisplayName", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayName_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -446,6 +469,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEmail", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setEmail", "(Ljava/lang/String;)V", "GetSetEmail_Ljava_lang_String_Handler")]
+			set {
+				if (id_setEmail_Ljava_lang_String_ == IntPtr.Zero)
+					id_setEmail_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setEmail", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setEmail_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -499,6 +533,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setFbUid", "(Ljava/lang/String;)V", "GetSetFbUid_Ljava_lang_String_Handler")]
+			set {
+				if (id_setFbUid_Ljava_lang_String_ == IntPtr.Zero)
+					id_setFbUid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setFbUid", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setFbUid_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -548,6 +593,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setGender", "(Ljava/lang/String;)V", "GetSetGender_Ljava_lang_String_Handler")]
+			set {
+				if (id_setGender_Ljava_lang_String_ == IntPtr.Zero)
+					id_setGender_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setGender", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setGender_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -595,6 +651,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getGplusUid", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setGplusUid", "(Ljava/lang/String;)V", "GetSetGplusUid_Ljava_lang_String_Handler")]
+			set {
+				if (id_setGplusUid_Ljava_lang_String_ == IntPtr.Zero)
+					id_setGplusUid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setGplusUid", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setGplusUid_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -650,6 +717,12 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setId", "(Ljava/lang/Long;)V", "GetSetId_Ljava_lang_Long_Handler")]
+			set {
+				if (id_setId_Ljava_lang_Long_ == IntPtr.Zero)
+					id_setId_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setId", "(Ljava/lang/Long;)V");
+				JNIEnv.CallVoidMethod (Handle, id_setId_Ljava_lang_Long_, new JValue (value));
+			}
 		}
 
 		/// <summary>
@@ -700,6 +773,12 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setIsConfirmed", "(Ljava/lang/Boolean;)V", "GetSetIsConfirmed_Ljava_lang_Boolean_Handler")]
+			set {
+				if (id_setIsConfirmed_Ljava_lang_Boolean_ == IntPtr.Zero)
+					id_setIsConfirmed_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setIsConfirmed", "(Ljava/lang/Boolean;)V");
+				JNIEnv.CallVoidMethod (Handle, id_setIsConfirmed_Ljava_lang_Boolean_, new JValue (value));
+			}
 		}
 
 		/// <summary>
@@ -748,6 +827,12 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getIsHasPassword", "()Ljava/lang/Boolean;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
+			}
+			[Register ("setIsHasPassword", "(Ljava/lang/Boolean;)V", "GetSetIsHasPassword_Ljava_lang_Boolean_Handler")]
+			set {
+				if (id_setIsHasPassword_Ljava_lang_Boolean_ == IntPtr.Zero)
+					id_setIsHasPassword_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setIsHasPassword", "(Ljava/lang/Boolean;)V");
+				JNIEnv.CallVoidMethod (Handle, id_setIsHasPassword_Ljava_lang_Boolean_, new JValue (value));
 			}
 		}
 
@@ -799,6 +884,12 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setKind", "(Ljava/lang/Integer;)V", "GetSetKind_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setKind_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setKind_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setKind", "(Ljava/lang/Integer;)V");
+				JNIEnv.CallVoidMethod (Handle, id_setKind_Ljava_lang_Integer_, new JValue (value));
+			}
 		}
 
 		/// <summary>
@@ -846,6 +937,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setName", "(Ljava/lang/String;)V", "GetSetName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setName", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setName_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -897,6 +999,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setPImageSource", "(Ljava/lang/String;)V", "GetSetPImageSource_Ljava_lang_String_Handler")]
+			set {
+				if (id_setPImageSource_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPImageSource_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPImageSource", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setPImageSource_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -944,6 +1057,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPImageUrl", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setPImageUrl", "(Ljava/lang/String;)V", "GetSetPImageUrl_Ljava_lang_String_Handler")]
+			set {
+				if (id_setPImageUrl_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPImageUrl_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPImageUrl", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setPImageUrl_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -995,6 +1119,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setPassword", "(Ljava/lang/String;)V", "GetSetPassword_Ljava_lang_String_Handler")]
+			set {
+				if (id_setPassword_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPassword_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPassword", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setPassword_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -1042,6 +1177,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSourceGameId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setSourceGameId", "(Ljava/lang/String;)V", "GetSetSourceGameId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setSourceGameId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setSourceGameId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSourceGameId", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setSourceGameId_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -1093,6 +1239,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setSourcePublisherId", "(Ljava/lang/String;)V", "GetSetSourcePublisherId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setSourcePublisherId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setSourcePublisherId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSourcePublisherId", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setSourcePublisherId_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -1140,6 +1297,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getState", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setState", "(Ljava/lang/String;)V", "GetSetState_Ljava_lang_String_Handler")]
+			set {
+				if (id_setState_Ljava_lang_String_ == IntPtr.Zero)
+					id_setState_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setState", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setState_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -1191,6 +1359,12 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setSyncStatus", "(Ljava/lang/Integer;)V", "GetSetSyncStatus_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setSyncStatus_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setSyncStatus_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setSyncStatus", "(Ljava/lang/Integer;)V");
+				JNIEnv.CallVoidMethod (Handle, id_setSyncStatus_Ljava_lang_Integer_, new JValue (value));
+			}
 		}
 
 		/// <summary>
@@ -1238,6 +1412,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getThirdPartyId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setThirdPartyId", "(Ljava/lang/String;)V", "GetSetThirdPartyId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setThirdPartyId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setThirdPartyId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setThirdPartyId", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setThirdPartyId_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -1289,6 +1474,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setThirdPartySource", "(Ljava/lang/String;)V", "GetSetThirdPartySource_Ljava_lang_String_Handler")]
+			set {
+				if (id_setThirdPartySource_Ljava_lang_String_ == IntPtr.Zero)
+					id_setThirdPartySource_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setThirdPartySource", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setThirdPartySource_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -1336,6 +1532,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTwUid", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setTwUid", "(Ljava/lang/String;)V", "GetSetTwUid_Ljava_lang_String_Handler")]
+			set {
+				if (id_setTwUid_Ljava_lang_String_ == IntPtr.Zero)
+					id_setTwUid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTwUid", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setTwUid_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -1386,6 +1593,12 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 						return global::Java.Lang.Object.GetObject<global::Java.Util.Date> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUpdateAt", "()Ljava/util/Date;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
+			}
+			[Register ("setUpdateAt", "(Ljava/util/Date;)V", "GetSetUpdateAt_Ljava_util_Date_Handler")]
+			set {
+				if (id_setUpdateAt_Ljava_util_Date_ == IntPtr.Zero)
+					id_setUpdateAt_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "setUpdateAt", "(Ljava/util/Date;)V");
+				JNIEnv.CallVoidMethod (Handle, id_setUpdateAt_Ljava_util_Date_, new JValue (value));
 			}
 		}
 
@@ -1472,6 +1685,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setUsername", "(Ljava/lang/String;)V", "GetSetUsername_Ljava_lang_String_Handler")]
+			set {
+				if (id_setUsername_Ljava_lang_String_ == IntPtr.Zero)
+					id_setUsername_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUsername", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setUsername_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -1521,6 +1745,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 				} finally {
 				}
 			}
+			[Register ("setUsernameState", "(Ljava/lang/String;)V", "GetSetUsernameState_Ljava_lang_String_Handler")]
+			set {
+				if (id_setUsernameState_Ljava_lang_String_ == IntPtr.Zero)
+					id_setUsernameState_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUsernameState", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setUsernameState_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		/// <summary>
@@ -1568,6 +1803,17 @@ namespace CO.Valmelia.Sdk.Internal.Dao {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUuid", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setUuid", "(Ljava/lang/String;)V", "GetSetUuid_Ljava_lang_String_Handler")]
+			set {
+				if (id_setUuid_Ljava_lang_String_ == IntPtr.Zero)
+					id_setUuid_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUuid", "(Ljava/lang/String;)V");
+					IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setUuid_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

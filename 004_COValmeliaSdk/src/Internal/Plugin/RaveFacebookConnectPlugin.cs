@@ -209,6 +209,19 @@ namespace CO.Valmelia.Sdk.Internal.Plugin
 			return __ret;
 		}
 
+		[Register ("createCompletionCallback", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)Ljava/lang/Object;", "GetCreateCompletionCallback_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe global::Java.Lang.Object CreateCompletionCallback (string p0, global::CO.Valmelia.Sdk.IRaveCompletionListener p1)
+		{
+			if (id_createCompletionCallback_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_createCompletionCallback_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "createCompletionCallback", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_createCompletionCallback_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_createCompletionCallback_Ljava_lang_String_Lco_valmelia_sdk_RaveCompletionListener_;
 
 		static Delegate cb_getConnectedId_Lco_valmelia_sdk_core_RaveUser_;
@@ -229,6 +242,14 @@ namespace CO.Valmelia.Sdk.Internal.Plugin
 			global::CO.Valmelia.Sdk.Core.IRaveUser p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveUser> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.NewString (__this.GetConnectedId (p0));
 			return __ret;
+		}
+
+		[Register ("getConnectedId", "(Lco/valmelia/sdk/core/RaveUser;)Ljava/lang/String;", "GetGetConnectedId_Lco_valmelia_sdk_core_RaveUser_Handler")]
+		public virtual unsafe string GetConnectedId (global::CO.Valmelia.Sdk.Core.IRaveUser p0)
+		{
+			if (id_getConnectedId_Lco_valmelia_sdk_core_RaveUser_ == IntPtr.Zero)
+				id_getConnectedId_Lco_valmelia_sdk_core_RaveUser_ = JNIEnv.GetMethodID (class_ref, "getConnectedId", "(Lco/valmelia/sdk/core/RaveUser;)Ljava/lang/String;");
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getConnectedId_Lco_valmelia_sdk_core_RaveUser_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_getConnectedId_Lco_valmelia_sdk_core_RaveUser_;

@@ -163,6 +163,19 @@ namespace CO.Valmelia.Sdk.Internal.Plugin
 			__this.CacheToken (p0);
 		}
 
+		[Register ("cacheToken", "(Ljava/lang/String;)V", "GetCacheToken_Ljava_lang_String_Handler")]
+		public virtual unsafe void CacheToken (string p0)
+		{
+			if (id_cacheToken_Ljava_lang_String_ == IntPtr.Zero)
+				id_cacheToken_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "cacheToken", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_cacheToken_Ljava_lang_String_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_cacheToken_Ljava_lang_String_;
 
 		static Delegate cb_getConnectedId_Lco_valmelia_sdk_core_RaveUser_;
@@ -179,6 +192,14 @@ namespace CO.Valmelia.Sdk.Internal.Plugin
 			global::CO.Valmelia.Sdk.Core.IRaveUser p0 = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Core.IRaveUser> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.NewString (__this.GetConnectedId (p0));
 			return __ret;
+		}
+
+		[Register ("getConnectedId", "(Lco/valmelia/sdk/core/RaveUser;)Ljava/lang/String;", "GetGetConnectedId_Lco_valmelia_sdk_core_RaveUser_Handler")]
+		public virtual unsafe string GetConnectedId (global::CO.Valmelia.Sdk.Core.IRaveUser p0)
+		{
+			if (id_getConnectedId_Lco_valmelia_sdk_core_RaveUser_ == IntPtr.Zero)
+				id_getConnectedId_Lco_valmelia_sdk_core_RaveUser_ = JNIEnv.GetMethodID (class_ref, "getConnectedId", "(Lco/valmelia/sdk/core/RaveUser;)Ljava/lang/String;");
+			return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getConnectedId_Lco_valmelia_sdk_core_RaveUser_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_getConnectedId_Lco_valmelia_sdk_core_RaveUser_;
@@ -199,6 +220,14 @@ namespace CO.Valmelia.Sdk.Internal.Plugin
 			__this.OnConnected (p0);
 		}
 
+		[Register ("onConnected", "(Landroid/os/Bundle;)V", "GetOnConnected_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void OnConnected (global::Android.OS.Bundle p0)
+		{
+			if (id_onConnected_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onConnected_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onConnected", "(Landroid/os/Bundle;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onConnected_Landroid_os_Bundle_, new JValue (p0));
+		}
+
 		static IntPtr id_onConnected_Landroid_os_Bundle_;
 
 		static Delegate cb_onConnectionSuspended_I;
@@ -216,6 +245,14 @@ namespace CO.Valmelia.Sdk.Internal.Plugin
 		{
 			global::CO.Valmelia.Sdk.Internal.Plugin.RaveGplusConnectPlugin __this = global::Java.Lang.Object.GetObject<global::CO.Valmelia.Sdk.Internal.Plugin.RaveGplusConnectPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnConnectionSuspended (p0);
+		}
+
+		[Register ("onConnectionSuspended", "(I)V", "GetOnConnectionSuspended_IHandler")]
+		public virtual unsafe void OnConnectionSuspended (int p0)
+		{
+			if (id_onConnectionSuspended_I == IntPtr.Zero)
+				id_onConnectionSuspended_I = JNIEnv.GetMethodID (class_ref, "onConnectionSuspended", "(I)V");
+			JNIEnv.CallVoidMethod (Handle, id_onConnectionSuspended_I, new JValue (p0));
 		}
 
 		static IntPtr id_onConnectionSuspended_I;

@@ -127,6 +127,14 @@ namespace CO.Valmelia.Sdk.UI.Dialog
 		}
 #pragma warning restore 0169
 
+		[Register ("setCallback", "(Lco/valmelia/sdk/ui/dialog/GGDialogWithEnterField$InputDialogCallback;)V", "GetSetCallback_Lco_valmelia_sdk_ui_dialog_GGDialogWithEnterField_InputDialogCallback_Handler")]
+		public virtual unsafe void SetCallback (CO.Valmelia.Sdk.UI.Dialog.GGDialogWithEnterField.IInputDialogCallback p0)
+		{
+			if (id_setCallback_Lco_valmelia_sdk_ui_dialog_GGDialogWithEnterField_InputDialogCallback_ == IntPtr.Zero)
+				id_setCallback_Lco_valmelia_sdk_ui_dialog_GGDialogWithEnterField_InputDialogCallback_ = JNIEnv.GetMethodID (class_ref, "setCallback", "(Lco/valmelia/sdk/ui/dialog/GGDialogWithEnterField$InputDialogCallback;)V");
+			JNIEnv.CallVoidMethod (Handle, id_setCallback_Lco_valmelia_sdk_ui_dialog_GGDialogWithEnterField_InputDialogCallback_, new JValue (p0));
+		}
+
 		/// <summary>
 		/// ThresholdClass and ThresholdType let the base class tell calls on this exact type apart
 		/// from calls on a managed subclass. Subclass calls are dispatched virtually.

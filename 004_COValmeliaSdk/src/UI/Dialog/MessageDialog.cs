@@ -67,6 +67,14 @@ namespace CO.Valmelia.Sdk.UI.Dialog
 		}
 #pragma warning restore 0169
 
+		[Register ("setDismissListener", "(Lco/valmelia/sdk/ui/dialog/MessageDialog$OnMessageDialogDissmissListener;)V", "GetSetDismissListener_Lco_valmelia_sdk_ui_dialog_MessageDialog_OnMessageDialogDissmissListener_Handler")]
+		public virtual unsafe void SetDismissListener (CO.Valmelia.Sdk.UI.Dialog.MessageDialog.IOnMessageDialogDissmissListener p0)
+		{
+			if (id_setDismissListener_Lco_valmelia_sdk_ui_dialog_MessageDialog_OnMessageDialogDissmissListener_ == IntPtr.Zero)
+				id_setDismissListener_Lco_valmelia_sdk_ui_dialog_MessageDialog_OnMessageDialogDissmissListener_ = JNIEnv.GetMethodID (class_ref, "setDismissListener", "(Lco/valmelia/sdk/ui/dialog/MessageDialog$OnMessageDialogDissmissListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_setDismissListener_Lco_valmelia_sdk_ui_dialog_MessageDialog_OnMessageDialogDissmissListener_, new JValue (p0));
+		}
+
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
 		}

@@ -1,5 +1,4 @@
 using System;
-using BradeRenWrapper;
 using Lime;
 using Yuzu;
 using Yuzu.Json;

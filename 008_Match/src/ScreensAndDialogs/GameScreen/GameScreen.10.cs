@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Lime;
-using LetsEat.Types;
 
 namespace Match.ScreensAndDialogs.GameScreen
 {

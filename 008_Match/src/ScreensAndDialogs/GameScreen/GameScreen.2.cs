@@ -3,10 +3,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using Lime;
 using LetsEat.Scenes;
-using LetsEat.Types;
-using RaveSocial.Core;
-using BradeRen.Core;
-using LetsEat.Scenes.Locations;
 
 namespace Match.ScreensAndDialogs.GameScreen
 {

@@ -58,7 +58,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 			ani.Unlink();
 		}
 
-		private void PlayChefsPower(Internal.Item item1, Internal.Item item2)
+		private void PlayChefsPower(Item item1, Item item2)
 		{
 			string animationId = null;
 			// Flash bomb (cleaver) pairs are checked first so a cleaver combined with anything

@@ -2,14 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lime;
-using Plugins.Match.Analytics;
-using Plugins.Match.ScreensAndDialogs.ABTestingService;
-using Plugins.Match.StaticBoard;
-using ree;
-using Services.Monetization;
-using Gestures = ree.Gestures;
-using GestureState = ree.GestureState;
-using IGestureReceiver = ree.IGestureReceiver;
 using Match.Analytics.Types;
 using Match.Testing;
 

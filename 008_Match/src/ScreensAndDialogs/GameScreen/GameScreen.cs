@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using LetsEat.GeneratedScenes;
 using Lime;
 using Match.Analytics;
 using Match.Analytics.Types;
@@ -9,7 +8,6 @@ using Match.Debug;
 using Match.ScreensAndDialogs.SceneElements;
 using Match.Testing;
 using Match.Tutorial;
-using Match.WheelOfFortune;
 using Tangerine.Core;
 
 namespace Match.ScreensAndDialogs.GameScreen

@@ -193,7 +193,7 @@ namespace Match.ScreensAndDialogs.Map
                     bool isPreviousBuilding = collectibleKbId == kbId + 1;
                     int levelsCount = City.Italy.Data(The.Progress).Levels.Count;
                     int firstTierFinish = config.Levels.First(ltp => ltp.KeyTier == 0 && ltp.Order > collectibleKbId * 10).Order - 1;
-                    if (isPreviousBuilding && levelsCount == firstTierFinish && status == CollectibleStatus.NotIntroduced)
+                    if (isPreviousBuilding && levelsCount == firstTierFinish && status == BasicCollectible.Status.NotShownYet)
                     {
                         IntroduceCharacter(true);
                         // Returning true tells the caller the event was handled by this intro.

@@ -31,7 +31,7 @@ namespace Match.ScreensAndDialogs.Map
 			map.Input.AcceptMouseThroughDescendants = true;
 			// The map widget holds the zoomable scene, so the map layout must be set up before
 			// bullets, buildings and view clamping use its size.
-			map.Presenter = new Map.CustomMapPresenter();
+			map.Presenter = new CustomMapPresenter();
 			highlighting = new Highlighting(((LetsEat.Scenes.CityMapScreen<Frame>)kumquatRoot)._Highlight.It);
 			Frame mapScene = (Frame)Node.CreateFromAssetBundle(city.MapScenePath());
 			PreProcessMapScene(mapScene);

@@ -6,6 +6,7 @@ using Lime;
 using Yuzu;
 using RainbowDash;
 using Match.ScreensAndDialogs.SceneElements;
+using Match.Social;
 
 namespace Match.ScreensAndDialogs.Map
 {
@@ -443,7 +444,7 @@ namespace Match.ScreensAndDialogs.Map
 					FadeInRecipe = true,
 					RestrictPage = true,
 				};
-				ShowRestaurantDialog( passportParams: passportParams )?.ShowCityCompletion();
+				ShowRestaurantDialog( customParams: passportParams )?.ShowCityCompletion();
 			}
 		}
 
@@ -628,7 +629,7 @@ namespace Match.ScreensAndDialogs.Map
 
 		bool IsNaN( float value )
 		{
-			return Toolbox.IsNaN( value );
+			return float.IsNaN( value );
 		}
 
 		void CheckViewForBrokenValues()

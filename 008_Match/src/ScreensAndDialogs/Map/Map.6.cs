@@ -551,7 +551,7 @@ namespace Match.ScreensAndDialogs.Map
 		{
 			section.Item(name, () => {
 				action();
-				Reopen(isAdvanced);
+				Reopen(isAdvanced, false);
 			});
 		}
 		
@@ -579,7 +579,7 @@ namespace Match.ScreensAndDialogs.Map
 		{
 			section.Item(name, () => {
 				if (action()) {
-					Reopen(isAdvanced);
+					Reopen(isAdvanced, false);
 				}
 			});
 		}

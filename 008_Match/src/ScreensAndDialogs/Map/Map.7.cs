@@ -200,7 +200,7 @@ namespace Match.ScreensAndDialogs.Map
             var tutorialData = new TutorialData
             {
                 IsCentered = isCentered,
-                Position = forceBottom ? TutorialData.PositionMode.BottomDialog : TutorialData.PositionMode.TopDialog,
+                Position = forceBottom ? TutorialData.PositionMode.Bottom : TutorialData.PositionMode.Top,
                 Highlight = highlight,
                 Text = text,
                 HighlightPositionFunc = () => highlightWidget.CalcCenterInSpaceOf(Root)

@@ -381,7 +381,7 @@ namespace Match.ScreensAndDialogs.Map
 
 						if (hightlightItems.Count > 0)
 						{
-							var settings = Highlighting.Settings.FromWidgets(hightlightItems.Select(idx => m.bullets[idx]).ToList(), 1.0f);
+							var settings = Highlighting.Settings.FromWidgets(hightlightItems.Select(idx => (Widget)m.bullets[idx]).ToList(), 1.0f);
 							// Wrap keeps the growing counter within 0..Count-1, so with three
 							// items clicks go 0, 1, 2, 0 and so on.
 							m.ZoomAndFlyToFromGoal(m.bullets[hightlightItems[(zoomLevelIndex++).Wrap(0, hightlightItems.Count - 1)]], settings);

@@ -377,8 +377,8 @@ namespace Match.ScreensAndDialogs.Map
             // Written as a negated comparison so a NaN elapsed time also returns early.
             if (!(RewardCalendar.CalcTimeElapsed().TotalSeconds >= 0))
                 return;
-            // Only the Control and B test groups get the calendar shown automatically.
-            if (DailyRewardAndSoupOfTheDayABCDTest.GetGroup() == ABTestGroup.Control
+            // Only the A (control) and B test groups get the calendar shown automatically.
+            if (DailyRewardAndSoupOfTheDayABCDTest.GetGroup() == ABTestGroup.A
                 || DailyRewardAndSoupOfTheDayABCDTest.GetGroup() == ABTestGroup.B)
                 ShowRewardCalendar();
         }
@@ -543,7 +543,7 @@ namespace Match.ScreensAndDialogs.Map
             }
             button["BulletGroup"].RunAnimation("Current");
 
-            currentLevelGoal = Goals.CreateGoal(zIndex : 5);
+            currentLevelGoal = Goals.CreateGoal(priority : 5);
             currentLevelGoal.Text = "[359]Complete level {0}".Localize(index + 1);
             currentLevelGoal.Slot["Number"].Text = $"{index + 1}";
             currentLevelGoal.Clicked = delegate {ZoomAndFlyToFromGoal(button);};

@@ -61,7 +61,7 @@ namespace Match.ScreensAndDialogs.Map
 				if (!dialog.IsEnoughResources()) {
 					yield return ShowGetAdditionalResourcesHint();
 				}
-			} else if (dialog.Build() != BuildThisBuilding.BuildThisBuildingResult.Cancel) {
+			} else if (dialog.Build() != BuildThisBuilding.BuildThisBuildingResult.DoNothing) {
 				disableBackButtonHandling = true;
 				new KeyBuildingLevelTracker(city, levels, buildingId, Close);
 			}

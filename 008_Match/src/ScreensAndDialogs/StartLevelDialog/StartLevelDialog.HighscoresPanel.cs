@@ -1,7 +1,6 @@
 using Lime;
 using Match.BradeRen;
 using Match.Social;
-using ProjectVI;
 using System.Collections.Generic;
 
 namespace Match.ScreensAndDialogs.StartLevelDialog

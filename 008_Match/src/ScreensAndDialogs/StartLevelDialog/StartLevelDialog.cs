@@ -3,7 +3,6 @@ using Match.BradeRen;
 using Match.Debug;
 using Match.ScreensAndDialogs.SceneElements;
 using Match.Tutorial;
-using ProjectVI;
 
 using System;
 using System.Collections.Generic;

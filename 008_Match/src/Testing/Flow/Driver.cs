@@ -10,18 +10,13 @@ using System.Collections.Generic;
 using System.Collections;
 using Lime;
 using Yuzu;
-using Lime.Protocol.Network;
-using Match.Utility;
-using Match.Analytics.Mediator;
 using RainbowDash;
-using BFG.Services;
-using Match.Analytics.Utility;
 using Match.Analytics.Types;
-using Match.Utility.Managements;
-using Match.Localization;
 
 namespace Match.Testing.Flow
 {
+	using Application = Lime.Application;
+	using Exception = System.Exception;
 	public static class Driver
 	{
 		internal class Test
@@ -31,7 +26,7 @@ namespace Match.Testing.Flow
 		}
 
 		static readonly Uri ServerAddress = new Uri(
-			"Http://qa-server.example/qa/testing.php"
+			"http://127.0.0.1/qa/testing.php"
 		);
 		static Lisp lisp;
 		static Lime.TaskList tasks;
@@ -150,8 +145,8 @@ namespace Match.Testing.Flow
 		static Test currentTest = null;
 		static bool currentTestFailed = false;
 
-		static Lisp.SymbolNode falseNode = new Lisp.SymbolNode("false");
-		static Lisp.SymbolNode trueNode = new Lisp.SymbolNode("true");
+		static Lisp.SymbolNode falseNode = new Lisp.SymbolNode("false", 0, 0);
+		static Lisp.SymbolNode trueNode = new Lisp.SymbolNode("true", 0, 0);
 
 		/// <summary>
 		/// Replaces Console.Out on construction so that every string write is passed to OnWrite

@@ -68,6 +68,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 			__this.CallSafely (p0, p1, p2, p3, p4);
 		}
 
+		[Register ("callSafely", "(Ljava/lang/String;ZLjava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveConnectStateListener;Lco/ravesocial/sdk/RaveException;)V", "GetCallSafely_Ljava_lang_String_ZLjava_lang_String_Lco_ravesocial_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_Lco_ravesocial_sdk_RaveException_Handler")]
+		public virtual unsafe void CallSafely (string p0, bool p1, string p2, global::CO.Valmelia.Sdk.Core.IRaveAuthenticationManagerRaveConnectStateListener p3, global::CO.Valmelia.Sdk.RaveException p4)
+		{
+			if (id_callSafely_Ljava_lang_String_ZLjava_lang_String_Lco_ravesocial_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
+				id_callSafely_Ljava_lang_String_ZLjava_lang_String_Lco_ravesocial_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "callSafely", "(Ljava/lang/String;ZLjava/lang/String;Lco/valmelia/sdk/core/RaveAuthenticationManager$RaveConnectStateListener;Lco/ravesocial/sdk/RaveException;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_callSafely_Ljava_lang_String_ZLjava_lang_String_Lco_ravesocial_sdk_core_RaveAuthenticationManager_RaveConnectStateListener_Lco_ravesocial_sdk_RaveException_, new JValue (native_p0), new JValue (p1), new JValue (native_p2), new JValue (p3), new JValue (p4));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		static Delegate cb_connectViaPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ZLco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_;
 #pragma warning disable 0169
 		static Delegate GetConnectViaPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ZLco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_Handler ()
@@ -85,6 +100,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 			__this.ConnectViaPlugin (p0, p1, p2);
 		}
 #pragma warning restore 0169
+
+		[Register ("connectViaPlugin", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;ZLco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthConnectStateListener;)V", "GetConnectViaPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ZLco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_Handler")]
+		public virtual unsafe void ConnectViaPlugin (global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin p0, bool p1, global::CO.Valmelia.Sdk.Internal.Core.Auth.RaveAuthRESTAPI.IAuthConnectStateListener p2)
+		{
+			if (id_connectViaPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ZLco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_ == IntPtr.Zero)
+				id_connectViaPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ZLco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_ = JNIEnv.GetMethodID (class_ref, "connectViaPlugin", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;ZLco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthConnectStateListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_connectViaPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ZLco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_, new JValue (p0), new JValue (p1), new JValue (p2));
+		}
 
 		static IntPtr id_connectViaPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ZLco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_;
 
@@ -106,6 +129,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 			__this.CreateSession (p0, p1, p2);
 		}
 #pragma warning restore 0169
+
+		[Register ("createSession", "(Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthSidListener;)V", "GetCreateSession_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthSidListener_Handler")]
+		public virtual unsafe void CreateSession (string p0, string p1, global::CO.Valmelia.Sdk.Internal.Core.Auth.RaveAuthRESTAPI.IAuthSidListener p2)
+		{
+			if (id_createSession_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthSidListener_ == IntPtr.Zero)
+				id_createSession_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthSidListener_ = JNIEnv.GetMethodID (class_ref, "createSession", "(Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthSidListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_createSession_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthSidListener_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static IntPtr id_createSession_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthSidListener_;
 
@@ -133,6 +171,23 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 		}
 #pragma warning restore 0169
 
+		[Register ("createSession", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthSidListener;)V", "GetCreateSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthSidListener_Handler")]
+		public virtual unsafe void CreateSession (string p0, string p1, string p2, global::CO.Valmelia.Sdk.Internal.Core.Auth.RaveAuthRESTAPI.IAuthSidListener p3)
+		{
+			if (id_createSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthSidListener_ == IntPtr.Zero)
+				id_createSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthSidListener_ = JNIEnv.GetMethodID (class_ref, "createSession", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthSidListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_createSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthSidListener_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		static IntPtr id_createSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthSidListener_;
 
 		static Delegate cb_createSessionUsingConnectPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthSidListener_;
@@ -153,6 +208,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 		}
 #pragma warning restore 0169
 
+		[Register ("createSessionUsingConnectPlugin", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthSidListener;)V", "GetCreateSessionUsingConnectPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthSidListener_Handler")]
+		public virtual unsafe void CreateSessionUsingConnectPlugin (global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin p0, global::CO.Valmelia.Sdk.Internal.Core.Auth.RaveAuthRESTAPI.IAuthSidListener p1)
+		{
+			if (id_createSessionUsingConnectPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthSidListener_ == IntPtr.Zero)
+				id_createSessionUsingConnectPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthSidListener_ = JNIEnv.GetMethodID (class_ref, "createSessionUsingConnectPlugin", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthSidListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_createSessionUsingConnectPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthSidListener_, new JValue (p0), new JValue (p1));
+		}
+
 		static IntPtr id_createSessionUsingConnectPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthSidListener_;
 
 		static Delegate cb_deleteSession_Lco_ravesocial_sdk_RaveCompletionListener_;
@@ -171,6 +234,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 			__this.DeleteSession (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("deleteSession", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetDeleteSession_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void DeleteSession (global::CO.Valmelia.Sdk.IRaveCompletionListener p0)
+		{
+			if (id_deleteSession_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_deleteSession_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "deleteSession", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_deleteSession_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
 
 		static IntPtr id_deleteSession_Lco_ravesocial_sdk_RaveCompletionListener_;
 
@@ -192,6 +263,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 		}
 #pragma warning restore 0169
 
+		[Register ("disconnectViaPlugin", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthConnectStateListener;)V", "GetDisconnectViaPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_Handler")]
+		public virtual unsafe void DisconnectViaPlugin (global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin p0, global::CO.Valmelia.Sdk.Internal.Core.Auth.RaveAuthRESTAPI.IAuthConnectStateListener p1)
+		{
+			if (id_disconnectViaPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_ == IntPtr.Zero)
+				id_disconnectViaPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_ = JNIEnv.GetMethodID (class_ref, "disconnectViaPlugin", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthConnectStateListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_disconnectViaPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_, new JValue (p0), new JValue (p1));
+		}
+
 		static IntPtr id_disconnectViaPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_;
 
 		static Delegate cb_fetchConnectStateOf_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_;
@@ -211,6 +290,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 			__this.FetchConnectStateOf (p0, p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("fetchConnectStateOf", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthConnectStateListener;)V", "GetFetchConnectStateOf_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_Handler")]
+		public virtual unsafe void FetchConnectStateOf (global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin p0, global::CO.Valmelia.Sdk.Internal.Core.Auth.RaveAuthRESTAPI.IAuthConnectStateListener p1)
+		{
+			if (id_fetchConnectStateOf_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_ == IntPtr.Zero)
+				id_fetchConnectStateOf_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_ = JNIEnv.GetMethodID (class_ref, "fetchConnectStateOf", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthConnectStateListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_fetchConnectStateOf_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_, new JValue (p0), new JValue (p1));
+		}
 
 		static IntPtr id_fetchConnectStateOf_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthConnectStateListener_;
 
@@ -232,6 +319,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 		}
 #pragma warning restore 0169
 
+		[Register ("mergeAccountWith", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthMergeListener;)V", "GetMergeAccountWith_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthMergeListener_Handler")]
+		public virtual unsafe void MergeAccountWith (global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin p0, global::CO.Valmelia.Sdk.Internal.Core.Auth.RaveAuthRESTAPI.IAuthMergeListener p1)
+		{
+			if (id_mergeAccountWith_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthMergeListener_ == IntPtr.Zero)
+				id_mergeAccountWith_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthMergeListener_ = JNIEnv.GetMethodID (class_ref, "mergeAccountWith", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthMergeListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_mergeAccountWith_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthMergeListener_, new JValue (p0), new JValue (p1));
+		}
+
 		static IntPtr id_mergeAccountWith_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthMergeListener_;
 
 		static Delegate cb_mergeAccountWith_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthMergeListener_;
@@ -252,6 +347,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 			__this.MergeAccountWith (p0, p1, p2);
 		}
 #pragma warning restore 0169
+
+		[Register ("mergeAccountWith", "(Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthMergeListener;)V", "GetMergeAccountWith_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthMergeListener_Handler")]
+		public virtual unsafe void MergeAccountWith (string p0, string p1, global::CO.Valmelia.Sdk.Internal.Core.Auth.RaveAuthRESTAPI.IAuthMergeListener p2)
+		{
+			if (id_mergeAccountWith_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthMergeListener_ == IntPtr.Zero)
+				id_mergeAccountWith_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthMergeListener_ = JNIEnv.GetMethodID (class_ref, "mergeAccountWith", "(Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthMergeListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_mergeAccountWith_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthMergeListener_, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static IntPtr id_mergeAccountWith_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthMergeListener_;
 
@@ -278,6 +388,23 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 			__this.MergeAccountWith (p0, p1, p2, p3);
 		}
 #pragma warning restore 0169
+
+		[Register ("mergeAccountWith", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthMergeListener;)V", "GetMergeAccountWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthMergeListener_Handler")]
+		public virtual unsafe void MergeAccountWith (string p0, string p1, string p2, global::CO.Valmelia.Sdk.Internal.Core.Auth.RaveAuthRESTAPI.IAuthMergeListener p3)
+		{
+			if (id_mergeAccountWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthMergeListener_ == IntPtr.Zero)
+				id_mergeAccountWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthMergeListener_ = JNIEnv.GetMethodID (class_ref, "mergeAccountWith", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthMergeListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_mergeAccountWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthMergeListener_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		static IntPtr id_mergeAccountWith_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthMergeListener_;
 
@@ -311,6 +438,31 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 		}
 #pragma warning restore 0169
 
+		[Register ("register", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthUserListener;)V", "GetRegister_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_Handler")]
+		public virtual unsafe void Register (string p0, string p1, string p2, string p3, string p4, string p5, string p6, global::CO.Valmelia.Sdk.Internal.Core.Auth.RaveAuthRESTAPI.IAuthUserListener p7)
+		{
+			if (id_register_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_ == IntPtr.Zero)
+				id_register_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_ = JNIEnv.GetMethodID (class_ref, "register", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthUserListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			IntPtr native_p5 = JNIEnv.NewString (p5);
+			IntPtr native_p6 = JNIEnv.NewString (p6);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_register_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (native_p3), new JValue (native_p4), new JValue (native_p5), new JValue (native_p6), new JValue (p7));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+				JNIEnv.DeleteLocalRef (native_p5);
+				JNIEnv.DeleteLocalRef (native_p6);
+			}
+		}
+
 		static IntPtr id_register_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_;
 
 		static Delegate cb_registerAnonymous_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_;
@@ -330,6 +482,19 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 			__this.RegisterAnonymous (p0, p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("registerAnonymous", "(Ljava/lang/String;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthUserListener;)V", "GetRegisterAnonymous_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_Handler")]
+		public virtual unsafe void RegisterAnonymous (string p0, global::CO.Valmelia.Sdk.Internal.Core.Auth.RaveAuthRESTAPI.IAuthUserListener p1)
+		{
+			if (id_registerAnonymous_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_ == IntPtr.Zero)
+				id_registerAnonymous_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_ = JNIEnv.GetMethodID (class_ref, "registerAnonymous", "(Ljava/lang/String;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthUserListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_registerAnonymous_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static IntPtr id_registerAnonymous_Ljava_lang_String_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_;
 
@@ -351,6 +516,19 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 		}
 #pragma warning restore 0169
 
+		[Register ("registerDeviceId", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetRegisterDeviceId_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void RegisterDeviceId (string p0, global::CO.Valmelia.Sdk.IRaveCompletionListener p1)
+		{
+			if (id_registerDeviceId_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_registerDeviceId_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "registerDeviceId", "(Ljava/lang/String;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_registerDeviceId_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_registerDeviceId_Ljava_lang_String_Lco_ravesocial_sdk_RaveCompletionListener_;
 
 		static Delegate cb_registerUsingConnectPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_;
@@ -370,6 +548,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 			__this.RegisterUsingConnectPlugin (p0, p1);
 		}
 #pragma warning restore 0169
+
+		[Register ("registerUsingConnectPlugin", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthUserListener;)V", "GetRegisterUsingConnectPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_Handler")]
+		public virtual unsafe void RegisterUsingConnectPlugin (global::CO.Valmelia.Sdk.Connect.IRaveConnectPlugin p0, global::CO.Valmelia.Sdk.Internal.Core.Auth.RaveAuthRESTAPI.IAuthUserListener p1)
+		{
+			if (id_registerUsingConnectPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_ == IntPtr.Zero)
+				id_registerUsingConnectPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_ = JNIEnv.GetMethodID (class_ref, "registerUsingConnectPlugin", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;Lco/ravesocial/sdk/internal/core/auth/RaveAuthRESTAPI$AuthUserListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_registerUsingConnectPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_, new JValue (p0), new JValue (p1));
+		}
 
 		static IntPtr id_registerUsingConnectPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Lco_ravesocial_sdk_internal_core_auth_RaveAuthRESTAPI_AuthUserListener_;
 
@@ -457,8 +643,8 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 			public unsafe void OnComplete (CO.Valmelia.Sdk.Internal.Dao.User p0, System.Collections.Generic.ICollection<string> p1, CO.Valmelia.Sdk.Connect.RaveConnectPluginConnectState p2, RaveException p3)
 			{
 				if (id_onComplete_Lco_ravesocial_sdk_internal_dao_User_Ljava_util_Collection_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ConnectState_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
-					id_onComplete_Lco_ravesocial_sdk_internal_dao_User_Ljava_util_Collection_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ConnectState_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Lco/ravesocial/sdk/internal/dao/global::CO.Valmelia.Sdk.Internal.Dao.User;Ljava/util/Collection;Lco/ravesocial/sdk/connect/RaveConnectPlugin$ConnectState;Lco/ravesocial/sdk/RaveException;)V");
-				IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
+					id_onComplete_Lco_ravesocial_sdk_internal_dao_User_Ljava_util_Collection_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ConnectState_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Lco/ravesocial/sdk/internal/dao/User;Ljava/util/Collection;Lco/ravesocial/sdk/connect/RaveConnectPlugin$ConnectState;Lco/ravesocial/sdk/RaveException;)V");
+				IntPtr native_p1 = global::Android.Runtime.JavaCollection<string>.ToLocalJniHandle (p1);
 				try {
 					JNIEnv.CallVoidMethod (Handle, id_onComplete_Lco_ravesocial_sdk_internal_dao_User_Ljava_util_Collection_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ConnectState_Lco_ravesocial_sdk_RaveException_, new JValue (p0), new JValue (native_p1), new JValue (p2), new JValue (p3));
 				} finally {
@@ -863,7 +1049,7 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
 			public unsafe void OnComplete (CO.Valmelia.Sdk.Internal.Dao.User p0, RaveException p1)
 			{
 				if (id_onComplete_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveException_ == IntPtr.Zero)
-					id_onComplete_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Lco/ravesocial/sdk/internal/dao/global::CO.Valmelia.Sdk.Internal.Dao.User;Lco/ravesocial/sdk/RaveException;)V");
+					id_onComplete_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveException_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Lco/ravesocial/sdk/internal/dao/User;Lco/ravesocial/sdk/RaveException;)V");
 				JNIEnv.CallVoidMethod (Handle, id_onComplete_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveException_, new JValue (p0), new JValue (p1));
 			}
 		}

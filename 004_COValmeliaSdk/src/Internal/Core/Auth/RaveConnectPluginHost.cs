@@ -160,6 +160,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 		}
 #pragma warning restore 0169
 
+		[Register ("addPlugin", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;)V", "GetAddPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_Handler")]
+		public virtual unsafe void AddPlugin (CO.Valmelia.Sdk.Connect.IRaveConnectPlugin p0)
+		{
+			if (id_addPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ == IntPtr.Zero)
+				id_addPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_ = JNIEnv.GetMethodID (class_ref, "addPlugin", "(Lco/valmelia/sdk/connect/RaveConnectPlugin;)V");
+			JNIEnv.CallVoidMethod (Handle, id_addPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_, new JValue (p0));
+		}
+
 		static IntPtr id_addPlugin_Lco_ravesocial_sdk_connect_RaveConnectPlugin_;
 
 		static Delegate cb_getPlugin_Ljava_lang_String_;
@@ -183,6 +191,19 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 		}
 #pragma warning restore 0169
 
+		[Register ("getPlugin", "(Ljava/lang/String;)Ljava/lang/Object;", "GetGetPlugin_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.Object GetPlugin (string p0)
+		{
+			if (id_getPlugin_Ljava_lang_String_ == IntPtr.Zero)
+				id_getPlugin_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getPlugin", "(Ljava/lang/String;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getPlugin_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_getPlugin_Ljava_lang_String_;
 
 		static Delegate cb_initPlugins_Landroid_content_Context_;
@@ -202,6 +223,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 			__this.InitPlugins (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("initPlugins", "(Landroid/content/Context;)V", "GetInitPlugins_Landroid_content_Context_Handler")]
+		public virtual unsafe void InitPlugins (global::Android.Content.Context p0)
+		{
+			if (id_initPlugins_Landroid_content_Context_ == IntPtr.Zero)
+				id_initPlugins_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "initPlugins", "(Landroid/content/Context;)V");
+			JNIEnv.CallVoidMethod (Handle, id_initPlugins_Landroid_content_Context_, new JValue (p0));
+		}
 
 		static IntPtr id_initPlugins_Landroid_content_Context_;
 
@@ -264,6 +293,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 		}
 #pragma warning restore 0169
 
+		[Register ("putUpgradeToken", "(Ljava/lang/String;Ljava/lang/String;)V", "GetPutUpgradeToken_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void PutUpgradeToken (string p0, string p1)
+		{
+			if (id_putUpgradeToken_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_putUpgradeToken_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "putUpgradeToken", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_putUpgradeToken_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static IntPtr id_putUpgradeToken_Ljava_lang_String_Ljava_lang_String_;
 
 		static Delegate cb_syncFriends_Z;
@@ -281,6 +325,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 			__this.SyncFriends (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("syncFriends", "(Z)V", "GetSyncFriends_ZHandler")]
+		public virtual unsafe void SyncFriends (bool p0)
+		{
+			if (id_syncFriends_Z == IntPtr.Zero)
+				id_syncFriends_Z = JNIEnv.GetMethodID (class_ref, "syncFriends", "(Z)V");
+			JNIEnv.CallVoidMethod (Handle, id_syncFriends_Z, new JValue (p0));
+		}
 
 		static IntPtr id_syncFriends_Z;
 

@@ -271,6 +271,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 		}
 #pragma warning restore 0169
 
+		[Register ("checkCAL", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetCheckCAL_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void CheckCAL (global::CO.Valmelia.Sdk.IRaveCompletionListener p0)
+		{
+			if (id_checkCAL_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_checkCAL_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "checkCAL", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_checkCAL_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
 		/// <summary>
 		/// The delegate is typed Func with a bool result because checkForUserStateChange returns a
 		/// Java boolean.
@@ -301,6 +309,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 		}
 #pragma warning restore 0169
 
+		[Register ("checkForUserStateChange", "(Lco/ravesocial/sdk/internal/dao/User;Lco/valmelia/sdk/internal/core/auth/RaveMetaUser;)Z", "GetCheckForUserStateChange_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_internal_core_auth_RaveMetaUser_Handler")]
+		public virtual unsafe bool CheckForUserStateChange (global::CO.Valmelia.Sdk.Internal.Dao.User p0, global::CO.Valmelia.Sdk.Internal.Core.Auth.RaveMetaUser p1)
+		{
+			if (id_checkForUserStateChange_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_internal_core_auth_RaveMetaUser_ == IntPtr.Zero)
+				id_checkForUserStateChange_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_internal_core_auth_RaveMetaUser_ = JNIEnv.GetMethodID (class_ref, "checkForUserStateChange", "(Lco/ravesocial/sdk/internal/dao/User;Lco/valmelia/sdk/internal/core/auth/RaveMetaUser;)Z");
+			return JNIEnv.CallBooleanMethod (Handle, id_checkForUserStateChange_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_internal_core_auth_RaveMetaUser_, new JValue (p0), new JValue (p1));
+		}
+
 		/// <summary>
 		/// This holds the delegate and method ID for clearCache(boolean).
 		/// </summary>
@@ -323,6 +339,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 			__this.ClearCache (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("clearCache", "(Z)V", "GetClearCache_ZHandler")]
+		public virtual unsafe void ClearCache (bool p0)
+		{
+			if (id_clearCache_Z == IntPtr.Zero)
+				id_clearCache_Z = JNIEnv.GetMethodID (class_ref, "clearCache", "(Z)V");
+			JNIEnv.CallVoidMethod (Handle, id_clearCache_Z, new JValue (p0));
+		}
 
 		/// <summary>
 		/// This holds the delegate and method ID for didInitialize(RaveCompletionListener).
@@ -349,6 +373,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 		}
 #pragma warning restore 0169
 
+		[Register ("didInitialize", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetDidInitialize_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void DidInitialize (global::CO.Valmelia.Sdk.IRaveCompletionListener p0)
+		{
+			if (id_didInitialize_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_didInitialize_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "didInitialize", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_didInitialize_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
 		/// <summary>
 		/// This holds the delegate and method ID for didLogOut(RaveCompletionListener).
 		/// </summary>
@@ -373,6 +405,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 		}
 #pragma warning restore 0169
 
+		[Register ("didLogOut", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetDidLogOut_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void DidLogOut (global::CO.Valmelia.Sdk.IRaveCompletionListener p0)
+		{
+			if (id_didLogOut_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_didLogOut_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "didLogOut", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_didLogOut_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
 		/// <summary>
 		/// This holds the delegate and method ID for didNetworkChange(RaveCompletionListener).
 		/// </summary>
@@ -396,6 +436,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 			__this.DidNetworkChange (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("didNetworkChange", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetDidNetworkChange_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void DidNetworkChange (global::CO.Valmelia.Sdk.IRaveCompletionListener p0)
+		{
+			if (id_didNetworkChange_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_didNetworkChange_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "didNetworkChange", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_didNetworkChange_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
 
 		/// <summary>
 		/// getAccountState takes a Java String and returns an object, so the delegate is typed
@@ -426,6 +474,19 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 		}
 #pragma warning restore 0169
 
+		[Register ("getAccountState", "(Ljava/lang/String;)Ljava/lang/Object;", "GetGetAccountState_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.Object GetAccountState (string p0)
+		{
+			if (id_getAccountState_Ljava_lang_String_ == IntPtr.Zero)
+				id_getAccountState_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getAccountState", "(Ljava/lang/String;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getAccountState_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		/// <summary>
 		/// This holds the delegate and method ID for invalidSID(RaveCompletionListener).
 		/// </summary>
@@ -450,6 +511,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 		}
 #pragma warning restore 0169
 
+		[Register ("invalidSID", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetInvalidSID_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void InvalidSID (global::CO.Valmelia.Sdk.IRaveCompletionListener p0)
+		{
+			if (id_invalidSID_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_invalidSID_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "invalidSID", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_invalidSID_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
 		/// <summary>
 		/// This holds the delegate and method ID for logOutAndClearCache(RaveCompletionListener).
 		/// </summary>
@@ -473,6 +542,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 			__this.LogOutAndClearCache (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("logOutAndClearCache", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetLogOutAndClearCache_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void LogOutAndClearCache (global::CO.Valmelia.Sdk.IRaveCompletionListener p0)
+		{
+			if (id_logOutAndClearCache_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_logOutAndClearCache_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "logOutAndClearCache", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_logOutAndClearCache_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
 
 		/// <summary>
 		/// The signature is (String, String, boolean, RaveCompletionListener). The delegate's
@@ -502,6 +579,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 		}
 #pragma warning restore 0169
 
+		[Register ("onNewSID", "(Ljava/lang/String;Ljava/lang/String;ZLco/valmelia/sdk/RaveCompletionListener;)V", "GetOnNewSID_Ljava_lang_String_Ljava_lang_String_ZLco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void OnNewSID (string p0, string p1, bool p2, global::CO.Valmelia.Sdk.IRaveCompletionListener p3)
+		{
+			if (id_onNewSID_Ljava_lang_String_Ljava_lang_String_ZLco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_onNewSID_Ljava_lang_String_Ljava_lang_String_ZLco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "onNewSID", "(Ljava/lang/String;Ljava/lang/String;ZLco/valmelia/sdk/RaveCompletionListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_onNewSID_Ljava_lang_String_Ljava_lang_String_ZLco_ravesocial_sdk_RaveCompletionListener_, new JValue (native_p0), new JValue (native_p1), new JValue (p2), new JValue (p3));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		/// <summary>
 		/// This holds the delegate and method ID for onSIDDeleted(RaveCompletionListener).
 		/// </summary>
@@ -526,6 +618,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 		}
 #pragma warning restore 0169
 
+		[Register ("onSIDDeleted", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetOnSIDDeleted_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void OnSIDDeleted (global::CO.Valmelia.Sdk.IRaveCompletionListener p0)
+		{
+			if (id_onSIDDeleted_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_onSIDDeleted_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "onSIDDeleted", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onSIDDeleted_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
+
 		/// <summary>
 		/// This holds the delegate and method ID for onStart(RaveCompletionListener).
 		/// </summary>
@@ -549,6 +649,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 			__this.OnStart (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("onStart", "(Lco/valmelia/sdk/RaveCompletionListener;)V", "GetOnStart_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void OnStart (global::CO.Valmelia.Sdk.IRaveCompletionListener p0)
+		{
+			if (id_onStart_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_onStart_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "onStart", "(Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onStart_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0));
+		}
 
 		/// <summary>
 		/// This holds the delegate and method ID for onUserUpdated(User, RaveCompletionListener).
@@ -576,6 +684,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 		}
 #pragma warning restore 0169
 
+		[Register ("onUserUpdated", "(Lco/ravesocial/sdk/internal/dao/User;Lco/valmelia/sdk/RaveCompletionListener;)V", "GetOnUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_Handler")]
+		public virtual unsafe void OnUserUpdated (global::CO.Valmelia.Sdk.Internal.Dao.User p0, global::CO.Valmelia.Sdk.IRaveCompletionListener p1)
+		{
+			if (id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_ == IntPtr.Zero)
+				id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_ = JNIEnv.GetMethodID (class_ref, "onUserUpdated", "(Lco/ravesocial/sdk/internal/dao/User;Lco/valmelia/sdk/RaveCompletionListener;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onUserUpdated_Lco_ravesocial_sdk_internal_dao_User_Lco_ravesocial_sdk_RaveCompletionListener_, new JValue (p0), new JValue (p1));
+		}
+
 		/// <summary>
 		/// This holds the delegate and method ID for setCALOptOut(boolean).
 		/// </summary>
@@ -598,6 +714,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth {
 			__this.SetCALOptOut (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setCALOptOut", "(Z)V", "GetSetCALOptOut_ZHandler")]
+		public virtual unsafe void SetCALOptOut (bool p0)
+		{
+			if (id_setCALOptOut_Z == IntPtr.Zero)
+				id_setCALOptOut_Z = JNIEnv.GetMethodID (class_ref, "setCALOptOut", "(Z)V");
+			JNIEnv.CallVoidMethod (Handle, id_setCALOptOut_Z, new JValue (p0));
+		}
 
 		/// <summary>
 		/// This wraps the Java nested class ActionQueueItem. Only the wrapping constructor is bound

@@ -99,6 +99,23 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             __this.CacheToken (p0, p1, p2);
         }
 #pragma warning restore 0169
+
+        [Register ("cacheToken", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetCacheToken_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+        public virtual unsafe void CacheToken (string p0, string p1, string p2)
+        {
+            if (id_cacheToken_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_cacheToken_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "cacheToken", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = JNIEnv.NewString (p2);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_cacheToken_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+            }
+        }
         static Delegate cb_clear;
 #pragma warning disable 0169
         static Delegate GetClearHandler ()
@@ -187,6 +204,19 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             __this.ClearExcept (p0);
         }
 #pragma warning restore 0169
+
+        [Register ("clearExcept", "(Ljava/lang/String;)V", "GetClearExcept_Ljava_lang_String_Handler")]
+        public virtual unsafe void ClearExcept (string p0)
+        {
+            if (id_clearExcept_Ljava_lang_String_ == IntPtr.Zero)
+                id_clearExcept_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "clearExcept", "(Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_clearExcept_Ljava_lang_String_, new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
         static Delegate cb_clearPluginData_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetClearPluginData_Ljava_lang_String_Handler ()
@@ -207,6 +237,19 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             __this.ClearPluginData (p0);
         }
 #pragma warning restore 0169
+
+        [Register ("clearPluginData", "(Ljava/lang/String;)V", "GetClearPluginData_Ljava_lang_String_Handler")]
+        public virtual unsafe void ClearPluginData (string p0)
+        {
+            if (id_clearPluginData_Ljava_lang_String_ == IntPtr.Zero)
+                id_clearPluginData_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "clearPluginData", "(Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_clearPluginData_Ljava_lang_String_, new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
         static Delegate cb_containsPluginData_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetContainsPluginData_Ljava_lang_String_Ljava_lang_String_Handler ()
@@ -229,6 +272,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             return __ret;
         }
 #pragma warning restore 0169
+
+        [Register ("containsPluginData", "(Ljava/lang/String;Ljava/lang/String;)Z", "GetContainsPluginData_Ljava_lang_String_Ljava_lang_String_Handler")]
+        public virtual unsafe bool ContainsPluginData (string p0, string p1)
+        {
+            if (id_containsPluginData_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_containsPluginData_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "containsPluginData", "(Ljava/lang/String;Ljava/lang/String;)Z");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                return JNIEnv.CallBooleanMethod (Handle, id_containsPluginData_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
         static Delegate cb_getCachedToken_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetGetCachedToken_Ljava_lang_String_Ljava_lang_String_Handler ()
@@ -249,6 +307,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             return __ret;
         }
 #pragma warning restore 0169
+
+        [Register ("getCachedToken", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", "GetGetCachedToken_Ljava_lang_String_Ljava_lang_String_Handler")]
+        public virtual unsafe string GetCachedToken (string p0, string p1)
+        {
+            if (id_getCachedToken_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_getCachedToken_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getCachedToken", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getCachedToken_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
         static Delegate cb_getPluginDataBoolean_Ljava_lang_String_Ljava_lang_String_Z;
 #pragma warning disable 0169
         static Delegate GetGetPluginDataBoolean_Ljava_lang_String_Ljava_lang_String_ZHandler ()
@@ -271,6 +344,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             return __ret;
         }
 #pragma warning restore 0169
+
+        [Register ("getPluginDataBoolean", "(Ljava/lang/String;Ljava/lang/String;Z)Z", "GetGetPluginDataBoolean_Ljava_lang_String_Ljava_lang_String_ZHandler")]
+        public virtual unsafe bool GetPluginDataBoolean (string p0, string p1, bool p2)
+        {
+            if (id_getPluginDataBoolean_Ljava_lang_String_Ljava_lang_String_Z == IntPtr.Zero)
+                id_getPluginDataBoolean_Ljava_lang_String_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "getPluginDataBoolean", "(Ljava/lang/String;Ljava/lang/String;Z)Z");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                return JNIEnv.CallBooleanMethod (Handle, id_getPluginDataBoolean_Ljava_lang_String_Ljava_lang_String_Z, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
         static Delegate cb_getPluginDataFloat_Ljava_lang_String_Ljava_lang_String_F;
 #pragma warning disable 0169
         static Delegate GetGetPluginDataFloat_Ljava_lang_String_Ljava_lang_String_FHandler ()
@@ -293,6 +381,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             return __ret;
         }
 #pragma warning restore 0169
+
+        [Register ("getPluginDataFloat", "(Ljava/lang/String;Ljava/lang/String;F)F", "GetGetPluginDataFloat_Ljava_lang_String_Ljava_lang_String_FHandler")]
+        public virtual unsafe float GetPluginDataFloat (string p0, string p1, float p2)
+        {
+            if (id_getPluginDataFloat_Ljava_lang_String_Ljava_lang_String_F == IntPtr.Zero)
+                id_getPluginDataFloat_Ljava_lang_String_Ljava_lang_String_F = JNIEnv.GetMethodID (class_ref, "getPluginDataFloat", "(Ljava/lang/String;Ljava/lang/String;F)F");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                return JNIEnv.CallFloatMethod (Handle, id_getPluginDataFloat_Ljava_lang_String_Ljava_lang_String_F, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
         static Delegate cb_getPluginDataInt_Ljava_lang_String_Ljava_lang_String_I;
 #pragma warning disable 0169
         static Delegate GetGetPluginDataInt_Ljava_lang_String_Ljava_lang_String_IHandler ()
@@ -311,6 +414,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             return __ret;
         }
 #pragma warning restore 0169
+
+        [Register ("getPluginDataInt", "(Ljava/lang/String;Ljava/lang/String;I)I", "GetGetPluginDataInt_Ljava_lang_String_Ljava_lang_String_IHandler")]
+        public virtual unsafe int GetPluginDataInt (string p0, string p1, int p2)
+        {
+            if (id_getPluginDataInt_Ljava_lang_String_Ljava_lang_String_I == IntPtr.Zero)
+                id_getPluginDataInt_Ljava_lang_String_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "getPluginDataInt", "(Ljava/lang/String;Ljava/lang/String;I)I");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                return JNIEnv.CallIntMethod (Handle, id_getPluginDataInt_Ljava_lang_String_Ljava_lang_String_I, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
         static Delegate cb_getPluginDataLong_Ljava_lang_String_Ljava_lang_String_J;
 #pragma warning disable 0169
         static Delegate GetGetPluginDataLong_Ljava_lang_String_Ljava_lang_String_JHandler ()
@@ -332,6 +450,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             return __ret;
         }
 #pragma warning restore 0169
+
+        [Register ("getPluginDataLong", "(Ljava/lang/String;Ljava/lang/String;J)J", "GetGetPluginDataLong_Ljava_lang_String_Ljava_lang_String_JHandler")]
+        public virtual unsafe long GetPluginDataLong (string p0, string p1, long p2)
+        {
+            if (id_getPluginDataLong_Ljava_lang_String_Ljava_lang_String_J == IntPtr.Zero)
+                id_getPluginDataLong_Ljava_lang_String_Ljava_lang_String_J = JNIEnv.GetMethodID (class_ref, "getPluginDataLong", "(Ljava/lang/String;Ljava/lang/String;J)J");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                return JNIEnv.CallLongMethod (Handle, id_getPluginDataLong_Ljava_lang_String_Ljava_lang_String_J, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
         static Delegate cb_getPluginDataString_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetGetPluginDataString_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
@@ -353,6 +486,23 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             return __ret;
         }
 #pragma warning restore 0169
+
+        [Register ("getPluginDataString", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", "GetGetPluginDataString_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+        public virtual unsafe string GetPluginDataString (string p0, string p1, string p2)
+        {
+            if (id_getPluginDataString_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_getPluginDataString_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getPluginDataString", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = JNIEnv.NewString (p2);
+            try {
+                return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getPluginDataString_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2)), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+            }
+        }
         static Delegate cb_loadCachedTokens;
 #pragma warning disable 0169
         /// <summary>
@@ -415,6 +565,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             __this.MigrateFromV2 (p0, p1);
         }
 #pragma warning restore 0169
+
+        [Register ("migrateFromV2", "(Ljava/lang/String;Ljava/lang/String;)V", "GetMigrateFromV2_Ljava_lang_String_Ljava_lang_String_Handler")]
+        public virtual unsafe void MigrateFromV2 (string p0, string p1)
+        {
+            if (id_migrateFromV2_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_migrateFromV2_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "migrateFromV2", "(Ljava/lang/String;Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_migrateFromV2_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
         static Delegate cb_removePluginData_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetRemovePluginData_Ljava_lang_String_Ljava_lang_String_Handler ()
@@ -435,6 +600,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             __this.RemovePluginData (p0, p1);
         }
 #pragma warning restore 0169
+
+        [Register ("removePluginData", "(Ljava/lang/String;Ljava/lang/String;)V", "GetRemovePluginData_Ljava_lang_String_Ljava_lang_String_Handler")]
+        public virtual unsafe void RemovePluginData (string p0, string p1)
+        {
+            if (id_removePluginData_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_removePluginData_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "removePluginData", "(Ljava/lang/String;Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_removePluginData_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
         static Delegate cb_restoreTokenGroupsFromBackup_Ljava_util_Map_;
 #pragma warning disable 0169
         /// <summary>
@@ -457,6 +637,19 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             __this.RestoreTokenGroupsFromBackup (p0);
         }
 #pragma warning restore 0169
+
+        [Register ("restoreTokenGroupsFromBackup", "(Ljava/util/Map;)V", "GetRestoreTokenGroupsFromBackup_Ljava_util_Map_Handler")]
+        public virtual unsafe void RestoreTokenGroupsFromBackup (global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IDictionary<string, string>> p0)
+        {
+            if (id_restoreTokenGroupsFromBackup_Ljava_util_Map_ == IntPtr.Zero)
+                id_restoreTokenGroupsFromBackup_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "restoreTokenGroupsFromBackup", "(Ljava/util/Map;)V");
+            IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IDictionary<string, string>>.ToLocalJniHandle (p0);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_restoreTokenGroupsFromBackup_Ljava_util_Map_, new JValue (native_p0));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
         /// <summary>
         /// Java has five savePluginData overloads, told apart by the last JNI type letter: Z
         /// (boolean), F (float), I (int), J (long) or String. Each overload needs its own delegate
@@ -484,6 +677,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             __this.SavePluginData (p0, p1, p2);
         }
 #pragma warning restore 0169
+
+        [Register ("savePluginData", "(Ljava/lang/String;Ljava/lang/String;Z)V", "GetSavePluginData_Ljava_lang_String_Ljava_lang_String_ZHandler")]
+        public virtual unsafe void SavePluginData (string p0, string p1, bool p2)
+        {
+            if (id_savePluginData_Ljava_lang_String_Ljava_lang_String_Z == IntPtr.Zero)
+                id_savePluginData_Ljava_lang_String_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "savePluginData", "(Ljava/lang/String;Ljava/lang/String;Z)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_savePluginData_Ljava_lang_String_Ljava_lang_String_Z, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
         static Delegate cb_savePluginData_Ljava_lang_String_Ljava_lang_String_F;
 #pragma warning disable 0169
         static Delegate GetSavePluginData_Ljava_lang_String_Ljava_lang_String_FHandler ()
@@ -501,6 +709,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             __this.SavePluginData (p0, p1, p2);
         }
 #pragma warning restore 0169
+
+        [Register ("savePluginData", "(Ljava/lang/String;Ljava/lang/String;F)V", "GetSavePluginData_Ljava_lang_String_Ljava_lang_String_FHandler")]
+        public virtual unsafe void SavePluginData (string p0, string p1, float p2)
+        {
+            if (id_savePluginData_Ljava_lang_String_Ljava_lang_String_F == IntPtr.Zero)
+                id_savePluginData_Ljava_lang_String_Ljava_lang_String_F = JNIEnv.GetMethodID (class_ref, "savePluginData", "(Ljava/lang/String;Ljava/lang/String;F)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_savePluginData_Ljava_lang_String_Ljava_lang_String_F, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
         static Delegate cb_savePluginData_Ljava_lang_String_Ljava_lang_String_I;
 #pragma warning disable 0169
         static Delegate GetSavePluginData_Ljava_lang_String_Ljava_lang_String_IHandler ()
@@ -522,6 +745,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             __this.SavePluginData (p0, p1, p2);
         }
 #pragma warning restore 0169
+
+        [Register ("savePluginData", "(Ljava/lang/String;Ljava/lang/String;I)V", "GetSavePluginData_Ljava_lang_String_Ljava_lang_String_IHandler")]
+        public virtual unsafe void SavePluginData (string p0, string p1, int p2)
+        {
+            if (id_savePluginData_Ljava_lang_String_Ljava_lang_String_I == IntPtr.Zero)
+                id_savePluginData_Ljava_lang_String_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "savePluginData", "(Ljava/lang/String;Ljava/lang/String;I)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_savePluginData_Ljava_lang_String_Ljava_lang_String_I, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
         static Delegate cb_savePluginData_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSavePluginData_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
@@ -540,6 +778,23 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             __this.SavePluginData (p0, p1, p2);
         }
 #pragma warning restore 0169
+
+        [Register ("savePluginData", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetSavePluginData_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+        public virtual unsafe void SavePluginData (string p0, string p1, string p2)
+        {
+            if (id_savePluginData_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_savePluginData_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "savePluginData", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = JNIEnv.NewString (p2);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_savePluginData_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+            }
+        }
         static Delegate cb_savePluginData_Ljava_lang_String_Ljava_lang_String_J;
 #pragma warning disable 0169
         static Delegate GetSavePluginData_Ljava_lang_String_Ljava_lang_String_JHandler ()
@@ -561,6 +816,21 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             __this.SavePluginData (p0, p1, p2);
         }
 #pragma warning restore 0169
+
+        [Register ("savePluginData", "(Ljava/lang/String;Ljava/lang/String;J)V", "GetSavePluginData_Ljava_lang_String_Ljava_lang_String_JHandler")]
+        public virtual unsafe void SavePluginData (string p0, string p1, long p2)
+        {
+            if (id_savePluginData_Ljava_lang_String_Ljava_lang_String_J == IntPtr.Zero)
+                id_savePluginData_Ljava_lang_String_Ljava_lang_String_J = JNIEnv.GetMethodID (class_ref, "savePluginData", "(Ljava/lang/String;Ljava/lang/String;J)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JNIEnv.CallVoidMethod (Handle, id_savePluginData_Ljava_lang_String_Ljava_lang_String_J, new JValue (native_p0), new JValue (native_p1), new JValue (p2));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
         static Delegate cb_setContext_Landroid_content_Context_;
 #pragma warning disable 0169
         /// <summary>
@@ -582,6 +852,14 @@ namespace CO.Valmelia.Sdk.Internal.Core.Auth
             __this.SetContext (p0);
         }
 #pragma warning restore 0169
+
+        [Register ("setContext", "(Landroid/content/Context;)V", "GetSetContext_Landroid_content_Context_Handler")]
+        public virtual unsafe void SetContext (global::Android.Content.Context p0)
+        {
+            if (id_setContext_Landroid_content_Context_ == IntPtr.Zero)
+                id_setContext_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "setContext", "(Landroid/content/Context;)V");
+            JNIEnv.CallVoidMethod (Handle, id_setContext_Landroid_content_Context_, new JValue (p0));
+        }
         /// <summary>
         /// These IDs belong to the Java class, not to an instance, so one static copy serves every
         /// object. IntPtr.Zero means the ID has not been looked up yet.

@@ -10,7 +10,6 @@ using Android.OS;
 using Android.Views;
 using Android.Webkit;
 using Android.Widget;
-using CO.Valmelia.Sdk.Scene;
 using Java.Lang;
 using Java.Net;
 

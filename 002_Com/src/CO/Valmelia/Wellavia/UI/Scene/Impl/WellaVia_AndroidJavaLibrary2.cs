@@ -6,7 +6,7 @@ namespace CO.Valmelia.Wellavia.UI.Scene.Impl
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='co.ravesocial.wellavia.ui.scene.impl']/class[@name='RaveAuthHomeScene']"
 	[global::Android.Runtime.Register ("co/ravesocial/wellavia/ui/scene/impl/RaveAuthHomeScene", DoNotGenerateAcw=true)]
-	public partial class RaveAuthHomeScene : CO.Valmelia.Wellavia.ModalWindowScene {
+	public partial class RaveAuthHomeScene : CO.Valmelia.Wellavia.UI.Scene.ModalWindowScene {
 
 		/// <summary>
 		/// Keyed by this class's own Java name. The 'new' class_ref hides the base class's

@@ -1,5 +1,6 @@
-// Stand-in for Xamarin.Facebook.CallbackManagerFactory (Facebook SDK): no Facebook activity ever
-// returns a result here, so the manager it makes handles none.
+// Xamarin.Facebook.CallbackManagerFactory (Facebook SDK), missing from this binding; it sits beside
+// ICallbackManager, which it returns. No Facebook activity ever returns a result here, so the
+// manager it makes handles none.
 using System;
 using Android.Runtime;
 
