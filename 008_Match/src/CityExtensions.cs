@@ -648,6 +648,32 @@ namespace Match
 			return city.GetConfig().KeyBuildings.Count - 1;
 		}
 
+		/// <summary>
+		/// The helper character of a secondary (Helping Hands) level, by its override name.
+		/// </summary>
+		public static string GetSOCharScenePath(this City city, string secretaryOverride)
+		{
+			return $"Game/Countries/{city.FolderName()}/SO/{secretaryOverride}";
+		}
+
+		public static string GetSOAvatarsScenePath(this City city)
+		{
+			return $"Game/Countries/{city.FolderName()}/SO/Avatars";
+		}
+
+		public static string GetSOCompletionFacebookShareIconPath(this City city, LevelInfo info)
+		{
+			return $"Game/Countries/{city.FolderName()}/SO/Share_{info.secretaryOverride}.png";
+		}
+
+		/// <summary>
+		/// The wall post after beating a friend's score: {0} is the player, {1} the level.
+		/// </summary>
+		public static string FacebookBeatByScoreMessage(this City city)
+		{
+			return "{0} just beat your score on level {1} in " + city.GetLocalizationName() + "!";
+		}
+
 		public static string NextCityId(this City city)
 		{
 			return city.Next().Id();

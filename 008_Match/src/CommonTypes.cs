@@ -133,7 +133,7 @@ namespace Match
 			CityConfig config;
 			if (!configs.TryGetValue(city, out config))
 			{
-				config = new CityConfig(city);
+				config = CityConfig.Get(city);
 				configs[city] = config;
 			}
 

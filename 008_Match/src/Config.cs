@@ -262,6 +262,12 @@ namespace Match
 		public ShopDeal CoinPackDeal4;
 		public ShopDeal CoinPackDeal5;
 		public ShopDeal CoinPackDeal6;
+		public ShopDeal VoucherPackDeal1;
+		public ShopDeal VoucherPackDeal2;
+		public ShopDeal VoucherPackDeal3;
+		public ShopDeal VoucherPackDeal4;
+		public ShopDeal VoucherPackDeal5;
+		public ShopDeal VoucherPackDeal6;
 
 		public int RewardCalendarEnabled = 1;
 
@@ -314,6 +320,9 @@ namespace Match
 		public List<ChestBonusConfig> StarterPackContents = new List<ChestBonusConfig>();
 		public int ShopMostPopularProductPack = 2;
 		public int ShopBestValueProductPack = 6;
+		public int[] ShopVoucherPackAmounts = new int[0];
+		public int ShopMostPopularVoucherPack;
+		public int ShopBestValueVoucherPack;
 		public int ProductPack1Active = 1;
 		public List<ChestBonusConfig> ProductPack1Contents = new List<ChestBonusConfig>();
 		public int ProductPack2Active = 1;
@@ -442,6 +451,14 @@ namespace Match
 		public int CityTier2CompleteVoucherReward = 200;
 		public int CityTier3CompleteVoucherReward = 300;
 		public int City100PercentCompleteVoucherReward = 500;
+		/// <summary>
+		/// Vouchers for a city's 1-day, 7-day and permanent unlock.
+		/// </summary>
+		public int TravelUnlockTier1Cost = 100;
+		public int TravelUnlockTier2Cost = 500;
+		public int TravelUnlockTier3Cost = 2000;
+		public int TravelPromotionsEnabled = 0;
+		public List<TravelPromoObj> TravelPromo;
 
 		public int SandwichEventEnabled;
 		public int SandwichActivationLevel = 20;

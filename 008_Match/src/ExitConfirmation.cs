@@ -33,7 +33,8 @@ namespace Match
 			canLoseSandwich = CanLoseSandwich();
 			if (canLoseSandwich) {
 				Root["Win"].RunAnimation("Sandwich");
-				var s = Root["Sandwich"].RunAnimation($"Static_{The.Progress.SandwichTower.CurrentStreak}");
+				var s = Root["Sandwich"];
+				s.RunAnimation($"Static_{The.Progress.SandwichTower.CurrentStreak}");
 				s.AnimationStopped += () => s.RunAnimation("InDanger");
 				SandwichTowerTracker.AddTimerTask(s.AsWidget);
 			} else if(loseLife) {

@@ -125,7 +125,7 @@ namespace Match
                     remoteFileSize += startOffset;
                 }
 
-                Debug.Write("FileDownloader: Downloading file. Size = " + remoteFileSize);
+                Lime.Debug.Write("FileDownloader: Downloading file. Size = " + remoteFileSize);
 
                 long progress = resuming ? startOffset : 0;
 

@@ -265,6 +265,8 @@ namespace Match
 		/// </summary>
 		[YuzuMember]
 		public int Vouchers;
+		[YuzuOptional]
+		public bool DontShowVoucherTooltip;
 
 		/// <summary>
 		/// Vacation tickets, each one a free week in any unlocked-in-flow city.
@@ -280,6 +282,27 @@ namespace Match
 		public bool UniversalTicketKept;
 
 		public CityData ItalyData => GetCityData(City.Italy);
+
+		/// <summary>
+		/// What the player spent on travel: set on the first voucher unlock, with running totals
+		/// and one record per purchase.
+		/// </summary>
+		[YuzuMember]
+		public bool HasTraveled;
+
+		[YuzuMember]
+		public int TotalVouchersSpent;
+
+		[YuzuMember]
+		public int TotalVoucherUnlocks;
+
+		[YuzuMember]
+		public List<VoucherSpendTransaction> VoucherTransactions = new List<VoucherSpendTransaction>();
+
+		public void RegisterVoucherTransaction(VoucherSpendTransaction transaction)
+		{
+			VoucherTransactions.Add(transaction);
+		}
 
 		/// <summary>
 		/// Passports, stamps and travel offers stay hidden until the first city is completed.

@@ -12,7 +12,6 @@ using Yuzu;
 using Match;
 using Match.ScreensAndDialogs.GameScreen;
 using Match.ScreensAndDialogs.SceneElements;
-using Toolbox = Match.Utils.Toolbox;
 
 namespace Match
 {
@@ -31,6 +30,7 @@ namespace Match
 			Session,
 			Download,
 			AbTest,
+			Share,
 		}
 
 		public enum Location
@@ -153,7 +153,7 @@ namespace Match
 		/// A custom event given by name, value and level, then up to three subtypes and two data
 		/// strings; only logged.
 		/// </summary>
-		public static void FireEvent(string name, int value, int level, string subtype1, string subtype2 = null, string subtype3 = null, string data = null, string data2 = null, bool isDebug = false)
+		public static void FireEvent(string name, int value, int level, string subtype1, string subtype2 = null, string subtype3 = null, object data = null, object data2 = null, bool isDebug = false)
 		{
 			Logger.Write("Kontagent event: {0} {1} {2} {3} {4} {5} {6} {7}", name, value, level, subtype1, subtype2, subtype3, data, data2);
 		}

@@ -69,6 +69,30 @@ namespace Match
 
 		public int MovesLimit => turnLimit;
 
+		private int? hash;
+
+		/// <summary>
+		/// A stamp of the level's saved text, kept until Changed is called after an edit.
+		/// </summary>
+		public int Hash
+		{
+			get {
+				if (hash == null)
+					Changed();
+				return hash.Value;
+			}
+		}
+
+		public void Changed()
+		{
+			var w = new StringWriter(CultureInfo.InvariantCulture);
+			SaveLevel(w);
+			int h = 17;
+			foreach (var c in w.ToString())
+				h = unchecked(h * 31 + c);
+			hash = h;
+		}
+
 		/// <summary>
 		/// Builds the level's board: it is read without filling, setup runs (allowed items, trash
 		/// period), then the board is created and filled.

@@ -239,7 +239,7 @@ namespace Match
 		public GameScreen OpenLevel(LevelInfo level, string title="")
 		{
 			// Test levels always open in the last available city, the one CheckLastCity checks.
-			var screen = new GameScreen(Toolbox.EnumerateAvailableCities().Last(), new [] {level}, title:title, isTesting: true);
+			var screen = new GameScreen(Toolbox.EnumerateAvailableCities().Last(), new [] {level}, 0, true, title, true, false, null, isTestMode: true);
 			var dialogFrame = Root as Dialog.DialogFrame;
 			// The dialog hides while the level plays and comes back when the level completes.
 			dialogFrame.Hidden = true;
@@ -258,9 +258,9 @@ namespace Match
 				HTTP.IRequest request;
 				// HTTP.Send throwing and an unsuccessful response both show the same retry text.
 				try {
-					request = HTTP.Send(GetSandboxURL(), "POST", "{ \"action\": \"get_levels\" }");
+					request = HTTP.Send(new Uri(LevelsSandbox.GetSandboxURL()), "POST", "{ \"action\": \"get_levels\" }");
 				}
-				catch (Exception) {
+				catch (System.Exception) {
 					refreshButton.Text = "Download error, tap here to try again.";
 					downloading = false;
 					yield break;

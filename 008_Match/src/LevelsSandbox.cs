@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using Lime;
 using Match;
-using Match.Popup;
 using Match.ScreensAndDialogs.GameScreen;
 using RainbowDash;
 using System.IO.Compression;
@@ -16,7 +15,7 @@ namespace Match
 	{
 		public event Action Closed;
 
-		static string GetSandboxURL()
+		internal static string GetSandboxURL()
 		{
 			if (DLCBundle.UseLocalServer) {
 				return ".../sandbox/sandbox.zip";
@@ -37,13 +36,13 @@ namespace Match
 
 		private Section rootSection;
 
-		private Item refreshButton;
+		private RainbowDash.Item refreshButton;
 
 		private System.IO.Compression.ZipStorer zip;
 
 		private bool downloading;
 
-		private Item highlightedItem;
+		private RainbowDash.Item highlightedItem;
 
 		/// <summary>
 		/// Static so a download survives closing and reopening the dialog; a new dialog lists it
@@ -97,7 +96,7 @@ namespace Match
 						var savedEntry = entry;
 						// Declared before assignment so the lambda can capture the item being
 						// created.
-						Item item = null;
+						RainbowDash.Item item = null;
 						item = section.Item(name, () => OpenLevel(savedEntry, item));
 					}
 				}
@@ -132,7 +131,7 @@ namespace Match
 
 		private void OpenLevel(
 			ZipStorer.ZipFileEntry entry,
-			Item item)
+			RainbowDash.Item item)
 		{
 			if (!CheckLastCity()) {
 				return;
@@ -157,7 +156,8 @@ namespace Match
 				new[] { levelInfo },
 				0,
 				true,
-				analyticsLevelType
+				analyticsLevelType,
+				true, false, null
 			);
 
 			(Root as Dialog.DialogFrame).Hidden = true;

@@ -1,9 +1,6 @@
 using System;
 using Lime;
 using Match;
-using Match.DynamicContent;
-using Match.Hints.PowerHints;
-using Match.Stories;
 
 namespace Match
 {

@@ -8,7 +8,6 @@ using Match.ScreensAndDialogs.GameScreen;
 using Match.ScreensAndDialogs.Map;
 using Match.ScreensAndDialogs.SceneElements;
 using Match.ScreensAndDialogs.StartLevelDialog;
-using Match.Sound;
 using Match.Social;
 using Yuzu;
 using static Match.Kontagent;

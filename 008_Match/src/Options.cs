@@ -90,7 +90,7 @@ namespace Match
 			Root ["BtnRestorePurchases"].Clicked = () =>
 			{
 				FtueTracker.Instance.Log (FtueTracker.Action.Tap_Restore_Purchases);
-				ZalveLinManager.RestorePurchases(fromMenu: true);
+				ZalveLinManager.RestorePurchases(alertIfNoInternetConnection: true);
 			};
 
 			Root ["BtnCredits"].Clicked = () => 

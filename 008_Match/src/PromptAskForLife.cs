@@ -49,7 +49,7 @@ namespace Match
 
 			Root ["BtnYes"].Clicked = () => 
 			{
-				BFGServiceManager.SendLocalRequest (SocialRequestType.AskForLife, new []{ friend }, parent: this);
+				BFGServiceManager.SendLocalRequest (SocialRequestType.AskForLife, new []{ friend }, dialog: this);
 				Close ();
 			};
 

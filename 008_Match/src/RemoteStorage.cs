@@ -11,6 +11,7 @@ using System.Globalization;
 using Yuzu;
 
 using Lime;
+using Exception = System.Exception;
 
 namespace Match
 {
@@ -40,8 +41,16 @@ namespace Match
 
 		private static DateTime? LastTimeProgressUploaded;
 
+		/// <summary>
+		/// The address of the game's server and of its asset server: a setting that points at a
+		/// server on this machine (GAME_SERVER_URL), which the run or test that needs it starts.
+		/// </summary>
+		public static string LocalServerUrl = System.Environment.GetEnvironmentVariable("GAME_SERVER_URL") ?? "http://127.0.0.1:8089";
+
 		public static string GetServerUrl()
 		{
+			if (!string.IsNullOrEmpty(LocalServerUrl))
+				return LocalServerUrl;
 			if (Toolbox.GetExecutionEnvironment() == ExecutionEnvironment.QA)
 				return "http://f2p-qa.example/php171";
 			else if (Toolbox.GetExecutionEnvironment() == ExecutionEnvironment.Stage)
@@ -52,6 +61,8 @@ namespace Match
 
 		private static string GetAssetServerUrl()
 		{
+			if (!string.IsNullOrEmpty(LocalServerUrl))
+				return LocalServerUrl;
 			if (DLCBundle.UseLocalServer)
 			{
 				return "http://192.168.0.32/le_configs/";
@@ -123,12 +134,12 @@ namespace Match
 			switch (result.Status)
 			{
 				case GameProgressDownloadResult.StatusCode.NetworkError:
-					yield return The.ApplicationData.SwitchProgressSafe(userId, progressLost ? NewProgressAction.MakeFresh: NewProgressAction.ShowDialog);
+					yield return The.ApplicationData.SwitchProgressSafe(userId, progressLost ? NewProgressAction.MakeFresh: NewProgressAction.AdoptGuest);
 					SyncError = result.NetworkErrorMessage;
 					NotifyAboutProgressLoaded(true);
 					break;
 				case GameProgressDownloadResult.StatusCode.NotExists:
-					yield return The.ApplicationData.SwitchProgressSafe(userId, progressLost ? NewProgressAction.MakeFresh: NewProgressAction.AskUse);
+					yield return The.ApplicationData.SwitchProgressSafe(userId, progressLost ? NewProgressAction.MakeFresh: NewProgressAction.AdoptGuest);
 					NotifyAboutProgressLoaded(true);
 					yield return UploadAndUpdateServerProgress(userId, info);
 					break;
@@ -136,7 +147,7 @@ namespace Match
 					GameProgress downloadedProgress;
 					if (!TryDecompressGameProgress(result.CompressedData, out downloadedProgress))
 					{
-						yield return The.ApplicationData.SwitchProgressSafe(userId, progressLost ? NewProgressAction.MakeFresh: NewProgressAction.ShowDialog);
+						yield return The.ApplicationData.SwitchProgressSafe(userId, progressLost ? NewProgressAction.MakeFresh: NewProgressAction.AdoptGuest);
 						NotifyAboutProgressLoaded(true);
 						yield return UploadAndUpdateServerProgress(userId, info);
 					}
@@ -144,7 +155,7 @@ namespace Match
 					{
 						if (!VerifyDownloadedProgressVersion(downloadedProgress))
 						{
-							yield return The.ApplicationData.SwitchProgressSafe(userId, progressLost ? NewProgressAction.MakeFresh: NewProgressAction.ShowDialog);
+							yield return The.ApplicationData.SwitchProgressSafe(userId, progressLost ? NewProgressAction.MakeFresh: NewProgressAction.AdoptGuest);
 							SyncError = UnsupportedServerProgressVersion;
 							NotifyAboutProgressLoaded(true);
 							yield break;
@@ -402,7 +413,7 @@ namespace Match
 			BackgroundOperation.Result<Stream> requestStreamResult = new BackgroundOperation.Result<Stream>();
 			var streamOperationResult = BackgroundOperation.Run(request.GetRequestStream, requestStreamResult);
 
-			while (!streamOperationResult(false))
+			while (streamOperationResult.MoveNext())
 				yield return null;
 
 			if (requestStreamResult.Error != null)
@@ -432,7 +443,7 @@ namespace Match
 			BackgroundOperation.Result<WebResponse> responseResult = new BackgroundOperation.Result<WebResponse>();
 			var responseOperationResult = BackgroundOperation.Run(request.GetResponse, responseResult);
 
-			while (!responseOperationResult(false))
+			while (responseOperationResult.MoveNext())
 				yield return null;
 
 			if (responseResult.Error != null)
@@ -465,7 +476,7 @@ namespace Match
 			BackgroundOperation.Result<WebResponse> responseResult = new BackgroundOperation.Result<WebResponse>();
 			var operationResult = BackgroundOperation.Run(request.GetResponse, responseResult);
 
-			while (!operationResult(false))
+			while (operationResult.MoveNext())
 				yield return null;
 
 			if (responseResult.Error != null)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Lime;
-using Match.CoreDataObjects;
 using Match.ScreensAndDialogs.SceneElements;
 
 namespace Match

@@ -820,6 +820,35 @@ namespace Match
 			return 0;
 		}
 
+		public static int GetVouchersPackAmount (int pack)
+		{
+			var amounts = The.Config.ShopVoucherPackAmounts;
+			if (pack < amounts.Length) {
+				return amounts[pack];
+			}
+			return 0;
+		}
+
+		public static ShopDeal GetVouchersPackDeal (int pack)
+		{
+			switch (pack) {
+				case 0:
+					return The.Config.VoucherPackDeal1;
+				case 1:
+					return The.Config.VoucherPackDeal2;
+				case 2:
+					return The.Config.VoucherPackDeal3;
+				case 3:
+					return The.Config.VoucherPackDeal4;
+				case 4:
+					return The.Config.VoucherPackDeal5;
+				case 5:
+					return The.Config.VoucherPackDeal6;
+				default:
+					throw new Lime.Exception ("Invalid voucher pack id: " + pack);
+			}
+		}
+
 		public static ShopDeal GetCoinPackDeal (int pack)
 		{
 			// Only indices 0..5 are valid, matching CoinPackCount; anything else throws.

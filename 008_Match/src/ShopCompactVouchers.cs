@@ -237,7 +237,7 @@ namespace Match
 				// exiting blocks any second exit.
 				if (purchased && !exiting && needVouchers > 0 && The.Progress.Vouchers >= needVouchers) {
 					if (!exiting) {
-						tasks.Add(ExitAutomatically());
+						Root.Tasks.Add(ExitAutomatically());
 					}
 					exiting = true;
 				}

@@ -20,6 +20,14 @@ namespace Match
 			return true;
 		}
 
+		/// <summary>
+		/// string.Format with the string as the format: "Pack{0}".Format(2) gives "Pack2".
+		/// </summary>
+		public static string Format(this string format, params object[] args)
+		{
+			return string.Format(format, args);
+		}
+
 		private readonly static Dictionary<string, string> map = new Dictionary<string, string>() {
 			{ @"\\", @"\\" },
 			{ @"\", @"\\" },

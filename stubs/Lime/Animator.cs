@@ -196,6 +196,19 @@ namespace Lime
 			}
 		}
 
+		/// <summary>The property's animator in the named animation, made blank when the art has none.</summary>
+		public IAnimator this[string propertyPath, string animationId] {
+			get {
+				var a = list.FirstOrDefault(x => x.TargetPropertyPath == propertyPath && x.AnimationId == animationId);
+				if (a != null)
+					return a;
+				a = CreateFor(propertyPath);
+				a.AnimationId = animationId;
+				Add(a);
+				return a;
+			}
+		}
+
 		IAnimator CreateFor(string propertyPath)
 		{
 			const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public;

@@ -25,7 +25,8 @@ namespace Lime
 	{
 		static readonly float[] volumes = { 1, 1, 1 };
 
-		public static bool AudioMissing { get; set; } = true;
+		/// <summary>Raised with the path of a sound that is not in the bundle.</summary>
+		public static event System.Action<string> AudioMissing;
 
 		public static float GetGroupVolume(AudioChannelGroup group) => volumes[(int)group];
 		public static void SetGroupVolume(AudioChannelGroup group, float value) => volumes[(int)group] = value;

@@ -524,6 +524,7 @@ namespace Lime
 		public static bool RandomBool() => RandomGenerator.Next(2) == 0;
 		public static int RandomInt(int min, int max) => RandomGenerator.Next(min, max + 1);
 		public static int RandomInt(int max) => RandomGenerator.Next(max);
+		public static int RandomInt(System.Random rng, int max) => rng.Next(max);
 		public static float RandomFloat() => (float)RandomGenerator.NextDouble();
 		public static float RandomFloat(float min, float max) => min + (max - min) * RandomFloat();
 		public static float RandomFloat(Random rng, float min, float max) => min + (max - min) * (float)rng.NextDouble();

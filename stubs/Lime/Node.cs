@@ -26,6 +26,13 @@ namespace Lime
 		public AnimationCollection Animations { get; private set; }
 		public AnimatorCollection Animators { get; private set; }
 		public NodeComponentCollection Components { get; private set; }
+
+		/// <summary>Marks a node loaded from a scene file with that file's path in the bundle.</summary>
+		public class AssetBundlePathComponent : NodeComponent
+		{
+			public string Path;
+			public override string ToString() => Path;
+		}
 		public float AnimationSpeed = 1;
 		public event Action AnimationStopped;
 		public event UpdateHandler Updating;

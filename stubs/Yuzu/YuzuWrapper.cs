@@ -34,7 +34,10 @@ namespace Yuzu
 					if (attr?.Alias != null)
 						p.PropertyName = attr.Alias;
 					p.Readable = true;
-					p.Writable = true;
+					// A get-only member (a collection) is filled in place, as Yuzu does.
+					p.Writable = !(m is PropertyInfo pi) || pi.CanWrite;
+					if (!p.Writable)
+						p.ObjectCreationHandling = ObjectCreationHandling.Reuse;
 					p.Required = Required.Default;
 					var serializeIf = m.GetCustomAttribute<YuzuSerializeIf>(true);
 					if (serializeIf != null) {

@@ -1,6 +1,5 @@
 using System.Linq;
 using Lime;
-using BradeRenWrapper;
 
 namespace Match.BradeRen
 {

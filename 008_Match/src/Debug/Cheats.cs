@@ -4,7 +4,6 @@ using RainbowDash;
 using Match.Testing;
 using Match.Testing.Flow;
 using Font = Lime.Font;
-using Service;
 
 namespace Match.Debug
 {

@@ -254,9 +254,9 @@ namespace Match.ScreensAndDialogs
 					videoParameters = parameters[0];
 				}
 				resultUrl = Uri.UnescapeDataString(videoParameters);
-			} catch (Exception exc) {
-				Debug.Write(exc.ToString());
-				Debug.Write("Load url from youtube error");
+			} catch (System.Exception exc) {
+				Lime.Debug.Write(exc.ToString());
+				Lime.Debug.Write("Load url from youtube error");
 			} finally {
 				httpClient.Dispose();
 			}

@@ -27,7 +27,6 @@ using Uri = Android.Net.Uri;
 using static Match.Config;
 using Action = System.Action;
 using Application = Match.Application;
-using AssetPack;
 using Match;
 using Task = System.Threading.Tasks.Task;
 

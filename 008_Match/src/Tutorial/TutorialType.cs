@@ -81,5 +81,6 @@ namespace Match.Tutorial
 		PromoTicket,
 		PassportRewardClaiming,
 		Vouchers400,
+		SpendVouchers,
 	}
 } // namespace Match.Tutorial

@@ -19,5 +19,9 @@ namespace Com.Crashlytics.Android
 		public static void LogException (Java.Lang.Throwable throwable)
 		{
 		}
+
+		public static void SetString (string key, string value)
+		{
+		}
 	}
 }

@@ -34,5 +34,10 @@ namespace Xamarin.Facebook.AppEvents
 		public void LogPurchase (Java.Math.BigDecimal purchaseAmount, Java.Util.Currency currency)
 		{
 		}
+
+		// Nothing is sent anywhere.
+		public void LogEvent (string eventName)
+		{
+		}
 	}
 }

@@ -39,6 +39,7 @@ namespace Android.App
 		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data) { }
 		// No other activity runs here, so nothing is started and no result comes back.
 		public virtual void StartActivityForResult (Android.Content.Intent intent, int requestCode) { }
+		public virtual void StartActivity (Android.Content.Intent intent) { }
 		public virtual void OnConfigurationChanged (Android.Content.Res.Configuration newConfig) { }
 		public virtual bool OnPrepareOptionsMenu (Android.Views.IMenu menu) { return true; }
 	}

@@ -11,5 +11,6 @@ namespace Android.App
 		public string Theme { get; set; }
 		public string Label { get; set; }
 		public bool MainLauncher { get; set; }
+		public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
 	}
 }

@@ -13,5 +13,8 @@ namespace Android.OS
 
 		public static string Manufacturer { get; set; } = "unknown";
 		public static string Model { get; set; } = "unknown";
+		public static string Brand { get; set; } = "unknown";
+		public static string Device { get; set; } = "unknown";
+		public static string[] SupportedAbis { get; set; } = { System.Runtime.InteropServices.RuntimeInformation.ProcessArchitecture.ToString ().ToLowerInvariant () };
 	}
 }

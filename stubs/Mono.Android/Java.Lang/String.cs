@@ -85,6 +85,7 @@ namespace Java.Lang
 		public override double DoubleValue () { return value; }
 		public override long LongValue () { return value; }
 		public override string ToString () { return value.ToString (); }
+		public static Long ValueOf (long l) { return new Long (l); }
 	}
 
 	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
@@ -95,6 +96,7 @@ namespace Java.Lang
 		public Float (float value) { this.value = value; }
 		public override double DoubleValue () { return value; }
 		public override string ToString () { return value.ToString (System.Globalization.CultureInfo.InvariantCulture); }
+		public static Float ValueOf (float f) { return new Float (f); }
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
@@ -105,5 +107,6 @@ namespace Java.Lang
 		public Double (double value) { this.value = value; }
 		public override double DoubleValue () { return value; }
 		public override string ToString () { return value.ToString (System.Globalization.CultureInfo.InvariantCulture); }
+		public static Double ValueOf (double d) { return new Double (d); }
 	}
 }

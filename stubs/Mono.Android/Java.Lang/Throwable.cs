@@ -41,7 +41,26 @@ namespace Java.Lang
 		protected virtual Type ThresholdType { get { return typeof (Throwable); } }
 		public virtual string LocalizedMessage { get { return Message; } }
 		public override string Message { get { return message ?? base.Message; } }
-		public virtual Throwable Cause { get { return InnerException as Throwable; } }
+		public virtual Throwable Cause { get { return InnerException as Throwable ?? cause; } }
+
+		Throwable cause;
+		StackTraceElement[] stackTrace;
+
+		public virtual Throwable InitCause (Throwable cause)
+		{
+			this.cause = cause;
+			return this;
+		}
+
+		public virtual void SetStackTrace (StackTraceElement[] trace)
+		{
+			stackTrace = trace;
+		}
+
+		public virtual StackTraceElement[] GetStackTrace ()
+		{
+			return stackTrace ?? new StackTraceElement [0];
+		}
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{

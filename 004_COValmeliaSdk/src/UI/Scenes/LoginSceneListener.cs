@@ -141,4 +141,34 @@ namespace CO.Valmelia.Sdk.UI.Scenes
 			get { return p4; }
 		}
 	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='co.valmelia.sdk.ui.scenes']/interface[@name='LoginSceneListener']"
+	[global::Android.Runtime.Register ("mono/co/valmelia/sdk/ui/scenes/LoginSceneListenerImplementor")]
+	internal sealed class ILoginSceneListenerImplementor : global::Java.Lang.Object, ILoginSceneListener {
+
+		object sender;
+
+		public global::System.EventHandler<LoginSceneEventArgs> Handler;
+
+		public ILoginSceneListenerImplementor (object sender)
+			: base (
+				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/co/valmelia/sdk/ui/scenes/LoginSceneListenerImplementor", "()V"),
+				JniHandleOwnership.TransferLocalRef)
+		{
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			this.sender = sender;
+		}
+
+		public void OnSceneComplete (bool p0, bool p1, string p2, bool p3, global::CO.Valmelia.Sdk.RaveException p4)
+		{
+			var __h = Handler;
+			if (__h != null)
+				__h (sender, new LoginSceneEventArgs (p0, p1, p2, p3, p4));
+		}
+
+		internal static bool __IsEmpty (ILoginSceneListenerImplementor value)
+		{
+			return value.Handler == null;
+		}
+	}
 }

@@ -122,4 +122,34 @@ namespace CO.Valmelia.Sdk.UI.Scenes
 			get { return p2; }
 		}
 	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='co.valmelia.sdk.ui.scenes']/interface[@name='UploadPhotoSceneListener']"
+	[global::Android.Runtime.Register ("mono/co/valmelia/sdk/ui/scenes/UploadPhotoSceneListenerImplementor")]
+	internal sealed class IUploadPhotoSceneListenerImplementor : global::Java.Lang.Object, IUploadPhotoSceneListener {
+
+		object sender;
+
+		public global::System.EventHandler<UploadPhotoSceneEventArgs> Handler;
+
+		public IUploadPhotoSceneListenerImplementor (object sender)
+			: base (
+				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/co/valmelia/sdk/ui/scenes/UploadPhotoSceneListenerImplementor", "()V"),
+				JniHandleOwnership.TransferLocalRef)
+		{
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			this.sender = sender;
+		}
+
+		public void OnSceneComplete (bool p0, bool p1, global::CO.Valmelia.Sdk.RaveException p2)
+		{
+			var __h = Handler;
+			if (__h != null)
+				__h (sender, new UploadPhotoSceneEventArgs (p0, p1, p2));
+		}
+
+		internal static bool __IsEmpty (IUploadPhotoSceneListenerImplementor value)
+		{
+			return value.Handler == null;
+		}
+	}
 }

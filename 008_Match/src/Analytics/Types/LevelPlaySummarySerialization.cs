@@ -10,6 +10,7 @@ using Yuzu;
 using System.Reflection;
 using Android.OS;
 using Lime;
+using Exception = System.Exception;
 
 namespace Match.Analytics.Types
 {

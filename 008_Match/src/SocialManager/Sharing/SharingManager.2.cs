@@ -1,5 +1,4 @@
 using System;
-using RaveSDK;
 using Match.Social;
 using System.Collections.Generic;
 using Lime;

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Lime;
 using System;
 using System.Collections;
-using RaveSDK;
 using Android.Net;
 using Android.Content;
 using static Match.SocialManager.Sharing.CommonSharingManager;

@@ -5,7 +5,6 @@ using Lime;
 using Match.Passport;
 using Match.ScreensAndDialogs;
 using Match.ScreensAndDialogs.GameScreen;
-using Match.Source.Profile.ScreensAndDialogs;
 namespace Match.Source.ScreensAndDialogs
 {
 	/// <summary>

@@ -8,7 +8,7 @@ namespace CO.Valmelia.Wellavia.UI.Scene.Impl
 	/// wrapper is generated for it. Managed subclasses still get their own wrapper.
 	/// </summary>
 	[global::Android.Runtime.Register ("co/valmelia/wellavia/ui/scene/impl/CreateAccountScene", DoNotGenerateAcw=true)]
-	public class CreateAccountScene : global::CO.Valmelia.Sdk.UI.Scenes.Impl.ModalWindowScene, global::CO.Valmelia.Sdk.Login.ILoginProviderCallbackListener
+	public class CreateAccountScene : global::CO.Valmelia.Wellavia.UI.Scene.ModalWindowScene, global::CO.Valmelia.Sdk.Login.ILoginProviderCallbackListener
 	{
 		[Register ("SCENE_NAME")]
 		public const string SceneName = "SignUp";

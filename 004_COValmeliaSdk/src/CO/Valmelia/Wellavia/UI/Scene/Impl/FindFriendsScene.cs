@@ -9,7 +9,6 @@ using Android.Content;
 using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
-using Android.Text;
 using Android.Util;
 using Android.Views;
 using Java.Lang;
@@ -19,7 +18,7 @@ using CO.Valmelia.Wellavia.UI.Scene.Impl;
 
 namespace CO.Valmelia.Wellavia.UI.Scene.Impl {
 	[global::Android.Runtime.Register ("co/valmelia/wellavia/ui/scene/impl/FindFriendsScene", DoNotGenerateAcw=true)]
-	public partial class FindFriendsScene : global::CO.Valmelia.Wellavia.UI.Scene.Impl.ModalWindowScene {
+	public partial class FindFriendsScene : global::CO.Valmelia.Wellavia.UI.Scene.ModalWindowScene {
 
 		/// <summary>
 		/// Scene name registered on the Java side; it must match for the scene to be found.
@@ -148,5 +147,17 @@ namespace CO.Valmelia.Wellavia.UI.Scene.Impl {
 #pragma warning restore 0169
 
 		static IntPtr id_onSceneViewCreated_Landroid_view_ViewGroup_;
+		[Register ("onSceneViewCreated", "(Landroid/view/ViewGroup;)V", "GetOnSceneViewCreated_Landroid_view_ViewGroup_Handler")]
+		public override unsafe void OnSceneViewCreated (global::Android.Views.ViewGroup p0)
+		{
+			if (id_onSceneViewCreated_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_onSceneViewCreated_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "onSceneViewCreated", "(Landroid/view/ViewGroup;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onSceneViewCreated_Landroid_view_ViewGroup_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSceneViewCreated", "(Landroid/view/ViewGroup;)V"), __args);
+		}
 	}
 }

@@ -6,12 +6,10 @@ using Android.Runtime;
 
 using Android.Content;
 using Android.Graphics;
-using Android.InputMethodServices;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Org.Apache.Http;
 using Android.Webkit;
 using CO.Valmelia.Wellavia.UI.Scene.Impl.Dialog;
 using CO.Valmelia.Sdk;

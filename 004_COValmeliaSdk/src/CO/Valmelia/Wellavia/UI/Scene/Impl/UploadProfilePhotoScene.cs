@@ -6,7 +6,7 @@ using Android.Runtime;
 namespace CO.Valmelia.Wellavia.UI.Scene.Impl {
 	// Metadata.xml XPath class reference: path="/api/package[@name='co.valmelia.wellavia.ui.scene.impl']/class[@name='UploadProfilePhotoScene']"
 	[global::Android.Runtime.Register ("co/valmelia/wellavia/ui/scene/impl/UploadProfilePhotoScene", DoNotGenerateAcw=true)]
-	public class UploadProfilePhotoScene : global::CO.Valmelia.Sdk.UI.Scenes.ModalWindowScene {
+	public class UploadProfilePhotoScene : global::CO.Valmelia.Wellavia.UI.Scene.ModalWindowScene {
 
 		/// <summary>
 		/// Hides the base class's cached handle, so this class's Java class reference is cached

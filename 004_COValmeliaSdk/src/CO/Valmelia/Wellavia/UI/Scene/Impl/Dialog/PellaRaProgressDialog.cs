@@ -19,7 +19,7 @@ using Java.Util;
 
 namespace CO.Valmelia.Wellavia.UI.Scene.Impl.Dialog {
 	[global::Android.Runtime.Register ("co/valmelia/wellavia/ui/scene/impl/dialog/PellaRaProgressDialog", DoNotGenerateAcw=true)]
-	public partial class PellaRaProgressDialog : global::CO.Valmelia.Wellavia.UI.Scene.Impl.PellaRaDialogScene {
+	public partial class PellaRaProgressDialog : global::CO.Valmelia.Wellavia.UI.Scene.PellaRaDialogScene {
 
 		/// <summary>
 		/// These names must match the style and layout files shipped with the toolkit, since the
@@ -168,6 +168,18 @@ namespace CO.Valmelia.Wellavia.UI.Scene.Impl.Dialog {
 #pragma warning restore 0169
 
 		static IntPtr id_onSceneViewCreated_Landroid_view_ViewGroup_;
+		[Register ("onSceneViewCreated", "(Landroid/view/ViewGroup;)V", "GetOnSceneViewCreated_Landroid_view_ViewGroup_Handler")]
+		public override unsafe void OnSceneViewCreated (global::Android.Views.ViewGroup p0)
+		{
+			if (id_onSceneViewCreated_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_onSceneViewCreated_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "onSceneViewCreated", "(Landroid/view/ViewGroup;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onSceneViewCreated_Landroid_view_ViewGroup_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSceneViewCreated", "(Landroid/view/ViewGroup;)V"), __args);
+		}
 
 		static Delegate cb_setCallback_Lco_valmelia_sdk_ui_RaveProgressDisplay_CancelHandler_;
 #pragma warning disable 0169
@@ -190,6 +202,18 @@ namespace CO.Valmelia.Wellavia.UI.Scene.Impl.Dialog {
 #pragma warning restore 0169
 
 		static IntPtr id_setCallback_Lco_valmelia_sdk_ui_RaveProgressDisplay_CancelHandler_;
+		[Register ("setCallback", "(Lco/valmelia/sdk/ui/RaveProgressDisplay$CancelHandler;)V", "GetSetCallback_Lco_valmelia_sdk_ui_RaveProgressDisplay_CancelHandler_Handler")]
+		public virtual unsafe void SetCallback (global::CO.Valmelia.Sdk.UI.IRaveProgressDisplayCancelHandler p0)
+		{
+			if (id_setCallback_Lco_valmelia_sdk_ui_RaveProgressDisplay_CancelHandler_ == IntPtr.Zero)
+				id_setCallback_Lco_valmelia_sdk_ui_RaveProgressDisplay_CancelHandler_ = JNIEnv.GetMethodID (class_ref, "setCallback", "(Lco/valmelia/sdk/ui/RaveProgressDisplay$CancelHandler;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setCallback_Lco_valmelia_sdk_ui_RaveProgressDisplay_CancelHandler_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCallback", "(Lco/valmelia/sdk/ui/RaveProgressDisplay$CancelHandler;)V"), __args);
+		}
 
 		static Delegate cb_setMessage_Ljava_lang_CharSequence_;
 #pragma warning disable 0169
@@ -212,6 +236,18 @@ namespace CO.Valmelia.Wellavia.UI.Scene.Impl.Dialog {
 #pragma warning restore 0169
 
 		static IntPtr id_setMessage_Ljava_lang_CharSequence_;
+		[Register ("setMessage", "(Ljava/lang/CharSequence;)V", "GetSetMessage_Ljava_lang_CharSequence_Handler")]
+		public virtual unsafe void SetMessage (global::Java.Lang.ICharSequence p0)
+		{
+			if (id_setMessage_Ljava_lang_CharSequence_ == IntPtr.Zero)
+				id_setMessage_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "setMessage", "(Ljava/lang/CharSequence;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setMessage_Ljava_lang_CharSequence_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMessage", "(Ljava/lang/CharSequence;)V"), __args);
+		}
 
 
 		/// <summary>
@@ -245,6 +281,15 @@ namespace CO.Valmelia.Wellavia.UI.Scene.Impl.Dialog {
 			}
 
 			static IntPtr id_onClick_Landroid_view_View_;
+			[Register ("onClick", "(Landroid/view/View;)V", "")]
+			public unsafe void OnClick (global::Android.Views.View p0)
+			{
+				if (id_onClick_Landroid_view_View_ == IntPtr.Zero)
+					id_onClick_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onClick", "(Landroid/view/View;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onClick_Landroid_view_View_, __args);
+			}
 
 			/// <summary>
 			/// Only the runtime creates this wrapper from an existing Java listener.
