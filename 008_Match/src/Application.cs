@@ -310,7 +310,7 @@ namespace Match
 			// language that is not attached.
 			ReloadLocalizationDictionary("Dictionary");
 
-		    if (BfgManager.IsInitialized)
+		    if (LorvozaManager.IsInitialized)
 		    {
 		        Logger.Write("bfgManager is initialized");
 		    }

@@ -221,7 +221,7 @@ namespace Match
 						// gives a horizontal one.
 						var bonus = mx == stripesSelectedCell.X ? BonusType.VerticalBomb : BonusType.HorizontalBomb;
 						var cell = GetCell(stripesSelectedCell);
-						if (!cell.isSqueezed && (cell.blocked == BlockType.None || cell.IsChained) && cell.Item != null && cell.Item.kind >= 0 && cell.Item.bonus == BonusType.None)
+						if (!cell.isSqueezed && (cell.blocked == CellBlocker.None || cell.IsChained) && cell.Item != null && cell.Item.kind >= 0 && cell.Item.bonus == BonusType.None)
 						{
 							cell.Item.bonus = bonus;
 							cell.Item.bonusHighlightTimer = 0.2f;
@@ -239,7 +239,7 @@ namespace Match
 					else if (frame.Input.WasMousePressed() && IsValidCell(mouseCell))
 					{
 						var cell = GetCell(mouseCell);
-						if (!cell.isSqueezed && (cell.blocked == BlockType.None || cell.IsChained) && cell.Item != null && cell.Item.kind >= 0 && cell.Item.bonus == BonusType.None)
+						if (!cell.isSqueezed && (cell.blocked == CellBlocker.None || cell.IsChained) && cell.Item != null && cell.Item.kind >= 0 && cell.Item.bonus == BonusType.None)
 						{
 							stripesSelectedCell = mouseCell;
 							anims["PaintStripes"].Position = CellCenter(stripesSelectedCell);
@@ -395,7 +395,7 @@ namespace Match
 							}
 							else
 							{
-								var wasSweetSwapped = Toolbox.ForRandomIn(SpecificCells(cell => cell.blocked != BlockType.None && !cell.IsMatchAround && IsCellInteractableForSwap(cell)), SwapFromGoal);
+								var wasSweetSwapped = Toolbox.ForRandomIn(SpecificCells(cell => cell.blocked != CellBlocker.None && !cell.IsMatchAround && IsCellInteractableForSwap(cell)), SwapFromGoal);
 								isUsefulEarthquake |= wasSweetSwapped;
 
 								if (!wasSweetSwapped)
@@ -437,7 +437,7 @@ namespace Match
 				{
 					var isMouseCellSwappable =
 						IsValidCell(mouseCell) &&
-						(cells[mouseCell.X, mouseCell.Y].blocked == BlockType.None || cells[mouseCell.X, mouseCell.Y].IsChained);
+						(cells[mouseCell.X, mouseCell.Y].blocked == CellBlocker.None || cells[mouseCell.X, mouseCell.Y].IsChained);
 
 					// the semantics of the function is that it should be applied as a lambda
 					// so it can capture parameters by reference correctly
@@ -448,7 +448,7 @@ namespace Match
 							var act = cells[selectedCell.X, selectedCell.Y];
 							var add = cells[mouseCell.X, mouseCell.Y];
 							if (act.Item != null && act.state == CellState.Idle && add.state == CellState.Idle &&
-								(act.blocked == BlockType.None || act.IsChained))
+								(act.blocked == CellBlocker.None || act.IsChained))
 							{
 								var sub = mouseCell - selectedCell;
 								// Only a move to one of the four neighbouring cells counts as a

@@ -1273,7 +1273,7 @@ namespace Match
 		/// </summary>
 		private bool CanSpreadDesertTo(int x, int y)
 		{
-			return IsValidCell (x, y) && cells [x, y].blocked == CellBlocker.None && cells [x, y].blockedByTornado == Direction.None && cells [x, y].Item != null && cells [x, y].state == CellState.Normal && !cells[x, y].isLockedByLongboard;
+			return IsValidCell (x, y) && cells [x, y].blocked == CellBlocker.None && cells [x, y].blockedByTornado == 0 && cells [x, y].Item != null && cells [x, y].state == CellState.Idle && !cells[x, y].isLockedByLongboard;
 		}
 
 		/// <summary>
@@ -1323,9 +1323,9 @@ namespace Match
 				for (int y = 0; y < height; ++y) {
 					if (IsValidCell (x, y)) {
 						Cell c = cells [x, y];
-						if (c.blockedByTornado == Direction.None && c.blocked != CellBlocker.DeepDesert && !c.IsMatchAround && !c.isLockedByLongboard) {
+						if (c.blockedByTornado == 0 && c.blocked != CellBlocker.DeepDesert && !c.IsMatchAround && !c.isLockedByLongboard) {
 							if (c.Item == null ||
-							    (c.Item != null && c.state == CellState.Normal && ((int)c.Item.kind >= 0 || c.Item.IsTrash) && c.Item.bonus == BonusType.None)) {
+							    (c.Item != null && c.state == CellState.Idle && ((int)c.Item.kind >= 0 || c.Item.IsTrash) && c.Item.bonus == BonusType.None)) {
 								if (!clear || (clear && c.blocked == CellBlocker.None && c.armour == 0))
 									yield return new IntVector2 (x, y);
 							}
@@ -1341,7 +1341,7 @@ namespace Match
 				for (int y = 0; y < height; ++y) {
 					if (cells [x, y] != null) {
 						Cell c = cells [x, y];
-						if (c.Item != null && c.state == CellState.Normal && (int)c.Item.kind >= 0 && c.Item.bonus == BonusType.None) {
+						if (c.Item != null && c.state == CellState.Idle && (int)c.Item.kind >= 0 && c.Item.bonus == BonusType.None) {
 							yield return new IntVector2 (x, y);
 						}
 					}
@@ -1355,7 +1355,7 @@ namespace Match
 				for (int y = 0; y < height; ++y) {
 					if (cells [x, y] != null) {
 						Cell c = cells [x, y];
-						if (c.Item != null && c.state == CellState.Normal && c.Item.bonus.IsStandard())
+						if (c.Item != null && c.state == CellState.Idle && c.Item.bonus.IsStandard())
 							yield return c;
 					}
 				}
@@ -3336,7 +3336,7 @@ namespace Match
 						loop.AnimationFrame = frame;
 					};
 				}
-				if (cell.state == CellState.Normal)
+				if (cell.state == CellState.Idle)
 					bonusWidget.RunAnimation("Show");
 				else
 					bonusWidget.RunAnimation("Loop");
@@ -3357,7 +3357,7 @@ namespace Match
 					// does not restart the animation.
 					if (item.KiteAnimationFrame == 0)
 					{
-						if (cell.state == CellState.Normal)
+						if (cell.state == CellState.Idle)
 							kiteWidget.RunAnimation("Start");
 						else
 							kiteWidget.RunAnimation("Loop");

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using Lime;
+using Exception = System.Exception;
 using Yuzu;
 
 namespace Match

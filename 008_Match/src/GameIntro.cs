@@ -66,9 +66,7 @@ namespace Match
 					() => CrossfadeToGameScreen(round, i),
 					null,
 					"Show",
-					"Hide",
-					overlay: false,
-					skipUpdateDialog: true);
+					"Hide");
 				roundScreen.Root["RoundNumberText"].Text = (i + 1).ToString();
 				roundScreen.Root["RoundTitleText"].Text = Texts[i];
 				// Polled each frame; set by the game screen's GoalReached or LevelCompleted
@@ -87,9 +85,7 @@ namespace Match
 				() => CrossfadeToIntro(),
 				null,
 				"FinalShow",
-				"FinalHide",
-				overlay: true,
-				skipUpdateDialog: false);
+				"FinalHide");
 			// The title screen is shown under the overlay crossfade before waiting for the last
 			// game screen to close.
 			introDialog.Root.Hidden = false;
@@ -121,9 +117,8 @@ namespace Match
 			var seed = 1175870880;
 			Toolbox.LogicRng = new Random(seed);
 			Mathf.RandomGenerator = new Random(seed);
-			var gameScreen = new ScreensAndDialogs.GameScreen.GameScreen(city, levels, 0, true, "Tutorial", false,
-				identity: new LevelIdentity(Match.City.Tutorial, 0, roundIndex), cheatsAllowed: true, useInventory: true,
-				episode: roundIndex);
+			var gameScreen = new ScreensAndDialogs.GameScreen.GameScreen(city, levels, 0, true, "Tutorial", false, false,
+				new LevelIdentity(Match.City.Tutorial, 0, roundIndex));
 			gameScreen.SetupForIntro();
 			gameScreen.GoalReached += () => isRoundOver = true;
 			// The board counter starts at 1 and counts up on each board switch within the round.

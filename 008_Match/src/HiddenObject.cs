@@ -127,7 +127,7 @@ namespace Match
 
 				if (curCell.armour != 0
 					|| curCell.blocked != CellBlocker.None
-					|| (curCell.state != CellState.None && curCell.state != CellState.Dying))
+					|| (curCell.state != CellState.Idle && curCell.state != CellState.Dying))
 				{
 					return false;
 				}

@@ -148,20 +148,16 @@ namespace Match
 
                 // topScore records the highest round reached, not points.
                 cityData.KbLevels[buildingId].topScore = Math.Max(cityData.KbLevels[buildingId].topScore, round);
-				gs = new GameScreen(city: city,
-                    levels: boards.ToArray(),
-                    attempts: cityData.KbLevels[buildingId].attempts,
-                    isItKB: true,
-                    recipe: "KB " + (buildingId + 1).ToString(),
-                    worldMapIsEnabled: false,
-                    isItKBScreen: true,
-                    identity: new LevelIdentity(city, round, buildingId),
-                    recipeIsGreen: true,
-                    goldenBorders: false,
-                    numberInsideGreenIcon: 0,
-                    maxMoves: round,
-                    currentMoves: movesLeft,
-                    cumulativeCollectStarCountData: false);
+				gs = new GameScreen(city,
+                    boards.ToArray(),
+                    cityData.KbLevels[buildingId].attempts,
+                    true,
+                    "KB " + (buildingId + 1).ToString(),
+                    true,
+                    true,
+                    new LevelIdentity(city, round, buildingId),
+                    kbRound: round,
+                    turnLimitOverride: movesLeft);
 
                 if (sessionData != null)
                 {
@@ -344,7 +340,7 @@ namespace Match
                 ShowCityCompletion = buildingId == city.GetLastKbId()
             };
 
-            PassportDialog passportDialog = map.ShowRestaurantDialog(passportParams:params_);
+            PassportDialog passportDialog = map.ShowRestaurantDialog(customParams:params_);
             yield return Dialog.WaitClickTask(transition);
             passportDialog.Root.RunAnimation("Shown");
 

@@ -27,6 +27,12 @@ namespace Match
 		Crossfade = 19,
 		Cheat = 20,
 		Debug = 21,
+		// Tutorial overlays go above the dialog they explain: TutorialRedesign above ordinary
+		// dialogs, Tutorial2 above that.
+		TutorialRedesign = 30,
+		Tutorial2 = 31,
+		// Advertisement dialogs cover everything but the locking frame.
+		Advertisements = 90,
 		Locking = 98,
 	}
 } // namespace Match

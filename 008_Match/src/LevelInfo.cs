@@ -13,7 +13,7 @@ namespace Match
 	/// setting (the name of a field below), then "Board:" and the board lines as LogicBoard.Load
 	/// reads them, then "End".
 	/// </summary>
-	public class LevelInfo
+	public partial class LevelInfo
 	{
 		public Guid StatisticsKey = Guid.NewGuid();
 		public bool IsKbLevel;
@@ -36,6 +36,10 @@ namespace Match
 		public string extraAnimation;
 		public string tutorials1;
 		public string tutorials2;
+		/// <summary>
+		/// Key building rounds: how many following levels are played as further boards of this one.
+		/// </summary>
+		public int extraBoards;
 
 		public int engineeringGoal;
 		public int scienceGoal;
@@ -91,19 +95,6 @@ namespace Match
 			foreach (var c in w.ToString())
 				h = unchecked(h * 31 + c);
 			hash = h;
-		}
-
-		/// <summary>
-		/// Builds the level's board: it is read without filling, setup runs (allowed items, trash
-		/// period), then the board is created and filled.
-		/// </summary>
-		public T GetBoard<T>(int version, Action<T> setup = null) where T : LogicBoard
-		{
-			var b = (T)Activator.CreateInstance(typeof(T), version);
-			b.LoadFromString(board, false);
-			setup?.Invoke(b);
-			b.Create();
-			return b;
 		}
 
 		/// <summary>

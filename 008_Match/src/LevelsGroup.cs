@@ -29,14 +29,14 @@ namespace Match
 			LevelsConfigCache.Instance.Clear();
 			var config = CityConfig.Get(city, false, false);
 			switch (city) {
-				// City2 loads only regular levels, and City1 loads its key-building entries as
+				// Italy2 loads only regular levels, and Tutorial loads its key-building entries as
 				// regular levels. Both leave KeyBuildings empty.
-				case City.City2:
+				case City.Italy2:
 					Levels =
 						config.Levels.Select(l => CityConfig.LoadTierPack(l, onlyLocal)).ToList();
 					KeyBuildings = new List<LevelInfoTierPack>();
 					break;
-				case City.City1:
+				case City.Tutorial:
 					Levels =
 						config.KeyBuildings.Select(l => CityConfig.LoadTierPack(l, onlyLocal)).ToList();
 					KeyBuildings = new List<LevelInfoTierPack>();

@@ -26,7 +26,7 @@ namespace Match
 		/// </summary>
 		public void AddFlag(LocalNoteFlag flag)
 		{
-			if (flag == LocalNoteFlag.None)
+			if (flag == LocalNoteFlag.NONE)
 			{
 				return;
 			}

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Yuzu;
 using Lime;
+using Exception = System.Exception;
 
 namespace Match
 {

@@ -22,41 +22,41 @@ namespace Match
     /// <summary>
     /// Only the login callback does any work; every other Rave event is ignored.
     /// </summary>
-    public class RaveDelegate : Java.Lang.Object, BfgRave.IBfgRaveDelegate
+    public class RaveDelegate : Java.Lang.Object, LorvozaRave.ILorvozaRaveDelegate
     {
-        public void BfgRaveChangeDisplayNameDidFailWithError(Java.Lang.Exception exception)
+        public void LorvozaRaveChangeDisplayNameDidFailWithError(Java.Lang.Exception exception)
         {
         }
 
-        public void BfgRaveChangeDisplayNameDidSucceed()
+        public void LorvozaRaveChangeDisplayNameDidSucceed()
         {
         }
 
-        public void BfgRaveProfileCanceled()
+        public void LorvozaRaveProfileCanceled()
         {
         }
 
-        public void BfgRaveProfileFailedWithError(Java.Lang.Exception exception)
+        public void LorvozaRaveProfileFailedWithError(Java.Lang.Exception exception)
         {
         }
 
-        public void BfgRaveProfileSucceeded()
+        public void LorvozaRaveProfileSucceeded()
         {
         }
 
-        public void BfgRaveSignInCancelled()
+        public void LorvozaRaveSignInCancelled()
         {
         }
 
-        public void BfgRaveSignInCOPPAResult(bool coppaViolation)
+        public void LorvozaRaveSignInCOPPAResult(bool coppaViolation)
         {
         }
 
-        public void BfgRaveSignInFailedWithError(Java.Lang.Exception exception)
+        public void LorvozaRaveSignInFailedWithError(Java.Lang.Exception exception)
         {
         }
 
-        public void BfgRaveSignInSucceeded()
+        public void LorvozaRaveSignInSucceeded()
         {
         }
 
@@ -64,16 +64,16 @@ namespace Match
         /// CommonSocialManager.Instance must be an AndroidSocialManager here; otherwise the as-cast
         /// yields null and the call throws.
         /// </summary>
-        public void BfgRaveUserDidLogin(BfgRave.LoginDetails loginDetails)
+        public void LorvozaRaveUserDidLogin(LorvozaRave.LoginDetails loginDetails)
         {
             (CommonSocialManager.Instance as AndroidSocialManager).InitilizeManagerAfterRaveInit();
         }
 
-        public void BfgRaveUserDidLogout()
+        public void LorvozaRaveUserDidLogout()
         {
         }
 
-        public void BfgRaveUserLoginError(Java.Lang.Exception exception)
+        public void LorvozaRaveUserLoginError(Java.Lang.Exception exception)
         {
         }
     }
@@ -85,7 +85,7 @@ namespace Match
     [Activity(ConfigurationChanges = Android.Content.PM.ConfigChanges.KeyboardHidden | Android.Content.PM.ConfigChanges.Orientation | Android.Content.PM.ConfigChanges.ScreenSize,Theme = "@android:style/Theme.Black.NoTitleBar.Fullscreen")]
     [IntentFilter(new[]{ Intent.ActionView}, Categories = new[] { Intent.CategoryBrowsable, Intent.CategoryDefault }, DataScheme = "https", DataHost = "app-links.example",AutoVerify = true, DataPathPrefix = "")]
     [IntentFilter(new[] { Intent.ActionView }, Categories = new[] { Intent.CategoryBrowsable, Intent.CategoryDefault }, DataScheme = "com.dalrivel.letscookgooglef2p", AutoVerify = false)]
-    public class MainActivity : BfgActivity, IBfgDeferredDeepLinkListener
+    public class MainActivity : LorvozaActivity, ILorvozaDeferredDeepLinkListener
     {
         const string FacebookAppId = "YOUR_FACEBOOK_APP_ID";
 
@@ -139,14 +139,14 @@ namespace Match
                     // Keep BfgManager initialization between these two Crashlytics calls, in this
                     // order.
                     Crashlytics.BeforeFabricInitialize();
-                    BfgManager.InitializeWithActivity(this, bundle);
+                    LorvozaManager.InitializeWithActivity(this, bundle);
                     Crashlytics.AfterFabricInitialize();
                 }
 
                 //Ravesocial
-                BfgManager.ActivityCreated(this);
+                LorvozaManager.ActivityCreated(this);
 
-                Com.Dalrivel.Belvadex.Veltavo.BfgRave.SharedInstance().SetDelegate(new RaveDelegate());
+                Com.Dalrivel.Belvadex.Veltavo.LorvozaRave.SharedInstance().SetDelegate(new RaveDelegate());
 
                 // Initialize to Local Notification center
                 BFGAndroidNotificationCenter.Instance.Initialize();
@@ -275,7 +275,7 @@ namespace Match
                 if (!pushMessage.IsNullOrWhiteSpace())
                 {
                     Lime.Logger.Write("Opened with notification {0}", pushMessage);
-                    Task.Run(() =>
+                    System.Threading.Tasks.Task.Run(() =>
                     {
                         System.Threading.Thread.Sleep(5000);
                     });

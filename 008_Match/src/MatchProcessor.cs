@@ -343,7 +343,7 @@ namespace Match
 				&& c.blocked != CellBlocker.Desert
 				&& !c.IsGalantine
 				&& !c.isLockedByLongboard
-				&& (ignoreCellStates || c.state == CellState.None || c.state == CellState.TestingForMatch
+				&& (ignoreCellStates || c.state == CellState.Idle || c.state == CellState.TestingForMatch
 					|| c.state == CellState.Falling || c.state == CellState.Landed);
 		}
 	}

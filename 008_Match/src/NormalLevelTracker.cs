@@ -383,8 +383,8 @@ namespace Match
 
 			// The flag is set only if it has never been set, so a false value already stored is
 			// kept.
-			if (!Map.CheckInboxLimit.HasValue) {
-				Map.CheckInboxLimit = true;
+			if (!ScreensAndDialogs.Map.Map.CheckInboxLimit.HasValue) {
+				ScreensAndDialogs.Map.Map.CheckInboxLimit = true;
 			}
 
 			// A replay goes back to the start dialog instead of the map, but only while the level
@@ -459,7 +459,7 @@ namespace Match
 		Map CreateMapHelper(bool won, bool topLevel, Rewards rewards)
 		{
 			bool showFinishLevel = won && topLevel;
-			Map map = Map.Create(city, showFinishLevel);
+			Map map = ScreensAndDialogs.Map.Map.Create(city, showFinishLevel);
 
 			map.ShowRewards(rewards);
 			Toolbox.LogCustomPlacement("map_open");
@@ -506,7 +506,7 @@ namespace Match
 
 		Map CreateMapHelperFromReplay()
 		{
-			Map map = Map.Create(city);
+			Map map = ScreensAndDialogs.Map.Map.Create(city);
 			Toolbox.LogCustomPlacement("map_open");
 			map.DoCheckInboxLimit();
 			return map;
@@ -584,7 +584,7 @@ namespace Match
 
 			foreach (var score in scores) {
 				SerializableTexture image = new SerializableTexture(string.Format("Shell/Icons/FakeFriends/Avatar{0:00}", Mathf.RandomInt(1, 5)));
-				gameScreen.GetScoremeter().AddFriend(score, image);
+				gameScreen.GetScoremeter().AddFriend(score, image, The.Progress);
 			}
 		}
 

@@ -32,7 +32,7 @@ namespace Match
 		private bool isMusicOn;
 		private bool isSoundsOn;
 
-		public Options (bool allowSelectLang, bool allowFb = true, Action onBack = null, bool closeOnLoggedOut = false) : base ("Shell/Options", "Show", Layer.Options)
+		public Options (bool allowSelectLang = false, bool allowFb = true, Action onBack = null, bool closeOnLoggedOut = false) : base ("Shell/Options", "Show", Layer.Options)
 		{
 			FtueTracker.Instance.Log (FtueTracker.Screen.Options);
 			this.closeOnLoggedOut = closeOnLoggedOut;
@@ -109,9 +109,9 @@ namespace Match
 			Root ["BtnTerms"].Clicked += () => FtueTracker.Instance.Log (FtueTracker.Action.Tap_Terms);
 			Root ["BtnPrivacy"].Clicked += () => FtueTracker.Instance.Log (FtueTracker.Action.Tap_Privacy);
 
-			Root ["BtnSupport"].Clicked += () => BfgManager.SharedInstance ().ShowSupport ();
-			Root ["BtnTerms"].Clicked += () => BfgManager.SharedInstance ().ShowTerms ();
-			Root ["BtnPrivacy"].Clicked += () => BfgManager.SharedInstance ().ShowPrivacy ();
+			Root ["BtnSupport"].Clicked += () => LorvozaManager.SharedInstance ().ShowSupport ();
+			Root ["BtnTerms"].Clicked += () => LorvozaManager.SharedInstance ().ShowTerms ();
+			Root ["BtnPrivacy"].Clicked += () => LorvozaManager.SharedInstance ().ShowPrivacy ();
 
 			Root ["BtnOk"].Clicked = OkButton_Clicked;
 

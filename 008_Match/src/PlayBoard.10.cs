@@ -745,7 +745,7 @@ namespace Match
 		{
             public readonly SwapPriority Priority;
             public readonly List<Item> MatchedItems;
-			public MatchTipRec(SwapPriority priority, List<Item> matchedItems)
+			public MatchTipRec(SwapPriority priority, List<Item> matchedItems = null)
             {
 				Priority = priority;
                 MatchedItems = matchedItems;

@@ -241,7 +241,7 @@ namespace Match
 			if (!TrySwap(cellToSwap, dirX, dirY) && IsValidCell(cellToSwap))
 			{
 				Cell cell = cells[cellToSwap.X, cellToSwap.Y];
-				if (cell.Item != null && (cell.blocked == Blocking.None || cell.IsChained) && cell.Item.bonus == ItemBonus.None && cell.state == CellState.Idle && !cell.isSqueezed)
+				if (cell.Item != null && (cell.blocked == CellBlocker.None || cell.IsChained) && cell.Item.bonus == BonusType.None && cell.state == CellState.Idle && !cell.isSqueezed)
 				{
 					string gesture = PlayBoard.GetSwingAnimation(dirX, dirY);
 					AnimateItem(cell.Item, GetMarbleAnimationWidget(cell.Item.kind), gesture, false);
@@ -309,7 +309,7 @@ namespace Match
 			}
 			Cell cell = cells[from.X, from.Y];
 			Cell cell2 = cells[from.X + dir.X, from.Y + dir.Y];
-			return !cell.isSqueezed && !cell2.isSqueezed && cell.Item != null && cell.state == CellState.Idle && cell.blocked == Blocking.None && cell2.Item != null && cell2.state == CellState.Idle && cell2.blocked == Blocking.None;
+			return !cell.isSqueezed && !cell2.isSqueezed && cell.Item != null && cell.state == CellState.Idle && cell.blocked == CellBlocker.None && cell2.Item != null && cell2.state == CellState.Idle && cell2.blocked == CellBlocker.None;
 		}
 
 		public bool TrySwap(IntVector2 cellToSwap, int dirX, int dirY)
@@ -359,7 +359,7 @@ namespace Match
 			// Only the source cell must hold an item; the target may be empty, so a piece can be
 			// swapped into a hole. Items that destroy themselves or cannot match, squeezed cells,
 			// and targets held by a tornado are all refused.
-			if (cell2.isSqueezed || cell3.isSqueezed || cell2.Item == null || cell2.state != CellState.Idle || cell2.blocked != Blocking.None || cell3.state != CellState.Idle || cell3.blocked != Blocking.None || cell2.Item.autoDestroyBonus || (cell3.Item != null && cell3.Item.autoDestroyBonus) || cell2.Item.unmatchableItem || (cell3.Item != null && cell3.Item.unmatchableItem) || cell3.blockedByTornado != 0)
+			if (cell2.isSqueezed || cell3.isSqueezed || cell2.Item == null || cell2.state != CellState.Idle || cell2.blocked != CellBlocker.None || cell3.state != CellState.Idle || cell3.blocked != CellBlocker.None || cell2.Item.autoDestroyBonus || (cell3.Item != null && cell3.Item.autoDestroyBonus) || cell2.Item.unmatchableItem || (cell3.Item != null && cell3.Item.unmatchableItem) || cell3.blockedByTornado != 0)
 			{
 				return false;
 			}
@@ -768,13 +768,13 @@ namespace Match
 		{
 			// idleSteps counts down only on frames when the field is static. When it reaches zero,
 			// auto bombs fire, and the turn ends only if that left the field still static.
-			if (this.idleSteps > 0 && base.IsFieldStatic2())
+			if (this.idleSteps > 0 && IsFieldStatic2())
 			{
 				this.idleSteps--;
 				if (this.idleSteps == 0)
 				{
 					this.PostExplodeAutoBombs();
-					if (base.IsFieldStatic2())
+					if (IsFieldStatic2())
 					{
 						this.EndTurn();
 					}

@@ -166,7 +166,7 @@ namespace Match
 				return new MatchTipRec(SwapPriority.None);
 			if (cell1.isLockedByLongboard || cell2.isLockedByLongboard)
 				return new MatchTipRec(SwapPriority.None);
-			if (cell1.blockedByTornado != TornadoCellBlocker.None || cell2.blockedByTornado != TornadoCellBlocker.None)
+			if (cell1.blockedByTornado != 0 || cell2.blockedByTornado != 0)
 				return new MatchTipRec(SwapPriority.None);
 			if (horizontal && IsWallOnRight(leftTop) || !horizontal && IsWallBelow(leftTop))
 				return new MatchTipRec(SwapPriority.None);
@@ -602,7 +602,7 @@ namespace Match
 					}
 
 					//Break cell blocked with ice cube
-					if (cell.IsIce && (cell.state == CellState.None || cell.state == CellState.TestingForMatch) && !cell.matchProcessing)
+					if (cell.IsIce && (cell.state == CellState.Idle || cell.state == CellState.TestingForMatch) && !cell.matchProcessing)
 					{
 						AnimateBlockedDestroy(x, y);
 
@@ -628,7 +628,7 @@ namespace Match
 
 				if (cell.Item != null)
 				{
-					if ((cell.state == CellState.None || cell.state == CellState.TestingForMatch) && (cell.Item.IsTrash && !cell.IsChained) && !galan)
+					if ((cell.state == CellState.Idle || cell.state == CellState.TestingForMatch) && (cell.Item.IsTrash && !cell.IsChained) && !galan)
 					{
 						// Switch on trash type to score calc
 						int score = 0;
@@ -778,7 +778,7 @@ namespace Match
 			bool isBreakingAllowed = BreakWallHelper(x, y, horizontal, ref score);
 			if (score > 0)
 			{
-				AddScore(x, y, score, type: horizontal ? CellScoreType.HWall : CellScoreType.VWall);
+				AddScore(x, y, score, type: horizontal ? CellScoreType.HorizontalWall : CellScoreType.VerticalWall);
 			}
 			return isBreakingAllowed;
 		}

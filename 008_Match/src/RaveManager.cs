@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using CO.Valmelia.Sdk;
-using CO.Valmelia.Sdk.Auth;
 using CO.Valmelia.Sdk.Core;
 using Lime;
 using Match.Social;

@@ -106,7 +106,7 @@ namespace Match
         public void SwitchToNextScreenResolution(bool isReversed = false)
         {
             int delta = isReversed ? -1 : 1;
-            resolutionIdx = (resolutionIdx + delta).Wrap(0, ResolutionPixelValues.Length - 1);
+            resolutionIdx = Lime.NumericExtensions.Wrap(resolutionIdx + delta, 0, ResolutionPixelValues.Length - 1);
             Logger.Write("Current resolution: " + ResolutionNames[resolutionIdx]);
             Apply();
         }

@@ -25,6 +25,26 @@ namespace Match
 		private readonly SocialRequestType request;
 		private readonly string bfgAlertMsg;
 		private readonly List<FriendData> friendDatas = new List<FriendData>();
+		private readonly List<DailyRewardsDialog.PrizeData> prizes;
+		private readonly bool giftingEnabled = true;
+
+		/// <summary>
+		/// Set when the player leaves with Cancel.
+		/// </summary>
+		public bool Cancelled { get; private set; }
+
+		public bool IsAnyFriendSelected => friendDatas.Any(fd => fd.IsChecked);
+
+		/// <summary>
+		/// Gifting: each prize that can be sent (one with a request type) goes to the chosen
+		/// friends as its own request; with gifting disabled nothing is sent.
+		/// </summary>
+		public SelectFriends(List<DailyRewardsDialog.PrizeData> prizes, string title, string btnCaption, string bfgAlertMsg, bool giftingEnabled)
+			: this(prizes.FirstOrDefault(p => p.RequestType != null)?.RequestType ?? SocialRequestType.SendLife, title, btnCaption, bfgAlertMsg)
+		{
+			this.prizes = prizes;
+			this.giftingEnabled = giftingEnabled;
+		}
 
 		public SelectFriends(SocialRequestType request, string title, string btnCaption, string bfgAlertMsg) : base("Shell/FBSelectFriends", "Show", Layer.Dialog)
 		{
@@ -131,7 +151,7 @@ namespace Match
 			text.Text = string.Join(" ", words);
 		}
 
-		static List<SocialUser> GetRandomFriends(int maxFriends)
+		public static List<SocialUser> GetRandomFriends(int maxFriends)
 		{
 			List<SocialUser> friends = new List<SocialUser>();
 
@@ -167,7 +187,11 @@ namespace Match
 				// send it again.
 				Root.SafeEnabled(@"BtnCancel", false);
 				Root.SafeEnabled(@"BtnOk", false);
-				BFGServiceManager.SendLocalRequest(request, friendIds.ToArray(), bfgAlertMsg, Root.Tasks, null, null, Root.Button("BtnOk"));
+				if (prizes == null)
+					BFGServiceManager.SendLocalRequest(request, friendIds.ToArray(), bfgAlertMsg, Root.Tasks, null, null, Root.Button("BtnOk"));
+				else if (giftingEnabled)
+					foreach (var prize in prizes.Where(p => p.RequestType != null))
+						BFGServiceManager.SendLocalRequest(prize.RequestType.Value, friendIds.ToArray(), bfgAlertMsg, Root.Tasks, null, null, Root.Button("BtnOk"));
 				Close();
 			}
 			else
@@ -233,6 +257,7 @@ namespace Match
 
 		private void BtnCancelClick()
 		{
+			Cancelled = true;
 			Close();
 		}
 	}

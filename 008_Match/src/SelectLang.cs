@@ -35,7 +35,7 @@ namespace Match
 			public string Name;
 		}
 
-		public SelectLang(Action onClose, float scrollPosition = 0.0f, bool skipShow = false)
+		public SelectLang(Action onClose = null, float scrollPosition = 0.0f, bool skipShow = false)
 			: base("Shell/SelectLang", skipShow ? "Shown" : "Show", Layer.OverTutorial)
 		{
 			FtueTracker.Instance.Log(FtueTracker.Screen.Language);

@@ -467,10 +467,10 @@ namespace Match
 		{
 			Cell cell = board.GetCell(cellPos);
 			return cell != null && !cell.reservedForShuffle && cell.Item != null &&
-				cell.state == CellState.None &&
+				cell.state == CellState.Idle &&
 				cell.lockedFromFallingTimer <= 0 &&
 				cell.autoBreakTimer <= 0 &&
-				cell.blocked == BlockType.None &&
+				cell.blocked == CellBlocker.None &&
 				cell.Item.kind != ItemKind.ItemCornerstoneKind &&
 				cell.Item.kind != ItemKind.ItemFlashBombKind &&
 				cell.Item.IsTrash == false &&
@@ -810,7 +810,7 @@ namespace Match
 
 		private bool IsFilledCell(int x, int y)
 		{
-			return board.IsValidCell(x, y) && (board[x, y].blocked != BlockType.None || board[x, y].Item != null);
+			return board.IsValidCell(x, y) && (board[x, y].blocked != CellBlocker.None || board[x, y].Item != null);
 		}
 
 		struct SwapPair

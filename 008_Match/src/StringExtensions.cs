@@ -51,6 +51,14 @@ namespace Match
 		/// </summary>
 		private readonly static Regex backRegex = new Regex(string.Join("|", backMap.Keys.Select(k => k.Escape())));
 
+		/// <summary>
+		/// The text in the player's language: "[key]text" is looked up in the dictionary.
+		/// </summary>
+		public static string Localize(string text)
+		{
+			return Lime.Localization.Localize(text);
+		}
+
 		public static string Escape(this string text)
 		{
 			return regex.Replace(text, m => map[m.Value]);

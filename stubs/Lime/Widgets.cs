@@ -46,12 +46,15 @@ namespace Lime
 	{
 		bool IsVisible { get; set; }
 		int Pos { get; set; }
+		/// <summary>The caret's place as a character index in the text.</summary>
+		int TextPos { get; set; }
 	}
 
 	public class Caret : ICaret
 	{
 		public bool IsVisible { get; set; }
 		public int Pos { get; set; }
+		public int TextPos { get => Pos; set => Pos = value; }
 	}
 
 	public class SimpleText : Widget, IText

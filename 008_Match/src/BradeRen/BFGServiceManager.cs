@@ -8,6 +8,7 @@ using GSF.lib.exception;
 using GSF.lib.friends;
 using LetsEat;
 using Lime;
+using Exception = System.Exception;
 using Match.Social;
 using Newtonsoft.Json;
 

@@ -83,7 +83,7 @@ namespace Match.Social
 		{
 			var result = new RemoteStorage.GameProgressDownloadResult();
 			yield return RemoteStorage.DownloadGameProgressByFacebookId(friend.Id, result);
-			if (result.Status == RemoteStorage.GameProgressDownloadResultStatus.Success && 
+			if (result.Status == RemoteStorage.GameProgressDownloadResult.StatusCode.Ok && 
 				RemoteStorage.TryDecompressGameProgress(result.CompressedData, out GameProgress progress)) 
 			{
 				progress.Upgrade(string.Format("fb{0} - {1}", friend.Id, friend.Name));

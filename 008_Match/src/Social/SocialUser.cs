@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Lime;
+using Exception = System.Exception;
 using Match.Testing;
 using Yuzu;
 

@@ -14,6 +14,7 @@ using CO.Valmelia.Sdk.Core;
 using CO.Valmelia.Sdk.Login;
 using CO.Valmelia.Sdk.UI.Scenes;
 using Lime;
+using Exception = System.Exception;
 using Match.Social;
 using Newtonsoft.Json;
 using Xamarin.Facebook;

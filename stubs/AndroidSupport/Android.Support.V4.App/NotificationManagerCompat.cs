@@ -28,5 +28,11 @@ namespace Android.Support.V4.App
 		{
 			posted.Clear ();
 		}
+
+		// A notification with the id of a posted one replaces it.
+		public void Notify (int id, Android.App.Notification notification)
+		{
+			posted [id] = notification;
+		}
 	}
 }

@@ -26,6 +26,11 @@ namespace Android.App
 			return new PendingIntent (context, requestCode, intent);
 		}
 
+		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, PendingIntentFlags flags)
+		{
+			return new PendingIntent (context, requestCode, intent);
+		}
+
 		public override bool Equals (object obj)
 		{
 			return obj is PendingIntent other && other.RequestCode == RequestCode && other.Intent?.Component == Intent?.Component;

@@ -16,11 +16,18 @@ namespace Android.Content.PM
 		{
 		}
 
-		public virtual PackageInfo GetPackageInfo (string packageName, int flags)
+		public virtual PackageInfo GetPackageInfo (string packageName, PackageInfoFlags flags)
 		{
 			if (packageName != Context.Package.PackageName)
-				throw new InvalidOperationException ("NameNotFoundException: " + packageName);
+				throw new NameNotFoundException (packageName);
 			return Context.Package;
+		}
+
+		public class NameNotFoundException : Java.Lang.Exception
+		{
+			public NameNotFoundException (string name) : base (name)
+			{
+			}
 		}
 	}
 }

@@ -16,6 +16,32 @@ namespace Android.Content
 		}
 
 		public const string ActionView = "android.intent.action.VIEW";
+		public const string ActionSend = "android.intent.action.SEND";
+		public const string ExtraText = "android.intent.extra.TEXT";
+
+		public Intent (string action, Android.Net.Uri uri)
+		{
+			Action = action;
+			Data = uri;
+		}
+
+		public string Package { get; private set; }
+
+		public virtual Intent SetPackage (string packageName)
+		{
+			Package = packageName;
+			return this;
+		}
+
+		public virtual string GetStringExtra (string name)
+		{
+			return extras?.GetString (name, null);
+		}
+
+		public virtual int GetIntExtra (string name, int defaultValue)
+		{
+			return extras == null ? defaultValue : extras.GetInt (name, defaultValue);
+		}
 		public const string ActionGetContent = "android.intent.action.GET_CONTENT";
 		public const string ActionChooser = "android.intent.action.CHOOSER";
 

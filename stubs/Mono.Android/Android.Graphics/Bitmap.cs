@@ -10,5 +10,7 @@ namespace Android.Graphics
 		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public bool IsRecycled { get; private set; }
 	}
 }

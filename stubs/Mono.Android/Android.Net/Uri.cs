@@ -19,6 +19,15 @@ namespace Android.Net
 		// A file: URI for the file on this machine's disk.
 		public static Uri FromFile (Java.IO.File file) => new FileUri (file.Path);
 
+		public static Uri Parse (string uriString) => new StringUri (uriString);
+
+		sealed class StringUri : Uri
+		{
+			readonly string text;
+			public StringUri (string text) { this.text = text; }
+			public override string ToString () => text;
+		}
+
 		sealed class FileUri : Uri
 		{
 			readonly string path;

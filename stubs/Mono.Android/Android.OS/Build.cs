@@ -15,6 +15,12 @@ namespace Android.OS
 		public static string Model { get; set; } = "unknown";
 		public static string Brand { get; set; } = "unknown";
 		public static string Device { get; set; } = "unknown";
+		// The Android version of this device.
+		public static class VERSION
+		{
+			public static BuildVersionCodes SdkInt { get; set; } = BuildVersionCodes.O;
+		}
+
 		public static string[] SupportedAbis { get; set; } = { System.Runtime.InteropServices.RuntimeInformation.ProcessArchitecture.ToString ().ToLowerInvariant () };
 	}
 }

@@ -16,6 +16,8 @@ namespace Android.OS
 
 		public virtual void PutString (string key, string value) { values [key] = value; }
 		public virtual void PutInt (string key, int value) { values [key] = value; }
+		public virtual void PutBoolean (string key, bool value) { values [key] = value; }
+		public virtual void PutByteArray (string key, byte[] value) { values [key] = value; }
 		public virtual void PutParcelable (string key, IParcelable value) { values [key] = value; }
 
 		public virtual string GetString (string key, string defaultValue)

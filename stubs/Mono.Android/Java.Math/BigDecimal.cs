@@ -12,6 +12,9 @@ namespace Java.Math
 
 		BigDecimal (double value) { this.value = value; }
 
+		// A decimal number written out, e.g. "12.5".
+		public BigDecimal (string val) { value = double.Parse (val, System.Globalization.CultureInfo.InvariantCulture); }
+
 		readonly double value;
 
 		public static BigDecimal ValueOf (double value)

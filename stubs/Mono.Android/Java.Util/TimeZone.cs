@@ -10,5 +10,14 @@ namespace Java.Util
 		protected TimeZone (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public TimeZone () { }
+
+		// The zone this machine is set to.
+		public static TimeZone Default => new LocalZone ();
+
+		public virtual string ID => TimeZoneInfo.Local.Id;
+
+		sealed class LocalZone : TimeZone
+		{
+		}
 	}
 }

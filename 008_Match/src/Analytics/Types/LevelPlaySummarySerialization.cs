@@ -89,10 +89,10 @@ namespace Match.Analytics.Types
 
 		public enum Result
 		{
-			Win,
-			Lose,
-			WinCheat,
-			LoseCheat
+			Won,
+			Lost,
+			CheatsWin,
+			CheatsLose
 		}
 
 		static LevelPlaySummary()
@@ -560,7 +560,10 @@ namespace Match.Analytics.Types
 			// The JSON is built synchronously so the queued work item sends a snapshot of the
 			// current values.
 			string json = WriteToJSON();
-			ThreadPool.QueueUserWorkItem(a => SendToServer(json, serverUrl));
+			// The statistics go to the server on this machine that the settings name, at the path
+			// of the original address.
+			var url = RemoteStorage.LocalServerUrl + new Uri(serverUrl).AbsolutePath;
+			ThreadPool.QueueUserWorkItem(a => SendToServer(json, url));
 		}
 
 		/// <summary>

@@ -4,6 +4,7 @@ using Android.OS;
 using Android.Graphics;
 using Android.Widget;
 using Android.Support.V4.App;
+using Match;
 
 namespace LetsEat.Android
 {

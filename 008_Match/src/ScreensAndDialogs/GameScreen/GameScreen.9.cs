@@ -288,7 +288,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 			Root["UILeftTopSO/Limits"].Visible = false;
 			Root["BtnOptions"].Layer = 14;
 			Root["BtnOptions"].Clicked += () => {
-				new Options(isIngameMode: true, hasNonIngameButtons: true);
+				new Options(allowSelectLang: false);
 			};
 		}
 

@@ -219,9 +219,6 @@ namespace Match.ScreensAndDialogs.SceneElements
 
 		public static int GetLevelForKbId(City city, int kbId)
 		{
-			if(city == City.Burgundy)
-				return 0;
-
 			if(city == City.Italy && kbId == 12)
 				return 5;
 

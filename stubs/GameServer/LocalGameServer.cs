@@ -1,0 +1,121 @@
+// Stand-in for the game's own servers: profiles (save_profile.php, get_profile.php), the time
+// server (time.php) and plain files (update notes under force_updating/Android, DLC, configs),
+// served over HTTP on 127.0.0.1 only.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+
+namespace GameServer
+{
+	public sealed class LocalGameServer : IDisposable
+	{
+		readonly HttpListener listener = new HttpListener ();
+		readonly object gate = new object ();
+		readonly Dictionary<string, string> profiles = new Dictionary<string, string> ();
+		readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]> ();
+
+		/// <summary>The address to put in the game's server setting, e.g. http://127.0.0.1:5123.</summary>
+		public string Url { get; }
+
+		/// <summary>The time the server reports, in seconds since 1970 (UTC); null reports the clock.</summary>
+		public long? UnixTime;
+
+		/// <summary>Port 0 takes a free one.</summary>
+		public LocalGameServer (int port = 0)
+		{
+			if (port == 0) {
+				var probe = new TcpListener (IPAddress.Loopback, 0);
+				probe.Start ();
+				port = ((IPEndPoint)probe.LocalEndpoint).Port;
+				probe.Stop ();
+			}
+			Url = "http://127.0.0.1:" + port;
+			listener.Prefixes.Add (Url + "/");
+			listener.Start ();
+			new Thread (Serve) { IsBackground = true, Name = "LocalGameServer" }.Start ();
+		}
+
+		/// <summary>Serves text at a path, e.g. "/force_updating/Android/version.txt".</summary>
+		public void SetFile (string path, string text)
+		{
+			lock (gate)
+				files [path] = Encoding.UTF8.GetBytes (text);
+		}
+
+		/// <summary>The stored profile of a user (as the game uploaded it), or null.</summary>
+		public string GetProfile (string userId)
+		{
+			lock (gate)
+				return profiles.TryGetValue (userId, out var data) ? data : null;
+		}
+
+		public void SetProfile (string userId, string data)
+		{
+			lock (gate)
+				profiles [userId] = data;
+		}
+
+		void Serve ()
+		{
+			while (listener.IsListening) {
+				HttpListenerContext context;
+				try {
+					context = listener.GetContext ();
+				} catch (Exception) {
+					return;
+				}
+				try {
+					Answer (context);
+				} catch (Exception) {
+					context.Response.Abort ();
+				}
+			}
+		}
+
+		void Answer (HttpListenerContext context)
+		{
+			var path = context.Request.Url.AbsolutePath;
+			byte[] body;
+			var status = 200;
+			if (path.EndsWith ("/save_profile.php")) {
+				var form = new StreamReader (context.Request.InputStream, Encoding.ASCII).ReadToEnd ();
+				var userId = FormField (form, "user_id");
+				SetProfile (userId, FormField (form, "data"));
+				body = Encoding.ASCII.GetBytes ("OK");
+			} else if (path.EndsWith ("/get_profile.php")) {
+				var userId = context.Request.QueryString ["user_id"] ?? context.Request.QueryString ["fb_id"];
+				body = Encoding.ASCII.GetBytes (userId != null ? GetProfile (userId) ?? "NO_PROFILE" : "NO_PROFILE");
+			} else if (path.EndsWith ("/time.php")) {
+				var now = UnixTime ?? DateTimeOffset.UtcNow.ToUnixTimeSeconds ();
+				body = Encoding.ASCII.GetBytes (now + "\n");
+			} else {
+				lock (gate)
+					files.TryGetValue (path, out body);
+				if (body == null) {
+					status = 404;
+					body = Array.Empty<byte> ();
+				}
+			}
+			context.Response.StatusCode = status;
+			context.Response.ContentLength64 = body.Length;
+			context.Response.OutputStream.Write (body, 0, body.Length);
+			context.Response.Close ();
+		}
+
+		static string FormField (string form, string name)
+		{
+			var m = Regex.Match (form, "name=\"" + Regex.Escape (name) + "\"\r\n\r\n(.*?)\r\n", RegexOptions.Singleline);
+			return m.Success ? m.Groups [1].Value : "";
+		}
+
+		public void Dispose ()
+		{
+			listener.Close ();
+		}
+	}
+}
