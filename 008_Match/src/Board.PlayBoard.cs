@@ -334,10 +334,10 @@ namespace Match
 							if (targetCell != null)
 							{
 								// puts target cell in goal cell
-								SwapItems(cell.coord, targetCell.coord);
-								FireSwapHint(cell.coord, targetCell.coord);
-								StartFlyingEffect(cell.coord, targetCell.coord);
-								StartFlyingEffect(targetCell.coord, cell.coord);
+								SwapItems(cell.Coordinate, targetCell.Coordinate);
+								FireSwapHint(cell.Coordinate, targetCell.Coordinate);
+								StartFlyingEffect(cell.Coordinate, targetCell.Coordinate);
+								StartFlyingEffect(targetCell.Coordinate, cell.Coordinate);
 
 								// remove target cell makes sense if target cell is in goal list also
 								if (allGoalCells.Contains(targetCell))

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Lime;
 
 namespace Match
 {
@@ -19,7 +20,7 @@ namespace Match
 			var min = MinAmount;
 			var max = MaxAmount;
 			if (max < min) {
-				Lime.Toolbox.Swap(ref min, ref max);
+				(min, max) = (max, min);
 			}
 			if (Type == ChestBonusType.Lives) {
 				// Lives are capped at the room left to the maximum. At full lives the amount

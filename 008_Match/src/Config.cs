@@ -303,6 +303,25 @@ namespace Match
 		public int ExchangeTechBuyRate = 10;
 		public int ExchangeScienceBuyRate = 10;
 		public int ExchangeArtBuyRate = 10;
+		// A transaction of ExchangeTransactionCoins coins sells the Sell rate of a resource.
+		public int ExchangeTechSellRate = 10;
+		public int ExchangeScienceSellRate = 10;
+		public int ExchangeArtSellRate = 10;
+		// The daily sell offers: how many (Max once upgraded), the coins of each and their total cap.
+		public int ExchangeSellOffersCountMin = 3;
+		public int ExchangeSellOffersCountMax = 5;
+		public int OfferMinCoins = 10;
+		public int OfferMaxCoins = 50;
+		public int OfferTotalCoinLimitMin = 50;
+		public int OfferTotalCoinLimitMax = 100;
+		public int OfferTotalCoinLimitMaxUpgrade = 200;
+		public int UpgradeOffersCountPrice = 100;
+
+		// The choose-your-city promo: on (1) or off, the level before which it is not shown, and
+		// its rewards.
+		public int ChooseYourCityPromoGoogle = 0;
+		public int DontShowPromosBeforeLevel = 10;
+		public List<ChestBonusConfig> ChooseYourCityPromoBundle = new List<ChestBonusConfig>();
 
 		// Daily reward (lottery) prize weights.
 		public int LotteryDefaultBoosterWeight = 10;

@@ -147,6 +147,10 @@ namespace Match
 		public DateTime LastTimeSeen;
 		[YuzuMember]
 		public bool KnownTimeShifter = false;
+		[YuzuOptional]
+		public ResourceExchangeSellOffers SellOffers;
+		[YuzuOptional]
+		public bool UpgradeSellOffersCount;
 		[YuzuMember]
 		public bool InviteFriendsRewardTaken;
 

@@ -195,7 +195,7 @@ namespace Match
 			try {
 				// Any exception from the reporting SDK is swallowed, so a reporting failure never
 				// interrupts gameplay code that fires events.
-				BfgGameReporting.SharedInstance().LogCustomEvent(hierachyy, new Java.Lang.Integer(kingdom), new Java.Lang.Integer(phylum), @class, order, family, sentParms);
+				BfgKontagent.LogCustomEvent(hierachyy, new Java.Lang.Integer(kingdom), new Java.Lang.Integer(phylum), @class, order, family, sentParms);
 			} catch {
 			}
 		}

@@ -93,7 +93,7 @@ namespace Match {
 
 			// Hidden objects and armored tiles are exclusive. The tile goal is only added when the
 			// level has no hidden objects.
-			var numHiddenObjects = board.NumHiddenObjects(withSuspended: false);
+			var numHiddenObjects = board.NumHiddenObjects();
 			if (numHiddenObjects > 0)
 			{
 				// Goals built here have no Current or HitPoints functions. These must be supplied
@@ -103,16 +103,16 @@ namespace Match {
 			}
 			else
 			{
-				var numArmoredTiles = board.NumArmoredTiles(withSuspended: false);
+				var numArmoredTiles = board.NumArmoredTiles();
 				if (numArmoredTiles > 0)
 					goals.Add(new BoardGoal(GoalType.Tile, numArmoredTiles, null, null));
 			}
 
-			var numCellsToFillWithButter = board.NumCellsToFillWithButter(withSuspended: false);
+			var numCellsToFillWithButter = board.NumCellsToFillWithButter();
 			if (numCellsToFillWithButter > 0)
 				goals.Add(new BoardGoal(GoalType.Butter, numCellsToFillWithButter, null, null));
 
-			var numCornerstones = board.NumCornerstones(withSuspended: false);
+			var numCornerstones = board.NumCornerstones();
 			// A Drop goal is also added when the level only has info.stones. In that case its
 			// Target is the board's cornerstone count, which may be zero.
 			if (numCornerstones > 0 || info.stones > 0)
@@ -169,7 +169,7 @@ namespace Match {
 				goals.Add(new BoardGoal(LevelInfo.TransformSavedItemKind(info.MarbleKindGoal2), info.MarbleCountGoal2, null, null));
 
 			if (info.DesertGoal)
-				goals.Add(new BoardGoal(GoalType.Desert, board.NumDesertCells(withSuspended: false), null, null));
+				goals.Add(new BoardGoal(GoalType.Desert, board.NumDesertCells(), null, null));
 
 			// Goals beyond maxCount are dropped in the order they were added above, so the later
 			// types in this list are the first to be lost. Reordering the checks changes which

@@ -6,9 +6,10 @@ namespace Match
 	{
 		/// <summary>
 		/// Builds the level's board: it is read without filling, setup runs (allowed items, trash
-		/// period), then the board is created and filled.
+		/// period), then the board is created and filled. Each call reads the board afresh, so the
+		/// board is always a copy (clone asks for just that).
 		/// </summary>
-		public T GetBoard<T>(int version, Action<T> setup = null) where T : LogicBoard
+		public T GetBoard<T>(int version, Action<T> setup = null, bool clone = false) where T : LogicBoard
 		{
 			var b = (T)Activator.CreateInstance(typeof(T), version);
 			b.LoadFromString(board, false);

@@ -98,11 +98,11 @@ namespace Match
 		}
 
 		/// <summary>
-		/// Saved marble kinds count from 1 (the first marble); goal types from Marble1.
+		/// Saved marble kinds count from 1 (the first marble); item kinds from ItemMarble1.
 		/// </summary>
-		public static GoalType TransformSavedItemKind(int savedKind)
+		public static ItemKind TransformSavedItemKind(int savedKind)
 		{
-			return GoalType.Marble1 + (savedKind - 1);
+			return ItemKind.ItemMarble1 + (savedKind - 1);
 		}
 
 		public static LevelInfo LoadLevel(Stream stream)

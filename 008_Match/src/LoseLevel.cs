@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using Lime;
 using RainbowDash;
+using static Match.Narrative.LevelComplete;
 
 namespace Match
 {
@@ -203,7 +204,7 @@ namespace Match
 			}
 
 			if (host.IsStopped) {
-				throw new Exception("Can not find Host animation " + ani);
+				throw new Lime.Exception("Can not find Host animation " + ani);
 			}
 		}
 

@@ -316,7 +316,7 @@ namespace Match {
 			main.Item("Select Language", () => new SelectLang());
             main.Item($"Load external dictionary ({lang})", () => {
 				string url = $"http://loctool.example/loctool/api/export.php?p=LetsCook&l={lang}&f=text";
-				var dialog = new DownloadingDialog(url);
+				var dialog = new DownloadingDialog(new[] { url });
 				dialog.Finished += delegate(Exception error) {
 					if (error != null) {
 						new AlertDialog(error.Message);

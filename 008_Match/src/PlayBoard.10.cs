@@ -335,7 +335,7 @@ namespace Match
 					var cell = cells[x, y];
 					if (cell != null && cell.Item != null && cell.Item.IsNotResourceMarble 
 						&& !cell.Item.montpensier && cell.autoBreakTimer <= 0 && cell.lockedFromFallingTimer <= 0 && !cell.isLockedByLongboard
-						&& cell.state == Cell.State.Regular && cell.Item.bonus == BonusType.None)
+						&& cell.state == CellState.Idle && cell.Item.bonus == BonusType.None)
                     {
 						prioritisedCells[cell] = kitePriorities[x, y];
                     }

@@ -607,7 +607,7 @@ namespace Match
 						AnimateBlockedDestroy(x, y);
 
 						cell.blocked = cell.blocked - 1;
-						if (cell.blocked < CellBlocker.Ice1)
+						if (cell.blocked < CellBlocker.IceCube1)
 						{
 							cell.blocked = CellBlocker.None;
 							RemovedIceCount++;
@@ -657,7 +657,7 @@ namespace Match
 		{
 			if (cell.waffleVisual == null)
 			{
-				cell.waffleVisual = waffleAnimTemplates[(int)cell.originallyBlocked - (int)CellBlocker.WaffleLt].Clone<Widget>();
+				cell.waffleVisual = waffleAnimTemplates[(int)cell.originallyBlocked - (int)CellBlocker.Waffle1].Clone<Widget>();
 				cell.waffleVisual.Position = CellCenter(cell.X, cell.Y);
 				cell.waffleVisual.Scale = LogicBoard.CellSize / cell.waffleVisual.Size;
 			}

@@ -139,7 +139,7 @@ namespace Match
 				if (bonus && cell.blocked != CellBlocker.None) {
 					// Unremovable blockers are skipped only up to Obstacle. Blocker values above
 					// Obstacle are still hit here.
-					if (!cell.unremovableBlocker || cell.blocked > CellBlocker.Obstacle) {
+					if (!cell.unremovableBlocker || cell.blocked > CellBlocker.Obstacle1) {
 						if (cell.IsMatchAround) {
 							if (cell.blocked > CellBlocker.None) {
 								MatchAround matchAround = GetMatchAround(x, y);
@@ -152,13 +152,13 @@ namespace Match
 							}
 						} else {
 							if (!cell.IsWaffle) {
-								if ((isFlashBomb || isKite) && cell.blocked > CellBlocker.Obstacle) {
+								if ((isFlashBomb || isKite) && cell.blocked > CellBlocker.Obstacle1) {
 									score += The.Config.HitWallScore;
 								} else if (cell.blocked > CellBlocker.None) {
 									score += The.Config.DestroyWallScore;
 									// A waterfall counts only the lowest obstacle level as
 									// removed. Other hits count every level up to Obstacle3.
-									if (cell.blocked <= (isWaterfall ? CellBlocker.Obstacle : CellBlocker.Obstacle3)) {
+									if (cell.blocked <= (isWaterfall ? CellBlocker.Obstacle1 : CellBlocker.Obstacle3)) {
 										RemovedObstacleCount++;
 									}
 								}
@@ -166,7 +166,7 @@ namespace Match
 							// A flash bomb turns obstacle and sticker layers into a fake item that
 							// spins away. The item kind records both the original and the current
 							// layer count.
-							if (isFlashBomb && cell.blocked >= CellBlocker.Obstacle && cell.blocked <= CellBlocker.Sticker3) {
+							if (isFlashBomb && cell.blocked >= CellBlocker.Obstacle1 && cell.blocked <= CellBlocker.Sticker3) {
 								cell.Item = new Item();
 								if (cell.originallyBlocked == CellBlocker.Obstacle2 && cell.blocked == CellBlocker.Obstacle2) {
 									cell.Item.kind = ItemKind.ItemFakePaper22Kind;
@@ -197,7 +197,7 @@ namespace Match
 							if (cell.IsObstacle) {
 								// Flash bomb, kite, and a waterfall on a multi-layer obstacle peel
 								// off one layer. Every other hit clears the obstacle at once.
-								cell.blocked = isFlashBomb || isKite || (isWaterfall && cell.blocked > CellBlocker.Obstacle) ? cell.blocked - 1 : CellBlocker.None;
+								cell.blocked = isFlashBomb || isKite || (isWaterfall && cell.blocked > CellBlocker.Obstacle1) ? cell.blocked - 1 : CellBlocker.None;
 								// The bonus for clearing scales with layers. The enum offset is
 								// subtracted from oldBlocker; for example, a blocker value of 3
 								// gives 2 × HitWallScore.
@@ -205,10 +205,10 @@ namespace Match
 							} else if (cell.IsGalantine) {
 								// Shovel and earthquake clear the whole galantine, while other
 								// hits peel one layer. The bonus uses an offset of 10.
-								cell.blocked = !isShovel && !isEarthquake && cell.blocked > CellBlocker.Galantine ? cell.blocked - 1 : CellBlocker.None;
+								cell.blocked = !isShovel && !isEarthquake && cell.blocked > CellBlocker.Galantine1 ? cell.blocked - 1 : CellBlocker.None;
 								score += cell.blocked == CellBlocker.None ? The.Config.HitWallScore * ((int)oldBlocker - 10) : 0;
 							} else if (cell.IsGalantineEgg) {
-								cell.blocked = !isShovel && !isEarthquake && cell.blocked > CellBlocker.GalantineEggHighest ? cell.blocked - 1 : CellBlocker.None;
+								cell.blocked = !isShovel && !isEarthquake && cell.blocked > CellBlocker.Galantine1Egg ? cell.blocked - 1 : CellBlocker.None;
 								score += cell.blocked == CellBlocker.None ? The.Config.HitWallScore * ((int)oldBlocker - 13) : 0;
 								if (cell.blocked == CellBlocker.None) {
 									// Holds the cell still for at least half a second so the egg
@@ -244,10 +244,10 @@ namespace Match
 					// and neighbour steps; the finally block still counts the ice if it was fully
 					// removed.
 					if (isShovel || bonus) {
-						cell.blocked = cell.blocked > CellBlocker.CrackedIce ? cell.blocked - 1 : CellBlocker.None;
+						cell.blocked = cell.blocked > CellBlocker.IceCube1 ? cell.blocked - 1 : CellBlocker.None;
 					} else {
 						AnimateBlockedDestroy(x, y);
-						cell.blocked = cell.blocked > CellBlocker.CrackedIce ? cell.blocked - 1 : CellBlocker.None;
+						cell.blocked = cell.blocked > CellBlocker.IceCube1 ? cell.blocked - 1 : CellBlocker.None;
 						return score;
 					}
 				} finally {

@@ -49,6 +49,49 @@ namespace Match
 		}
 
 		/// <summary>
+		/// Cells holding the given blocker; with localOnLongboard, only those in the longboard's
+		/// current area.
+		/// </summary>
+		public int NumBlockedCells(CellBlocker blocker, bool localOnLongboard = false)
+		{
+			int ret = 0;
+			foreach (var cell in EnumerateCells()) {
+				if (localOnLongboard && cell.isLockedByLongboard) {
+					continue;
+				}
+				if (cell.blocked == blocker) {
+					ret++;
+				}
+			}
+			return ret;
+		}
+
+		/// <summary>
+		/// No cell can be swapped until UnsqeezePlay (while the level is ending).
+		/// </summary>
+		public void SqeezeAllCells()
+		{
+			foreach (var cell in EnumerateCells()) {
+				cell.isSqueezed = true;
+			}
+			IsSqueezed = true;
+		}
+
+		/// <summary>
+		/// Marks the cells where cornerstones are to be delivered with a short effect.
+		/// </summary>
+		public void ShowCornerstoneTargets()
+		{
+			for (int x = 0; x < width; x++) {
+				for (int y = 0; y < height; y++) {
+					if (IsValidCell(x, y) && cells[x, y].cornerstoneTarget) {
+						FireEffect("CornerstoneTarget", CellCenter(x, y));
+					}
+				}
+			}
+		}
+
+		/// <summary>
 		/// True when the board holds a line or square of one colour right now.
 		/// </summary>
 		public bool HasMatches()

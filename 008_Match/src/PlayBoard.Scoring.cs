@@ -56,11 +56,11 @@ namespace Match
 
 		/// <summary>
 		/// Points that belong to no single cell (a found hidden object, a hit match-around), shown
-		/// over the cell under the given board position.
+		/// over the cell under the given board position (the board's centre when none is given).
 		/// </summary>
-		public void AddScoreGeneric(int score, Vector2 position)
+		public void AddScoreGeneric(int score, Vector2? position = null)
 		{
-			AddScore(GetCellCoords(position), score);
+			AddScore(GetCellCoords(position ?? boardCenter), score);
 		}
 
 		/// <summary>

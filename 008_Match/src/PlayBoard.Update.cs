@@ -462,13 +462,13 @@ namespace Match
                         }
                         // Blocked and chained state is read before BreakCell, because breaking can
                         // change both.
-                        var blocked = c.blocked != CellBlocker.Default;
+                        var blocked = c.blocked != CellBlocker.None;
                         var itemIsChained = c.IsChained;
                         if (blocked) {
                             autoBreakWithButter = false;
                         }
                         BreakCell(x, y, true, autoBreakReason, autoBreakAttribute);
-                        if (c.Item != null && c.state == CellState.Idle && (c.Item.kind >= ItemKind.Basic ||
+                        if (c.Item != null && c.state == CellState.Idle && (c.Item.kind >= ItemKind.ItemMarble1 ||
                                                    c.Item.IsTrash ||
                                                    c.Item.kind == ItemKind.ItemBlockerBombKind &&
                                                    autoBreakAttribute == BreakType.Shovel ||
@@ -752,7 +752,7 @@ namespace Match
                                 var item = c.Item;
                                 // A bonus already placed in a matched cell is remembered, so it
                                 // can be fired after the matches are resolved.
-                                var justPlacedBonusDisarmed = item != null && item.kind >= ItemKind.Basic && item.bonus != BonusType.None;
+                                var justPlacedBonusDisarmed = item != null && item.kind >= ItemKind.ItemMarble1 && item.bonus != BonusType.None;
                                 if (item == null || !item.autoDestroyBonus) {
                                     Die(c, reason, breakAttribute, autofireInfo, map[x, y].spawnsBonus);
                                 }
@@ -931,7 +931,7 @@ namespace Match
                     var cell = cells[x, y];
                     // A cornerstone that settled free on its target cell is delivered and scored.
                     if (cell != null && cell.Item != null && cell.state == CellState.Idle && cell.cornerstoneTarget && 
-                        cell.Item.kind == ItemKind.ItemCornerstoneKind && cell.blocked == CellBlocker.Default && !cell.IsChained && !cell.IsIce) {
+                        cell.Item.kind == ItemKind.ItemCornerstoneKind && cell.blocked == CellBlocker.None && !cell.IsChained && !cell.IsIce) {
                         Die(cell, new DamageReason("Cornerstone fall"));
                         AddScore(new IntVector2(x, y), The.Config.DeliverCornerstoneScore, 0, ItemKind.ItemRandom, CellScoreType.Cell);
                         The.SoundManager.PlaySound("CornerStoneDown", "CornerStoneDown", 0, 200);

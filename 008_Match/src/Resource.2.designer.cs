@@ -670,6 +670,12 @@ namespace Match {
 			// aapt resource value: 0x7f0200d3
 			public const int notification_bg_normal_pressed = 2130837715;
 			
+			// aapt resource value: 0x7f020106
+			public const int icon = 2130837766;
+			
+			// aapt resource value: 0x7f020105
+			public const int notification_icon = 2130837765;
+			
 			// aapt resource value: 0x7f0200d4
 			public const int notification_icon_background = 2130837716;
 			
@@ -1441,6 +1447,9 @@ namespace Match {
 			
 			// aapt resource value: 0x7f0c002c
 			public const int normal = 2131492908;
+			
+			// aapt resource value: 0x7f0c017a
+			public const int notification_body = 2131493242;
 			
 			// aapt resource value: 0x7f0c0138
 			public const int notification_background = 2131493176;

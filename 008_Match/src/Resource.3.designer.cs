@@ -294,6 +294,9 @@ namespace Match {
 			// aapt resource value: 0x7f030050
 			public const int messenger_button_send_white_small = 2130903120;
 			
+			// aapt resource value: 0x7f03007a
+			public const int NotificationCustom = 2130903162;
+			
 			// aapt resource value: 0x7f030051
 			public const int notification_action = 2130903121;
 			

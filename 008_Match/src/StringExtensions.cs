@@ -7,6 +7,14 @@ namespace Match
 	public static class StringExtensions
 	{
 		/// <summary>
+		/// Reads the string as a value of the enum T; false when it names none.
+		/// </summary>
+		public static bool TryParseEnum<T>(this string name, out T value) where T : struct
+		{
+			return Toolbox.TryParseEnum(name, out value);
+		}
+
+		/// <summary>
 		/// Returns true for null, empty, or all-whitespace strings.
 		/// </summary>
 		public static bool IsNullOrWhiteSpace(this string value)

@@ -91,6 +91,40 @@ namespace Match
 
 		private Dictionary<Highlight, string> highlightWidgetNames;
 
+		public TutorialDialog(TutorialData td, Layer layer) : base("Shell/Tutorial", "Show", layer)
+		{
+			Instance = this;
+			tutorialData = td;
+			modal = !td.HideCloseButton;
+			sideGroups = new List<Widget>();
+			// Each highlight kind is a widget of the same name in the scene.
+			highlightWidgetNames = new Dictionary<Highlight, string>();
+			foreach (Highlight hType in Enum.GetValues(typeof(Highlight)))
+			{
+				if (hType != Highlight.None)
+				{
+					highlightWidgetNames[hType] = hType.ToString();
+				}
+			}
+			accentCenterWidget = Root["AccentCenter"];
+			accentCenterWidget.Visible = td.Accent != Accent.Disabled;
+			Root["BtnClose"].Clicked = OnBtnClosedClick;
+
+			PrepareCenterGroup();
+			PrepareSideGroups();
+			OnDeviceRotated();
+			The.Application.OrientationChanged += OnDeviceRotated;
+
+			var highlightWidget = GetHighlightWidget(td.Highlight);
+			if (highlightWidget != null)
+			{
+				highlightWidget.Visible = true;
+			}
+			Func<Vector2> position = td.HighlightPositionFunc ?? (() => Root.Size / 2);
+			UpdateHighlightPosition(highlightWidget, position());
+			Root.Updated += delta => UpdateHighlightPosition(highlightWidget, position());
+		}
+
 		/// <summary>
 		/// Resets the flag after the wait, so each call needs a fresh click on the close button.
 		/// </summary>

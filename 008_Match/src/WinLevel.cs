@@ -6,6 +6,7 @@ using Lime;
 using Match;
 using Match.BradeRen;
 using RainbowDash;
+using static Match.Narrative.LevelComplete;
 using Match.ScreensAndDialogs.SceneElements;
 using Match.Social;
 

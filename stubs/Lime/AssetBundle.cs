@@ -11,7 +11,7 @@ namespace Lime
 	{
 		static AssetBundle current;
 
-		public static string Directory = Environment.GetEnvironmentVariable("LIME_ASSETS") ?? "Data";
+		public static string Directory = System.Environment.GetEnvironmentVariable("LIME_ASSETS") ?? "Data";
 		public static string CurrentLanguage;
 
 		public static AssetBundle Current {

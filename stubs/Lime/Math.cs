@@ -525,6 +525,8 @@ namespace Lime
 		public static int RandomInt(int min, int max) => RandomGenerator.Next(min, max + 1);
 		public static int RandomInt(int max) => RandomGenerator.Next(max);
 		public static int RandomInt(System.Random rng, int max) => rng.Next(max);
+		public static int RandomInt(System.Random rng, int min, int max) => rng.Next(min, max + 1);
+		public static float RandomFloat(System.Random rng) => (float)rng.NextDouble();
 		public static float RandomFloat() => (float)RandomGenerator.NextDouble();
 		public static float RandomFloat(float min, float max) => min + (max - min) * RandomFloat();
 		public static float RandomFloat(Random rng, float min, float max) => min + (max - min) * (float)rng.NextDouble();

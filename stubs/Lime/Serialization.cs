@@ -27,16 +27,16 @@ namespace Lime
 				return ReadObject<T>(path, s, obj);
 		}
 
-		/// <summary>FNV-1a over the JSON the object writes.</summary>
-		public static ulong CalcObjectCheckSum<T>(string path, T obj)
+		/// <summary>32-bit FNV-1a over the JSON the object writes.</summary>
+		public static int CalcObjectCheckSum<T>(string path, T obj)
 		{
 			var text = YuzuWrapper.WriteObjectToString(obj, YuzuWrapper.Format.JSON);
-			ulong hash = 14695981039346656037;
+			uint hash = 2166136261;
 			foreach (var c in text) {
 				hash ^= c;
-				hash *= 1099511628211;
+				hash *= 16777619;
 			}
-			return hash;
+			return unchecked((int)hash);
 		}
 	}
 }

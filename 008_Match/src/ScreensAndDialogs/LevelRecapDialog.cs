@@ -3,6 +3,7 @@ using LetsEat.Scenes;
 using Match.ScreensAndDialogs.Map;
 using Match.ScreensAndDialogs.SceneElements;
 using RainbowDash;
+using static Match.Narrative.LevelComplete;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -224,7 +225,7 @@ namespace Match.ScreensAndDialogs
 			}
 
 			if (host.IsStopped) {
-				throw new Exception("Can not find Host animation " + ani);
+				throw new Lime.Exception("Can not find Host animation " + ani);
 			}
 		}
 

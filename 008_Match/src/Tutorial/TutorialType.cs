@@ -82,5 +82,6 @@ namespace Match.Tutorial
 		PassportRewardClaiming,
 		Vouchers400,
 		SpendVouchers,
+		UpgradeTradeCenter2,
 	}
 } // namespace Match.Tutorial

@@ -11,6 +11,7 @@ using System.Reflection;
 using Android.OS;
 using Lime;
 using Exception = System.Exception;
+using Environment = System.Environment;
 
 namespace Match.Analytics.Types
 {

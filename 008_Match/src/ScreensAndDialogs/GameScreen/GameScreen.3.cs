@@ -55,10 +55,10 @@ namespace Match.ScreensAndDialogs.GameScreen
 			LevelPlaySummary = new LevelPlaySummary(Info);
 			ComboSummary = new Match.Analytics.Types.ComboSummary();
 
-			findHiddenObjectsGoal = board.NumHiddenObjects(includeDroppedInto: false);
-			clearTilesGoal = board.NumArmoredTiles(includeDroppedInto: false);
-			deliverStoneGoal = board.NumCornerstones(includeDroppedInto: false);
-			fillWithButterGoal = board.NumCellsToFillWithButter(includeDroppedInto: false);
+			findHiddenObjectsGoal = board.NumHiddenObjects();
+			clearTilesGoal = board.NumArmoredTiles();
+			deliverStoneGoal = board.NumCornerstones();
+			fillWithButterGoal = board.NumCellsToFillWithButter();
 			eggsGoal = board.NumEggs();
 
 			// A turn limit override counts the whole level, so turns already spent on the previous
@@ -629,7 +629,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 				Goals.Add(goal);
 			}
 			if (Info.DesertGoal)
-				Goals.Add(new BoardGoal(GoalType.Desert, board.NumCells(include2x1: false), () => board.NumCells(include2x1: false) - board.NumDesertCells(include2x1: false), () => board.NumDesertCells(include2x1: false)));
+				Goals.Add(new BoardGoal(GoalType.Desert, board.NumCells(), () => board.NumCells() - board.NumDesertCells(), () => board.NumDesertCells()));
 
 			// Each goal is updated once so that IsCompleted reflects the board as built; the
 			// RemoveAll below depends on this.

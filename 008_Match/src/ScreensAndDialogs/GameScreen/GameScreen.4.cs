@@ -659,7 +659,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 			inGameTutorial.ShowIfRequired(Info.tutorials1, Info.tutorials2, !Info.IsKbLevel);
 		}
 
-		private void OnBoardMulticombo(int comboCounter, bool ignoreBlockVoiceTimer)
+		private void OnBoardMulticombo(int comboCounter, bool ignoreBlockVoiceTimer = false)
 		{
 			if (!isLosing && !IsAllGoalsReached())
 			{

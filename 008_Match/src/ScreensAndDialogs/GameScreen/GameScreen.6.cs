@@ -461,7 +461,7 @@ namespace Match.ScreensAndDialogs.GameScreen
                             }
                         }
                         Action<bool> loseHandler = delegate {
-                            state = State.Losing;
+                            state = State.Lose;
                             LevelCompleted?.Invoke(this, new LevelCompleteArgs());
                             LevelPlaySummary.FinishReasonsDescription |= FinishReasonFlags.Failed;
                         };

@@ -7,6 +7,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 	using Match.Analytics.Types;
 	using Match.Testing;
 	using System.Diagnostics;
+	using static Match.Narrative.LevelComplete;
 
 	public partial class GameScreen : Dialog
 	{
@@ -42,7 +43,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 
 		private void UpdateLevelInfoIcon()
 		{
-			var strategy = Director.Strategy == DirectorStrategy.Disabled ? "Disabled" : Director.LiverScenario.ToString();
+			var strategy = Director.Strategy == DirectorStrategy.None ? "Disabled" : Director.LiverScenario.ToString();
 
 			var container = The.World.TryFindNode("LevelPlaySummaryIcon") as Widget;
 			if (container != null)

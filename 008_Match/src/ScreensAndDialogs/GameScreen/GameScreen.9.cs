@@ -80,7 +80,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 			LevelPlaySummary.TileScore = GetCleanedTiles();
 			LevelPlaySummary.BoardState = board.SaveToString();
 			LevelPlaySummary.LackOfMovesCount = board.LackOfMovesCount;
-			LevelPlaySummary.DirectorStrategy = Director.Strategy == Services.CastTower.GameDirectorStrategy.Off ? "Off" : "On";
+			LevelPlaySummary.DirectorStrategy = Director.Strategy == DirectorStrategy.None ? "Off" : "On";
 			LevelPlaySummary.DirectorScenario = Director.LiverScenario.ToString();
 			LevelPlaySummary.HasSalt = HasSaltOnStart;
 			LevelPlaySummary.IsHard = Info.IsHard;
