@@ -29,7 +29,7 @@ namespace Match
 			// mask.
 			Widget.Visible = false;
 			var highlightMask = Widget["HighlightMask"].Find<ImageCombiner>("ME");
-			highlightMask.CustomMaterial = Source.Game.DesertRenderer.InvertedSilhuetteMaterial.GetInstance(highlightMask.Blending);
+			highlightMask.CustomMaterial = Source.Game.InvertedSilhuetteMaterial.GetInstance(highlightMask.Blending);
 		}
 
 		public void UnlinkAndDispose()

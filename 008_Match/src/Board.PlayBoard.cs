@@ -146,7 +146,7 @@ namespace Match
 						if (IsLongboard)
 						{
 							var area = LongboardActiveAreas[CurrentLongboardAreaIndex];
-							if (area.Direction == Item.Direction.Down)
+							if (area.Direction == LongboardDirection.Vertical)
 							{
 								firstRow = area.First;
 								lastRowPlusOne = area.Last + 1;
@@ -330,7 +330,7 @@ namespace Match
 						// down, up, left, right.
 						void SwapFromGoal(Cell cell)
 						{
-							var targetCell = cell.Down ?? cell.Up ?? cell.Left ?? cell.Right;
+							var targetCell = GetCellSafe(cell.X, cell.Y + 1) ?? GetCellSafe(cell.X, cell.Y - 1) ?? GetCellSafe(cell.X - 1, cell.Y) ?? GetCellSafe(cell.X + 1, cell.Y);
 							if (targetCell != null)
 							{
 								// puts target cell in goal cell
@@ -349,7 +349,7 @@ namespace Match
 									else
 									{
 										var itemInTargetCell = targetCell.Item;
-										if (!CanCanSupplyItem(targetCell, targetCell.blocked))
+										if (!CanSupplyItem(targetCell, targetCell.blocked))
 										{
 											if (itemInTargetCell.kind >= 0)
 											{
@@ -723,8 +723,8 @@ namespace Match
 					}
 				}
 
-				// skip animations while bot is in frame skip mode
-				if (!Bot.FrameSkipMode)
+				// skip animations while bot is in frame skip mode, and while the score is hidden
+				if (!Bot.FrameSkipMode && IsScoreVisible)
 				{
 					// Update cell scores
 					foreach (var cs in cellScores)

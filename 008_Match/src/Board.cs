@@ -2599,7 +2599,7 @@ namespace Match
 						Vector2 uv2 = Vector2.One;
 						// Horizontal walls sit on the bottom edge of cell (x, y) and vertical
 						// walls on its right edge, centred on that edge.
-						if (baffleWallsBoard.horizontalWalls[x, y] != BaffleWallsBoard.Wall.None)
+						if (baffleWallsBoard.horizontalWalls[x, y] != Wall.None)
 						{
 							var leftTop = TransitedPosition(x, y + 1) * cellSize;
 							var imageSize = horizontalWallsTextureSizes[(int)baffleWallsBoard.horizontalWalls[x, y] - 1];
@@ -2607,7 +2607,7 @@ namespace Match
 							var tex = horizontalWallsTextures[(int)baffleWallsBoard.horizontalWalls[x, y] - 1];
 							RendererWrapper.Current.DrawSprite(tex, color, disp, imageSize, uv1, uv2);
 						}
-						if (baffleWallsBoard.verticalWalls[x, y] != BaffleWallsBoard.Wall.None)
+						if (baffleWallsBoard.verticalWalls[x, y] != Wall.None)
 						{
 							var leftTop = TransitedPosition(x + 1, y) * cellSize;
 							var imageSize = verticalWallsTextureSizes[(int)baffleWallsBoard.verticalWalls[x, y] - 1];

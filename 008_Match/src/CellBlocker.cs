@@ -33,5 +33,13 @@ namespace Match
 		Waffle1 = 18,
 		Waffle2 = 19,
 		Waffle3 = 20,
+		/// <summary>
+		/// Marble generators, kept next to each other: a whole-board blast hits them instead of
+		/// destroying their item.
+		/// </summary>
+		MarbleGenerator01 = 21,
+		MarbleGenerator02 = 22,
+		MarbleGenerator03 = 23,
+		MarbleGenerator04 = 24,
 	}
 }

@@ -401,6 +401,12 @@ namespace Match
 		public int GiftRequestDaysToLive = 7;
 		public int FriendsInRequestList = 5;
 		public int ShowRequestsFromSameFriend = 1;
+
+		// The values of an int setting that is switched on or off.
+		public static class ConfigurableParameter
+		{
+			public const int Disabled = 0;
+		}
 		public int InboxGiftLimit = 50;
 		public int InboxRequestLimit = 50;
 		public int LivesSharedWithFriendsPerDay = 5;

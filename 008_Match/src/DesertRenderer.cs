@@ -324,7 +324,7 @@ namespace Match
 				// A random offset within the Bounds rectangle, centred on the cell.
 				var bubbleTranslation = new Vector2(Mathf.RandomFloat(0, bubbleSize.X), Mathf.RandomFloat(0, bubbleSize.Y)) - bubbleSize / 2;
 				bubblesContainer.Position = CellCenterInBlock(x, y) + bubbleTranslation;
-				bubblesContainer["Container"].RunAnimation(bubblesContainer["Container"].Markers.Random().Id);
+				bubblesContainer["Container"].RunAnimation(bubblesContainer["Container"].Markers.GetRandom().Id);
 				bubblesContainer["Container"].AnimationSpeed *= 0.9f;
 				bubblesContainer.Scale *= Mathf.RandomFloat(0.7f, 1.2f);
 				var angle = Mathf.RandomFloat(0, 360);

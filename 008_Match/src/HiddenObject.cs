@@ -172,8 +172,8 @@ namespace Match
 			// drawn.
 			IntVector2 rotatedSizeMinusOne = Rotation.Rotate(Size - IntVector2.One);
 			var newPos = Position;
-			if (!board.CanDrawCell(newPos.X, newPos.Y)
-				&& !board.CanDrawCell(newPos.X + rotatedSizeMinusOne.X, newPos.Y + rotatedSizeMinusOne.Y))
+			if (!board.CanDrawCell(newPos.X, newPos.Y, IntVector2.Zero, IntVector2.Zero)
+				&& !board.CanDrawCell(newPos.X + rotatedSizeMinusOne.X, newPos.Y + rotatedSizeMinusOne.Y, IntVector2.Zero, IntVector2.Zero))
 			{
 				return;
 			}

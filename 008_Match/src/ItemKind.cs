@@ -6,6 +6,12 @@ namespace Match
 	/// </summary>
 	public enum ItemKind
 	{
+		/// <summary>
+		/// Flying ice rockets, kept next to each other from Up to Right: the board's spiral
+		/// flight turns the kinds in that range.
+		/// </summary>
+		ItemIceRocketUpKind = -15,
+		ItemIceRocketRightKind = -14,
 		ItemCornerstoneKind = -13,
 		ItemFlashBombKind = -12,
 		ItemFakePaper11Kind = -11,

@@ -39,7 +39,7 @@ namespace Match
 
 			kumquatRoot = new LetsEat.Scenes.LevelGoals(Root);
 			Root.Updating += Update;
-			goalsPanelFiller.FillGoalPanel(Root, fillTimeAndMoves: true);
+			goalsPanelFiller.FillGoalPanel(Root, preLevel: true);
 			((IText)Root["Title"]).OverflowMode = TextOverflowMode.Minify;
 
 			// Keeping the "Hidden" marker only for levels without a time limit changes how the

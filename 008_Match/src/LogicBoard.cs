@@ -1423,19 +1423,19 @@ namespace Match
 			} else if (type == "horizontal bomb") {
 				// Bombs and the color blocker apply only to items whose kind is at or above the
 				// pearl kind.
-				if (cell.Item != null && cell.Item.kind >= ItemKind.ItemPearlKind) {
+				if (cell.Item != null && cell.Item.kind >= ItemKind.ItemMarble1) {
 					cell.Item.bonus = BonusType.HorizontalBomb;
 				}
 			} else if (type == "vertical bomb") {
-				if (cell.Item != null && cell.Item.kind >= ItemKind.ItemPearlKind) {
+				if (cell.Item != null && cell.Item.kind >= ItemKind.ItemMarble1) {
 					cell.Item.bonus = BonusType.VerticalBomb;
 				}
 			} else if (type == "area bomb") {
-				if (cell.Item != null && cell.Item.kind >= ItemKind.ItemPearlKind) {
+				if (cell.Item != null && cell.Item.kind >= ItemKind.ItemMarble1) {
 					cell.Item.bonus = BonusType.AreaBomb;
 				}
 			} else if (type == "color blocker") {
-				if (cell.Item != null && cell.Item.kind >= ItemKind.ItemPearlKind) {
+				if (cell.Item != null && cell.Item.kind >= ItemKind.ItemMarble1) {
 					var turnLimit = cell.Item.turnLimit;
 					var turnsLeft = cell.Item.turnsLeft;
 					var kind = cell.Item.kind;
@@ -1737,7 +1737,7 @@ namespace Match
 
 		public bool HaveCornerstoneTargets()
 		{
-			return EnumerateCells().Any(c => c.Item != null && c.Item.kind >= ItemKind.ItemPearlKind && c.blocked == CellBlocker.None && c.cornerstoneTarget);
+			return EnumerateCells().Any(c => c.Item != null && c.Item.kind >= ItemKind.ItemMarble1 && c.blocked == CellBlocker.None && c.cornerstoneTarget);
 		}
 
 		public bool HaveBlockerBombs()

@@ -383,7 +383,7 @@ namespace Match
 			{
 				UnAnimateItem(cell3.Item);
 			}
-			PlayBoard.SwapItems(cell2, cell3);
+			SwapItems(cell2, cell3);
 			selectedCell = LogicBoard.InvalidCell;
 			The.SoundManager.PlaySound("Swap", null, 0f, 50, 1f, 0.5f, 1f, false);
 			return true;
@@ -1013,7 +1013,7 @@ namespace Match
 					next = cell.ListNext;
 					// Spawning may have filled some of the listed cells, so cells that can no
 					// longer take a fall are removed.
-					if (!this.CanFallTo(cell))
+					if (!CanFallTo(cell))
 					{
 						cell.RemoveFromList(ref emptyCells);
 					}

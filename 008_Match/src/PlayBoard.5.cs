@@ -249,7 +249,7 @@ namespace Match
 			if (virtualItem != null) {
 				cell.Item = null;
 			}
-			var worstButNotWorst = allBadKinds.Where(DoesMixingWithGrayRowDrekOrAssistBreakAnyMatches).ToList();
+			var worstButNotWorst = allBadKinds.Where(k => !worstKinds.Contains(k)).ToList();
 			ItemKind result = ItemKind.ItemRandom;
 
 			if (selectionWay == ItemColorSelectionWay.Best && (badKinds.Any() || worstButNotWorst.Any())) {

@@ -17,7 +17,7 @@ namespace Match
 			var itemsToSlice = new System.Collections.Generic.List<Tuple<float, ItemKind, Cell>>();
 			foreach (var cell in affectedCells.Where(delegate(Cell c)
 			{
-				CellItem item = c.Item;
+				Item item = c.Item;
 				return (item != null && c.autoBreakTimer > 0f);
 			}))
 			{

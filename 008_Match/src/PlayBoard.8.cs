@@ -640,7 +640,7 @@ namespace Match
 							score = The.Config.RemoveTrashLv3ItemScore;
 
 						// Handle breakable trash dead like a standard item dead
-						Die(cell, new DamageReason("Breakable Trash"), matchType: BreakType.Default);
+						Die(cell, new DamageReason("Breakable Trash"), attribute: BreakType.Default);
 						AreaBob(x, y);
 						AddScore(x, y, score);
 					}

@@ -92,7 +92,7 @@ namespace Match
                                 (c.teleportSource != LogicBoard.InvalidCell && c.sideFall == 0)) {
                                 clipping = f;
                                 clipDir = c.currentFallSource;
-                                var teleportSpawned = !item.teleports.HasValue && c.teleportSpawner;
+                                var teleportSpawned = item.teleports == null && c.teleportSpawner;
                                 if (c.teleportSource != LogicBoard.InvalidCell && c.sideFall == 0 && !teleportSpawned &&
                                     !GetCell(c.teleportSource).isLockedByLongboard) {
                                     // The paired offset points at where the same piece shows at
@@ -302,7 +302,7 @@ namespace Match
                                         // Setting AnimationStopped to null after Idle plays
                                         // removes every other handler on this widget as well.
                                         item.widget.AnimationStopped += () => {
-                                            captured_item.widget.PlayAnimation("Idle");
+                                            captured_item.widget.RunAnimation("Idle");
                                             captured_item.widget.AnimationStopped = null;
                                         };
 

@@ -847,7 +847,7 @@ namespace Match
 						}
 						cells[x, y].Item = cached[x, y];
 						if (cells[x, y].Item.kind == ItemKind.ItemBlockerBombKind) {
-							InitBlockerBomb(cells[x, y]);
+							InitBlockerBomb(cells[x, y].Item);
 						}
 					}
 				}

@@ -77,7 +77,7 @@ namespace Match
 				if (cells.Count == 0) return null;
 				cellsInfo = new GoalCells { Cells = cells.ToList(), Type = GoalCellsType.All, RequiredCount = cells.Count, NeedBreakWall = needBreakWall };
 			}
-			else if (goal.Type == GoalType.Poison)
+			else if (goal.Type == GoalType.HiddenObject)
 			{
 				var cells = board.HiddenObjects.SelectMany(ho => ho.Cells.Select(x => board.GetCell(ho.Position + x)))
 					.Where(c => c.armour > 0 || c.blocked != CellBlocker.None).ToList();

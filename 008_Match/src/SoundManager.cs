@@ -94,6 +94,17 @@ namespace Match
 			return AudioSystem.PlayEffect("Audio/Sounds/" + name, looped, priority, 0, false, volume * (The.ApplicationData?.EffectsVolume ?? 1f), pan, pitch);
 		}
 
+		Sound ambient;
+
+		/// <summary>
+		/// Loops an ambient sound from Audio/Sounds in place of the one before; null only stops it.
+		/// </summary>
+		public void PlayAmbient(string name)
+		{
+			ambient?.Stop();
+			ambient = name == null ? null : PlaySound(name, looped: true);
+		}
+
 		/// <summary>
 		/// Plays a voice line, replacing the one before.
 		/// </summary>

@@ -27,6 +27,11 @@ namespace Match
 			public Image RenderImage;
 		}
 
+		/// <summary>
+		/// Cells per block side; SetSize and the block lookups divide by it.
+		/// </summary>
+		public const int BlockSize = 9;
+
 		private int blocksWidth;
 		private int blocksHeight;
 		private BlockData[,] blocks;

@@ -102,10 +102,10 @@ namespace Match
 			Root["BtnBack"].Clicked = NextButton_Clicked;
 			Root["BtnInvite"].Clicked = BtnInviteClick;
 
-			// Cycles the reward animation through "1".."3" by level position, e.g. Index 4,
-			// SubIndex 0 gives (5 wrapped into 0..2) + 1 = "3", assuming Wrap keeps the value in
-			// that range. Without an identity it uses "1".
-			var fbLevel = levelIdentity != null ? (levelIdentity.Index + levelIdentity.SubIndex + 1).Wrap(0, 3) + 1 : 1;
+			// Cycles the reward animation through "1".."3" by level position, e.g. Index 4 of an
+			// ordinary level (KbIndex -1, counted as 0) gives (5 wrapped into 0..2) + 1 = "3",
+			// assuming Wrap keeps the value in that range. Without an identity it uses "1".
+			var fbLevel = levelIdentity != null ? (levelIdentity.Index + Math.Max(levelIdentity.KbIndex, 0) + 1).Wrap(0, 3) + 1 : 1;
 			Root["FB_Reward"].RunAnimation(fbLevel.ToString());
 
 			if (previousAttempts >= 5 && !string.IsNullOrEmpty(lvlTitle))

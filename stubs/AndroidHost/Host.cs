@@ -50,6 +50,7 @@ namespace AndroidHost
 			var application = Type.GetType ("Match.Application, 008_Match", throwOnError: true);
 			Android.Content.Context.Package.VersionName = (string) application.GetMethod ("GetBuiltInVersion").Invoke (null, null);
 			LorvozaGdprService.Register ();
+			BfgStore.Store.Register ();
 
 			var type = Type.GetType (MainActivityClass, throwOnError: true);
 			activity = (Activity) Activator.CreateInstance (type);

@@ -16,6 +16,10 @@ namespace AndroidHost
 	{
 		static void Main (string[] args)
 		{
+			// The game's own server, on this machine: the game reads GAME_SERVER_URL, else port 8089.
+			GameServer.LocalGameServer server = null;
+			if (Environment.GetEnvironmentVariable ("GAME_SERVER_URL") == null)
+				server = new GameServer.LocalGameServer (8089);
 			var host = new Host (Console.Out);
 			host.Start (args, Host.DefaultDataDirectory ());
 			string line;
@@ -24,6 +28,7 @@ namespace AndroidHost
 					break;
 			}
 			host.Stop ();
+			server?.Dispose ();
 		}
 	}
 }

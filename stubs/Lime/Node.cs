@@ -34,7 +34,7 @@ namespace Lime
 			public override string ToString() => Path;
 		}
 		public float AnimationSpeed = 1;
-		public event Action AnimationStopped;
+		public Action AnimationStopped;
 		public event UpdateHandler Updating;
 		public event UpdateHandler Updated;
 

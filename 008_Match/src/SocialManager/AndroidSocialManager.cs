@@ -28,11 +28,14 @@ using Uri = Android.Net.Uri;
 using static Match.Config;
 using Action = System.Action;
 using Application = Match.Application;
+using BfgRave = Com.Dalrivel.Belvadex.Veltavo.LorvozaRave;
 using Match;
 using Task = System.Threading.Tasks.Task;
 
 namespace Match.SocialManager
 {
+	using Debug = Lime.Debug;
+
 	public class AndroidSocialManager : CommonSocialManager
 	{		
 		bool isLoginCompleted;
@@ -71,11 +74,11 @@ namespace Match.SocialManager
 					return;
 				}
 				
-				BfgRave.SharedInstance().PresentSignIn(Lime.ActivityDelegate.Instance.Activity, origin);
+				BfgRave.SharedInstance().PresentSignIn(Lime.ActivityDelegate.Instance.Activity);
 			}
 			else
 			{
-				BfgRave.SharedInstance().PresentProfile(Lime.ActivityDelegate.Instance.Activity, origin);
+				BfgRave.SharedInstance().PresentProfile(Lime.ActivityDelegate.Instance.Activity);
 			}
 		}
 
@@ -146,7 +149,7 @@ namespace Match.SocialManager
 		{
 			if (isLoggedIn == null)
 			{
-				isLoggedIn = BfgRave.SharedInstance().IsCurrentAuthenticated && !BfgRave.SharedInstance().IsCurrentGuest;
+				isLoggedIn = BfgRave.SharedInstance().IsAuthenticated && !BfgRave.SharedInstance().IsCurrentGuest;
 			}
 			
 			return (bool) isLoggedIn;
@@ -421,7 +424,7 @@ namespace Match.SocialManager
 			Java.Lang.Object content = new AppInviteContent.Builder()
 			.SetApplinkUrl("https://fb.me/APP_LINK_ID")
 			.Build();
-			new Xamarin.Facebook.Share.Widget.AppInviteDialog(ActivityDelegate.Instance.Activity).Show(content);
+			Xamarin.Facebook.Share.Widget.AppInviteDialog.Show(ActivityDelegate.Instance.Activity, (AppInviteContent)content);
 			done = true;
 			success = true;
 

@@ -21,6 +21,7 @@ namespace Xamarin.Facebook.Share.Model
 			public Builder SetMessage (string message) { content.Message = message; return this; }
 			public Builder SetData (string data) { content.Data = data; return this; }
 			public Builder SetRecipients (IList<string> recipients) { content.Recipients = recipients; return this; }
+			public Builder SetTo (string to) { content.Recipients = new List<string> { to }; return this; }
 			public GameRequestContent Build () { return content; }
 		}
 	}

@@ -10,5 +10,7 @@ namespace Org.Json
 		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public JSONObject () { }
+
+		public string GetString (string name) { return null; }
 	}
 }

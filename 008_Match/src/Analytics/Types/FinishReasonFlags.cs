@@ -22,6 +22,7 @@ namespace Match.Analytics.Types
         Lose_ResourceGoalFail = 1 << 6,
         Lose_OutOfTime = 1 << 7,
         Lose_ButterFail = 1 << 8,
+        Failed = 1 << 9,
         Abort = 1 << 11
     }
 } // namespace Match.Analytics.Types

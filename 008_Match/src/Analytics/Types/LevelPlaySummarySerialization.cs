@@ -261,6 +261,10 @@ namespace Match.Analytics.Types
 
 		public int TilesGoal { get; set; }
 
+		public int CornerstonesDeliveredFirstRow { get; set; }
+
+		public int EarnedAndBlownCornerstonesBeforeFirstRow { get; set; }
+
 		[Goal("turnLimit")]
 		[YuzuMember("turnsleft")]
 		[TableColumn("Turns left")]

@@ -147,7 +147,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 						}
 						else
 						{
-							cell.Item = board.GenerateRandomItem(fromNone: true, includedItemKind: ItemKind.ItemRandom, useSpawnChance: true);
+							cell.Item = board.GenerateRandomItem(noSpecials: true, ignoreMarbleKind: ItemKind.ItemRandom);
 						}
 						used = true;
 					}

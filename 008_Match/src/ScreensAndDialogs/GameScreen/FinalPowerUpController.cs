@@ -132,7 +132,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 				{
 					if (goalCells == null)
 						continue;
-					goalItemCells = goalCells.Cells.Where(c => PowerUpsHelper.CanBreakItem(c, powerUpType, armor: c.armour > 0 && (goal.Type == GoalType.Tile || goal.Type == GoalType.HiddenObject), combined: goal.IsBlockerGoal)).ToList();
+					goalItemCells = goalCells.Cells.Where(c => PowerUpsHelper.CanBreakItem(c, powerUpType, needBreakTile: c.armour > 0 && (goal.Type == GoalType.Tile || goal.Type == GoalType.HiddenObject), onlyBlocker: goal.IsBlockerGoal)).ToList();
 					// A power-up is skipped unless it can break at least as many goal cells as the
 					// goal still needs.
 					if (goalItemCells.Count < goalCells.RequiredCount)
@@ -203,14 +203,6 @@ namespace Match.ScreensAndDialogs.GameScreen
 							powerUp = PowerUpType.Stripes;
 							return true;
 						}
-						break;
-					case PowerUpType.ScoreStar:
-						break;
-					case PowerUpType.Bonus1:
-						break;
-					case PowerUpType.Bonus2:
-						break;
-					case PowerUpType.Hammer:
 						break;
 					case PowerUpType.Shuffle:
 						break;

@@ -505,7 +505,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 
 					// When Shuffle reports failure the board is marked stuck; state still returns
 					// to Idle.
-					if (!board.Shuffle(noMoves))
+					if (!Match.Shuffle.Do(board, false, noMoves))
 					{
 						isStuck = true;
 					}
@@ -558,7 +558,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 			}
 			else if (Info.IsKbLevel)
 			{
-				if (city == City.Hamburg)
+				if (city.ToString() == "Hamburg")
 				{
 					//this group will be played manualy
 					leftPanel["LimitsGroup"].Visible = false;
@@ -575,7 +575,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 				leftPanel["LimitsGroup"].Visible = false;
 			}
 
-			soup = new Match.Soup(Root);
+			soup = new Soup(Root);
 
 			// Goals from a previous board are reset before the list is cleared, so the same screen
 			// can rebuild its goals for the next board.
@@ -772,7 +772,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 			board.OnBeginTurn += finalPowerUpController.ResetFinalPowerUp;
 
 			if (FreePowerUp != null)
-				MakeBoosterFree((PowerUp)FreePowerUp);
+				MakeBoosterFree((PowerUpType)FreePowerUp);
 
 			// setup cheats panel
 			if (cheatsPanel == null)
@@ -811,7 +811,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 				board.ShowingInitialization = true;
 				board.Locked = true;
 				board.StartTransition();
-				Root.Tasks.Add(SpawnBoostsTask(doAnimate: false));
+				Root.Tasks.Add(SpawnBoostsTask(showTutorials: false));
 			}
 			else
 			{
@@ -828,7 +828,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 				}
 			};
 
-			if (city == City.Hamburg && Info.tutorials1 != null)
+			if (city.ToString() == "Hamburg" && Info.tutorials1 != null)
 				handTask = board.ShowTutorialHand();
 
 			// Update is hooked last, once every callback and goal above is in place.

@@ -216,9 +216,9 @@ namespace Match.ScreensAndDialogs.GameScreen
 			// compounds across repeated orientation changes.
 			LogicBoard.CellSize = new Vector2(85, 85);
 
-			foreach (Internal.MatchAround m in board.MatchArounds)
+			foreach (MatchAround m in board.MatchArounds)
 			{
-				m.UpdateVisualScale(board);
+				m.UpdateVisualScale(board, 1f);
 			}
 
 			if (isWideLandscape && board.CalcBoardMaxMins(out var leftTop, out var rightBottom, true))
@@ -593,7 +593,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 					return;
 				button["PlusGroup"].RunAnimation("Start");
 				PowerUps.ShowPacksPurchaseDialog(
-					city, type, (sentToStore) =>
+					city, type, (quantity, price) =>
 					{
 					});
 			}
@@ -818,7 +818,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 			var BusterSelectInfo = KumquatRoot._BusterSelectInfo;
 
 			BusterSelectInfo.RunAnimationHide();
-			BusterSelectInfo._BoostersHints.RunAnimationHide();
+			BusterSelectInfo._BoostersHints.It.RunAnimation("Hide");
 
 			// Waits 60 frames for the hide animations before restoring layers.
 			for (int i = 0; i < 60; ++i)
@@ -844,7 +844,9 @@ namespace Match.ScreensAndDialogs.GameScreen
 
 			// Cleared last; the show/hide guards rely on it being set only while the panel is up.
 			uiState = null;
-			BusterSelectInfo.ResetAnimationShow();
+			// Rewound to the first frame of Show, ready for the next time the panel opens.
+			BusterSelectInfo.It.TryRunAnimation("Show");
+			BusterSelectInfo.It.IsStopped = true;
 		}
 	}
 }

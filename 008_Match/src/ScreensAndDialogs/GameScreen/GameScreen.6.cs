@@ -36,7 +36,7 @@ namespace Match.ScreensAndDialogs.GameScreen
                     // Each frozen item is unfrozen after its own delay, 0.1 seconds for the first
                     // and 0.5 seconds more for each next one, so the flights land one after
                     // another.
-                    Root.Tasks.Add(Toolbox.Timer(timeout, () => cell.Item.TurnLimit = 0));
+                    Root.Tasks.Add(Toolbox.Timer(timeout, () => cell.Item.turnLimit = 0));
 
                     count++;
 
@@ -146,7 +146,7 @@ namespace Match.ScreensAndDialogs.GameScreen
             bool hideCounterNeeded = false;
             bool timeOutNeeded = false;
             bool cascadeIsPending = false;
-            var marbleTtu = board.GetTurnsLeft();
+            var marbleTtu = board.GetTurnsLeft(false);
             marbleTurnLimit = marbleTtu;
             // A negative result means no marble turn limit applies; zero means a marble ran out,
             // which counts as a bomb loss.
@@ -676,7 +676,7 @@ namespace Match.ScreensAndDialogs.GameScreen
                         Console.WriteLine($"Director: limits {Director.GetLimitsFactor()}; completion {Director.GetBoardCompletionFactor()}; helper {helperIntensity}");
                     }
 
-                    board.IsForcedBonusSpawningEnabled = isFinalBonusSpawningEnabled && Info.turnLimit > 0 && TurnsLeft == 0 && !IsOneTurnOrHammerLeftToWin();
+                    board.IsForcedBonusSpawningEnabled = isFinalBonusSpawningEnabled && Info.turnLimit > 0 && TurnsLeft == 0 && !IsOneTurnOrHammerLeftToWin(false);
 
                     board.IsFunMegaDropAllowed = Director.GetBoardCompletionFactor() < The.Config.DirectorFunMegaDropThreshold;
 

@@ -366,7 +366,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 			playingStartupAnimations = true;
 			board.ShowingInitialization = true;
 			board.Locked = true;
-			Root.Tasks.Add(SpawnBoostsTask());
+			Root.Tasks.Add(SpawnBoostsTask(false));
 		}
 
 		IEnumerator<object> LastGreetingTask(Widget lastGreeting, string ani)
@@ -592,7 +592,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 			if (Root.Input.WasKeyPressed(Key.V) && board.IsValidCell(board.GetMouseCell()))
 			{
 				Cell cell = board.GetCell(board.GetMouseCell());
-				if (cell.Item != null && (cell.Item.kind < ItemKind.ItemStrawberry || cell.Item.kind > ItemKind.ItemLemon))
+				if (cell.Item != null && (cell.Item.kind < ItemKind.ItemMarble1 || cell.Item.kind > ItemKind.ItemMarble16))
 				{
 					if (cell.Item.kind != ItemKind.ItemCornerstoneKind && cell.Item.kind != ItemKind.ItemFlashBombKind)
 					{
@@ -681,7 +681,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 			}
 			if (Root.Input.WasKeyPressed(Key.H))
 			{
-				board.Shuffle(true);
+				Match.Shuffle.Do(board, false, true);
 				cheatsUsed=true;
 			}
 			if (Root.Input.WasKeyPressed(Key.N))

@@ -649,7 +649,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 						numShuffles++;
 					}
 					// A failed shuffle leaves the board stuck; the state still returns to idle.
-					if (!board.Shuffle(true))
+					if (!Match.Shuffle.Do(board, false, true))
 					{
 						isStuck = true;
 					}

@@ -303,6 +303,8 @@ namespace Match.ScreensAndDialogs.GameScreen
 			inGameMenuControl = new InGameMenuControl(
 				Root["InGameMenu"],
 				BtnExitClick,
+				allowSelectLang: false,
+				allowFb: true,
 				exitButtonType: InGameMenuControl.ExitButtonType.Cross
 			);
 			inGameMenuControl.WillShow += () => Root["PauseScreen"].RunAnimation("Show");

@@ -192,7 +192,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 
 		private void RefreshDropsCounter()
 		{
-			string soupText = VisuallyCollected.Localize();
+			string soupText = Lime.Localization.Localize(VisuallyCollected);
 			if (currentGoal >= 0)
 				soupText += "/" + SoupOfTheDayDialog.Tiers[currentGoal];
 			for (int i = 0; i < roots.Length; ++i)

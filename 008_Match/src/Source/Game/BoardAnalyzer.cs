@@ -1123,7 +1123,7 @@ namespace Match.Source.Game
 					return false;
 			}
 
-			if (cell.originallyBlocked >= CellBlocker.Waffle1C10 && cell.originallyBlocked <= CellBlocker.Waffle3C10) {
+			if (cell.originallyBlocked >= CellBlocker.Waffle1 && cell.originallyBlocked <= CellBlocker.Waffle3) {
 				// check waffles
 				int needToDestroy = 0;
 				foreach (var c in board.EnumerateCells()) {
