@@ -25,26 +25,6 @@ namespace Match
 		private readonly SocialRequestType request;
 		private readonly string bfgAlertMsg;
 		private readonly List<FriendData> friendDatas = new List<FriendData>();
-		private readonly List<DailyRewardsDialog.PrizeData> prizes;
-		private readonly bool giftingEnabled = true;
-
-		/// <summary>
-		/// Set when the player leaves with Cancel.
-		/// </summary>
-		public bool Cancelled { get; private set; }
-
-		public bool IsAnyFriendSelected => friendDatas.Any(fd => fd.IsChecked);
-
-		/// <summary>
-		/// Gifting: each prize that can be sent (one with a request type) goes to the chosen
-		/// friends as its own request; with gifting disabled nothing is sent.
-		/// </summary>
-		public SelectFriends(List<DailyRewardsDialog.PrizeData> prizes, string title, string btnCaption, string bfgAlertMsg, bool giftingEnabled)
-			: this(prizes.FirstOrDefault(p => p.RequestType != null)?.RequestType ?? SocialRequestType.SendLife, title, btnCaption, bfgAlertMsg)
-		{
-			this.prizes = prizes;
-			this.giftingEnabled = giftingEnabled;
-		}
 
 		public SelectFriends(SocialRequestType request, string title, string btnCaption, string bfgAlertMsg) : base("Shell/FBSelectFriends", "Show", Layer.Dialog)
 		{
@@ -151,7 +131,7 @@ namespace Match
 			text.Text = string.Join(" ", words);
 		}
 
-		public static List<SocialUser> GetRandomFriends(int maxFriends)
+		static List<SocialUser> GetRandomFriends(int maxFriends)
 		{
 			List<SocialUser> friends = new List<SocialUser>();
 
@@ -187,11 +167,7 @@ namespace Match
 				// send it again.
 				Root.SafeEnabled(@"BtnCancel", false);
 				Root.SafeEnabled(@"BtnOk", false);
-				if (prizes == null)
-					BFGServiceManager.SendLocalRequest(request, friendIds.ToArray(), bfgAlertMsg, Root.Tasks, null, null, Root.Button("BtnOk"));
-				else if (giftingEnabled)
-					foreach (var prize in prizes.Where(p => p.RequestType != null))
-						BFGServiceManager.SendLocalRequest(prize.RequestType.Value, friendIds.ToArray(), bfgAlertMsg, Root.Tasks, null, null, Root.Button("BtnOk"));
+				BFGServiceManager.SendLocalRequest(request, friendIds.ToArray(), bfgAlertMsg, Root.Tasks, null, null, Root.Button("BtnOk"));
 				Close();
 			}
 			else
@@ -257,7 +233,6 @@ namespace Match
 
 		private void BtnCancelClick()
 		{
-			Cancelled = true;
 			Close();
 		}
 	}
