@@ -1,0 +1,124 @@
+using System;
+using System.IO;
+using System.Linq;
+using Lime;
+using Match;
+using Match.Passport;
+using Match.ScreensAndDialogs.SceneElements;
+using Xunit;
+
+namespace Game.Tests
+{
+	// 008_Match, issue 10: which levels and cities the saved progress opens, what a key building
+	// costs and what building it does, and the passport stamps a completed city grants.
+	[Collection ("Match globals")]
+	public class MapTests
+	{
+		public MapTests ()
+		{
+			// The game keeps its data folders under the activity and The.Progress in ApplicationData.
+			if (ActivityDelegate.Instance?.Activity == null)
+				new ActivityDelegate ().OnCreate (new Android.App.Activity (), null);
+			ApplicationData.Instance = new ApplicationData ();
+			var dir = Path.Combine (Path.GetTempPath (), "map-tests-" + Guid.NewGuid ().ToString ("N")) + "/";
+			Directory.CreateDirectory (dir + "Pool/");
+			CfgManager.SetConfigsDirectories (dir, dir + "Pool/");
+			// Two key buildings of ten levels each in the first two cities.
+			Assert.NotNull (CityConfig.Create (City.Italy, CityConfig.CurrentVersion, 20, 2));
+			Assert.NotNull (CityConfig.Create (City.France, CityConfig.CurrentVersion, 20, 2));
+		}
+
+		[Fact]
+		public void LevelsAndCitiesUnlockFromTheSavedProgress ()
+		{
+			var italy = The.Progress.GetCityData (City.Italy);
+			for (int i = 0; i < 3; i++)
+				italy.Levels.Add (new LevelStats { rating = 1 });
+
+			Assert.True (italy.IsLevelUnlocked (2));
+			Assert.True (italy.IsLevelUnlocked (3));
+			Assert.False (italy.IsLevelUnlocked (4));
+			Assert.True (City.Italy.IsUnlocked ());
+			Assert.False (City.France.IsUnlocked ());
+
+			foreach (var building in italy.KeyBuildings)
+				building.IsBuilt = true;
+
+			Assert.True (City.Italy.IsCompleted ());
+			Assert.True (City.France.IsUnlocked ());
+			Assert.False (City.Thailand.IsUnlocked ());
+		}
+
+		[Fact]
+		public void ATimedUnlockOpensALockedCityUntilItRunsOut ()
+		{
+			var france = The.Progress.GetCityData (City.France);
+
+			france.UnlockedUntil = TimeServer.GetTime ().AddDays (1);
+			Assert.True (City.France.IsUnlocked ());
+			Assert.False (City.France.IsUnlockedInFlow (The.Progress));
+
+			france.UnlockedUntil = TimeServer.GetTime ().AddDays (-1);
+			Assert.False (City.France.IsUnlocked ());
+
+			france.UnlockedUntil = DateTime.MaxValue;
+			Assert.True (City.France.IsUnlocked ());
+		}
+
+		[Fact]
+		public void AKeyBuildingCostsTheStarsOfItsLevelsAndBuildingItCountsTowardTheCity ()
+		{
+			var config = CityConfig.Get (City.France);
+			// Building 0 is fed by levels 0..9; each needs its tier plus one star: 1+2+3+1+2+3+1+2+3+1.
+			for (int i = 0; i < 10; i++)
+				config.Levels [i].TierToUnlockKB = i % 3;
+			var france = The.Progress.GetCityData (City.France);
+			for (int i = 0; i < 5; i++)
+				france.Levels.Add (new LevelStats { rating = 3 });
+
+			LockedKB.CalcCollectedResources (City.France, 0, out int collected, out int needed);
+
+			Assert.Equal (19, needed);
+			// Stars above a level's tier plus one don't count: 1+2+3+1+2.
+			Assert.Equal (9, collected);
+			Assert.Equal (0, City.France.GetCompletionStatus ().BuildAllKeyBuildings.Done);
+
+			france.KeyBuildings [0].IsBuiltInContext = true;
+
+			Assert.True (City.France.IsKeybuildingFullyConstructed (0));
+			Assert.Equal (1, City.France.GetCompletionStatus ().BuildAllKeyBuildings.Done);
+			Assert.Equal (2, City.France.GetCompletionStatus ().BuildAllKeyBuildings.Total);
+			Assert.False (City.France.IsCompleted ());
+		}
+
+		[Fact]
+		public void CompletingACityGrantsItsKeyBuildingStamps ()
+		{
+			var france = The.Progress.GetCityData (City.France);
+			france.KeyBuildingStampsClaimed.AddRange (new [] { false, false });
+			var stamp = new Stamp (StampWidget (), City.France, 1, null);
+
+			Assert.False (stamp.CanClaim);
+
+			foreach (var building in france.KeyBuildings)
+				building.IsBuilt = true;
+
+			Assert.True (City.France.IsCompleted ());
+			Assert.True (stamp.CanClaim);
+
+			stamp.IsClaimed = true;
+
+			Assert.False (stamp.CanClaim);
+			Assert.Equal (new [] { false, true }, france.KeyBuildingStampsClaimed);
+		}
+
+		static Widget StampWidget ()
+		{
+			var root = new Frame ();
+			root.AddNode (new Button { Id = "Button" });
+			root.AddNode (new Frame { Id = "PicContainer" });
+			root.AddNode (new Image { Id = "Postage" });
+			return root;
+		}
+	}
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace Game.Tests
+{
+	// The game started as on a device: the host (stubs/AndroidHost) plays Android's part in its own
+	// process, one process per start, with the game's files in a folder of the test's own.
+	public class StartTests : IDisposable
+	{
+		readonly string dataDirectory = Path.Combine (Path.GetTempPath (), "start-tests-" + Guid.NewGuid ().ToString ("N"));
+
+		public void Dispose ()
+		{
+			if (Directory.Exists (dataDirectory))
+				Directory.Delete (dataDirectory, true);
+		}
+
+		string Run (string input)
+		{
+			var host = Path.Combine (AppContext.BaseDirectory, "AndroidHost.dll");
+			var start = new ProcessStartInfo ("dotnet", "\"" + host + "\"") {
+				RedirectStandardInput = true,
+				RedirectStandardOutput = true,
+				RedirectStandardError = true,
+				UseShellExecute = false,
+			};
+			start.Environment ["GAME_DATA_DIR"] = dataDirectory;
+			using (var process = Process.Start (start)) {
+				var error = process.StandardError.ReadToEndAsync ();
+				process.StandardInput.Write (input);
+				process.StandardInput.Close ();
+				var output = process.StandardOutput.ReadToEnd ();
+				Assert.True (process.WaitForExit (120000), "the host did not end");
+				Assert.True (process.ExitCode == 0, "the host failed: " + error.Result);
+				return output;
+			}
+		}
+
+		// The splash closes within 10 seconds, then the first screen comes up.
+		const string StartAndShowScreen = "frames 600\nscreen\n";
+
+		[Fact]
+		public void FreshProfileStartsWithTheIntro ()
+		{
+			var screen = Run (StartAndShowScreen + "quit\n");
+
+			Assert.Contains ("\"Tutorial\"", screen);
+			Assert.DoesNotContain ("\"MainMenu\"", screen);
+		}
+
+		[Fact]
+		public void ProfileWithIntroShownStartsAtMainMenuAndBackAsksToExit ()
+		{
+			// The intro is skipped through the game's debug menu (F1), which records it as shown.
+			Run (StartAndShowScreen + "key F1\ntap Skip\nframes 10\nquit\n");
+
+			var screen = Run (StartAndShowScreen + "key Back\nframes 30\nscreen\nquit\n");
+
+			var parts = screen.Split ("DialogFrame \"Confirmation\"");
+			Assert.Contains ("\"MainMenu\"", parts [0]);
+			Assert.DoesNotContain ("\"Tutorial\"", screen);
+			Assert.Equal (2, parts.Length);
+		}
+	}
+}
