@@ -1,4 +1,4 @@
-// The start of the game off Android: plays Android's part (Host) with commands read from
+// Stand-in for Android (the device and its launcher): the start of the game off Android; plays Android's part (Host) with commands read from
 // standard input, one a line:
 //   frames N      run N frames
 //   tap NAME      touch the middle of the visible widget of that name
