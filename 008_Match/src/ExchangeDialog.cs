@@ -257,22 +257,17 @@ namespace Match
 
             val = new ResourceUnlockLevels();
 
-            var branches = city.GetBranches();
-            var levelsGroup = new LevelsGroup(city.GetConfigBase());
+            var levelsGroup = new LevelsGroup(city);
             levelsGroup.Load(false);
-            if (branches.Count > 0)
-            {
-                levelsGroup.ExpandBranches(branches);
-            }
 
             // 99999 means not found; the scan stops early once all three are found.
             val.FirstTechLevel = 99999;
             val.FirstSciLevel = 99999;
             val.FirstArtLevel = 99999;
 
-            for (var idx = 0; idx < levelsGroup.tier[0].Count; idx++)
+            for (var idx = 0; idx < levelsGroup.Levels.Count; idx++)
             {
-                var level = levelsGroup.tier[0][idx];
+                var level = levelsGroup.Levels[idx][0];
                 if (idx < val.FirstTechLevel && level.HasTechResource)
                 {
                     val.FirstTechLevel = idx;
@@ -499,7 +494,7 @@ namespace Match
                     RefreshOffers(offersLandscape);
                     RefreshOffers(offersPortrait);
                     OnMoneyAndResourcesChanged.SafeInvoke();
-                    tasks.Add(RemoveOfferAnimation(slot, idx));
+                    Root.Tasks.Add(RemoveOfferAnimation(slot, idx));
                     string str = resource.ToString().ToLowerInvariant();
                     Kontagent.FireEvent(str, gold, 0, "economy", "premium_currency_collect", "trade_center");
                     Kontagent.FireEvent("0", takes, 0, "economy", str + "_spend", "trade_center");
@@ -756,7 +751,7 @@ namespace Match
                 // Remaining time until the 24-hour refresh; it can go negative before
                 // CanGenerateOffers becomes true.
                 TimeSpan timeSpan = The.Progress.SellOffers.GeneratedTimeStamp + new TimeSpan(24, 0, 0) - TimeServer.GetTime();
-                Root["Time"].Text = Toolbox.GetFormattedTime(timeSpan);
+                Root["Time"].Text = Toolbox.GetFormattedTime(timeSpan, false);
                 if (CanGenerateOffers)
                 {
                     The.Progress.SellOffers = GenerateOffers();

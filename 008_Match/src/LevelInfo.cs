@@ -72,6 +72,9 @@ namespace Match
 		public int OpenedMysteryBoxes;
 
 		public int MovesLimit => turnLimit;
+		public bool HasTechResource => engineeringGoal > 0;
+		public bool HasScienceResource => scienceGoal > 0;
+		public bool HasArtResource => aestheticsGoal > 0;
 
 		private int? hash;
 
