@@ -44,6 +44,9 @@ namespace AndroidHost
 		public void Start (string[] args, string dataDirectory)
 		{
 			Android.Content.Context.DataDirectory = dataDirectory;
+			// The game's assets: LIME_ASSETS, else the copy of 008_Match/Assets beside this program.
+			if (System.Environment.GetEnvironmentVariable ("LIME_ASSETS") == null)
+				Lime.AssetBundle.Directory = Path.Combine (AppContext.BaseDirectory, "Assets");
 			// The installed package as the game's manifest names it (its app link scheme) and its
 			// version as the game builds it in.
 			Android.Content.Context.Package.PackageName = "com.dalrivel.letscookgooglef2p";

@@ -7,7 +7,8 @@
 //   screen        print the visible widget tree: type, name and text of each widget
 //   quit          close the app (as does the end of input)
 // The arguments go to the game's CommandLineArguments (e.g. --AlwaysBeginWithTutorialCity); the
-// game's files live in GAME_DATA_DIR (default ./AndroidHostData).
+// game's files live in GAME_DATA_DIR (default ./AndroidHostData), its assets in LIME_ASSETS (default
+// the copy of 008_Match/Assets beside the program).
 using System;
 
 namespace AndroidHost
@@ -16,10 +17,13 @@ namespace AndroidHost
 	{
 		static void Main (string[] args)
 		{
-			// The game's own server, on this machine: the game reads GAME_SERVER_URL, else port 8089.
+			// The game's own server, on this machine at a free port, unless GAME_SERVER_URL names one;
+			// the game reads GAME_SERVER_URL.
 			GameServer.LocalGameServer server = null;
-			if (Environment.GetEnvironmentVariable ("GAME_SERVER_URL") == null)
-				server = new GameServer.LocalGameServer (8089);
+			if (Environment.GetEnvironmentVariable ("GAME_SERVER_URL") == null) {
+				server = new GameServer.LocalGameServer ();
+				Environment.SetEnvironmentVariable ("GAME_SERVER_URL", server.Url);
+			}
 			var host = new Host (Console.Out);
 			host.Start (args, Host.DefaultDataDirectory ());
 			string line;

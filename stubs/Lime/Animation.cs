@@ -54,10 +54,11 @@ namespace Lime
 
 		public Marker Find(string id)
 		{
-			// A marker the missing art would hold is made blank, at frame 0.
+			// A marker the missing art would hold is made blank, one frame after the last one, so
+			// that a run from the start reaches it.
 			var m = TryFind(id);
 			if (m == null)
-				Add(m = new Marker(id, 0, MarkerAction.Play));
+				Add(m = new Marker(id, list.Count == 0 ? 1 : list.Max(x => x.Frame) + 1, MarkerAction.Play));
 			return m;
 		}
 

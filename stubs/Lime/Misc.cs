@@ -60,16 +60,15 @@ namespace Lime
 	{
 	}
 
-	/// <summary>Runs a node's animations from markers; a marker that is not there is not run.</summary>
+	/// <summary>Runs a node's animations from markers; a marker that the missing art would hold is
+	/// made blank, so its animation runs empty and stops at the next update.</summary>
 	public class DefaultAnimationEngine
 	{
 		public static DefaultAnimationEngine Instance = new DefaultAnimationEngine();
 
 		public virtual bool TryRunAnimation(Animation animation, string markerId, double animationTimeCorrection = 0.0)
 		{
-			var marker = animation.Markers.TryFind(markerId);
-			if (marker == null)
-				return false;
+			var marker = animation.Markers.Find(markerId);
 			animation.Start(markerId, marker.Time + animationTimeCorrection);
 			marker.CustomAction?.Invoke();
 			return true;

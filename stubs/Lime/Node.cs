@@ -70,7 +70,7 @@ namespace Lime
 			return Animations.Find(animationId).Run(markerId);
 		}
 
-		/// <summary>False (and nothing runs) when the marker is not there.</summary>
+		/// <summary>Runs the animation from the marker (a blank one where the art is missing).</summary>
 		public bool TryRunAnimation(string markerId, string animationId = null)
 		{
 			return Animations.Find(animationId).TryRun(markerId);

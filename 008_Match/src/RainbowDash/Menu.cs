@@ -55,6 +55,8 @@ namespace RainbowDash
 			}
 			frame.Size = container.Size;
 			container.PushNode(frame);
+			// The menu takes the input from the dialogs below it while it is shown.
+			frame.Input.RestrictScope();
 			Current = this;
 		}
 
@@ -102,6 +104,7 @@ namespace RainbowDash
 				return;
 			}
 			frame.Unlink();
+			frame.Input.DerestrictScope();
 			if (Current == this) {
 				Current = null;
 			}

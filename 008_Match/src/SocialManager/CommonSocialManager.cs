@@ -171,7 +171,7 @@ namespace Match.SocialManager
 		{
 			get;
 			private set;
-		}
+		} = new TaskList();
 
 		/// <summary>
 		/// Non-null only while a stoppable step runs; TryStopSync asks it before halting WorkFlow.

@@ -17,6 +17,7 @@ namespace Android.Runtime
 		static readonly Dictionary<long, object> table = new Dictionary<long, object> ();
 		static readonly Dictionary<string, IntPtr> classes = new Dictionary<string, IntPtr> ();
 		static readonly Dictionary<string, IntPtr> members = new Dictionary<string, IntPtr> ();
+		static readonly Dictionary<string, IntPtr> singletons = new Dictionary<string, IntPtr> ();
 		static readonly Dictionary<(long, long), long> fields = new Dictionary<(long, long), long> ();
 		static long next = 0x10000;
 
@@ -154,6 +155,15 @@ namespace Android.Runtime
 			string instanceClass = ClassNameOf (self);
 			if (instanceClass != className && JavaSide.TryInvoke (instanceClass, name, signature, self, args, out result))
 				return result;
+			// A static accessor that takes nothing and answers its own class (sharedInstance,
+			// getInstance) hands out that class's one object, made at the first call.
+			if (signature == "()L" + className + ";" && Lookup (self) is ClassRecord)
+				lock (gate) {
+					IntPtr single;
+					if (!singletons.TryGetValue (className, out single))
+						singletons [className] = single = NewInstance (className);
+					return (long) single;
+				}
 			return 0;
 		}
 
