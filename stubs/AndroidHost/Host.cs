@@ -134,7 +134,7 @@ namespace AndroidHost
 					if (widget == null)
 						output.WriteLine ("no visible widget named " + words [1]);
 					else
-						Tap (widget.GlobalCenter);
+						Tap (widget);
 				} else {
 					output.WriteLine ("usage: tap NAME | tap X Y");
 				}
@@ -163,6 +163,19 @@ namespace AndroidHost
 		/// <summary>
 		/// A finger touches the point (in the game world's units) for one frame and lifts.
 		/// </summary>
+		/// <summary>
+		/// A finger on the widget: at its middle, and on it even where its art (its place) is missing.
+		/// </summary>
+		public void Tap (Widget widget)
+		{
+			WidgetContext.Current.Pointed = widget;
+			try {
+				Tap (widget.GlobalCenter);
+			} finally {
+				WidgetContext.Current.Pointed = null;
+			}
+		}
+
 		void Tap (Vector2 point)
 		{
 			Device.Touch (point, true);

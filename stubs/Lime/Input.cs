@@ -285,9 +285,14 @@ namespace Lime
 
 		public Widget Root;
 		public Node NodeCapturedByMouse;
+		/// <summary>The widget a device's finger is put on by name (its art, and so its place, is
+		/// missing): while set, it is the widget under the mouse and the mouse is over it.</summary>
+		public Widget Pointed;
 
 		public Node NodeUnderMouse {
 			get {
+				if (Pointed != null && Pointed.GloballyVisible)
+					return Pointed;
 				var input = Window.Current?.Input;
 				return Root == null || input == null ? null : FindUnder(Root, input.MousePosition);
 			}

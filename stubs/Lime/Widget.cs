@@ -169,6 +169,8 @@ namespace Lime
 		{
 			if (!GloballyVisible || HitTestMethod == HitTestMethod.Skip)
 				return false;
+			if (WidgetContext.Current.Pointed == this)
+				return true;
 			var local = LocalToWorldTransform.CalcInversed().TransformVector(point);
 			return local.X >= 0 && local.Y >= 0 && local.X < Size.X && local.Y < Size.Y;
 		}
