@@ -744,10 +744,10 @@ namespace Match
 							// twice its size.
 							var scoreToApply = Mathf.Min(1 + (cs.combo - 1) * 0.05f, 2);
 							w.Scale = new Vector2(scoreToApply, scoreToApply);
-							(w["ColorizeComboText"] as SimpleText).GradientMapIndex = GradientIdxForScoreMultiplier();
+							w.Find<SimpleText>("ColorizeComboText").GradientMapIndex = GradientIdxForScoreMultiplier();
 						}
 
-						var txt = w["ColorizeScoreText"] as SimpleText;
+						var txt = w.Find<SimpleText>("ColorizeScoreText");
 						txt.Text = cs.score.Localize();
 						txt.GradientMapIndex = GradientIdxForScoreMultiplier();
 						txt.RenderMode = SimpleText.RenderingMode.Sdf;

@@ -28,7 +28,7 @@ namespace Match
 		public static string GetNetStoragePath()
 		{
 			if (UseLocalServer)
-				return "http://192.168.0.32/dlc_letseat/";
+				return RemoteStorage.LocalServerUrl + "/dlc_letseat/";
 			return RemoteStorage.AssetServerUrl + "/DLC/";
 		}
 

@@ -61,12 +61,12 @@ namespace Match
 
 		private static string GetAssetServerUrl()
 		{
-			if (!string.IsNullOrEmpty(LocalServerUrl))
-				return LocalServerUrl;
 			if (DLCBundle.UseLocalServer)
 			{
-				return "http://192.168.0.32/le_configs/";
+				return LocalServerUrl + "/le_configs/";
 			}
+			else if (!string.IsNullOrEmpty(LocalServerUrl))
+				return LocalServerUrl;
 			else if (Toolbox.GetExecutionEnvironment() == ExecutionEnvironment.QA)
 				return "http://cdn-f2p-qa.example/php171";
 			else if (Toolbox.GetExecutionEnvironment() == ExecutionEnvironment.Stage)

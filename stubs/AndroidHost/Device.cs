@@ -31,9 +31,16 @@ namespace AndroidHost
 
 		static bool Shown (Widget w) => w.GloballyVisible;
 
-		public static Widget FindVisible (string id)
+		/// <summary>
+		/// The visible widget of that name, the topmost where there are several; "Parent/Name" picks
+		/// the one inside the visible widget named Parent.
+		/// </summary>
+		public static Widget FindVisible (string path)
 		{
-			return World.Descendants.OfType<Widget> ().Where (Shown).LastOrDefault (w => w.Id == id);
+			var slash = path.LastIndexOf ('/');
+			var parent = slash < 0 ? World : FindVisible (path.Substring (0, slash));
+			var id = path.Substring (slash + 1);
+			return parent?.Descendants.OfType<Widget> ().Where (Shown).LastOrDefault (w => w.Id == id);
 		}
 
 		public static void Touch (Vector2 worldPoint, bool down)
@@ -78,8 +85,9 @@ namespace AndroidHost
 			text.Append (' ', depth * 2).Append (widget.GetType ().Name);
 			if (!string.IsNullOrEmpty (widget.Id))
 				text.Append (" \"").Append (widget.Id).Append ('"');
+			// The text as the screen shows it: in the current language, after its processors.
 			if (widget is IText t && !string.IsNullOrEmpty (t.Text))
-				text.Append (": ").Append (t.Text.Replace ("\n", "\\n"));
+				text.Append (": ").Append (t.DisplayText.Localize ().Replace ("\n", "\\n"));
 			text.AppendLine ();
 			foreach (var child in widget.Nodes.OfType<Widget> ())
 				Describe (child, depth + 1, text);

@@ -65,17 +65,18 @@ namespace AndroidHost
 		}
 
 		/// <summary>
-		/// The game's Application builds its CommandLineArguments while the activity is created;
-		/// each host argument is then set on it.
+		/// The game's Application builds its CommandLineArguments (from none on Android) while the
+		/// activity is created; the host's arguments then stand in their place, read by the game's
+		/// own constructor (flags, --testscript:, --statfile:).
 		/// </summary>
 		static void PassArguments (string[] args)
 		{
+			if (args.Length == 0)
+				return;
 			var application = Type.GetType ("Match.Application, 008_Match", throwOnError: true);
 			var instance = application.GetField ("Instance").GetValue (null);
-			var arguments = application.GetField ("CommandLineArguments").GetValue (instance);
-			var set = arguments.GetType ().GetMethod ("Set");
-			foreach (var arg in args)
-				set.Invoke (arguments, new object [] { arg });
+			var field = application.GetField ("CommandLineArguments");
+			field.SetValue (instance, Activator.CreateInstance (field.FieldType, new object [] { args }));
 		}
 
 		/// <summary>
@@ -129,10 +130,12 @@ namespace AndroidHost
 			case "tap":
 				if (words.Length == 3 && float.TryParse (words [1], out var x) && float.TryParse (words [2], out var y)) {
 					Tap (new Vector2 (x, y));
-				} else if (words.Length == 2) {
-					var widget = Device.FindVisible (words [1]);
+				} else if (words.Length >= 2) {
+					// The name is the rest of the line: names may hold spaces.
+					var name = line.Trim ().Substring (3).Trim ();
+					var widget = Device.FindVisible (name);
 					if (widget == null)
-						output.WriteLine ("no visible widget named " + words [1]);
+						output.WriteLine ("no visible widget named " + name);
 					else
 						Tap (widget);
 				} else {

@@ -1,7 +1,8 @@
 // Stand-in for Android (the device and its launcher): the start of the game off Android; plays Android's part (Host) with commands read from
 // standard input, one a line:
 //   frames N      run N frames
-//   tap NAME      touch the middle of the visible widget of that name
+//   tap NAME      touch the middle of the visible widget of that name (the rest of the line;
+//                 Parent/Name for the one inside Parent)
 //   tap X Y       touch a point of the game world
 //   key NAME      press a key (Back is Android's back button)
 //   screen        print the visible widget tree: type, name and text of each widget

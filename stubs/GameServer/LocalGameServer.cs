@@ -1,6 +1,6 @@
 // Stand-in for the game's own servers: profiles (save_profile.php, get_profile.php), the time
-// server (time.php) and plain files (update notes under force_updating/Android, DLC, configs),
-// served over HTTP on 127.0.0.1 only.
+// server (time.php), the GSF service (v1/login/session, v1/messages/user) and plain files (update
+// notes under force_updating/Android, DLC, configs), served over HTTP on 127.0.0.1 only.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -18,12 +18,19 @@ namespace GameServer
 		readonly object gate = new object ();
 		readonly Dictionary<string, string> profiles = new Dictionary<string, string> ();
 		readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]> ();
+		// GSF sessions: session id → Rave user id, and the users registered for messages.
+		readonly Dictionary<string, string> sessions = new Dictionary<string, string> ();
+		readonly HashSet<string> messageUsers = new HashSet<string> ();
 
 		/// <summary>The address to put in the game's server setting, e.g. http://127.0.0.1:5123.</summary>
 		public string Url { get; }
 
 		/// <summary>The time the server reports, in seconds since 1970 (UTC); null reports the clock.</summary>
 		public long? UnixTime;
+
+		/// <summary>A folder whose files are served beside those set with SetFile (a run's update notes,
+		/// DLC, configs): GAME_SERVER_FILES, or none.</summary>
+		public string FilesDirectory = System.Environment.GetEnvironmentVariable ("GAME_SERVER_FILES");
 
 		/// <summary>Port 0 takes a free one.</summary>
 		public LocalGameServer (int port = 0)
@@ -60,6 +67,13 @@ namespace GameServer
 				profiles [userId] = data;
 		}
 
+		/// <summary>True once the Rave user has logged in to GSF and registered for messages.</summary>
+		public bool IsRegisteredForMessages (string raveUserId)
+		{
+			lock (gate)
+				return messageUsers.Contains (raveUserId);
+		}
+
 		void Serve ()
 		{
 			while (listener.IsListening) {
@@ -90,12 +104,38 @@ namespace GameServer
 			} else if (path.EndsWith ("/get_profile.php")) {
 				var userId = context.Request.QueryString ["user_id"] ?? context.Request.QueryString ["fb_id"];
 				body = Encoding.ASCII.GetBytes (userId != null ? GetProfile (userId) ?? "NO_PROFILE" : "NO_PROFILE");
+			} else if (path.EndsWith ("/v1/login/session")) {
+				// A login with a Rave access token opens a session; one without is refused.
+				var json = new StreamReader (context.Request.InputStream, Encoding.UTF8).ReadToEnd ();
+				var user = JsonField (json, "raveUserID");
+				string reply;
+				lock (gate) {
+					if (string.IsNullOrEmpty (JsonField (json, "raveAccessToken"))) {
+						reply = "{\"errorCode\":\"1001\",\"errorMessage\":\"invalid access token\"}";
+					} else {
+						var session = (sessions.Count + 1).ToString ();
+						sessions [session] = user;
+						reply = "{\"sessionID\":" + session + ",\"sessionKey\":\"key" + session + "\",\"gameName\":\"game\",\"serverTime\":" + DateTimeOffset.UtcNow.ToUnixTimeSeconds () + "}";
+					}
+				}
+				body = Encoding.UTF8.GetBytes (reply);
+			} else if (path.EndsWith ("/v1/messages/user")) {
+				string user;
+				lock (gate) {
+					sessions.TryGetValue (context.Request.Headers ["sessionid"] ?? "", out user);
+					if (user != null)
+						messageUsers.Add (user);
+				}
+				body = Encoding.UTF8.GetBytes (user != null ? "{\"success\":true}" : "{\"errorCode\":\"1001\",\"errorMessage\":\"no session\"}");
 			} else if (path.EndsWith ("/time.php")) {
 				var now = UnixTime ?? DateTimeOffset.UtcNow.ToUnixTimeSeconds ();
 				body = Encoding.ASCII.GetBytes (now + "\n");
 			} else {
 				lock (gate)
 					files.TryGetValue (path, out body);
+				var file = FilesDirectory != null ? Path.Combine (FilesDirectory, path.TrimStart ('/')) : null;
+				if (body == null && file != null && File.Exists (file))
+					body = File.ReadAllBytes (file);
 				if (body == null) {
 					status = 404;
 					body = Array.Empty<byte> ();
@@ -111,6 +151,12 @@ namespace GameServer
 		{
 			var m = Regex.Match (form, "name=\"" + Regex.Escape (name) + "\"\r\n\r\n(.*?)\r\n", RegexOptions.Singleline);
 			return m.Success ? m.Groups [1].Value : "";
+		}
+
+		static string JsonField (string json, string name)
+		{
+			var m = Regex.Match (json, "\"" + Regex.Escape (name) + "\":\"(.*?)\"");
+			return m.Success ? m.Groups [1].Value : null;
 		}
 
 		public void Dispose ()

@@ -70,12 +70,20 @@ namespace Lime
 				Insert(i, key);
 		}
 
-		internal class View : IKeyframeList
+		// As Lime's keyframe list, it is also an IList<IKeyframe> (code clears the keys through it).
+		internal class View : IKeyframeList, IList<IKeyframe>
 		{
 			readonly TypedKeyframeList<T> list;
 			public View(TypedKeyframeList<T> list) { this.list = list; }
 			public int Count => list.Count;
 			public IKeyframe this[int index] => list[index];
+			IKeyframe IList<IKeyframe>.this[int index] { get => list[index]; set => list[index] = (Keyframe<T>)value; }
+			public bool IsReadOnly => false;
+			public int IndexOf(IKeyframe key) => list.IndexOf(key as Keyframe<T>);
+			public void Insert(int index, IKeyframe key) => list.Insert(index, (Keyframe<T>)key);
+			public void RemoveAt(int index) => list.RemoveAt(index);
+			public bool Contains(IKeyframe key) => list.Contains(key as Keyframe<T>);
+			public void CopyTo(IKeyframe[] array, int index) { foreach (var k in list) array[index++] = k; }
 			public void Add(IKeyframe key) => list.Add((Keyframe<T>)key);
 			public void Add(int frame, object value, KeyFunction function = KeyFunction.Linear) => list.Add(frame, (T)value, function);
 			public void AddOrdered(int frame, object value, KeyFunction function = KeyFunction.Linear) => list.AddOrdered(frame, (T)value, function);

@@ -204,7 +204,20 @@ namespace Lime
 				foreach (var a in step)
 					a();
 			}
+			// A key takes one of its waiting events a frame, so a press and a release simulated
+			// together are seen a frame apart.
+			var changed = new HashSet<int>();
+			for (int i = 0; i < keyEvents.Count; i++) {
+				if (changed.Add(keyEvents[i].Key.Code)) {
+					current[keyEvents[i].Key] = keyEvents[i].Value;
+					keyEvents.RemoveAt(i--);
+				}
+			}
 		}
+
+		readonly List<KeyValuePair<Key, bool>> keyEvents = new List<KeyValuePair<Key, bool>>();
+
+		internal void EnqueueKeyEvent(Key key, bool value) => keyEvents.Add(new KeyValuePair<Key, bool>(key, value));
 	}
 
 	public class WindowInput : Input
@@ -222,7 +235,7 @@ namespace Lime
 
 		public void SetWindowUnderMouse(IWindow window) => WindowUnderMouse = window;
 		public void SetDesktopMousePosition(Vector2 position) => input.Enqueue(0, () => input.SetMousePositionNow(position));
-		public void SetKeyState(Key key, bool value) => input.Enqueue(0, () => input.SetKeyStateNow(key, value));
+		public void SetKeyState(Key key, bool value) => input.EnqueueKeyEvent(key, value);
 		public void OnBetweenFrames(float delta) => input.OnBetweenFrames();
 	}
 
@@ -258,8 +271,9 @@ namespace Lime
 			return true;
 		}
 
-		public Vector2 MousePosition => owner.LocalToWorldTransform.CalcInversed().TransformVector(Window?.MousePosition ?? Vector2.Zero);
-		public Vector2 LocalMousePosition => MousePosition;
+		// As the window's input has them, in the world's coordinates; LocalMousePosition is in the widget's own.
+		public Vector2 MousePosition => Window?.MousePosition ?? Vector2.Zero;
+		public Vector2 LocalMousePosition => owner.LocalToWorldTransform.CalcInversed().TransformVector(MousePosition);
 
 		public bool IsKeyPressed(Key key) => IsAcceptingKey(key) && Window.IsKeyPressed(key);
 		public bool WasKeyPressed(Key key) => IsAcceptingKey(key) && Window.WasKeyPressed(key);
@@ -271,7 +285,7 @@ namespace Lime
 		public bool IsTouching(int index) => IsKeyPressed(new Key(Key.Touch0.Code + index));
 		public bool WasTouchBegan(int index) => WasKeyPressed(new Key(Key.Touch0.Code + index));
 		public int GetNumTouches() => Enumerable.Range(0, 4).Count(IsTouching);
-		public Vector2 GetTouchPosition(int index) => owner.LocalToWorldTransform.CalcInversed().TransformVector(Window?.GetTouchPosition(index) ?? Vector2.Zero);
+		public Vector2 GetTouchPosition(int index) => Window?.GetTouchPosition(index) ?? Vector2.Zero;
 	}
 
 	/// <summary>Which widget the mouse is over: the topmost visible hit-test target or clickable

@@ -62,6 +62,11 @@ namespace Lime
 		}
 	}
 
+	/// <summary>Every widget's layout until another is set: children keep the places their anchors give them.</summary>
+	public class AnchorLayout : Layout
+	{
+	}
+
 	public abstract class BoxLayout : Layout
 	{
 		public float Spacing;

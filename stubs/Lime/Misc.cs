@@ -68,6 +68,10 @@ namespace Lime
 
 		public virtual bool TryRunAnimation(Animation animation, string markerId, double animationTimeCorrection = 0.0)
 		{
+			// The art's variant markers ("@EN", "@Portrait", …: language, screen form) are only where
+			// the art has them, and the code tries them in turn, so none is made blank for missing art.
+			if (markerId != null && markerId.StartsWith("@") && animation.Markers.TryFind(markerId) == null)
+				return false;
 			var marker = animation.Markers.Find(markerId);
 			animation.Start(markerId, marker.Time + animationTimeCorrection);
 			marker.CustomAction?.Invoke();

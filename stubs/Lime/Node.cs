@@ -64,16 +64,24 @@ namespace Lime
 		internal void RaiseAnimationStopped() => AnimationStopped?.Invoke();
 
 		/// <summary>Runs the animation from the marker; a marker that is not there (no art) runs an
-		/// empty animation that stops at the next update.</summary>
+		/// empty animation that stops at the next update. Running the default animation drops the
+		/// handlers of AnimationStopped, as Lime does: each waits for the run it was added after.</summary>
 		public bool RunAnimation(string markerId, string animationId = null)
 		{
+			if (animationId == null)
+				AnimationStopped = null;
 			return Animations.Find(animationId).Run(markerId);
 		}
 
-		/// <summary>Runs the animation from the marker (a blank one where the art is missing).</summary>
+		/// <summary>Runs the animation from the marker (a blank one where the art is missing); the
+		/// handlers of AnimationStopped are dropped only when a run starts.</summary>
 		public bool TryRunAnimation(string markerId, string animationId = null)
 		{
-			return Animations.Find(animationId).TryRun(markerId);
+			if (!Animations.Find(animationId).TryRun(markerId))
+				return false;
+			if (animationId == null)
+				AnimationStopped = null;
+			return true;
 		}
 
 		public IEnumerable<Node> Descendants
@@ -97,8 +105,42 @@ namespace Lime
 
 		public Node GetRoot() { var n = this; while (n.Parent != null) n = n.Parent; return n; }
 
+		/// <summary>The missing scenes whose parts the code looks up with TryFind as well (a city
+		/// map's level and building places, the map's widget templates): such a scene answers
+		/// TryFind as Find does, with a blank, and a blank asked for there as a plain node whose id
+		/// starts with "Btn" or "Button" is a Button (the passport's templates too, the reward calendar's claim button).</summary>
+		public static readonly string[] ScenesHoldingWhatIsAsked = { "Game/Countries/", "Game/CityStuff", "Shell/PassportDialog_NEW", "Shell/RewardCalendar" };
+		bool holdsWhatIsAsked;
+
+		/// <summary>The parts of such scenes that the code takes as another kind than a frame, by
+		/// their names (the passport's page pictures are images, its names texts).</summary>
+		public static readonly Dictionary<string, Type> HeldScenePartTypes = new Dictionary<string, Type> {
+			{ "PageScreenShot", typeof(Image) },
+			{ "Name", typeof(SimpleText) },
+		};
+
+		/// <summary>The parts of missing scenes that the code picks among a node's children instead
+		/// of looking them up (the city map's goal templates, named from MapGoals' callers; a city's
+		/// dish presentations, one per key building numbered from "01", picked by
+		/// KeyBuildingLevelTracker): a missing scene listed here loads holding blanks of them.</summary>
+		public static readonly Dictionary<string, string[]> MissingSceneParts = new Dictionary<string, string[]> {
+			{ "Shell/CityMapScreen", new[] { "GoalsDialog/TextGoalTemplate", "GoalsDialog/FBConnect", "GoalsDialog/BuildKB",
+				"GoalsDialog/Collect", "GoalsDialog/IngredientsGoal", "GoalsDialog/DailyEvent", "GoalsDialog/MiniMarathon" } },
+			{ "Game/Countries/01Italy/KBPresent", Enumerable.Range(1, 13).Select(i => i.ToString("D2")).ToArray() },
+			{ "Game/Countries/02France/KBPresent", Enumerable.Range(1, 4).Select(i => i.ToString("D2")).ToArray() },
+		};
+
+		bool InSceneHoldingWhatIsAsked => holdsWhatIsAsked || (Parent?.InSceneHoldingWhatIsAsked ?? false);
+
+		/// <summary>This node if it is in a scene holding what is asked, or else such a scene among
+		/// its children; null if there is none. The window's widget holds screens, not a scene's
+		/// parts.</summary>
+		Node SceneHoldingWhatIsAsked() => InSceneHoldingWhatIsAsked ? this : this is WindowWidget ? null : Nodes.FirstOrDefault(n => n.holdsWhatIsAsked);
+
 		/// <summary>Path is child ids split by '/'; a leading '@' or '>' looks the id up among all descendants.</summary>
-		public Node TryFindNode(string path)
+		public Node TryFindNode(string path) => TryFind<Node>(path);
+
+		Node LookUp(string path)
 		{
 			if (string.IsNullOrEmpty(path))
 				return null;
@@ -115,7 +157,13 @@ namespace Lime
 			return node;
 		}
 
-		public T TryFind<T>(string path) where T : Node => TryFindNode(path) as T;
+		public T TryFind<T>(string path) where T : Node
+		{
+			var found = LookUp(path);
+			if (found is T || (found != null && !(found is BlankFrame)))
+				return found as T;
+			return SceneHoldingWhatIsAsked()?.Find<T>(path);
+		}
 
 		public T TryFind<T>(string format, params object[] args) where T : Node => TryFind<T>(string.Format(format, args));
 
@@ -130,19 +178,27 @@ namespace Lime
 		/// <summary>A child that is not there (the art is missing) is made as a blank T of that name.</summary>
 		public T Find<T>(string path) where T : Node
 		{
-			var found = TryFindNode(path);
+			var found = LookUp(path);
 			if (found is T t)
 				return t;
 			if (found is BlankFrame placeholder && placeholder.Parent != null) {
 				// A blank made for an untyped lookup gives way to a blank of the asked type.
 				var typed = CreateBlank<T>();
 				typed.Id = placeholder.Id;
+				// It keeps what the code set on the placeholder: click handler, text, visibility.
+				if (typed is Widget typedWidget) {
+					typedWidget.Clicked = placeholder.Clicked;
+					typedWidget.Text = placeholder.Text;
+					typedWidget.Visible = placeholder.Visible;
+					typedWidget.Enabled = placeholder.Enabled;
+				}
 				var owner = placeholder.Parent;
 				var index = owner.Nodes.IndexOf(placeholder);
 				foreach (var child in placeholder.Nodes.ToList())
 					typed.Nodes.Add(child);
 				placeholder.Unlink();
 				owner.Nodes.Insert(index, typed);
+				(typed as Widget)?.PlaceBlank();
 				return typed;
 			}
 			if (found != null)
@@ -155,8 +211,19 @@ namespace Lime
 				id = id.Substring(slash + 1);
 			}
 			var blank = CreateBlank<T>();
+			var held = parent.InSceneHoldingWhatIsAsked;
+			if (blank is BlankFrame && (id.StartsWith("Btn") || id.StartsWith("Button")) && held)
+				blank = (T)(Node)new Button();
+			else if (blank is BlankFrame && held && HeldScenePartTypes.TryGetValue(id, out var partType))
+				blank = (T)Activator.CreateInstance(partType);
+			// A button's label in missing art, asked for by name alone: the SimpleText its callers take it as.
+			else if (blank is BlankFrame && id == "Text1")
+				blank = (T)(Node)new SimpleText();
 			blank.Id = id;
+			// A part of such a scene stays one when it is cloned as a template.
+			blank.holdsWhatIsAsked = held;
 			parent.Nodes.Add(blank);
+			(blank as Widget)?.PlaceBlank();
 			return blank;
 		}
 
@@ -258,6 +325,13 @@ namespace Lime
 
 		public static readonly string[] SceneFileExtensions = { ".tan", ".scene" };
 
+		/// <summary>Scenes of the missing art that the code resolves by path before it loads them (its
+		/// callers throw when the scene is not there): each resolves to its own path and loads as a
+		/// blank. The board's hidden objects fall back to the tutorial city's scene.</summary>
+		public static readonly HashSet<string> MissingScenesResolved = new HashSet<string> {
+			"Game/Countries/00Tutorial/HiddenObject",
+		};
+
 		/// <summary>The path with the scene extension under which the asset bundle holds it, or null.</summary>
 		public static string ResolveScenePath(string path)
 		{
@@ -266,6 +340,8 @@ namespace Lime
 			foreach (var ext in SceneFileExtensions)
 				if (AssetBundle.Current.FileExists(path + ext))
 					return path + ext;
+			if (MissingScenesResolved.Contains(path))
+				return path;
 			return null;
 		}
 
@@ -285,6 +361,10 @@ namespace Lime
 			instance = instance ?? new BlankFrame();
 			instance.Id = instance.Id ?? System.IO.Path.GetFileNameWithoutExtension(path);
 			instance.ContentsPath = path;
+			instance.holdsWhatIsAsked = !exists && ScenesHoldingWhatIsAsked.Any(path.StartsWith);
+			if (!exists && MissingSceneParts.TryGetValue(path, out var parts))
+				foreach (var part in parts)
+					instance.Find<Node>(part);
 			if (exists)
 				SceneLoaded.Value?.Invoke(path, instance, false);
 			return instance;
@@ -358,10 +438,35 @@ namespace Lime
 		IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
 	}
 
-	/// <summary>Base of the typed scene wrappers: holds the wrapped node.</summary>
+	/// <summary>Base of the typed scene wrappers: holds the wrapped node. Where the art is missing,
+	/// a blank child (a BlankFrame) is looked up again as the type the wrapper's It reads it as,
+	/// so the cast holds.</summary>
 	public class ParsedNode
 	{
-		public Node Node;
+		Node node;
+
+		public Node Node {
+			get => node;
+			set {
+				var type = ItType(GetType());
+				if (value is BlankFrame && value.Parent != null && type != null && typeof(Node).IsAssignableFrom(type) && !type.IsInstanceOfType(value))
+					value = (Node)findTyped.MakeGenericMethod(type).Invoke(value.Parent, new object[] { value.Id });
+				node = value;
+			}
+		}
+
+		static readonly System.Reflection.MethodInfo findTyped = typeof(Node).GetMethods()
+			.First(m => m.Name == "Find" && m.IsGenericMethod && m.GetParameters().Length == 1);
+
+		static Type ItType(Type wrapper)
+		{
+			for (; wrapper != null; wrapper = wrapper.BaseType) {
+				var it = wrapper.GetProperty("It", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
+				if (it != null)
+					return it.PropertyType;
+			}
+			return null;
+		}
 	}
 
 	public class ShadowEffectComponent : NodeComponent

@@ -55,6 +55,7 @@ namespace Lime
 			CompoundPresenter = new CompoundPresenter();
 			CompoundPostPresenter = new CompoundPresenter();
 			renderChainBuilder = DefaultRenderChainBuilder.Instance;
+			Layout = new AnchorLayout();
 		}
 
 		/// <summary>Adds the visible widget and its children to the chain.</summary>
@@ -172,7 +173,24 @@ namespace Lime
 			if (WidgetContext.Current.Pointed == this)
 				return true;
 			var local = LocalToWorldTransform.CalcInversed().TransformVector(point);
+			if (blankPlace && Size == Vector2.Zero)
+				return local.Length < 0.5f;
 			return local.X >= 0 && local.Y >= 0 && local.X < Size.X && local.Y < Size.Y;
+		}
+
+		static int blankPlaces;
+		bool blankPlace;
+
+		/// <summary>A widget made for missing art has no place of its own: it gets a point of the
+		/// world, off the screen and its own, so a touch at its center (a test driver's click by
+		/// its name) lands on it.</summary>
+		internal void PlaceBlank()
+		{
+			blankPlace = true;
+			var point = new Vector2(-1000 - 10 * ++blankPlaces, -1000);
+			var local = ParentWidget == null ? point : ParentWidget.LocalToWorldTransform.CalcInversed().TransformVector(point);
+			if (!float.IsNaN(local.X) && !float.IsNaN(local.Y))
+				Position = local;
 		}
 
 		public bool IsMouseOver() => HitTest(Window.Current.Input.MousePosition);
@@ -282,6 +300,8 @@ namespace Lime
 	/// <summary>The blank widget a missing scene or child gives; it also answers as a text.</summary>
 	public class BlankFrame : Frame, IText
 	{
+		// A text of missing art is empty (a format string read from it formats to nothing).
+		public override string Text { get; set; } = "";
 		public event TextProcessorDelegate TextProcessor;
 		public Rectangle MeasureText() => new Rectangle(Vector2.Zero, Size);
 		public float FontHeight { get; set; }

@@ -29,6 +29,9 @@ namespace Lime
 		public bool Draggable;
 		public override string Text { get; set; }
 
+		// A button takes touches, whether or not a Clicked handler is set (WasClicked is read).
+		public Button() { HitTestTarget = true; }
+
 		/// <summary>The button takes clicks only while every key of the mask is set (unset keys count as set).</summary>
 		public readonly EnableMaskSet EnableMask = new EnableMaskSet();
 
@@ -439,8 +442,21 @@ namespace Lime
 
 		public virtual void RenderAll()
 		{
+			// Nothing is drawn, but the post presenters of the shown widgets run as in a render
+			// pass (a screenshot presenter completes through the renderer's end-of-frame callbacks).
+			Present(this);
 			var list = new RenderObjectList();
 			Render(list);
+		}
+
+		static void Present(Widget widget)
+		{
+			if (!widget.Visible)
+				return;
+			foreach (var child in widget.Nodes.OfType<Widget>().ToList())
+				Present(child);
+			foreach (var presenter in widget.CompoundPostPresenter.OfType<CustomPresenter>().ToList())
+				presenter.Render(widget);
 		}
 
 		protected virtual void Render(RenderObjectList renderObjects) => renderObjects.Render();

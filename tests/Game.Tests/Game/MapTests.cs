@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using Lime;
@@ -110,6 +111,50 @@ namespace Game.Tests
 
 			Assert.False (stamp.CanClaim);
 			Assert.Equal (new [] { false, true }, france.KeyBuildingStampsClaimed);
+		}
+
+		[Fact]
+		public void PlayFromTheMainMenuOpensTheCityMapWithTheLevelsOfTheProgressAndTheFirstLevelsStart ()
+		{
+			// A fresh profile: the intro is skipped through the debug menu (F1), then the main
+			// menu's play loads Italy, whose first five levels (those of its first dish) are open.
+			var output = RunHost ("frames 600\nkey F1\ntap Skip\nframes 30\ntap BtnPlay\nframes 300\nscreen\n" +
+				"tap CloseBtn\nframes 300\nscreen\nquit\n");
+			var screens = output.Split ("LetterboxingWindowWidget");
+
+			Assert.Contains ("DialogFrame \"CityMapScreen\"", screens [1]);
+			Assert.Contains ("DialogFrame \"MapHelperMessage\"", screens [1]);
+			Assert.Contains ("Button \"Bullet_5\"", screens [1]);
+			Assert.DoesNotContain ("\"Bullet_6\"", screens [1]);
+			// Closing the greeting, the map opens its first level's start.
+			Assert.Contains ("DialogFrame \"StartLevelDialog\"", screens [2]);
+			Assert.Contains ("\"LevelNum\": Level 1", screens [2]);
+		}
+
+		static string RunHost (string input)
+		{
+			var dataDirectory = Path.Combine (Path.GetTempPath (), "map-host-tests-" + Guid.NewGuid ().ToString ("N"));
+			var start = new ProcessStartInfo ("dotnet", "\"" + Path.Combine (AppContext.BaseDirectory, "AndroidHost.dll") + "\"") {
+				RedirectStandardInput = true,
+				RedirectStandardOutput = true,
+				RedirectStandardError = true,
+				UseShellExecute = false,
+			};
+			start.Environment ["GAME_DATA_DIR"] = dataDirectory;
+			try {
+				using (var process = Process.Start (start)) {
+					var error = process.StandardError.ReadToEndAsync ();
+					process.StandardInput.Write (input);
+					process.StandardInput.Close ();
+					var output = process.StandardOutput.ReadToEnd ();
+					Assert.True (process.WaitForExit (120000), "the host did not end");
+					Assert.True (process.ExitCode == 0, "the host failed: " + error.Result);
+					return output;
+				}
+			} finally {
+				if (Directory.Exists (dataDirectory))
+					Directory.Delete (dataDirectory, true);
+			}
 		}
 
 		static Widget StampWidget ()

@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using Match;
 using Xunit;
@@ -83,6 +86,130 @@ namespace Game.Tests
 			var lisp = new Lisp ();
 			Run (lisp, "(print \"[WARNING]: missing texture\")");
 			Assert.True (lisp.WarningsPresent);
+		}
+	}
+
+	// The level editor's board and the level's tutorial need the game's config, so the game runs
+	// in this process.
+	[Collection ("Game")]
+	public class TutorialAndEditorTests
+	{
+		readonly RunningGame game;
+
+		public TutorialAndEditorTests (RunningGame game) { this.game = game; _ = game.Host; }
+
+		[Fact]
+		public void FirstLevelTutorialHoldsThePlayToItsMoveAndEndsOnIt ()
+		{
+			var path = Path.Combine (AppContext.BaseDirectory, "Assets/Assets.Google.Data.Android/Levels/Pool/6f1c2a1e-0c1d-4b7a-9a51-000000000001.txt");
+			LevelInfo info;
+			using (var s = File.OpenRead (path))
+				info = LevelInfoTierPack.LoadTiers (s) [0];
+			Match.Tutorial.TutorialTypeExtensions.Reset (Match.Tutorial.TutorialType.MakeMatches);
+			// Italy's first level, on the dialogs' layer so that it is the top dialog over whatever
+			// the shared game shows; its steps wait for that.
+			var screen = new Match.ScreensAndDialogs.GameScreen.GameScreen (City.Italy, new [] { info }, 0, true, "Level", false, false,
+				new LevelIdentity (City.Italy, 0, 0), asDialog: true);
+			try {
+				for (int i = 0; i < 60 && TutorialDialog.Instance == null; i++)
+					game.Host.Frames (10);
+				var step = TutorialDialog.Instance;
+				Assert.NotNull (step);
+				Assert.True (screen.board.IsSqueezed);
+
+				Assert.False (screen.board.TrySwap (new Lime.IntVector2 (0, 8), 1, 0));
+				game.Host.Frames (60);
+				Assert.False (step.IsClosed);
+
+				// The move the step shows: the piece at (6,1) to the right makes a column of three.
+				Assert.True (screen.board.TrySwap (new Lime.IntVector2 (6, 1), 1, 0));
+				game.Host.Frames (120);
+				Assert.True (step.IsClosed);
+				Assert.False (screen.board.IsSqueezed);
+				Assert.True (Match.Tutorial.TutorialTypeExtensions.IsShown (Match.Tutorial.TutorialType.MakeMatches));
+			} finally {
+				screen.Close ();
+				game.Host.Frames (60);
+			}
+		}
+
+		[Fact]
+		public void ShiftedBoardSavedInTheLevelLoadsBackTheSame ()
+		{
+			var path = Path.Combine (AppContext.BaseDirectory, "Assets/Assets.Google.Data.Android/Levels/Pool/6f1c2a1e-0c1d-4b7a-9a51-000000000001.txt");
+			LevelInfo info;
+			using (var s = File.OpenRead (path))
+				info = LevelInfoTierPack.LoadTiers (s) [0];
+			var version = Board.VersionFromCity (City.Italy);
+			var board = info.GetBoard<EditorBoard> (version);
+			// On the editor's screen, as a game screen holds its board.
+			var frame = new Lime.Frame ();
+			new Lime.Widget ().AddNode (frame);
+			board.Attach (frame);
+			board.InitUndoRedo ();
+			var original = board.SaveToString ();
+
+			board.ShiftLeft ();
+			Assert.True (board.NeedSave ());
+			info.board = board.SaveToString ();
+			board.Saved ();
+			Assert.False (board.NeedSave ());
+			var file = new StringWriter ();
+			info.SaveLevel (file);
+
+			var loaded = LevelInfo.LoadLevel (file.ToString ()).GetBoard<EditorBoard> (version);
+			Assert.NotEqual (original, info.board);
+			Assert.Equal (info.board, loaded.SaveToString ());
+			board.Undo ();
+			Assert.Equal (original, board.SaveToString ());
+			Assert.True (board.NeedSave ());
+		}
+	}
+
+	// A flow script from the game's bundle, run by the game's test driver in the host program.
+	public class FlowScriptTests : IDisposable
+	{
+		readonly string dataDirectory = Path.Combine (Path.GetTempPath (), "flow-tests-" + Guid.NewGuid ().ToString ("N"));
+
+		public void Dispose ()
+		{
+			if (Directory.Exists (dataDirectory))
+				Directory.Delete (dataDirectory, true);
+		}
+
+		string Run (string arguments, string input)
+		{
+			var host = Path.Combine (AppContext.BaseDirectory, "AndroidHost.dll");
+			var start = new ProcessStartInfo ("dotnet", "\"" + host + "\" " + arguments) {
+				RedirectStandardInput = true,
+				RedirectStandardOutput = true,
+				UseShellExecute = false,
+			};
+			start.Environment ["GAME_DATA_DIR"] = dataDirectory;
+			using (var process = Process.Start (start)) {
+				process.StandardInput.Write (input);
+				process.StandardInput.Close ();
+				var output = process.StandardOutput.ReadToEnd ();
+				Assert.True (process.WaitForExit (120000), "the host did not end");
+				Assert.Equal (0, process.ExitCode);
+				return output;
+			}
+		}
+
+		[Fact]
+		public void FlowScriptsFromTheBundleOpenTheCheatsMenuAndClickThroughByName ()
+		{
+			// The intro is skipped first (F1, Skip), so the next starts come to the main menu.
+			Run ("", "frames 600\nkey F1\ntap Skip\nframes 10\nquit\n");
+
+			var cheats = Run ("--testscript:cheats_menu.txt --testlocal", "frames 900\nquit\n");
+			var play = Run ("--testscript:main_menu.txt --testlocal", "frames 900\nscreen\nquit\n");
+
+			Assert.Contains ("cheats_menu: done", cheats);
+			Assert.Contains ("Clicking `MainMenu/.*BtnPlay`", play);
+			Assert.Contains ("main_menu: done", play);
+			Assert.Contains ("DialogFrame \"CityMapScreen\"", play);
+			Assert.DoesNotContain ("[ERROR]", cheats + play);
 		}
 	}
 }

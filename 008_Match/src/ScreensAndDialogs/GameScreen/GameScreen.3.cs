@@ -583,6 +583,9 @@ namespace Match.ScreensAndDialogs.GameScreen
 				g.Reset();
 			Goals.Clear();
 			movesGoal = null;
+			scoreGoal = null;
+			if (Info.scoreGoal > 0)
+				scoreGoal = new BoardGoal(GoalType.Score, Info.scoreGoal, () => board.Score, () => Info.scoreGoal - board.Score);
 
 			// The score is hidden when the level has no score goal and on every KB level.
 			if (Info.scoreGoal == 0 || Info.IsKbLevel)

@@ -114,7 +114,7 @@ namespace Match.ScreensAndDialogs.Map
                     Close();
                     ls.Play();
                 }, frame => {
-                    var bg = (frame["BG"] as Image);
+                    var bg = frame.Find<Image>("BG");
                     city.SetupBGImage(bg, clickedLevel);
                 });
             }, () => {
