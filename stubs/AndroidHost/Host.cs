@@ -57,6 +57,9 @@ namespace AndroidHost
 
 			var type = Type.GetType (MainActivityClass, throwOnError: true);
 			activity = (Activity) Activator.CreateInstance (type);
+			// The device is online when there is a game server to reach (on this machine).
+			if (System.Environment.GetEnvironmentVariable ("GAME_SERVER_URL") != null)
+				((Android.Net.ConnectivityManager) activity.GetSystemService (Android.Content.Context.ConnectivityService)).ActiveNetworkInfo = new Android.Net.NetworkInfo { IsConnected = true };
 			Call ("OnCreate", new object [] { null });
 			PassArguments (args);
 			Call ("OnStart");
@@ -149,6 +152,13 @@ namespace AndroidHost
 					activity.OnBackPressed ();
 				else if (!Device.PressKey (words [1]))
 					output.WriteLine ("no key named " + words [1]);
+				Frames (2);
+				break;
+			case "background":
+				Call ("OnPause");
+				break;
+			case "resume":
+				Call ("OnResume");
 				Frames (2);
 				break;
 			case "screen":

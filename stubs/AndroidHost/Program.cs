@@ -5,6 +5,8 @@
 //                 Parent/Name for the one inside Parent)
 //   tap X Y       touch a point of the game world
 //   key NAME      press a key (Back is Android's back button)
+//   background    the app goes to the background (OnPause)
+//   resume        the app comes back (OnResume)
 //   screen        print the visible widget tree: type, name and text of each widget
 //   quit          close the app (as does the end of input)
 // The arguments go to the game's CommandLineArguments (e.g. --AlwaysBeginWithTutorialCity); the

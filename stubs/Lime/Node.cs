@@ -108,26 +108,40 @@ namespace Lime
 		/// <summary>The missing scenes whose parts the code looks up with TryFind as well (a city
 		/// map's level and building places, the map's widget templates): such a scene answers
 		/// TryFind as Find does, with a blank, and a blank asked for there as a plain node whose id
-		/// starts with "Btn" or "Button" is a Button (the passport's templates too, the reward calendar's claim button).</summary>
-		public static readonly string[] ScenesHoldingWhatIsAsked = { "Game/Countries/", "Game/CityStuff", "Shell/PassportDialog_NEW", "Shell/RewardCalendar" };
+		/// starts with "Btn" or "Button" is a Button (the passport's templates too, the reward calendar's
+		/// claim button, the booster packs' buy buttons).</summary>
+		public static readonly string[] ScenesHoldingWhatIsAsked = { "Game/Countries/", "Game/CityStuff", "Shell/PassportDialog_NEW", "Shell/RewardCalendar", "Shell/BuyPacks" };
 		bool holdsWhatIsAsked;
 
 		/// <summary>The parts of such scenes that the code takes as another kind than a frame, by
-		/// their names (the passport's page pictures are images, its names texts).</summary>
+		/// their names (the passport's page pictures are images, its names texts; the booster packs'
+		/// description is a text).</summary>
 		public static readonly Dictionary<string, Type> HeldScenePartTypes = new Dictionary<string, Type> {
 			{ "PageScreenShot", typeof(Image) },
 			{ "Name", typeof(SimpleText) },
+			{ "Description", typeof(SimpleText) },
 		};
 
 		/// <summary>The parts of missing scenes that the code picks among a node's children instead
 		/// of looking them up (the city map's goal templates, named from MapGoals' callers; a city's
 		/// dish presentations, one per key building numbered from "01", picked by
-		/// KeyBuildingLevelTracker): a missing scene listed here loads holding blanks of them.</summary>
+		/// KeyBuildingLevelTracker; the booster packs' buy buttons, picked by BuyPacks): a missing scene
+		/// listed here loads holding blanks of them.</summary>
 		public static readonly Dictionary<string, string[]> MissingSceneParts = new Dictionary<string, string[]> {
 			{ "Shell/CityMapScreen", new[] { "GoalsDialog/TextGoalTemplate", "GoalsDialog/FBConnect", "GoalsDialog/BuildKB",
 				"GoalsDialog/Collect", "GoalsDialog/IngredientsGoal", "GoalsDialog/DailyEvent", "GoalsDialog/MiniMarathon" } },
 			{ "Game/Countries/01Italy/KBPresent", Enumerable.Range(1, 13).Select(i => i.ToString("D2")).ToArray() },
 			{ "Game/Countries/02France/KBPresent", Enumerable.Range(1, 4).Select(i => i.ToString("D2")).ToArray() },
+			{ "Shell/BuyPacks", new[] { "Pack1/BtnBuy", "Pack2/BtnBuy", "Pack3/BtnBuy" } },
+		};
+
+		/// <summary>The parts of missing scenes that the code picks by the markers they hold (the
+		/// level recap's host, whose child holding the win animation is run; the animations named
+		/// in the game's WinAnimation): a missing scene listed here loads holding blanks of them
+		/// with those markers.</summary>
+		public static readonly Dictionary<string, Dictionary<string, string[]>> MissingScenePartMarkers = new Dictionary<string, Dictionary<string, string[]>> {
+			{ "Shell/LevelRecap", new Dictionary<string, string[]> { { "Host02/Host", new[] { "Happy01", "Happy02", "Happy03", "Happy04",
+				"Eat01", "Flour01", "Flour02", "ChiefPower01", "TimeOut01", "HammerBooster01", "PlateDrop01" } } } },
 		};
 
 		bool InSceneHoldingWhatIsAsked => holdsWhatIsAsked || (Parent?.InSceneHoldingWhatIsAsked ?? false);
@@ -365,6 +379,10 @@ namespace Lime
 			if (!exists && MissingSceneParts.TryGetValue(path, out var parts))
 				foreach (var part in parts)
 					instance.Find<Node>(part);
+			if (!exists && MissingScenePartMarkers.TryGetValue(path, out var marked))
+				foreach (var part in marked)
+					foreach (var marker in part.Value)
+						instance.Find<Node>(part.Key).Markers.Find(marker);
 			if (exists)
 				SceneLoaded.Value?.Invoke(path, instance, false);
 			return instance;

@@ -267,7 +267,7 @@ namespace Lime
 			clone.clickedThisFrame = false;
 			clone.Resized = null;
 			clone.Gestures = new GestureList(clone);
-			clone.layout = null;
+			clone.Layout = new AnchorLayout();
 			clone.CompoundPresenter = new CompoundPresenter();
 			clone.CompoundPostPresenter = new CompoundPresenter();
 			if (renderChainBuilder == this)

@@ -911,7 +911,10 @@ namespace Match.BradeRen {
 
         private string GetGummyDropServiceURL() {
 
-            if (Toolbox.GetExecutionEnvironment() == ExecutionEnvironment.QA) {
+            // The GSF service is the game's server on this machine (GAME_SERVER_URL), as RemoteStorage's.
+            if (!string.IsNullOrEmpty(RemoteStorage.LocalServerUrl)) {
+                return RemoteStorage.LocalServerUrl;
+            } else if (Toolbox.GetExecutionEnvironment() == ExecutionEnvironment.QA) {
                 return "https://f2p-qa.gifting-backend.example/java191";
             } else if (Toolbox.GetExecutionEnvironment() == ExecutionEnvironment.Stage) {
                 return "https://f2p-st.gifting-backend.example/java19";

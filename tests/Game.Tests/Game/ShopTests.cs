@@ -115,6 +115,25 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void TheSoupOfTheDayOpensInItsWeeklyWindowOnly ()
+		{
+			var progress = The.Progress;
+			progress.ResetSoupEventCheat ();
+			var start = The.Config.SoupStartTime.ToDateTimeOnCurrentWeek ();
+			TimeServer.AdvanceTimeCheat (start - TimeServer.GetTime () - TimeSpan.FromMinutes (1));
+			Assert.False (progress.IsItTimeToActivateSoupEvent ());
+
+			TimeServer.AdvanceTimeCheat (TimeSpan.FromMinutes (2));
+			Assert.True (progress.IsItTimeToActivateSoupEvent ());
+
+			// An event of this week that has ended does not open again in the same window.
+			progress.SoupEventEndsAt = TimeServer.GetTime () + TimeSpan.FromHours (1);
+			progress.ResetSoupEvent ();
+			Assert.False (progress.IsItTimeToActivateSoupEvent ());
+			progress.ResetSoupEventCheat ();
+		}
+
+		[Fact]
 		public void APurchaseTheStoreCancelsGrantsNothing ()
 		{
 			var gold = The.Progress.Gold;
