@@ -110,16 +110,17 @@ namespace Lime
 		/// TryFind as Find does, with a blank, and a blank asked for there as a plain node whose id
 		/// starts with "Btn" or "Button" is a Button (the passport's templates too, the reward calendar's
 		/// claim button, the booster packs' buy buttons).</summary>
-		public static readonly string[] ScenesHoldingWhatIsAsked = { "Game/Countries/", "Game/CityStuff", "Shell/PassportDialog_NEW", "Shell/RewardCalendar", "Shell/BuyPacks" };
+		public static readonly string[] ScenesHoldingWhatIsAsked = { "Game/Countries/", "Game/CityStuff", "Shell/PassportDialog_NEW", "Shell/RewardCalendar", "Shell/BuyPacks", "Shell/NeedLives" };
 		bool holdsWhatIsAsked;
 
 		/// <summary>The parts of such scenes that the code takes as another kind than a frame, by
 		/// their names (the passport's page pictures are images, its names texts; the booster packs'
-		/// description is a text).</summary>
+		/// description and the lives dialog's free-lives label are texts).</summary>
 		public static readonly Dictionary<string, Type> HeldScenePartTypes = new Dictionary<string, Type> {
 			{ "PageScreenShot", typeof(Image) },
 			{ "Name", typeof(SimpleText) },
 			{ "Description", typeof(SimpleText) },
+			{ "Free", typeof(SimpleText) },
 		};
 
 		/// <summary>The parts of missing scenes that the code picks among a node's children instead
@@ -137,11 +138,13 @@ namespace Lime
 
 		/// <summary>The parts of missing scenes that the code picks by the markers they hold (the
 		/// level recap's host, whose child holding the win animation is run; the animations named
-		/// in the game's WinAnimation): a missing scene listed here loads holding blanks of them
+		/// in the game's WinAnimation and LoseAnimation): a missing scene listed here loads holding blanks of them
 		/// with those markers.</summary>
 		public static readonly Dictionary<string, Dictionary<string, string[]>> MissingScenePartMarkers = new Dictionary<string, Dictionary<string, string[]>> {
-			{ "Shell/LevelRecap", new Dictionary<string, string[]> { { "Host02/Host", new[] { "Happy01", "Happy02", "Happy03", "Happy04",
-				"Eat01", "Flour01", "Flour02", "ChiefPower01", "TimeOut01", "HammerBooster01", "PlateDrop01" } } } },
+			{ "Shell/LevelRecap", new Dictionary<string, string[]> { { "Host02/Host", new[] { "Butterbread_eat", "Butterbread_fail",
+				"ChiefPower01", "DoughFail01", "Eat01", "Eat02", "Flour01", "Flour02", "FlourSad01", "FlourSad02", "Focus01",
+				"HammerBooster01", "HammerBooster02", "Happy01", "Happy02", "Happy03", "Happy04", "PanFail01", "PanShake", "Paper01",
+				"PlateDrop01", "PlateDrop02", "Sad01", "Sad02", "Sneeze01", "Spatula", "TimeOut01", "TimeOutSad01" } } } },
 		};
 
 		bool InSceneHoldingWhatIsAsked => holdsWhatIsAsked || (Parent?.InSceneHoldingWhatIsAsked ?? false);
