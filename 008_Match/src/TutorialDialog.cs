@@ -123,6 +123,12 @@ namespace Match
 			Func<Vector2> position = td.HighlightPositionFunc ?? (() => Root.Size / 2);
 			UpdateHighlightPosition(highlightWidget, position());
 			Root.Updated += delta => UpdateHighlightPosition(highlightWidget, position());
+			// A step with an unlock handler ends on the player's own action (the move on the board,
+			// the button left unlocked), so it leaves the input to the screen below.
+			if (td.UnlockHandler != null)
+			{
+				DisableDialogMode();
+			}
 		}
 
 		/// <summary>

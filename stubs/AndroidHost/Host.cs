@@ -53,6 +53,7 @@ namespace AndroidHost
 			var application = Type.GetType ("Match.Application, 008_Match", throwOnError: true);
 			Android.Content.Context.Package.VersionName = (string) application.GetMethod ("GetBuiltInVersion").Invoke (null, null);
 			LorvozaGdprService.Register ();
+			RaveSignInService.Register ();
 			BfgStore.Store.Register ();
 
 			var type = Type.GetType (MainActivityClass, throwOnError: true);

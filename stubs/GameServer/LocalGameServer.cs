@@ -29,8 +29,10 @@ namespace GameServer
 		public long? UnixTime;
 
 		/// <summary>A folder whose files are served beside those set with SetFile (a run's update notes,
-		/// DLC, configs): GAME_SERVER_FILES, or none.</summary>
-		public string FilesDirectory = System.Environment.GetEnvironmentVariable ("GAME_SERVER_FILES");
+		/// DLC, configs): GAME_SERVER_FILES, else the server's files shipped with the game's assets
+		/// (Assets/GameServer beside the program), if there.</summary>
+		public string FilesDirectory = System.Environment.GetEnvironmentVariable ("GAME_SERVER_FILES")
+			?? (Directory.Exists (Path.Combine (AppContext.BaseDirectory, "Assets", "GameServer")) ? Path.Combine (AppContext.BaseDirectory, "Assets", "GameServer") : null);
 
 		/// <summary>Port 0 takes a free one.</summary>
 		public LocalGameServer (int port = 0)
@@ -136,6 +138,13 @@ namespace GameServer
 				var file = FilesDirectory != null ? Path.Combine (FilesDirectory, path.TrimStart ('/')) : null;
 				if (body == null && file != null && File.Exists (file))
 					body = File.ReadAllBytes (file);
+				// A downloadable bundle (DLC/<id>.Android) is kept as the folder of its files and
+				// served packed, as a zip archive.
+				if (body == null && file != null && Directory.Exists (file)) {
+					var packed = new MemoryStream ();
+					System.IO.Compression.ZipFile.CreateFromDirectory (file, packed);
+					body = packed.ToArray ();
+				}
 				if (body == null) {
 					status = 404;
 					body = Array.Empty<byte> ();

@@ -1,8 +1,10 @@
 // Stand-in for Lime's asset bundle (Lime engine): files are read from a folder on disk, set by
-// AssetBundle.Directory (by default the LIME_ASSETS environment variable, else ./Data).
+// AssetBundle.Directory (by default the LIME_ASSETS environment variable, else ./Data), or from a
+// packed bundle file (a zip archive).
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 
 namespace Lime
@@ -50,15 +52,71 @@ namespace Lime
 		public virtual void Dispose() { }
 	}
 
-	/// <summary>A packed bundle is read here from the folder of the same name (with ".Data"
-	/// and the like kept), under AssetBundle.Directory.</summary>
+	/// <summary>A packed bundle: a bundle file (a zip archive of the bundle's files, as a
+	/// downloaded bundle is), else the folder of the same name (with ".Data" and the like kept),
+	/// under AssetBundle.Directory.</summary>
 	public class PackedAssetBundle : UnpackedAssetBundle
 	{
-		public PackedAssetBundle(string resourceId, string attachmentsPrefix = null)
-			: base(System.IO.Path.Combine(Directory, resourceId)) { }
+		readonly ZipArchive archive;
+		readonly Dictionary<string, ZipArchiveEntry> entries;
 
-		/// <summary>True when there is no bundle folder at the path to read.</summary>
-		public static bool IsBundleCorrupted(string path) => !System.IO.Directory.Exists(path);
+		public PackedAssetBundle(string resourceId, string attachmentsPrefix = null)
+			: base(System.IO.Path.Combine(Directory, resourceId))
+		{
+			if (!File.Exists(BaseDirectory))
+				return;
+			archive = ZipFile.OpenRead(BaseDirectory);
+			entries = archive.Entries.Where(e => e.Name != "").ToDictionary(e => e.FullName);
+		}
+
+		public override Stream OpenFile(string path)
+		{
+			if (archive == null)
+				return base.OpenFile(path);
+			if (!entries.TryGetValue(path.Replace('\\', '/'), out var entry))
+				throw new FileNotFoundException("Asset not found: " + path, path);
+			// One entry is read at a time; the copy is seekable, as a bundle's file stream is.
+			lock (archive) {
+				var copy = new MemoryStream();
+				using (var s = entry.Open())
+					s.CopyTo(copy);
+				copy.Position = 0;
+				return copy;
+			}
+		}
+
+		public override bool FileExists(string path) =>
+			archive == null ? base.FileExists(path) : entries.ContainsKey(path.Replace('\\', '/'));
+
+		public override IEnumerable<string> EnumerateFiles(string path = null)
+		{
+			if (archive == null)
+				return base.EnumerateFiles(path);
+			var prefix = path == null ? "" : path.Replace('\\', '/').TrimEnd('/') + "/";
+			return entries.Keys.Where(f => f.StartsWith(prefix)).ToList();
+		}
+
+		public override DateTime GetFileLastWriteTime(string path) =>
+			archive == null ? base.GetFileLastWriteTime(path) : entries[path.Replace('\\', '/')].LastWriteTime.UtcDateTime;
+
+		public override void Dispose() => archive?.Dispose();
+
+		/// <summary>True when the file at the path is not a whole bundle: not a zip archive, or one
+		/// whose entries don't read back whole.</summary>
+		public static bool IsBundleCorrupted(string path)
+		{
+			try {
+				using (var zip = ZipFile.OpenRead(path))
+					foreach (var entry in zip.Entries)
+						using (var s = entry.Open())
+							s.CopyTo(Stream.Null);
+				return false;
+			} catch (InvalidDataException) {
+				return true;
+			} catch (IOException) {
+				return true;
+			}
+		}
 	}
 
 	public class UnpackedAssetBundle : AssetBundle

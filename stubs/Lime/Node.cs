@@ -132,20 +132,25 @@ namespace Lime
 			{ "Shell/CityMapScreen", new[] { "GoalsDialog/TextGoalTemplate", "GoalsDialog/FBConnect", "GoalsDialog/BuildKB",
 				"GoalsDialog/Collect", "GoalsDialog/IngredientsGoal", "GoalsDialog/DailyEvent", "GoalsDialog/MiniMarathon" } },
 			{ "Game/Countries/01Italy/KBPresent", Enumerable.Range(1, 13).Select(i => i.ToString("D2")).ToArray() },
-			{ "Game/Countries/02France/KBPresent", Enumerable.Range(1, 4).Select(i => i.ToString("D2")).ToArray() },
+			{ "Game/Countries/02France/KBPresent", Enumerable.Range(1, 12).Select(i => i.ToString("D2")).ToArray() },
 			{ "Shell/BuyPacks", new[] { "Pack1/BtnBuy", "Pack2/BtnBuy", "Pack3/BtnBuy" } },
 		};
 
+		// The host's animations the game names (WinAnimation, LoseAnimation).
+		static readonly string[] HostAnimations = { "Butterbread_eat", "Butterbread_fail",
+				"ChiefPower01", "DoughFail01", "Eat01", "Eat02", "Flour01", "Flour02", "FlourSad01", "FlourSad02", "Focus01",
+				"HammerBooster01", "HammerBooster02", "Happy01", "Happy02", "Happy03", "Happy04", "PanFail01", "PanShake", "Paper01",
+				"PlateDrop01", "PlateDrop02", "Sad01", "Sad02", "Sneeze01", "Spatula", "TimeOut01", "TimeOutSad01" };
+
 		/// <summary>The parts of missing scenes that the code picks by the markers they hold (the
-		/// level recap's host, whose child holding the win animation is run; the animations named
+		/// level recap's and the lost level's host, whose child holding the animation is run; the animations named
 		/// in the game's WinAnimation and LoseAnimation): a missing scene listed here loads holding blanks of them
 		/// with those markers.</summary>
 		public static readonly Dictionary<string, Dictionary<string, string[]>> MissingScenePartMarkers = new Dictionary<string, Dictionary<string, string[]>> {
-			{ "Shell/LevelRecap", new Dictionary<string, string[]> { { "Host02/Host", new[] { "Butterbread_eat", "Butterbread_fail",
-				"ChiefPower01", "DoughFail01", "Eat01", "Eat02", "Flour01", "Flour02", "FlourSad01", "FlourSad02", "Focus01",
-				"HammerBooster01", "HammerBooster02", "Happy01", "Happy02", "Happy03", "Happy04", "PanFail01", "PanShake", "Paper01",
-				"PlateDrop01", "PlateDrop02", "Sad01", "Sad02", "Sneeze01", "Spatula", "TimeOut01", "TimeOutSad01" } } } },
+			{ "Shell/LevelRecap", new Dictionary<string, string[]> { { "Host02/Host", HostAnimations } } },
+			{ "Shell/LoseLevel", new Dictionary<string, string[]> { { "Host02/Host", HostAnimations } } },
 		};
+
 
 		bool InSceneHoldingWhatIsAsked => holdsWhatIsAsked || (Parent?.InSceneHoldingWhatIsAsked ?? false);
 

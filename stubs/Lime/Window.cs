@@ -155,6 +155,18 @@ namespace Lime
 		public static void Initialize(ApplicationOptions options = null)
 		{
 			Initialized = true;
+			// Started on the program's main thread, as Android's UI thread, the game gets that
+			// thread's synchronization context: what other threads post (a BackgroundWorker's
+			// completion) runs on it, between frames.
+			if (System.Threading.SynchronizationContext.Current == null && System.Threading.Thread.CurrentThread.ManagedThreadId == 1)
+				System.Threading.SynchronizationContext.SetSynchronizationContext(new MainThreadContext());
+		}
+
+		sealed class MainThreadContext : System.Threading.SynchronizationContext
+		{
+			public override void Post(System.Threading.SendOrPostCallback d, object state) => InvokeOnMainThread(() => d(state));
+
+			public override System.Threading.SynchronizationContext CreateCopy() => this;
 		}
 
 		/// <summary>Runs at the start of the next frame (there is one thread here).</summary>

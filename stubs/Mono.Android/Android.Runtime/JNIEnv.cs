@@ -1,6 +1,7 @@
 // Stand-in for Android.Runtime.JNIEnv (Mono.Android). There is no JVM: classes, method and field
 // ids, objects, strings and arrays are handles into one table; a method call runs what a stand-in
-// registered with JavaSide, else returns its type's default; fields keep what was stored.
+// registered with JavaSide, else returns its type's default; fields keep what was stored, and a
+// static field of its class's own type (an enum's constant) reads as one object per field.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -171,9 +172,17 @@ namespace Android.Runtime
 		{
 			lock (gate) {
 				long value;
-				fields.TryGetValue (((long) target, (long) jfieldID), out value);
+				if (!fields.TryGetValue (((long) target, (long) jfieldID), out value) && IsConstantOfOwnClass (target, jfieldID))
+					// A static field of a class's own type (an enum's constants): one object per
+					// field, made at the first read, so constants compare by handle.
+					fields [((long) target, (long) jfieldID)] = value = (long) NewInstance (((MemberRecord) Lookup (jfieldID)).ClassName);
 				return value;
 			}
+		}
+
+		static bool IsConstantOfOwnClass (IntPtr target, IntPtr jfieldID)
+		{
+			return Lookup (target) is ClassRecord c && Lookup (jfieldID) is MemberRecord field && field.Signature == "L" + c.Name + ";";
 		}
 
 		internal static void WriteField (IntPtr target, IntPtr jfieldID, long value)

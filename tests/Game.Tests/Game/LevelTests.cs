@@ -1,7 +1,10 @@
 using System;
 using System.IO;
+using System.Linq;
 using Lime;
 using Match;
+using Match.ScreensAndDialogs.GameScreen;
+using Match.Testing;
 using Xunit;
 
 namespace Game.Tests
@@ -10,7 +13,9 @@ namespace Game.Tests
 	[Collection ("Game")]
 	public class LevelTests
 	{
-		public LevelTests(RunningGame game) { _ = game.Host; }
+		readonly AndroidHost.Host host;
+
+		public LevelTests(RunningGame game) { host = game.Host; }
 
 		// Three marbles of kind 1 ('z') in row 0 except column 2, which holds a kind-1 marble one
 		// row down: swapping (2,1) up makes a line of three. Everything else is kind 2/3/4 in a
@@ -81,6 +86,75 @@ namespace Game.Tests
 			Assert.Equal(0, board.Score);
 			Assert.Equal(0, board.TurnsMade);
 			Assert.Equal(before, board.SaveToString());
+		}
+
+		// A horizontal line of four made by moving the kind-1 marble at (2,1) up: a vertical line
+		// bomb of that kind is left where the swapped marble landed.
+		[Fact]
+		public void MatchOfFourLeavesALineBombAtTheSwappedCell()
+		{
+			var four = Board.Replace("|zzxcvxcvx|\n|cvzvxcvxc|", "|zzxzvcxvc|\n|cvzcxvcxv|");
+			var board = NewBoard(LevelInfo.LoadLevel($"turnLimit: 20\nitems: 1234\nBoard:\n{four}End\n"));
+			Assert.True(board.TrySwap(new IntVector2(2, 1), 0, -1));
+			Run(board, 0.5f);
+			var item = board.GetCell(2, 0).Item;
+			Assert.Equal(BonusType.VerticalBomb, item.bonus);
+			Assert.Equal(ItemKind.ItemMarble1, item.kind);
+		}
+
+		// The game screen of a level of Italy, opened as the map's level tracker opens it (a life
+		// taken on the way in); "won", or "lost" when the lost level's dialog shows, once the host
+		// has run it for at most the given frames.
+		string Play(string settings, Action<GameScreen> play, int frames = 1200)
+		{
+			// A fresh profile starts with the intro, which the player skips.
+			if (Dialog.VisibleDialogs.Any(d => d.Root.Id == "Tutorial")) {
+				host.Execute("key F1");
+				host.Execute("tap Skip");
+			}
+			var info = LevelInfo.LoadLevel($"{settings}items: 1234\nBoard:\n{Board}End\n");
+			var screen = new GameScreen(City.Italy, new[] { info }, 0, true, "1", false, true, new LevelIdentity(City.Italy, 3), isTestMode: true);
+			LevelCompleteArgs result = null;
+			screen.LevelCompleted += (s, e) => result = e;
+			host.Frames(120);
+			// The level's opening hints, which the player closes.
+			for (int i = 0; i < 5 && Dialog.Top is TutorialDialog; i++) {
+				host.Execute("key Back");
+				host.Frames(60);
+			}
+			play(screen);
+			for (int i = 0; i < frames && result == null && !(Dialog.Top is LoseLevel); i++)
+				host.Frames(1);
+			Bot.Stop();
+			var lost = Dialog.Top is LoseLevel;
+			if (lost)
+				Dialog.Top.Close();
+			screen.Close();
+			host.Frames(10);
+			return result != null && result.IsWon ? "won" : lost ? "lost" : null;
+		}
+
+		[Fact]
+		public void ReachingTheScoreGoalWinsAndGivesTheLifeBack()
+		{
+			var lives = The.Progress.Lives;
+			Assert.Equal("won", Play("turnLimit: 5\nscoreGoal: 50\n", s => s.board.TrySwap(new IntVector2(2, 1), 0, -1)));
+			Assert.Equal(lives, The.Progress.Lives);
+		}
+
+		[Fact]
+		public void RunningOutOfMovesLosesWithALifeSpent()
+		{
+			var lives = The.Progress.Lives;
+			Assert.Equal("lost", Play("turnLimit: 1\nscoreGoal: 100000\n", s => s.board.TrySwap(new IntVector2(2, 1), 0, -1)));
+			Assert.Equal(lives - 1, The.Progress.Lives);
+		}
+
+		[Fact]
+		public void TheBotPlaysALevelToItsEnd()
+		{
+			// As the flow scripts start it: bot_turbo, then bot_hard_start; it makes its three moves.
+			Assert.Equal("lost", Play("turnLimit: 3\nscoreGoal: 100000\n", s => { Bot.FrameSkipMode = true; Bot.Start(); }, 30));
 		}
 
 		[Fact]

@@ -11,7 +11,8 @@ using Xunit;
 namespace Game.Tests
 {
 	// 008_Match, issue 10: which levels and cities the saved progress opens, what a key building
-	// costs and what building it does, and the passport stamps a completed city grants.
+	// costs and what building it does, the passport stamps a completed city grants, and travel to
+	// the next city.
 	[Collection ("Match globals")]
 	public class MapTests
 	{
@@ -131,9 +132,37 @@ namespace Game.Tests
 			Assert.Contains ("\"LevelNum\": Level 1", screens [2]);
 		}
 
-		static string RunHost (string input)
+		[Fact]
+		public void ThePassportDownloadsTheBundleOfTheNextCityAndTravelsThere ()
 		{
-			var dataDirectory = Path.Combine (Path.GetTempPath (), "map-host-tests-" + Guid.NewGuid ().ToString ("N"));
+			// Italy done (every dish built, its reward claimed) opens France, whose bundle is not
+			// there yet: the passport's cities page downloads it from the game server (in the
+			// background, while the frames run), France's page then goes there.
+			var output = RunHost ("frames 600\ntap BtnPlay\nframes 300\ntap CloseBtn\nframes 200\ntap BtnBack\nframes 100\n" +
+				"tap BtnRecipeBook\nframes 200\ntap CitiesList/ButtonDownload\nframes 60\ntap BtnOk\nframes 900\n" +
+				"tap CitiesList/Btn\nframes 200\ntap ButtonGo\nframes 400\nscreen\nquit\n", dataDirectory => {
+					RunHost ("frames 600\nkey F1\ntap Skip\nframes 30\nquit\n", null, dataDirectory);
+					var file = Path.Combine (dataDirectory, "files", "AppData");
+					var data = Newtonsoft.Json.Linq.JObject.Parse (File.ReadAllText (file));
+					var italy = data ["Progress"] ["CityDataMap"] [((int) City.Italy).ToString ()];
+					foreach (var building in italy ["KeyBuildings"])
+						building ["IsBuilt"] = true;
+					italy ["CityCompletionRewardClaimed"] = true;
+					File.WriteAllText (file, data.ToString ());
+					File.Delete (file + ".bak");
+				});
+
+			Assert.Contains ("FileDownloader: Downloading file.", output);
+			var map = output.Substring (output.LastIndexOf ("LetterboxingWindowWidget"));
+			Assert.Contains ("DialogFrame \"CityMapScreen\"", map);
+			Assert.Contains ("BlankFrame \"FranceScene\"", map);
+		}
+
+		static string RunHost (string input, Action<string> prepare = null, string dataDirectory = null)
+		{
+			var own = dataDirectory == null;
+			dataDirectory = dataDirectory ?? Path.Combine (Path.GetTempPath (), "map-host-tests-" + Guid.NewGuid ().ToString ("N"));
+			prepare?.Invoke (dataDirectory);
 			var start = new ProcessStartInfo ("dotnet", "\"" + Path.Combine (AppContext.BaseDirectory, "AndroidHost.dll") + "\"") {
 				RedirectStandardInput = true,
 				RedirectStandardOutput = true,
@@ -152,7 +181,7 @@ namespace Game.Tests
 					return output;
 				}
 			} finally {
-				if (Directory.Exists (dataDirectory))
+				if (own && Directory.Exists (dataDirectory))
 					Directory.Delete (dataDirectory, true);
 			}
 		}
@@ -164,6 +193,41 @@ namespace Game.Tests
 			root.AddNode (new Frame { Id = "PicContainer" });
 			root.AddNode (new Image { Id = "Postage" });
 			return root;
+		}
+	}
+
+	// A city's bundle as the running game downloads it (its config, its data folders).
+	[Collection ("Game")]
+	public class CityBundleTests
+	{
+		public CityBundleTests (RunningGame game)
+		{
+			Assert.NotNull (game.Host);
+		}
+
+		[Fact]
+		public void ADownloadedBundleThatDoesNotReadBackWholeIsDeletedAndNotInstalled ()
+		{
+			var url = RemoteStorage.LocalServerUrl;
+			using (var server = new GameServer.LocalGameServer ()) {
+				RemoteStorage.LocalServerUrl = server.Url;
+				server.SetFile ("/DLC/02France_v9.Android", "not a bundle");
+				var bundle = new DLCBundle ("02France", 9);
+				var finished = new System.Threading.ManualResetEventSlim ();
+				System.Exception error = null;
+				bundle.DownloadCompletionCallback = (cancelled, e) => { error = e; finished.Set (); };
+				try {
+					bundle.StartDownload ();
+					Assert.True (finished.Wait (10000), "the download did not end");
+				} finally {
+					RemoteStorage.LocalServerUrl = url;
+				}
+
+				Assert.NotNull (error);
+				Assert.False (bundle.Installed);
+				Assert.False (bundle.PartiallyDownloaded);
+				Assert.False (File.Exists (DLCBundle.GetTemporaryLocalStoragePath () + "02France_v9.Android"));
+			}
 		}
 	}
 }

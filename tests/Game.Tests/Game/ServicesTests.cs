@@ -291,6 +291,68 @@ namespace Game.Tests
 			Assert.Equal (The.Progress.CalcCheckSum (), The.ApplicationData.GetProgressExtraData ().LocalProgressCheckSum);
 		}
 
+		void FramesUntil (Func<bool> done)
+		{
+			var deadline = DateTime.UtcNow.AddSeconds (10);
+			while (!done ()) {
+				Assert.True (DateTime.UtcNow < deadline, "the game did not get there");
+				game.Host.Frames (1);
+			}
+		}
+
+		[Fact]
+		public void Signing_in_through_the_social_manager_records_the_user_and_keeps_the_profile_under_it ()
+		{
+			using (var server = new LocalGameServer ()) {
+				RemoteStorage.LocalServerUrl = server.Url;
+				UseFreshData ();
+				Online (true);
+				try {
+					// What the connect buttons call: the sign-in service answers as a user who accepted.
+					The.SocialManager.ShowLoginOrStatusDialog ("mainmenu");
+					var user = The.SocialDatabase.Me.Id;
+					Assert.False (string.IsNullOrEmpty (user));
+					Assert.True (The.SocialManager.IsConnected);
+					// The sync takes the device's profile for the user and uploads it.
+					FramesUntil (() => server.GetProfile (user) != null && !The.SocialManager.IsSyncing);
+					Assert.Equal (user, The.ApplicationData.ProgressOwner);
+				} finally {
+					The.SocialManager.LogOut ();
+				}
+			}
+		}
+
+		[Fact]
+		public void Signing_in_again_after_playing_as_a_guest_opens_the_save_conflict_dialog ()
+		{
+			using (var server = new LocalGameServer ()) {
+				RemoteStorage.LocalServerUrl = server.Url;
+				UseFreshData ();
+				Online (true);
+				try {
+					// A device that has played: its start gold was granted.
+					The.Progress.StartGoldInitialized = true;
+					The.Progress.Gold = 700;
+					The.SocialManager.ShowLoginOrStatusDialog ();
+					var user = The.SocialDatabase.Me.Id;
+					FramesUntil (() => server.GetProfile (user) != null && !The.SocialManager.IsSyncing);
+					The.SocialManager.LogOut ();
+					Assert.Equal ("[guest]", The.ApplicationData.ProgressOwner);
+					The.Progress.Gold = 20;
+
+					The.SocialManager.ShowLoginOrStatusDialog ();
+					FramesUntil (() => Dialog.VisibleDialogs.Any (d => d.GetType ().Name == "SaveConflictDialog"));
+					game.Host.Execute ("tap BtnServer");
+					FramesUntil (() => !The.SocialManager.IsSyncing);
+
+					Assert.Equal (user, The.ApplicationData.ProgressOwner);
+					Assert.Equal (700, The.Progress.Gold);
+				} finally {
+					The.SocialManager.LogOut ();
+				}
+			}
+		}
+
 		[Fact]
 		public void A_damaged_profile_is_not_taken ()
 		{

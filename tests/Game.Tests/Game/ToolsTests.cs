@@ -134,6 +134,47 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void IntroHandsItsFirstRoundToAGameScreenWhoseStepEndsOnTheTappedMove ()
+		{
+			var logicRng = Toolbox.LogicRng;
+			var rng = Lime.Mathf.RandomGenerator;
+			Match.Tutorial.TutorialTypeExtensions.Reset (Match.Tutorial.TutorialType.MakeMatches);
+			var intro = new VNIntro ();
+			Match.ScreensAndDialogs.GameScreen.GameScreen screen = null;
+			try {
+				// Three scenes wait for a tap; the fourth hands over to the first round's game screen.
+				for (int i = 0; i < 3; i++) {
+					game.Host.Frames (30);
+					game.Host.Tap (intro.Root);
+				}
+				for (int i = 0; i < 60 && TutorialDialog.Instance == null; i++)
+					game.Host.Frames (10);
+				var step = TutorialDialog.Instance;
+				Assert.NotNull (step);
+				screen = Match.ScreensAndDialogs.GameScreen.GameScreen.Instance;
+				Assert.Equal (City.Tutorial, screen.City);
+				Assert.True (screen.board.IsSqueezed);
+
+				// The player's own taps, on the piece the step shows and the cell to its right.
+				var board = screen.board;
+				foreach (var cell in new [] { board.CellCenter (6, 1), board.CellCenter (7, 1) }) {
+					var p = board.Frame.LocalToWorldTransform.TransformVector (cell);
+					game.Host.Execute (string.Format (System.Globalization.CultureInfo.InvariantCulture, "tap {0} {1}", p.X, p.Y));
+				}
+				game.Host.Frames (120);
+				Assert.True (step.IsClosed);
+				Assert.Equal (1, board.TurnsMade);
+				Assert.False (board.IsSqueezed);
+			} finally {
+				screen?.Close ();
+				intro.Close ();
+				game.Host.Frames (60);
+				Toolbox.LogicRng = logicRng;
+				Lime.Mathf.RandomGenerator = rng;
+			}
+		}
+
+		[Fact]
 		public void ShiftedBoardSavedInTheLevelLoadsBackTheSame ()
 		{
 			var path = Path.Combine (AppContext.BaseDirectory, "Assets/Assets.Google.Data.Android/Levels/Pool/6f1c2a1e-0c1d-4b7a-9a51-000000000001.txt");

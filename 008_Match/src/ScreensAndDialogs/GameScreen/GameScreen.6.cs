@@ -460,9 +460,9 @@ namespace Match.ScreensAndDialogs.GameScreen
                                 losingBecauseOfTimeBombs = true;
                             }
                         }
-                        Action<bool> loseHandler = delegate {
+                        Action<bool> loseHandler = loseLife => {
                             state = State.Lose;
-                            LevelCompleted?.Invoke(this, new LevelCompleteArgs());
+                            Root.Tasks.Add(ShowLoseBar(losingBecauseOfTimeBombs, loseLife));
                             LevelPlaySummary.FinishReasonsDescription |= FinishReasonFlags.Failed;
                         };
                         var oldMusic = The.SoundManager.PauseMusic(0.5f);
