@@ -525,6 +525,11 @@ namespace Match
 				a();
 			}
 
+			// The bot's keys and batch runs, once a frame (its debug-menu entries need cheats).
+			if (Globals.CheatsEnabled) {
+				Testing.Bot.Update(delta);
+			}
+
 			int iterations = 1;
 			delta *= speedMultiplier;
 

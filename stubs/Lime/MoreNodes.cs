@@ -145,7 +145,8 @@ namespace Lime
 		public static string GetCurrentLanguage() => System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
 
 		/// <summary>"[key]text" gives the dictionary's text for the key, or the text after the
-		/// brackets when the key is not there; a string without a key is given back as it is.</summary>
+		/// brackets when the key is not there; "[]text" is its own key; a string without a key is
+		/// given back as it is.</summary>
 		public static string Localize(this string text)
 		{
 			if (string.IsNullOrEmpty(text) || text[0] != '[')
@@ -153,8 +154,8 @@ namespace Lime
 			var close = text.IndexOf(']');
 			if (close < 0)
 				return text;
-			var key = text.Substring(1, close - 1);
-			return key.Length > 0 && Dictionary.TryGetValue(key, out var localized) ? localized : text.Substring(close + 1);
+			var key = close == 1 ? text.Substring(2) : text.Substring(1, close - 1);
+			return Dictionary.TryGetValue(key, out var localized) ? localized : text.Substring(close + 1);
 		}
 
 		/// <summary>The localized text with the arguments put in its {0}, {1}, ...</summary>
