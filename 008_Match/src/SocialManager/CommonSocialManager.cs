@@ -137,7 +137,7 @@ namespace Match.SocialManager
 		private readonly object updateUserInfoTag = new object();
 		private readonly object pollIfNeedRefreshAvatarTag = new object();
 
-		Sharing.ISharingManager ISocialManager.SharingManager { get; }
+		Sharing.ISharingManager ISocialManager.SharingManager { get; } = new Sharing.SharingManager();
 
 		public bool IsSyncing
 		{

@@ -133,29 +133,29 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void ThePassportDownloadsTheBundleOfTheNextCityAndTravelsThere ()
+		public void CompletingACityOpensTheNextOneInThePassportWhichDownloadsItsBundleAndTravelsThere ()
 		{
-			// Italy done (every dish built, its reward claimed) opens France, whose bundle is not
-			// there yet: the passport's cities page downloads it from the game server (in the
-			// background, while the frames run), France's page then goes there.
-			var output = RunHost ("frames 600\ntap BtnPlay\nframes 300\ntap CloseBtn\nframes 200\ntap BtnBack\nframes 100\n" +
-				"tap BtnRecipeBook\nframes 200\ntap CitiesList/ButtonDownload\nframes 60\ntap BtnOk\nframes 900\n" +
-				"tap CitiesList/Btn\nframes 200\ntap ButtonGo\nframes 400\nscreen\nquit\n", dataDirectory => {
+			// Every dish of Italy built: the map shows the city's completion, then the passport's
+			// page of France, whose bundle is not there yet; its download button (the first tap
+			// closes the tutorial's highlight) gets it from the game server (in the background,
+			// while the frames run), then Go travels there.
+			var output = RunHost ("frames 600\ntap BtnPlay\nframes 300\ntap CloseBtn\nframes 200\ntap BtnBack\nframes 300\nscreen\n" +
+				"tap BtnOk\nframes 300\ntap ButtonDownload\nframes 60\ntap ButtonDownload\nframes 60\ntap BtnOk\nframes 900\n" +
+				"tap ButtonGo\nframes 400\nscreen\nquit\n", dataDirectory => {
 					RunHost ("frames 600\nkey F1\ntap Skip\nframes 30\nquit\n", null, dataDirectory);
 					var file = Path.Combine (dataDirectory, "files", "AppData");
 					var data = Newtonsoft.Json.Linq.JObject.Parse (File.ReadAllText (file));
-					var italy = data ["Progress"] ["CityDataMap"] [((int) City.Italy).ToString ()];
-					foreach (var building in italy ["KeyBuildings"])
+					foreach (var building in data ["Progress"] ["CityDataMap"] [((int) City.Italy).ToString ()] ["KeyBuildings"])
 						building ["IsBuilt"] = true;
-					italy ["CityCompletionRewardClaimed"] = true;
 					File.WriteAllText (file, data.ToString ());
 					File.Delete (file + ".bak");
 				});
+			var screens = output.Split ("LetterboxingWindowWidget");
 
-			Assert.Contains ("FileDownloader: Downloading file.", output);
-			var map = output.Substring (output.LastIndexOf ("LetterboxingWindowWidget"));
-			Assert.Contains ("DialogFrame \"CityMapScreen\"", map);
-			Assert.Contains ("BlankFrame \"FranceScene\"", map);
+			Assert.Contains ("DialogFrame \"CityComplete\"", screens [1]);
+			Assert.Contains ("FileDownloader: Downloading file.", screens [1]);
+			Assert.Contains ("DialogFrame \"CityMapScreen\"", screens [2]);
+			Assert.Contains ("BlankFrame \"FranceScene\"", screens [2]);
 		}
 
 		static string RunHost (string input, Action<string> prepare = null, string dataDirectory = null)
