@@ -193,6 +193,11 @@ namespace Match
 			var powerUps = EnumerateCells().Where(c => c.Item != null && !c.isLockedByLongboard && c.autoBreakTimer <= 0 &&
 				(c.Item.kind == ItemKind.ItemFlashBombKind || c.Item.bonus.IsStandard())).ToList();
 			for (int i = 0; i < powerUps.Count; i++) {
+				// A timed break sets a flash bomb off only when marked as the shovel marks it.
+				if (powerUps[i].Item.kind == ItemKind.ItemFlashBombKind) {
+					powerUps[i].Item.dyingFlashBonus = true;
+					powerUps[i].autoBreakAttribute = BreakType.Shovel;
+				}
 				powerUps[i].SetAutoBreakTimer(0.01f + i * 0.1f, new DamageReason("FireAllPowerUps"));
 			}
 			return powerUps.Count > 0;

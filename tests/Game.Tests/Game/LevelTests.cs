@@ -102,6 +102,18 @@ namespace Game.Tests
 			Assert.Equal(ItemKind.ItemMarble1, item.kind);
 		}
 
+		// After a win the finishing cascade may turn marbles into flash bombs; firing the power-ups
+		// left must set them off, or the win waits on them for ever.
+		[Fact]
+		public void FlashBombLeftAfterAWinGoesOff()
+		{
+			var board = NewBoard(Level(20));
+			board.ConvertRandomMarbleToCleaver(new IntVector2(4, 4));
+			Assert.True(board.FireAllPowerUps());
+			Run(board, 6);
+			Assert.Equal(1, board.ExplodedLightningBombs);
+		}
+
 		// The game screen of a level of Italy, opened as the map's level tracker opens it (a life
 		// taken on the way in); "won", or "lost" when the lost level's dialog shows, once the host
 		// has run it for at most the given frames.
