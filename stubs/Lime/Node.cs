@@ -367,9 +367,10 @@ namespace Lime
 			return null;
 		}
 
-		/// <summary>The stand-in can't read the engine's scene files, so every scene loads as a
-		/// blank Frame named after the path. The loading hooks run only for a scene whose file is
-		/// in the asset bundle.</summary>
+		/// <summary>The stand-in can't read the engine's scene files: a scene file in the asset bundle
+		/// is a placeholder read by SceneFile, and a scene that is missing loads as a blank Frame
+		/// named after the path. The loading hooks run only for a scene whose file is in the asset
+		/// bundle.</summary>
 		public static Node CreateFromAssetBundle(string path, Node instance = null, object persistence = null)
 		{
 			var exists = ResolveScenePath(path) != null;
@@ -380,6 +381,10 @@ namespace Lime
 					if (d(path, ref given, false) && given != null)
 						return given;
 			}
+			var file = exists ? ResolveScenePath(path) : null;
+			if (file != null && AssetBundle.Current.FileExists(file))
+				using (var stream = AssetBundle.Current.OpenFile(file))
+					instance = SceneFile.Load(stream, instance);
 			instance = instance ?? new BlankFrame();
 			instance.Id = instance.Id ?? System.IO.Path.GetFileNameWithoutExtension(path);
 			instance.ContentsPath = path;
