@@ -723,8 +723,8 @@ namespace Match
 					}
 				}
 
-				// skip animations while bot is in frame skip mode, and while the score is hidden
-				if (!Bot.FrameSkipMode && IsScoreVisible)
+				// skip animations while bot is in frame skip mode
+				if (!Bot.FrameSkipMode)
 				{
 					// Update cell scores
 					foreach (var cs in cellScores)
@@ -744,10 +744,10 @@ namespace Match
 							// twice its size.
 							var scoreToApply = Mathf.Min(1 + (cs.combo - 1) * 0.05f, 2);
 							w.Scale = new Vector2(scoreToApply, scoreToApply);
-							w.Find<SimpleText>("ColorizeComboText").GradientMapIndex = GradientIdxForScoreMultiplier();
+							(w["ColorizeComboText"] as SimpleText).GradientMapIndex = GradientIdxForScoreMultiplier();
 						}
 
-						var txt = w.Find<SimpleText>("ColorizeScoreText");
+						var txt = w["ColorizeScoreText"] as SimpleText;
 						txt.Text = cs.score.Localize();
 						txt.GradientMapIndex = GradientIdxForScoreMultiplier();
 						txt.RenderMode = SimpleText.RenderingMode.Sdf;

@@ -31,7 +31,7 @@ namespace Match
 			this.city = city;
 			((SimpleText)Root ["Free"]).OverflowMode = TextOverflowMode.Minify;
 
-			Root.Find<SimpleText>("Buy").OverflowMode = TextOverflowMode.Minify;
+			((SimpleText)Root["Buy"]).OverflowMode = TextOverflowMode.Minify;
 
 			// Infinite is checked first, so a running infinite-lives timer wins over the restore
 			// countdown.

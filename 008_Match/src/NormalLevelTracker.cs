@@ -452,7 +452,7 @@ namespace Match
 
 					CreateMapHelper(won, topLevel, rewards);
 				},
-				(frame) => city.SetupBGImage(frame.Find<Image>("BG"), level)
+				(frame) => city.SetupBGImage(frame["BG"] as Image, level)
 			);
 		}
 
@@ -500,7 +500,7 @@ namespace Match
 					}
 
 					CreateMapHelperFromReplay();
-				}, (frame) => city.SetupBGImage(frame.Find<Image>("BG"), level));
+				}, (frame) => city.SetupBGImage(frame["BG"] as Image, level));
 			}, null);
 		}
 

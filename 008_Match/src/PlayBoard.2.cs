@@ -393,9 +393,7 @@ namespace Match
 								// the requested animation; otherwise the marker lookup in
 								// AdjustCollapseAnimation would run on the wrong animation.
 								if (cell.Item.widget != null && cell.Item.widget.CurrentAnimation == anim) {
-									// Art whose animations have no stop marker (missing here) has no
-									// collapse to stretch.
-									if (useCollapseAdjustment && cell.Item.widget.Markers.Any(m => m.Action != MarkerAction.Play)) {
+									if (useCollapseAdjustment) {
 										AdjustCollapseAnimation(cell.Item.widget, offset);
 										// The item widget is removed only after the stretched
 										// collapse finishes, so the marble visibly flies into the

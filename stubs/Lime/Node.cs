@@ -105,61 +105,7 @@ namespace Lime
 
 		public Node GetRoot() { var n = this; while (n.Parent != null) n = n.Parent; return n; }
 
-		/// <summary>The missing scenes whose parts the code looks up with TryFind as well (a city
-		/// map's level and building places, the map's widget templates): such a scene answers
-		/// TryFind as Find does, with a blank, and a blank asked for there as a plain node whose id
-		/// starts with "Btn" or "Button" is a Button (the passport's templates too, the reward calendar's
-		/// claim button, the booster packs' buy buttons).</summary>
-		public static readonly string[] ScenesHoldingWhatIsAsked = { "Game/Countries/", "Game/CityStuff", "Shell/PassportDialog_NEW", "Shell/RewardCalendar", "Shell/BuyPacks", "Shell/NeedLives" };
-		bool holdsWhatIsAsked;
-
-		/// <summary>The parts of such scenes that the code takes as another kind than a frame, by
-		/// their names (the passport's page pictures are images, its names texts; the booster packs'
-		/// description and the lives dialog's free-lives label are texts).</summary>
-		public static readonly Dictionary<string, Type> HeldScenePartTypes = new Dictionary<string, Type> {
-			{ "PageScreenShot", typeof(Image) },
-			{ "Name", typeof(SimpleText) },
-			{ "Description", typeof(SimpleText) },
-			{ "Free", typeof(SimpleText) },
-		};
-
-		/// <summary>The parts of missing scenes that the code picks among a node's children instead
-		/// of looking them up (the city map's goal templates, named from MapGoals' callers; a city's
-		/// dish presentations, one per key building numbered from "01", picked by
-		/// KeyBuildingLevelTracker; the booster packs' buy buttons, picked by BuyPacks): a missing scene
-		/// listed here loads holding blanks of them.</summary>
-		public static readonly Dictionary<string, string[]> MissingSceneParts = new Dictionary<string, string[]> {
-			{ "Shell/CityMapScreen", new[] { "GoalsDialog/TextGoalTemplate", "GoalsDialog/FBConnect", "GoalsDialog/BuildKB",
-				"GoalsDialog/Collect", "GoalsDialog/IngredientsGoal", "GoalsDialog/DailyEvent", "GoalsDialog/MiniMarathon" } },
-			{ "Game/Countries/01Italy/KBPresent", Enumerable.Range(1, 13).Select(i => i.ToString("D2")).ToArray() },
-			{ "Game/Countries/02France/KBPresent", Enumerable.Range(1, 12).Select(i => i.ToString("D2")).ToArray() },
-			{ "Shell/BuyPacks", new[] { "Pack1/BtnBuy", "Pack2/BtnBuy", "Pack3/BtnBuy" } },
-		};
-
-		// The host's animations the game names (WinAnimation, LoseAnimation).
-		static readonly string[] HostAnimations = { "Butterbread_eat", "Butterbread_fail",
-				"ChiefPower01", "DoughFail01", "Eat01", "Eat02", "Flour01", "Flour02", "FlourSad01", "FlourSad02", "Focus01",
-				"HammerBooster01", "HammerBooster02", "Happy01", "Happy02", "Happy03", "Happy04", "PanFail01", "PanShake", "Paper01",
-				"PlateDrop01", "PlateDrop02", "Sad01", "Sad02", "Sneeze01", "Spatula", "TimeOut01", "TimeOutSad01" };
-
-		/// <summary>The parts of missing scenes that the code picks by the markers they hold (the
-		/// level recap's and the lost level's host, whose child holding the animation is run; the animations named
-		/// in the game's WinAnimation and LoseAnimation): a missing scene listed here loads holding blanks of them
-		/// with those markers.</summary>
-		public static readonly Dictionary<string, Dictionary<string, string[]>> MissingScenePartMarkers = new Dictionary<string, Dictionary<string, string[]>> {
-			{ "Shell/LevelRecap", new Dictionary<string, string[]> { { "Host02/Host", HostAnimations } } },
-			{ "Shell/LoseLevel", new Dictionary<string, string[]> { { "Host02/Host", HostAnimations } } },
-		};
-
-
-		bool InSceneHoldingWhatIsAsked => holdsWhatIsAsked || (Parent?.InSceneHoldingWhatIsAsked ?? false);
-
-		/// <summary>This node if it is in a scene holding what is asked, or else such a scene among
-		/// its children; null if there is none. The window's widget holds screens, not a scene's
-		/// parts.</summary>
-		Node SceneHoldingWhatIsAsked() => InSceneHoldingWhatIsAsked ? this : this is WindowWidget ? null : Nodes.FirstOrDefault(n => n.holdsWhatIsAsked);
-
-		/// <summary>Path is child ids split by '/'; a leading '@' or '>' looks the id up among all descendants.</summary>
+		/// <summary>Path is ids split by '/', each looked up among the descendants; a leading '@' or '>' looks the id up among all descendants.</summary>
 		public Node TryFindNode(string path) => TryFind<Node>(path);
 
 		Node LookUp(string path)
@@ -172,19 +118,31 @@ namespace Lime
 			}
 			Node node = this;
 			foreach (var part in path.Split('/')) {
-				node = node.Nodes.FirstOrDefault(n => n.Id == part);
+				node = node.FindById(part);
 				if (node == null)
 					return null;
 			}
 			return node;
 		}
 
+		/// <summary>The first node of that id among the descendants, breadth first, as Lime looks
+		/// up each id of a path.</summary>
+		Node FindById(string id)
+		{
+			var queue = new Queue<Node>(Nodes);
+			while (queue.Count > 0) {
+				var n = queue.Dequeue();
+				if (n.Id == id)
+					return n;
+				foreach (var child in n.Nodes)
+					queue.Enqueue(child);
+			}
+			return null;
+		}
+
 		public T TryFind<T>(string path) where T : Node
 		{
-			var found = LookUp(path);
-			if (found is T || (found != null && !(found is BlankFrame)))
-				return found as T;
-			return SceneHoldingWhatIsAsked()?.Find<T>(path);
+			return LookUp(path) as T;
 		}
 
 		public T TryFind<T>(string format, params object[] args) where T : Node => TryFind<T>(string.Format(format, args));
@@ -233,17 +191,7 @@ namespace Lime
 				id = id.Substring(slash + 1);
 			}
 			var blank = CreateBlank<T>();
-			var held = parent.InSceneHoldingWhatIsAsked;
-			if (blank is BlankFrame && (id.StartsWith("Btn") || id.StartsWith("Button")) && held)
-				blank = (T)(Node)new Button();
-			else if (blank is BlankFrame && held && HeldScenePartTypes.TryGetValue(id, out var partType))
-				blank = (T)Activator.CreateInstance(partType);
-			// A button's label in missing art, asked for by name alone: the SimpleText its callers take it as.
-			else if (blank is BlankFrame && id == "Text1")
-				blank = (T)(Node)new SimpleText();
 			blank.Id = id;
-			// A part of such a scene stays one when it is cloned as a template.
-			blank.holdsWhatIsAsked = held;
 			parent.Nodes.Add(blank);
 			(blank as Widget)?.PlaceBlank();
 			return blank;
@@ -347,13 +295,6 @@ namespace Lime
 
 		public static readonly string[] SceneFileExtensions = { ".tan", ".scene" };
 
-		/// <summary>Scenes of the missing art that the code resolves by path before it loads them (its
-		/// callers throw when the scene is not there): each resolves to its own path and loads as a
-		/// blank. The board's hidden objects fall back to the tutorial city's scene.</summary>
-		public static readonly HashSet<string> MissingScenesResolved = new HashSet<string> {
-			"Game/Countries/00Tutorial/HiddenObject",
-		};
-
 		/// <summary>The path with the scene extension under which the asset bundle holds it, or null.</summary>
 		public static string ResolveScenePath(string path)
 		{
@@ -362,8 +303,6 @@ namespace Lime
 			foreach (var ext in SceneFileExtensions)
 				if (AssetBundle.Current.FileExists(path + ext))
 					return path + ext;
-			if (MissingScenesResolved.Contains(path))
-				return path;
 			return null;
 		}
 
@@ -388,14 +327,6 @@ namespace Lime
 			instance = instance ?? new BlankFrame();
 			instance.Id = instance.Id ?? System.IO.Path.GetFileNameWithoutExtension(path);
 			instance.ContentsPath = path;
-			instance.holdsWhatIsAsked = !exists && ScenesHoldingWhatIsAsked.Any(path.StartsWith);
-			if (!exists && MissingSceneParts.TryGetValue(path, out var parts))
-				foreach (var part in parts)
-					instance.Find<Node>(part);
-			if (!exists && MissingScenePartMarkers.TryGetValue(path, out var marked))
-				foreach (var part in marked)
-					foreach (var marker in part.Value)
-						instance.Find<Node>(part.Key).Markers.Find(marker);
 			if (exists)
 				SceneLoaded.Value?.Invoke(path, instance, false);
 			return instance;
@@ -469,35 +400,10 @@ namespace Lime
 		IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
 	}
 
-	/// <summary>Base of the typed scene wrappers: holds the wrapped node. Where the art is missing,
-	/// a blank child (a BlankFrame) is looked up again as the type the wrapper's It reads it as,
-	/// so the cast holds.</summary>
+	/// <summary>Base of the typed scene wrappers: holds the wrapped node.</summary>
 	public class ParsedNode
 	{
-		Node node;
-
-		public Node Node {
-			get => node;
-			set {
-				var type = ItType(GetType());
-				if (value is BlankFrame && value.Parent != null && type != null && typeof(Node).IsAssignableFrom(type) && !type.IsInstanceOfType(value))
-					value = (Node)findTyped.MakeGenericMethod(type).Invoke(value.Parent, new object[] { value.Id });
-				node = value;
-			}
-		}
-
-		static readonly System.Reflection.MethodInfo findTyped = typeof(Node).GetMethods()
-			.First(m => m.Name == "Find" && m.IsGenericMethod && m.GetParameters().Length == 1);
-
-		static Type ItType(Type wrapper)
-		{
-			for (; wrapper != null; wrapper = wrapper.BaseType) {
-				var it = wrapper.GetProperty("It", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
-				if (it != null)
-					return it.PropertyType;
-			}
-			return null;
-		}
+		public Node Node { get; set; }
 	}
 
 	public class ShadowEffectComponent : NodeComponent

@@ -6,32 +6,9 @@ namespace LetsEat
 	{
 		/// <summary>
 		/// Set only by derived wrappers, in their constructors. Every typed accessor casts this
-		/// value. Where the art is missing, the Lime stand-in's blank child (a BlankFrame) is
-		/// looked up again as the type the wrapper's It reads it as, so the cast holds.
+		/// value.
 		/// </summary>
-		public Node Node {
-			get { return node; }
-			protected set {
-				var type = ItType (GetType ());
-				if (value is BlankFrame && value.Parent != null && type != null && typeof (Node).IsAssignableFrom (type) && !type.IsInstanceOfType (value))
-					value = (Node)findTyped.MakeGenericMethod (type).Invoke (value.Parent, new object[] { value.Id });
-				node = value;
-			}
-		}
-		Node node;
-
-		static readonly System.Reflection.MethodInfo findTyped = System.Linq.Enumerable.First (
-			typeof (Node).GetMethods (), m => m.Name == "Find" && m.IsGenericMethod && m.GetParameters ().Length == 1);
-
-		static System.Type ItType (System.Type wrapper)
-		{
-			for (; wrapper != null; wrapper = wrapper.BaseType) {
-				var it = wrapper.GetProperty ("It", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
-				if (it != null)
-					return it.PropertyType;
-			}
-			return null;
-		}
+		public Node Node { get; protected set; }
 		/// <summary>
 		/// Built from Node on each read; it is not cached.
 		/// </summary>

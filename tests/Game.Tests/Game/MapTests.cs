@@ -155,7 +155,7 @@ namespace Game.Tests
 			Assert.Contains ("DialogFrame \"CityComplete\"", screens [1]);
 			Assert.Contains ("FileDownloader: Downloading file.", screens [1]);
 			Assert.Contains ("DialogFrame \"CityMapScreen\"", screens [2]);
-			Assert.Contains ("BlankFrame \"FranceScene\"", screens [2]);
+			Assert.Contains ("Frame \"FranceScene\"", screens [2]);
 		}
 
 		static string RunHost (string input, Action<string> prepare = null, string dataDirectory = null)

@@ -371,11 +371,11 @@ namespace Match.ScreensAndDialogs.GameScreen
 
 		IEnumerator<object> LastGreetingTask(Widget lastGreeting, string ani)
 		{
-			var bgScaling = Root.Find<DistortionMesh>("BG/SafeBGDownscaling");
+			var bgScaling = (DistortionMesh)Root["BG/SafeBGDownscaling"];
 			bgScaling.Texture = Root["BG/BG"].Texture;
 			bgScaling.Visible = true;
 			var overboardBG = Root["OverboardBG"];
-			var bgTopScaling = overboardBG.Find<DistortionMesh>("SafeBGDownscaling");
+			var bgTopScaling = (DistortionMesh)overboardBG["SafeBGDownscaling"];
 			bgTopScaling.Texture = Root["BG/BG"].Texture;
 			bgTopScaling.Visible = true;
 

@@ -327,7 +327,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 
 			if (!Info.IsKbLevel)
 			{
-				city.SetupBGImage(Root.Find<Image>("BG/BG"), levelIdentity != null ? levelIdentity.Index : 0);
+				city.SetupBGImage(Root["BG/BG"] as Image, levelIdentity != null ? levelIdentity.Index : 0);
 			}
 
 			leftPanel = Root[Info.IsKbLevel ? "UILeftTopSO" : "UILeftTopGroupRotation"];

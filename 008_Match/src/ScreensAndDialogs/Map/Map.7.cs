@@ -114,7 +114,7 @@ namespace Match.ScreensAndDialogs.Map
                     Close();
                     ls.Play();
                 }, frame => {
-                    var bg = frame.Find<Image>("BG");
+                    var bg = (frame["BG"] as Image);
                     city.SetupBGImage(bg, clickedLevel);
                 });
             }, () => {

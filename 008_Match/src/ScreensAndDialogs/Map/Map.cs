@@ -233,14 +233,14 @@ namespace Match.ScreensAndDialogs.Map
         private void SetupKBResourceSplineIcon(Widget splineGroup, int kbId)
         {
             var icon = new SerializableTexture(city.ResourceIconPath(kbId));
-            splineGroup["ResToMiddle"].Find<Image>("00").Texture = icon;
-            splineGroup["ResToEnd"].Find<Image>("00").Texture = icon;
+            ((Image)splineGroup["ResToMiddle"]["00"]).Texture = icon;
+            ((Image)splineGroup["ResToEnd"]["00"]).Texture = icon;
         }
 
         private void SetupKBResourceSplines(Widget splineGroup, Widget start, Widget end, Widget middle)
         {
-            var splineStart = splineGroup.Find<Spline>("ResSplineToMiddle");
-            var splineEnd = splineGroup.Find<Spline>("ResSplineToEnd");
+            var splineStart = splineGroup["ResSplineToMiddle"] as Spline;
+            var splineEnd = splineGroup["ResSplineToEnd"] as Spline;
             // Spline points are stored as fractions of the spline size, so each world-centre
             // position is divided by the spline's size.
             splineStart.Find<SplinePoint>("StartPoint").Position = start.CalcCenterInSpaceOf(splineStart) / splineStart.Size;

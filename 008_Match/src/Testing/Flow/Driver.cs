@@ -695,7 +695,7 @@ namespace Match.Testing.Flow
 			testsScene.RunAnimation(showState ? "Hide" : "Show");
 			// Yielding the node makes the task wait until its animation stops.
 			yield return testsScene;
-			flowScene.Find<RichText>("Text")
+			(flowScene.FindNode("Text") as RichText)
 				.Text = showState ? "&gt;&gt;" : "&lt;&lt;";
 		}
 
@@ -1184,7 +1184,7 @@ namespace Match.Testing.Flow
 
 				// Rows are 32 units tall, and the first sits one row down.
 				item.Y = 32 * i + 32;
-				item.Find<RichText>("Text").Text = tests[i].Name;
+				(item.FindNode("Text") as RichText).Text = tests[i].Name;
 				// Copies the loop index so each click handler keeps its own row.
 				int iClone = i;
 				item.Clicked = delegate ()
