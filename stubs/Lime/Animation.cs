@@ -164,7 +164,8 @@ namespace Lime
 					return;
 				}
 			}
-			if (to >= last)
+			// An update of no time (one that only applies the keys) ends no run.
+			if (to >= last && delta > 0)
 				Stop();
 		}
 
