@@ -86,6 +86,8 @@ namespace Game.Tests
 			// second level asks for 15 marbles of the first kind. Its goals fly in first, then the bot
 			// plays.
 			The.Progress.IntroShown = true;
+			// The shipped levels (other tests point the configs elsewhere).
+			CfgManager.ResetConfigsDirectories ();
 			var italy = The.Progress.GetCityData (City.Italy);
 			if (italy.Levels.Count == 0)
 				italy.Levels.Add (new LevelStats { rating = 1 });
