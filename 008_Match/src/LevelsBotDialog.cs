@@ -220,7 +220,7 @@ namespace Match
 
 		private static string NameFromLevelRecord(KB00LevelRecord l)
 		{
-			return string.Format("[{0}-{1}-{2}-{3}]", l.Id, l.Level, l.Tier, l.GUID);
+			return "[{0}-{1}-{2}-{3}]".Format(l.Id, l.Level, l.Tier, l.GUID);
 		}
 
 
@@ -320,7 +320,7 @@ namespace Match
 			var lastCity = Toolbox.EnumerateAvailableCities().Last();
 			// A city without a bundle needs no assets and passes.
 			if (lastCity.GetBundle() != null && !lastCity.GetBundle().Attach()) {
-				new AlertDialog(string.Format("Please download {0} assets first", lastCity.Id()));
+				new AlertDialog("Please download {0} assets first".Format(lastCity.Id()));
 				return false;
 			}
 			return true;

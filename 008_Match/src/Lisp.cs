@@ -644,7 +644,7 @@ namespace Match
 		private IEnumerable<object> ComparisonImplHelper(List<Node> l, ComparisonFunction fun)
 		{
 			if (l.Count < 2) {
-				throw new Exception(this, string.Format("invalid argument count: `{0}` function accepts 2+ arguments", comparisonFunctionNames[fun]));
+				throw new Exception(this, "invalid argument count: `{0}` function accepts 2+ arguments".Format(comparisonFunctionNames[fun]));
 			}
 
 			var type = CalcCommonType(l);
@@ -679,7 +679,7 @@ namespace Match
 					}
 					break;
 				case CommonType.Error:
-					throw new Exception(this, string.Format("`{0}`: ", comparisonFunctionNames[fun]) + InvalidArgumentsMsg(l));
+					throw new Exception(this, "`{0}`: ".Format(comparisonFunctionNames[fun]) + InvalidArgumentsMsg(l));
 			}
 		}
 
@@ -755,7 +755,7 @@ namespace Match
 			if (buf.items.Count > index && index > -1) {
 				buf.items.RemoveAt(index);
 			} else {
-				Log(string.Format("[Warning!] Index `{0}` out of range in {1}", index, CurrentLambdaName()));
+				Log("[Warning!] Index `{0}` out of range in {1}".Format(index, CurrentLambdaName()));
 			}
 			yield return buf;
 		}
@@ -1086,7 +1086,7 @@ namespace Match
 						var arg_names = ln.items[1];
 						var body = ln.items[2];
 						if (ln.items.Count > 3) {
-							Log(AddCodePosition(string.Format("POSSIBLE BUG IN LISP CODE: lambda takes only 2 arguments but {0} given", ln.items.Count - 1), ln.items[3].Row, ln.items[3].Column));
+							Log(AddCodePosition("POSSIBLE BUG IN LISP CODE: lambda takes only 2 arguments but {0} given".Format(ln.items.Count - 1), ln.items[3].Row, ln.items[3].Column));
 						}
 						// Captures the defining environment, which gives closures.
 						yield return new LambdaNode(this, arg_names, body, env, ln.items[0].Row, ln.items[0].Column);

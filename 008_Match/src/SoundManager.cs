@@ -87,10 +87,13 @@ namespace Match
 		}
 
 		/// <summary>
-		/// Plays a sound effect from Audio/Sounds.
+		/// Plays a sound effect from Audio/Sounds. gainRandomization lowers the volume by up to that
+		/// share at random; pitchRandomization spreads the pitch over that share around it.
 		/// </summary>
-		public Sound PlaySound(string name, string group = null, float delay = 0f, int priority = 0, float volume = 1f, float pan = 0.5f, float pitch = 1f, bool looped = false)
+		public Sound PlaySound(string name, string group = null, float delay = 0f, int priority = 0, float pitch = 1f, float pan = 0.5f, float volume = 1f, bool looped = false, float gainRandomization = 0f, float pitchRandomization = 0f)
 		{
+			volume *= 1f - gainRandomization * Mathf.RandomFloat();
+			pitch *= 1f + pitchRandomization * (Mathf.RandomFloat() - 0.5f);
 			return AudioSystem.PlayEffect("Audio/Sounds/" + name, looped, priority, 0, false, volume * (The.ApplicationData?.EffectsVolume ?? 1f), pan, pitch);
 		}
 

@@ -1,3 +1,4 @@
+#if BOT_TESTS
 using Lime;
 using Yuzu;
 using System;
@@ -260,8 +261,8 @@ namespace Match.Testing
                 Message($"Name: {gs.City}-{gs.levelIdentity.Index + 1} tier {gs.Tier + 1}");
             }
             Message("Difficulty_level: -" + gs.previousAttempts);
-            Message(string.Format("Statistics Key: {0}", gs.Info.StatisticsKey));
-            Message(string.Format("score: {0}/{1}, art: {2}/{3}, sci: {4}/{5}, tech: {6}/{7}", 
+            Message("Statistics Key: {0}".Format(gs.Info.StatisticsKey));
+            Message("score: {0}/{1}, art: {2}/{3}, sci: {4}/{5}, tech: {6}/{7}".Format(
                 gs.GetScore(), gs.Info.scoreGoal,
                 gs.GetArtScore(), gs.Info.aestheticsGoal,
                 gs.GetSciScore(), gs.Info.scienceGoal,
@@ -290,19 +291,19 @@ namespace Match.Testing
                 Message("[WARNING]:Too much resources");
             }
 
-            Message(string.Format("Turns: {0}/{1}", gs.GetTurnLimit() - gs.GetTurnsLeft(), gs.GetTurnLimit()));
+            Message("Turns: {0}/{1}".Format(gs.GetTurnLimit() - gs.GetTurnsLeft(), gs.GetTurnLimit()));
 
             if ((gs.GetTurnLimit() != 0) && (gs.GetTurnsLeft() != 0) && (gs.GetTurnLimit() / gs.GetTurnsLeft() <= 2))
             {
                 Message("Too much TurnLimit");
             }
-            Message(string.Format("Tiles: {0}/{1}", gs.GetCleanedTiles(), gs.GetClearTilesGoal()));
-            Message(string.Format("butter: {0}/{1}", gs.GetTilesFilledWithButter(), gs.GetButterGoal()));
-            Message(string.Format("Stones: {0}/{1}", gs.GetDeliveredStones(), gs.GetDeliverStoneGoal()));
-            Message(string.Format("Reshuffle Count: {0}", gs.LevelPlaySummary.ShufflesCount));
+            Message("Tiles: {0}/{1}".Format(gs.GetCleanedTiles(), gs.GetClearTilesGoal()));
+            Message("butter: {0}/{1}".Format(gs.GetTilesFilledWithButter(), gs.GetButterGoal()));
+            Message("Stones: {0}/{1}".Format(gs.GetDeliveredStones(), gs.GetDeliverStoneGoal()));
+            Message("Reshuffle Count: {0}".Format(gs.LevelPlaySummary.ShufflesCount));
             if (gs.Info.timeLimit > 0)
             {
-                Message(string.Format("Time: {0}/{1}", gs.timeLimit, gs.Info.timeLimit));
+                Message("Time: {0}/{1}".Format(gs.timeLimit, gs.Info.timeLimit));
             }
         }
 
@@ -1564,3 +1565,4 @@ namespace Match.Testing
         }
     }
 }
+#endif

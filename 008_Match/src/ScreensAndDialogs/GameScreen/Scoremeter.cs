@@ -388,7 +388,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 				player.RunAnimation("OvertakeFriend");
 
 			if (withSound)
-				The.SoundManager.PlaySound("JingleOvertake", null, 0, priority: 50, volume: Mathf.RandomFloat(0.4f, 1f), pitch: Mathf.RandomFloat(0.75f, 1.25f));
+				The.SoundManager.PlaySound("JingleOvertake", null, 0, priority: 50, gainRandomization: 0.6f, pitchRandomization: 0.5f);
 
 			if (TimeServer.GetTime() - lastTargetOvercomeTimeStamp <= TimeSpan.FromSeconds(secondsBetweenFriendsPassing))
 				overcomeTargetCounter++;
