@@ -20,7 +20,7 @@ namespace Match
 			var min = MinAmount;
 			var max = MaxAmount;
 			if (max < min) {
-				(min, max) = (max, min);
+				Lime.Toolbox.Swap(ref min, ref max);
 			}
 			if (Type == ChestBonusType.Lives) {
 				// Lives are capped at the room left to the maximum. At full lives the amount

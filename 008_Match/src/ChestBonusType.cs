@@ -23,6 +23,8 @@ namespace Match
 		Vouchers,
 		EndlessLives,
 		ExtraMoves,
-		ExtraTime
+		ExtraTime,
+		Cloud,
+		BombFreeze
 	}
 }

@@ -198,7 +198,7 @@ namespace Match.Passport
 					return new List<ChestBonus> {
 						new ChestBonus { Amount = 100, Type = ChestBonusType.Vouchers },
 						new ChestBonus { Amount = 4, Type = ChestBonusType.Shovel },
-						new ChestBonus { Amount = 2, Type = ChestBonusType.Waterfall },
+						new ChestBonus { Amount = 2, Type = ChestBonusType.Cloud },
 						new ChestBonus { Amount = 1, Type = ChestBonusType.Wind }
 					};
 				case 1:
@@ -214,8 +214,8 @@ namespace Match.Passport
 						new ChestBonus { Amount = 450, Type = ChestBonusType.Vouchers },
 						new ChestBonus { Amount = 5, Type = ChestBonusType.Shovel },
 						new ChestBonus { Amount = 3, Type = ChestBonusType.Earthquake },
-						new ChestBonus { Amount = 4, Type = ChestBonusType.Wind },
-						new ChestBonus { Amount = 3, Type = ChestBonusType.Stripes }
+						new ChestBonus { Amount = 4, Type = ChestBonusType.Cloud },
+						new ChestBonus { Amount = 3, Type = ChestBonusType.BombFreeze }
 					};
 				default:
 					throw new NotImplementedException();

@@ -4,6 +4,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 	using System.Collections.Generic;
 	using System.Linq;
 	using Lime;
+	using Toolbox = Match.Toolbox;
 	using Match.Analytics.Types;
 	using Match.Testing;
 	using System.Diagnostics;
