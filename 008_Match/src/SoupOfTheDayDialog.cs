@@ -198,7 +198,7 @@ namespace Match
 
                     yield return AnimateBar(milestone);
 
-                    yield return NewTutorialDialog(new TutorialData
+                    yield return new TutorialDialog(new TutorialData
                         {Text = "[]You have enough \"S\"uperior quality foods to receive a gift."})
                         .WaitForDisappear();
 

@@ -91,7 +91,7 @@ namespace Match
 
 		private Dictionary<Highlight, string> highlightWidgetNames;
 
-		public TutorialDialog(TutorialData td, Layer layer) : base("Shell/Tutorial", "Show", layer)
+		public TutorialDialog(TutorialData td, Layer layer = Layer.TutorialRedesign) : base("Shell/Tutorial", "Show", layer)
 		{
 			Instance = this;
 			tutorialData = td;
