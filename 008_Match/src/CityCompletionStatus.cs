@@ -41,6 +41,8 @@ namespace Match
 		public Goal CompleteAllLevels;
 		public Goal CompleteAllSecondaryLevels;
 		public Goal BuildAllKeyBuildings;
+		// Paris's Trade Center goal; no city of this version has one, so it stays unset.
+		public Goal BuildResourceExchange { get; private set; }
 		private List<Goal> goalList;
 		public List<Goal> GoalList {
 			get {

@@ -55,6 +55,11 @@ namespace Match.Passport
 			goalWidgets = GetGoalWidgets(tip);
 			SetupGoal(status.CompleteLevelsInTier[2], "[3994]Completed {0} of {1} levels in GOLD");
 			SetupGoal(status.CompleteAllSecondaryLevels, "[3995]Won {0} of {1} Helping Hands levels");
+			// Only Paris gets the Trade Center row, which shifts the Key Buildings row into the
+			// next slot.
+			if (City.ToString() == "Paris") {
+				SetupGoal(status.BuildResourceExchange, "[4023]Built Trade Center");
+			}
 			SetupGoal(status.BuildAllKeyBuildings, "[4011]Built {0} of {1} Key Buildings");
 			tip["Goals"].RunAnimation(string.Format("Goals{0:00}", GoalCount));
 		}

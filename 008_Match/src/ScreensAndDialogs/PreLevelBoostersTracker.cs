@@ -184,6 +184,9 @@ namespace Match.ScreensAndDialogs
 
             // Show tutorials for the first level
             if (TutorialDialog.Instance == null && allowed) {
+                if (type.ToString() == "HorizontalVerticalLightningDoubleBomb") {
+                    ShowBoosterTutorial(gfx, TutorialType.FirstBoosterAtLevelStart, "[92]Use your free Combo boost to start the level with 2 Line Crushes and 1 bomb boost!");
+                }
                 if (type == BoosterType.Lightning) {
                     ShowBoosterTutorial(gfx, TutorialType.LightningBonus, "[96]Use your free Lightning Bolt boost to strike all gummies of the same color from the board!");
                 }

@@ -219,6 +219,9 @@ namespace Match.ScreensAndDialogs.SceneElements
 
 		public static int GetLevelForKbId(City city, int kbId)
 		{
+			if(city.ToString() == "Burgundy")
+				return 0;
+
 			if(city == City.Italy && kbId == 12)
 				return 5;
 
