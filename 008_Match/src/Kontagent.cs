@@ -151,11 +151,27 @@ namespace Match
 
 		/// <summary>
 		/// A custom event given by name, value and level, then up to three subtypes and two data
-		/// strings; only logged.
+		/// values; sent as the custom events below are, the data as its parameters.
 		/// </summary>
 		public static void FireEvent(string name, int value, int level, string subtype1, string subtype2 = null, string subtype3 = null, object data = null, object data2 = null, bool isDebug = false)
 		{
 			Logger.Write("Kontagent event: {0} {1} {2} {3} {4} {5} {6} {7}", name, value, level, subtype1, subtype2, subtype3, data, data2);
+			var raveid = GetRaveId();
+			if (raveid.IsNullOrWhiteSpace() || raveid.IndexOfAny("123456789abcdef".ToCharArray()) == -1) {
+				Logger.Write("Kontagent event not sent due to Rave ID is null.");
+				return;
+			}
+			var parms = new Dictionary<string, object>();
+			if (data != null) {
+				parms["data"] = data;
+			}
+			if (data2 != null) {
+				parms["data2"] = data2;
+			}
+			try {
+				BfgKontagent.LogCustomEvent(name, new Java.Lang.Integer(value), new Java.Lang.Integer(level), subtype1, subtype2, subtype3, JavaHashtableFromDictionary(parms));
+			} catch {
+			}
 		}
 
 		// Custom events
