@@ -32,7 +32,6 @@ namespace Match
 		public readonly LetterboxingWindowWidget World;
 		public static Application Instance;
 		public CommandLineArguments CommandLineArguments;
-		public bool InfiniteLotteryTicketsCheat;
 		public Xamarin.Facebook.ICallbackManager facebookCallbackMananger;
 		private bool profileWasCorrupted;
 

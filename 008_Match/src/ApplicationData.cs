@@ -29,7 +29,6 @@ namespace Match
 		public GameProgress Progress = new GameProgress();
 		[YuzuOptional] public float VoiceVolume = 1.0f;
 		[YuzuOptional] public bool ShowTutorials = true;
-		[YuzuOptional] public DateTime? ActivityTimestamp;
 		[YuzuOptional] public bool ShowNotifications = true;
 		/// <summary>
 		/// The avatar picked in the passport: a library avatar's path, or the player's own photo

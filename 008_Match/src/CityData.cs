@@ -396,15 +396,6 @@ namespace Match
 		/// </summary>
 		public Resources Resources => new Resources(TechResources, ScienceResources, ArtResources, The.Progress.Gold);
 
-		/// <summary>
-		/// True for a city the player travelled to with the passport (a timed or bought unlock)
-		/// rather than reached in the flow.
-		/// </summary>
-		public bool IsPassportCity()
-		{
-			return UnlockedUntil != DateTime.MinValue;
-		}
-
 		[YuzuMember]
 		public Dictionary<int, LevelStats> KbLevels = new Dictionary<int, LevelStats>();
 

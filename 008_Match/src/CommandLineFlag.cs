@@ -21,9 +21,5 @@ namespace Match
 		ResetMatch3EditorSettings,
 		UseLocalServer,
 		UnlockContentAfterEndOfContent,
-		/// <summary>
-		/// Makes the daily reward ready at every start.
-		/// </summary>
-		ShowLotteryEachRun,
 	}
 }

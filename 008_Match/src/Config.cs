@@ -316,22 +316,6 @@ namespace Match
 		public int OfferTotalCoinLimitMax = 100;
 		public int OfferTotalCoinLimitMaxUpgrade = 200;
 		public int UpgradeOffersCountPrice = 100;
-
-		// The choose-your-city promo: on (1) or off, the level before which it is not shown, and
-		// its rewards.
-		public int ChooseYourCityPromoGoogle = 0;
-		public int DontShowPromosBeforeLevel = 10;
-		public List<ChestBonusConfig> ChooseYourCityPromoBundle = new List<ChestBonusConfig>();
-
-		// Daily reward (lottery) prize weights.
-		public int LotteryDefaultBoosterWeight = 10;
-		public int LotteryDefaultPowerUpWeight = 10;
-		public int LotteryCoinPackWeightSmall = 10;
-		public int LotteryCoinPackWeightMedium = 5;
-		public int LotteryCoinPackWeightLarge = 2;
-		public int LotteryDefaultResourcePackWeightSmall = 10;
-		public int LotteryDefaultResourcePackWeightMedium = 5;
-		public int LotteryDefaultResourcePackWeightLarge = 2;
 		public int KBContextSensitiveIAPs;
 
 		public int StarterPackActive;

@@ -54,7 +54,7 @@ namespace Match
 			this.onResourceSentToCurrent = onResourceSentToCurrent;
 
 			view["BtnDailyReward"].Clicked = Btn_Clicked;
-			IsCheatsOn = The.Application.InfiniteLotteryTicketsCheat || The.Application.CommandLineArguments[CommandLineFlag.ShowLotteryEachRun];
+			IsCheatsOn = The.Application.InfiniteLotteryTicketsCheat || The.Application.CommandLineFlags[CommandLineFlag.ShowLotteryEachRun];
 			if (IsCheatsOn) {
 				// Backdates the last lottery by 24 hours so that the lottery counts as ready at
 				// once.

@@ -248,7 +248,7 @@ namespace Match
 			var dialog = new SelectFriends(selectedPrizes, "[270]Gift to a friend!", "[269]Send", "[6867]You've sent a gift!", Toolbox.IsBFGGiftingEnabled());
 			// A new gift-free dialog opens only after a gift is actually sent, and its close also
 			// closes this one and passes on its resource delta.
-			dialog.Closed += () => {
+			dialog.Closed = () => {
 				if (dialog.Cancelled || !dialog.IsAnyFriendSelected) {
 					return;
 				}

@@ -164,8 +164,6 @@ namespace Match
 
 		[YuzuOptional]
 		public DateTime? LastWheelOfFortuneUseTime;
-		[YuzuOptional]
-		public DateTime? LatestLotteryTimeStamp;
 		[YuzuMember]
 		public DateTime LastPurchaseTimeStamp;
 		[YuzuOptional]

@@ -58,7 +58,7 @@ namespace Match.RewardDialogs
 		void BtnOk_Clicked()
 		{
 			foreach (var reward in rewards)
-				reward.Apply(Kontagent.Location.Map, The.Progress);
+				reward.Apply(The.Progress);
 			// The flag is set before saving so that CanBeShown stays false in later sessions.
 			The.Progress.IsSevenDayPromoClaimed = true;
 			The.Progress.UniversalTicketCount++;

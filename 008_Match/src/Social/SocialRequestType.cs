@@ -31,23 +31,5 @@ namespace Match.Social
 		SendConfigCoins,
 		[SocialRequest("request_money", "[10]I'm out of funds. Send me some coins.")]
 		AskForCoins,
-		[SocialRequest("send_tech_100", "[]Here's {0} Tech for your city!", 100)]
-		Send100Tech,
-		[SocialRequest("send_tech_200", "[]Here's {0} Tech for your city!", 200)]
-		Send200Tech,
-		[SocialRequest("send_tech_300", "[]Here's {0} Tech for your city!", 300)]
-		Send300Tech,
-		[SocialRequest("send_science_100", "[]Here's {0} Science for your city!", 100)]
-		Send100Science,
-		[SocialRequest("send_science_200", "[]Here's {0} Science for your city!", 200)]
-		Send200Science,
-		[SocialRequest("send_science_300", "[]Here's {0} Science for your city!", 300)]
-		Send300Science,
-		[SocialRequest("send_art_100", "[]Here's {0} Art for your city!", 100)]
-		Send100Art,
-		[SocialRequest("send_art_200", "[]Here's {0} Art for your city!", 200)]
-		Send200Art,
-		[SocialRequest("send_art_300", "[]Here's {0} Art for your city!", 300)]
-		Send300Art,
 	} // enum SocialRequestType
 } // namespace Match.Social
