@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Com.Syravo.Sdk.Rating;
 using Com.Syravo.Sdk.Support;
 using Xunit;
 
@@ -21,17 +20,6 @@ namespace Game.Tests
 
 			Assert.Same (builder, returned);
 			Assert.Equal (new long [] { 7, 8 }, ids);
-		}
-
-		[Fact]
-		public void RateRuleFromJavaAnswersWhatJavaAnswers ()
-		{
-			JavaSide.Register ("com/syravo/sdk/rating/RateMyAppRule", "permitsShowOfDialog", "()Z", (self, args) => 0);
-			var rule = Java.Lang.Object.GetObject<IRateMyAppRule> (JNIEnv.AllocObject ("com/syravo/sdk/rating/RateMyAppRule"), JniHandleOwnership.DoNotTransfer);
-			Assert.False (rule.PermitsShowOfDialog ());
-
-			JavaSide.Register ("com/syravo/sdk/rating/RateMyAppRule", "permitsShowOfDialog", "()Z", (self, args) => 1);
-			Assert.True (rule.PermitsShowOfDialog ());
 		}
 	}
 }

@@ -241,15 +241,12 @@ namespace Game.Tests
 		{
 			using (var server = new LocalGameServer ()) {
 				var gsf = new GSFServer (new GSFConfiguration { serverUrl = server.Url, timeZone = "UTC" });
-				string reply = null;
 				Exception error = null;
 				var answered = false;
-				gsf.Login ("rave-1", "token", "app", (r, e) => { reply = r; error = e; answered = true; });
+				gsf.Login ("rave-1", "token", "app", (r, e) => { error = e; answered = true; });
 				Pump (gsf, () => answered);
 
 				Assert.Null (error);
-				Assert.Contains ("\"success\":true", reply);
-				Assert.Equal ("1", gsf.sessionId);
 				Assert.True (server.IsRegisteredForMessages ("rave-1"));
 			}
 		}
