@@ -54,6 +54,7 @@ namespace AndroidHost
 			Android.Content.Context.Package.VersionName = (string) application.GetMethod ("GetBuiltInVersion").Invoke (null, null);
 			LorvozaGdprService.Register ();
 			RaveSignInService.Register ();
+			AnalyticsService.Register ();
 			BfgStore.Store.Register ();
 
 			var type = Type.GetType (MainActivityClass, throwOnError: true);

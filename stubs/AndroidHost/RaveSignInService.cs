@@ -4,7 +4,18 @@
 // the login status listener the game set up; here the user accepts at once. The account (its user
 // id) is made at the first sign-in and is the one that signs in again after a log-out; each sign-in
 // gets a new access token. Before a sign-in there is no current user.
+// The friends: the run names a friends file in RAVE_FRIENDS_FILE (a JSON array of players, each
+// { "name", "facebookId", "raveId" }; the game server reads more of it). With one, the account is
+// linked to Facebook (a Facebook id made with the account, and the Facebook SDK's access token set
+// at each sign-in, cleared at the log-out), and the user's contacts are its players, each a Facebook
+// contact. Without one the user has no Facebook link and no contacts.
+// The profile screen (presentProfile, shown when the signed-in user taps the sign-in button): the
+// user picks its log-out.
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.Json.Nodes;
 using Android.Runtime;
 using CO.Valmelia.Sdk;
 using CO.Valmelia.Sdk.Core;
@@ -18,13 +29,19 @@ namespace AndroidHost
 		const string UsersClass = "co/valmelia/sdk/core/RaveUsers";
 		const string UserClass = "co/valmelia/sdk/core/RaveUser";
 		const string SocialClass = "co/ravesocial/sdk/RaveSocial";
+		const string ContactsClass = "co/valmelia/sdk/core/RaveContacts";
+		const string ContactClass = "co/valmelia/sdk/core/RaveContact";
 
 		static readonly object gate = new object ();
 		static IntPtr statusListener;
 		static IntPtr user;
 		static string userId;
 		static string token;
+		static string facebookId;
 		static bool signedIn;
+		// The contacts as the last update found them: each contact's handle and its player.
+		static readonly Dictionary<IntPtr, JsonNode> contacts = new Dictionary<IntPtr, JsonNode> ();
+		static IList<IRaveContact> contactList = new List<IRaveContact> ();
 
 		public static void Register ()
 		{
@@ -46,6 +63,29 @@ namespace AndroidHost
 				return 0;
 			});
 			JavaSide.Register (UserClass, "getRaveId", "()Ljava/lang/String;", (self, args) => (long) JNIEnv.NewString (userId));
+			JavaSide.Register (UserClass, "getFacebookId", "()Ljava/lang/String;", (self, args) => (long) JNIEnv.NewString (facebookId));
+			JavaSide.Register (RaveClass, "presentProfile", "(Landroid/app/Activity;)V", (self, args) => {
+				LogOut ();
+				return 0;
+			});
+			// The contacts: an update reads the friends file again, then tells the listener.
+			JavaSide.Register (ContactsClass, "updateAll", "(Lco/valmelia/sdk/RaveCompletionListener;)V", (self, args) => {
+				UpdateContacts ();
+				var listener = Java.Lang.Object.GetObject<IRaveCompletionListener> ((IntPtr) args [0], JniHandleOwnership.DoNotTransfer);
+				listener?.OnComplete (null);
+				return 0;
+			});
+			JavaSide.Register (ContactsClass, "getAll", "()Ljava/util/List;", (self, args) => {
+				lock (gate)
+					return (long) JavaList<IRaveContact>.ToLocalJniHandle (contactList);
+			});
+			JavaSide.Register (ContactClass, "isFacebook", "()Z", (self, args) => 1);
+			JavaSide.Register (ContactClass, "getUser", "()Lco/valmelia/sdk/core/RaveUser;", (self, args) => 0);
+			JavaSide.Register (ContactClass, "getDisplayName", "()Ljava/lang/String;", (self, args) => (long) JNIEnv.NewString ((string) Contact (self) ? ["name"]));
+			JavaSide.Register (ContactClass, "getRaveId", "()Ljava/lang/String;", (self, args) => (long) JNIEnv.NewString ((string) Contact (self) ? ["raveId"]));
+			JavaSide.Register (ContactClass, "getPictureURL", "()Ljava/lang/String;", (self, args) => 0);
+			JavaSide.Register (ContactClass, "getExternalIds", "()Ljava/util/HashMap;", (self, args) =>
+				(long) JavaDictionary<string, string>.ToLocalJniHandle (new Dictionary<string, string> { ["Facebook"] = (string) Contact (self) ? ["facebookId"] }));
 			// Signing in with a provider (or connecting it to the signed-in account): the user
 			// accepts, then the completion listener hears of it without an error.
 			JavaMethodImplementation loginWith = (self, args) => {
@@ -56,17 +96,44 @@ namespace AndroidHost
 			};
 			JavaSide.Register (SocialClass, "loginWith", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V", loginWith);
 			JavaSide.Register (SocialClass, "connectTo", "(Ljava/lang/String;Lco/ravesocial/sdk/RaveCompletionListener;)V", loginWith);
-			// A log-out of the signed-in user is reported as LOGGED_OUT; a second one changes nothing.
 			JavaSide.Register (SocialClass, "logOut", "()V", (self, args) => {
-				bool wasSignedIn;
-				lock (gate) {
-					wasSignedIn = signedIn;
-					signedIn = false;
-				}
-				if (wasSignedIn)
-					ReportStatus (RaveLoginStatusListenerRaveLoginStatus.LoggedOut);
+				LogOut ();
 				return 0;
 			});
+		}
+
+		// A log-out of the signed-in user is reported as LOGGED_OUT; a second one changes nothing.
+		static void LogOut ()
+		{
+			bool wasSignedIn;
+			lock (gate) {
+				wasSignedIn = signedIn;
+				signedIn = false;
+			}
+			if (!wasSignedIn)
+				return;
+			Xamarin.Facebook.AccessToken.CurrentAccessToken = null;
+			ReportStatus (RaveLoginStatusListenerRaveLoginStatus.LoggedOut);
+		}
+
+		static string FriendsFile => System.Environment.GetEnvironmentVariable ("RAVE_FRIENDS_FILE");
+
+		static JsonNode Contact (IntPtr handle)
+		{
+			lock (gate)
+				return contacts.TryGetValue (handle, out var friend) ? friend : null;
+		}
+
+		static void UpdateContacts ()
+		{
+			var file = FriendsFile;
+			var players = SignedIn && facebookId != null && File.Exists (file) ? JsonNode.Parse (File.ReadAllText (file)).AsArray ().ToList () : new List<JsonNode> ();
+			lock (gate) {
+				contacts.Clear ();
+				foreach (var player in players)
+					contacts [JNIEnv.AllocObject (ContactClass)] = player;
+				contactList = contacts.Keys.Select (h => Java.Lang.Object.GetObject<IRaveContact> (h, JniHandleOwnership.DoNotTransfer)).ToList ();
+			}
 		}
 
 		static bool SignedIn {
@@ -79,10 +146,14 @@ namespace AndroidHost
 				if (userId == null) {
 					userId = Guid.NewGuid ().ToString ("N");
 					user = JNIEnv.AllocObject (UserClass);
+					if (!string.IsNullOrEmpty (FriendsFile))
+						facebookId = new Random ().NextInt64 (100000000000000, 999999999999999).ToString ();
 				}
 				token = Guid.NewGuid ().ToString ("N");
 				signedIn = true;
 			}
+			if (facebookId != null)
+				Xamarin.Facebook.AccessToken.CurrentAccessToken = new Xamarin.Facebook.AccessToken ("fb" + token, new List<string> ());
 			ReportStatus (RaveLoginStatusListenerRaveLoginStatus.LoggedIn);
 		}
 

@@ -1,12 +1,21 @@
 // Stand-in for the game's own servers: profiles (save_profile.php, get_profile.php), the time
-// server (time.php), the GSF service (v1/login/session, v1/messages/user) and plain files (update
-// notes under force_updating/Android, DLC, configs), served over HTTP on 127.0.0.1 only.
+// server (time.php), the GSF service (v1/: the login, messaging registration, the local notes a
+// player sends and receives, the registered friends, the user segments and their offer codes) and
+// plain files (update notes under force_updating/Android, DLC, configs), served over HTTP on
+// 127.0.0.1 only. A GSF call but the login needs the session the login opened (its sessionid and
+// sessionkey headers): without it the answer is the invalid-session error (errorCode 1001).
+// The players named in the friends file (RAVE_FRIENDS_FILE, see the sign-in stand-in) play the game
+// here too: they are registered for messages, their profiles are kept by Facebook id, and a gift
+// one of them holds for the player is delivered to each user who logs in.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Linq;
 using System.Text;
+using System.Text.Json;
+using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
 using System.Threading;
 
@@ -18,9 +27,26 @@ namespace GameServer
 		readonly object gate = new object ();
 		readonly Dictionary<string, string> profiles = new Dictionary<string, string> ();
 		readonly Dictionary<string, byte[]> files = new Dictionary<string, byte[]> ();
-		// GSF sessions: session id → Rave user id, and the users registered for messages.
+		// GSF sessions: session id → Rave user id and the session's key, and the users registered for messages.
 		readonly Dictionary<string, string> sessions = new Dictionary<string, string> ();
+		readonly Dictionary<string, string> sessionKeys = new Dictionary<string, string> ();
 		readonly HashSet<string> messageUsers = new HashSet<string> ();
+		// The local notes sent through the GSF service, each kept for its recipient.
+		readonly List<Note> notes = new List<Note> ();
+		// Segments: name → (Rave user id → the offer code the user may redeem), and the codes redeemed.
+		readonly Dictionary<string, Dictionary<string, string>> segments = new Dictionary<string, Dictionary<string, string>> ();
+		readonly HashSet<string> redeemed = new HashSet<string> ();
+		// The gifts the friends file's players hold for the player (sender, name, request type),
+		// and the users they were delivered to.
+		readonly List<(string Sender, string Name, string Type)> gifts = new List<(string, string, string)> ();
+		readonly HashSet<string> giftsDelivered = new HashSet<string> ();
+
+		public sealed class Note
+		{
+			public string Id, Sender, Recipient, Content, SentAt;
+			public DateTime Expires;
+			public bool Read;
+		}
 
 		/// <summary>The address to put in the game's server setting, e.g. http://127.0.0.1:5123.</summary>
 		public string Url { get; }
@@ -45,6 +71,7 @@ namespace GameServer
 			}
 			Url = "http://127.0.0.1:" + port;
 			listener.Prefixes.Add (Url + "/");
+			ReadFriends (System.Environment.GetEnvironmentVariable ("RAVE_FRIENDS_FILE"));
 			listener.Start ();
 			new Thread (Serve) { IsBackground = true, Name = "LocalGameServer" }.Start ();
 		}
@@ -74,6 +101,41 @@ namespace GameServer
 		{
 			lock (gate)
 				return messageUsers.Contains (raveUserId);
+		}
+
+		/// <summary>The local notes kept for a Rave user (read or not).</summary>
+		public List<Note> NotesFor (string raveUserId)
+		{
+			lock (gate)
+				return notes.Where (n => n.Recipient == raveUserId).ToList ();
+		}
+
+		/// <summary>Puts a user in a segment, with the offer code the user may redeem once.</summary>
+		public void AddToSegment (string segment, string raveUserId, string promoCode)
+		{
+			lock (gate) {
+				if (!segments.ContainsKey (segment))
+					segments [segment] = new Dictionary<string, string> ();
+				segments [segment] [raveUserId] = promoCode;
+			}
+		}
+
+		// The friends file: a JSON array of players, each { "name", "facebookId", "raveId",
+		// "profile" (their profile as the game uploads it), "gift" (a request type, e.g. send_life,
+		// that they hold for the player) }.
+		void ReadFriends (string file)
+		{
+			if (string.IsNullOrEmpty (file) || !File.Exists (file))
+				return;
+			foreach (var friend in JsonNode.Parse (File.ReadAllText (file)).AsArray ()) {
+				var raveId = (string) friend ["raveId"];
+				if (raveId != null)
+					messageUsers.Add (raveId);
+				if (friend ["profile"] != null && friend ["facebookId"] != null)
+					profiles [(string) friend ["facebookId"]] = (string) friend ["profile"];
+				if (friend ["gift"] != null && raveId != null)
+					gifts.Add ((raveId, (string) friend ["name"], (string) friend ["gift"]));
+			}
 		}
 
 		void Serve ()
@@ -116,19 +178,27 @@ namespace GameServer
 						reply = "{\"errorCode\":\"1001\",\"errorMessage\":\"invalid access token\"}";
 					} else {
 						var session = (sessions.Count + 1).ToString ();
+						var key = Guid.NewGuid ().ToString ("N");
 						sessions [session] = user;
-						reply = "{\"sessionID\":" + session + ",\"sessionKey\":\"key" + session + "\",\"gameName\":\"game\",\"serverTime\":" + DateTimeOffset.UtcNow.ToUnixTimeSeconds () + "}";
+						sessionKeys [session] = key;
+						if (giftsDelivered.Add (user))
+							foreach (var gift in gifts)
+								AddNote (gift.Sender, user, GiftNote (gift.Sender, gift.Name, gift.Type), DateTime.UtcNow.AddDays (7));
+						reply = "{\"sessionID\":" + session + ",\"sessionKey\":\"" + key + "\",\"gameName\":\"game\",\"serverTime\":" + DateTimeOffset.UtcNow.ToUnixTimeSeconds () + "}";
 					}
 				}
 				body = Encoding.UTF8.GetBytes (reply);
-			} else if (path.EndsWith ("/v1/messages/user")) {
-				string user;
+			} else if (path.Contains ("/v1/")) {
+				var json = new StreamReader (context.Request.InputStream, Encoding.UTF8).ReadToEnd ();
+				string reply;
 				lock (gate) {
-					sessions.TryGetValue (context.Request.Headers ["sessionid"] ?? "", out user);
-					if (user != null)
-						messageUsers.Add (user);
+					var user = SessionUser (context.Request.Headers ["sessionid"], context.Request.Headers ["sessionkey"]);
+					reply = user == null ? "{\"errorCode\":\"1001\",\"errorMessage\":\"invalid session\"}"
+						: Gsf (path.Substring (path.IndexOf ("/v1/") + 4), context.Request.HttpMethod, json.Length > 0 ? JsonNode.Parse (json) : null, user);
 				}
-				body = Encoding.UTF8.GetBytes (user != null ? "{\"success\":true}" : "{\"errorCode\":\"1001\",\"errorMessage\":\"no session\"}");
+				if (reply == null)
+					status = 404;
+				body = Encoding.UTF8.GetBytes (reply ?? "{\"errorCode\":\"404\",\"errorMessage\":\"no such call\"}");
 			} else if (path.EndsWith ("/time.php")) {
 				var now = UnixTime ?? DateTimeOffset.UtcNow.ToUnixTimeSeconds ();
 				body = Encoding.ASCII.GetBytes (now + "\n");
@@ -154,6 +224,77 @@ namespace GameServer
 			context.Response.ContentLength64 = body.Length;
 			context.Response.OutputStream.Write (body, 0, body.Length);
 			context.Response.Close ();
+		}
+
+		string SessionUser (string session, string key)
+		{
+			return session != null && sessions.TryGetValue (session, out var user) && sessionKeys [session] == key ? user : null;
+		}
+
+		// A GSF call of the signed-in user (the session's), as the GSF client sends it.
+		string Gsf (string call, string method, JsonNode request, string user)
+		{
+			var segment = Regex.Match (call, "^user/segments/(.+)/status$");
+			var redeem = Regex.Match (call, "^user/redeem/([^/]+)$");
+			if (call == "messages/user" && method == "POST") {
+				messageUsers.Add (user);
+				return "{\"success\":true}";
+			} else if (call == "messages/localnote" && method == "GET") {
+				var list = new JsonArray ();
+				foreach (var n in notes.Where (n => n.Recipient == user && n.Expires > DateTime.UtcNow))
+					list.Add (new JsonObject { ["content"] = n.Content, ["sender"] = n.Sender, ["messageType"] = "LOCALNOTE", ["messageId"] = n.Id, ["status"] = n.Read ? "Read" : "Unread", ["sentAt"] = n.SentAt });
+				return new JsonObject { ["messages"] = list }.ToJsonString ();
+			} else if (call == "messages/send/localnote" && method == "POST") {
+				var content = (string) request? ["content"];
+				var recipients = request? ["recipients"] as JsonArray;
+				if (content == null || recipients == null || recipients.Count == 0)
+					return "{\"errorCode\":\"400\",\"errorMessage\":\"no content or recipients\"}";
+				var expires = DateTime.TryParse ((string) request ["expireTime"], null, System.Globalization.DateTimeStyles.AdjustToUniversal, out var e) ? e : DateTime.UtcNow.AddDays (1);
+				var unregistered = new JsonArray ();
+				foreach (var recipient in recipients.Select (r => (string) r)) {
+					var id = recipient.Split (':') [0];
+					if (messageUsers.Contains (id))
+						AddNote (user, id, content, expires);
+					else
+						unregistered.Add (recipient);
+				}
+				return new JsonObject { ["status"] = "success", ["unregisteredUsers"] = unregistered }.ToJsonString ();
+			} else if (call == "messages/updatemessage" && method == "POST") {
+				var ids = (request? ["messageIds"] as JsonArray)?.Select (i => (string) i).ToList ();
+				var mine = notes.Where (n => n.Recipient == user && ids != null && ids.Contains (n.Id)).ToList ();
+				if (mine.Count == 0)
+					return "{\"errorCode\":\"404\",\"errorMessage\":\"no such message\"}";
+				foreach (var n in mine)
+					n.Read = (string) request ["status"] == "READ";
+				return "{\"success\":true}";
+			} else if (call == "friends/registered" && method == "POST") {
+				var ids = (request? ["friendIds"] as JsonArray)?.Select (i => (string) i) ?? Enumerable.Empty<string> ();
+				return new JsonObject { ["registeredFriends"] = new JsonArray (ids.Where (messageUsers.Contains).Select (i => (JsonNode) i).ToArray ()) }.ToJsonString ();
+			} else if (segment.Success && method == "GET") {
+				var name = segment.Groups [1].Value;
+				string code = null;
+				var inSegment = segments.TryGetValue (name, out var members) && members.TryGetValue (user, out code);
+				return new JsonObject { ["inSegment"] = inSegment, ["promoCode"] = code }.ToJsonString ();
+			} else if (redeem.Success && method == "POST") {
+				var code = redeem.Groups [1].Value;
+				var owned = segments.Any (s => s.Value.TryGetValue (user, out var c) && c == code);
+				if (!owned || !redeemed.Add (user + "/" + code))
+					return "{\"errorCode\":\"GP0005\",\"errorMessage\":\"the code can't be redeemed\"}";
+				return new JsonObject { ["payload"] = code }.ToJsonString ();
+			}
+			return null;
+		}
+
+		void AddNote (string sender, string recipient, string content, DateTime expires)
+		{
+			notes.Add (new Note { Id = (notes.Count + 1).ToString (), Sender = sender, Recipient = recipient, Content = content, Expires = expires, SentAt = DateTime.UtcNow.ToString ("yyyy'-'MM'-'dd'T'HH':'mm':'ss'Z'") });
+		}
+
+		// A gift as the sender's game writes its local note: the sender and the request it holds.
+		static string GiftNote (string sender, string name, string type)
+		{
+			var request = new JsonObject { ["Id"] = "##BFGRQ##" + Guid.NewGuid ().ToString ("N"), ["FriendId"] = sender, ["Type"] = type, ["CreationDateTime"] = DateTime.UtcNow.ToString ("o") };
+			return new JsonObject { ["SenderName"] = name, ["SenderRaveId"] = sender, ["GiftRequest"] = request }.ToJsonString ();
 		}
 
 		static string FormField (string form, string name)

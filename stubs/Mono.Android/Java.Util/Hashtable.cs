@@ -26,5 +26,11 @@ namespace Java.Util
 			entries [key.ToString ()] = value;
 			return previous;
 		}
+
+		// As Java writes a table: {key=value, ...}.
+		public override string ToString ()
+		{
+			return "{" + string.Join (", ", System.Linq.Enumerable.Select (entries, e => e.Key + "=" + e.Value)) + "}";
+		}
 	}
 }
