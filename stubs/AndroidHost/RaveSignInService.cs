@@ -37,7 +37,7 @@ namespace AndroidHost
 		static IntPtr user;
 		static string userId;
 		static string token;
-		static string facebookId;
+		static string linkedFacebookId;
 		static bool signedIn;
 		// The contacts as the last update found them: each contact's handle and its player.
 		static readonly Dictionary<IntPtr, JsonNode> contacts = new Dictionary<IntPtr, JsonNode> ();
@@ -63,7 +63,7 @@ namespace AndroidHost
 				return 0;
 			});
 			JavaSide.Register (UserClass, "getRaveId", "()Ljava/lang/String;", (self, args) => (long) JNIEnv.NewString (userId));
-			JavaSide.Register (UserClass, "getFacebookId", "()Ljava/lang/String;", (self, args) => (long) JNIEnv.NewString (facebookId));
+			JavaSide.Register (UserClass, "getFacebookId", "()Ljava/lang/String;", (self, args) => (long) JNIEnv.NewString (FacebookId));
 			JavaSide.Register (RaveClass, "presentProfile", "(Landroid/app/Activity;)V", (self, args) => {
 				LogOut ();
 				return 0;
@@ -118,6 +118,9 @@ namespace AndroidHost
 
 		static string FriendsFile => System.Environment.GetEnvironmentVariable ("RAVE_FRIENDS_FILE");
 
+		// The account's Facebook link, there when the run gives a friends file.
+		static string FacebookId => string.IsNullOrEmpty (FriendsFile) ? null : linkedFacebookId;
+
 		static JsonNode Contact (IntPtr handle)
 		{
 			lock (gate)
@@ -127,7 +130,7 @@ namespace AndroidHost
 		static void UpdateContacts ()
 		{
 			var file = FriendsFile;
-			var players = SignedIn && facebookId != null && File.Exists (file) ? JsonNode.Parse (File.ReadAllText (file)).AsArray ().ToList () : new List<JsonNode> ();
+			var players = SignedIn && FacebookId != null && File.Exists (file) ? JsonNode.Parse (File.ReadAllText (file)).AsArray ().ToList () : new List<JsonNode> ();
 			lock (gate) {
 				contacts.Clear ();
 				foreach (var player in players)
@@ -146,13 +149,12 @@ namespace AndroidHost
 				if (userId == null) {
 					userId = Guid.NewGuid ().ToString ("N");
 					user = JNIEnv.AllocObject (UserClass);
-					if (!string.IsNullOrEmpty (FriendsFile))
-						facebookId = new Random ().NextInt64 (100000000000000, 999999999999999).ToString ();
+					linkedFacebookId = new Random ().NextInt64 (100000000000000, 999999999999999).ToString ();
 				}
 				token = Guid.NewGuid ().ToString ("N");
 				signedIn = true;
 			}
-			if (facebookId != null)
+			if (FacebookId != null)
 				Xamarin.Facebook.AccessToken.CurrentAccessToken = new Xamarin.Facebook.AccessToken ("fb" + token, new List<string> ());
 			ReportStatus (RaveLoginStatusListenerRaveLoginStatus.LoggedIn);
 		}
