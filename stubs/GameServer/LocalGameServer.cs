@@ -60,8 +60,8 @@ namespace GameServer
 		public string FilesDirectory = System.Environment.GetEnvironmentVariable ("GAME_SERVER_FILES")
 			?? (Directory.Exists (Path.Combine (AppContext.BaseDirectory, "Assets", "GameServer")) ? Path.Combine (AppContext.BaseDirectory, "Assets", "GameServer") : null);
 
-		/// <summary>Port 0 takes a free one.</summary>
-		public LocalGameServer (int port = 0)
+		/// <summary>Port 0 takes a free one; the friends file is RAVE_FRIENDS_FILE unless given.</summary>
+		public LocalGameServer (int port = 0, string friendsFile = null)
 		{
 			if (port == 0) {
 				var probe = new TcpListener (IPAddress.Loopback, 0);
@@ -71,7 +71,7 @@ namespace GameServer
 			}
 			Url = "http://127.0.0.1:" + port;
 			listener.Prefixes.Add (Url + "/");
-			ReadFriends (System.Environment.GetEnvironmentVariable ("RAVE_FRIENDS_FILE"));
+			ReadFriends (friendsFile ?? System.Environment.GetEnvironmentVariable ("RAVE_FRIENDS_FILE"));
 			listener.Start ();
 			new Thread (Serve) { IsBackground = true, Name = "LocalGameServer" }.Start ();
 		}
