@@ -68,7 +68,7 @@ namespace Game.Tests
 					while (!done ()) {
 						Assert.True (DateTime.UtcNow < deadline && !host.HasExited, "the game did not get there:\n" + text ());
 						Send ("frames 300\n");
-						Thread.Sleep (50);
+						Thread.Sleep (100);
 					}
 				}
 				Send ("frames 600\nkey F1\ntap Skip\nframes 60\ntap BtnPlay\nframes 120\ntap CloseBtn\nframes 60\nkey Back\nframes 60\n");
