@@ -14,7 +14,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Linq;
 using System.Text;
-using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
 using System.Threading;

@@ -113,8 +113,8 @@ namespace Match.SocialManager
 				{
 					LogOut();
 				}
-				// Clears the cached login state so the next GetIsLoggedIn (the game-server login
-				// below among them) reads it again from BfgRave after every status change.
+				// Clears the cached login state so the next GetIsLoggedIn reads it again from
+				// BfgRave after every status change.
 				isLoggedIn = null;
 				// This flag is false while PostLinkToUserWall runs its own Facebook login, so the
 				// status change does not trigger a second user-info update.
