@@ -78,7 +78,10 @@ namespace Lime
 			try {
 				while (stack.Count > 0) {
 					var e = stack.Peek();
-					if (!e.MoveNext()) {
+					var more = e.MoveNext();
+					if (disposedInStep)
+						break;
+					if (!more) {
 						stack.Pop();
 						e.Dispose();
 						if (stack.Count == 0)
@@ -91,6 +94,10 @@ namespace Lime
 				}
 			} finally {
 				current = saved;
+				if (disposedInStep) {
+					disposedInStep = false;
+					Dispose();
+				}
 			}
 		}
 
@@ -129,8 +136,15 @@ namespace Lime
 			}
 		}
 
+		// A task disposed during its own step ends when that step returns.
+		bool disposedInStep;
+
 		public void Dispose()
 		{
+			if (current == this) {
+				disposedInStep = true;
+				return;
+			}
 			while (stack.Count > 0)
 				stack.Pop().Dispose();
 			waitPredicate = null;

@@ -124,8 +124,13 @@ namespace Game.Tests
 				host.Execute("key F1");
 				host.Execute("tap Skip");
 			}
+			// A level is opened from the map, whose sandwich event EndOfLimits reads.
+			if (SandwichTowerTracker.Instance == null) {
+				host.Execute("tap BtnPlay");
+				host.Frames(300);
+			}
 			var info = LevelInfo.LoadLevel($"{settings}items: 1234\nBoard:\n{Board}End\n");
-			var screen = new GameScreen(City.Italy, new[] { info }, 0, true, "1", false, true, new LevelIdentity(City.Italy, 3), isTestMode: true);
+			var screen = new GameScreen(City.Italy, new[] { info }, 0, true, "1", false, true, new LevelIdentity(City.Italy, City.Italy.Data(The.Progress).Levels.Count), isTestMode: true);
 			LevelCompleteArgs result = null;
 			screen.LevelCompleted += (s, e) => result = e;
 			host.Frames(120);
@@ -154,11 +159,34 @@ namespace Game.Tests
 			Assert.Equal(lives, The.Progress.Lives);
 		}
 
+		// Out of moves: the notice, then EndOfLimits. Five moves bought with coins, the second
+		// time dearer; with too few coins the shop opens and nothing is taken; declined, the level
+		// is lost with a life spent.
 		[Fact]
-		public void RunningOutOfMovesLosesWithALifeSpent()
+		public void OutOfMovesOffersMovesForCoinsThenLosesWhenDeclined()
 		{
 			var lives = The.Progress.Lives;
-			Assert.Equal("lost", Play("turnLimit: 1\nscoreGoal: 100000\n", s => s.board.TrySwap(new IntVector2(2, 1), 0, -1)));
+			The.Progress.Gold = 199 + 298;
+			Assert.Equal("lost", Play("turnLimit: 1\nscoreGoal: 100000\n", s => {
+				s.board.TrySwap(new IntVector2(2, 1), 0, -1);
+				foreach (var gold in new[] { 298, 0, 0 }) {
+					for (int i = 0; i < 600 && !(Dialog.Top is EndOfLimits); i++)
+						host.Frames(1);
+					Assert.True(Dialog.Top is EndOfLimits);
+					host.Execute("tap BtnBuy");
+					host.Frames(30);
+					Assert.Equal(gold, The.Progress.Gold);
+					if (gold == 0 && !(Dialog.Top is EndOfLimits)) {
+						Assert.True(Dialog.Top is Shop);
+						Dialog.Top.Close();
+						host.Frames(30);
+						host.Execute("tap BtnCancel");
+					} else {
+						Assert.Equal(5, s.TurnsLeft);
+						s.board.TurnsMade += 5;
+					}
+				}
+			}));
 			Assert.Equal(lives - 1, The.Progress.Lives);
 		}
 

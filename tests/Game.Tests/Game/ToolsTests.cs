@@ -252,5 +252,21 @@ namespace Game.Tests
 			Assert.Contains ("DialogFrame \"CityMapScreen\"", play);
 			Assert.DoesNotContain ("[ERROR]", cheats + play);
 		}
+
+		// A script that fails (here an unknown function) is reported and the host runs on to its end.
+		[Fact]
+		public void AFailingFlowScriptIsReportedAndTheRunGoesOn ()
+		{
+			var script = Path.Combine (AppContext.BaseDirectory, "Assets/Assets.Google.Data.Android/Testing/Tests/failing.txt");
+			File.WriteAllText (script, "(print \"failing: start\")\n(no_such_function 1)\n(wait 1)\n");
+			try {
+				var output = Run ("--testscript:failing.txt --testlocal", "frames 600\nquit\n");
+				Assert.Contains ("[ERROR]:2:2:", output);
+				Assert.Contains ("no_such_function is undefined", output);
+				Assert.Contains ("Activity: OnDestroy", output);
+			} finally {
+				File.Delete (script);
+			}
+		}
 	}
 }

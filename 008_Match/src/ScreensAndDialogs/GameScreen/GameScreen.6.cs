@@ -470,11 +470,13 @@ namespace Match.ScreensAndDialogs.GameScreen
                         {
                             state = State.AboutToLose;
                             HideSelectedBoosterInfo();
-                            // The limits or too-slow dialog opens a frame later, and the loss
-                            // handler runs only when it closes.
+                            // The limits or too-slow notice opens a frame later; when it closes,
+                            // EndOfLimits offers more moves or time, and the loss comes if declined.
                             Root.Tasks.Add(Task.Delay(1, () =>
                             {
-                                (losingType == EndOfLimits.Type.Moves ? (Dialog)new LimitsOut() : new TooSlow(oldMusic)).Show(loseHandler);
+                                (losingType == EndOfLimits.Type.Moves ? (Dialog)new LimitsOut() : new TooSlow(oldMusic)).Show(noticeClosed =>
+                                    new EndOfLimits(city, losingType, goalsPanelFiller, (gain, isWoF) => EndOfLimits_onOk(losingType, gain, isWoF, oldMusic), UpdatePowerUp,
+                                        () => loseHandler(true), endOfLimitsState, lifeTaken, powerUpsController.EnumerateAvailablePowerUps().ToList(), Director.RegisterInvestment));
                             }));
                         }
                         else
