@@ -167,16 +167,18 @@ namespace Game.Tests
 		{
 			var lives = The.Progress.Lives;
 			The.Progress.Gold = 199 + 298;
+			// The wheel's tip, shown at the first EndOfLimits, has been seen.
+			Match.Tutorial.TutorialTypeExtensions.SetAsShown(Match.Tutorial.TutorialType.WheelOfFortune);
 			Assert.Equal("lost", Play("turnLimit: 1\nscoreGoal: 100000\n", s => {
 				s.board.TrySwap(new IntVector2(2, 1), 0, -1);
-				foreach (var gold in new[] { 298, 0, 0 }) {
+				for (int n = 0; n < 3; n++) {
 					for (int i = 0; i < 600 && !(Dialog.Top is EndOfLimits); i++)
 						host.Frames(1);
 					Assert.True(Dialog.Top is EndOfLimits);
 					host.Execute("tap BtnBuy");
 					host.Frames(30);
-					Assert.Equal(gold, The.Progress.Gold);
-					if (gold == 0 && !(Dialog.Top is EndOfLimits)) {
+					Assert.Equal(n == 0 ? 298 : 0, The.Progress.Gold);
+					if (n == 2) {
 						Assert.True(Dialog.Top is Shop);
 						Dialog.Top.Close();
 						host.Frames(30);
