@@ -126,7 +126,7 @@ namespace Game.Tests
 			}
 			// A level is opened from the map, whose sandwich event EndOfLimits reads.
 			if (SandwichTowerTracker.Instance == null) {
-				host.Execute("tap BtnPlay");
+				Match.ScreensAndDialogs.Map.Map.Create(City.Italy);
 				host.Frames(300);
 			}
 			var info = LevelInfo.LoadLevel($"{settings}items: 1234\nBoard:\n{Board}End\n");

@@ -230,4 +230,37 @@ namespace Game.Tests
 			}
 		}
 	}
+
+	// The map's weekly and dated events in the running game.
+	[Collection ("Game")]
+	public class MapEventTests
+	{
+		readonly AndroidHost.Host host;
+
+		public MapEventTests (RunningGame game) { host = game.Host; }
+
+		// The soup of the day opens with the rewards its script makes; the first tier's, claimed,
+		// lands in the profile.
+		[Fact]
+		public void TheSoupOfTheDayGivesTheRewardsItsScriptMakes ()
+		{
+			Match.Tutorial.TutorialTypeExtensions.SetAsShown (Match.Tutorial.TutorialType.SoupRewardBeforeFirstCollect);
+			The.Progress.ResetSoupEventCheat ();
+			The.Progress.ActivateSoupEvent ();
+			var rewards = The.Progress.SoupOfTheDayRewards;
+			Assert.Equal (SoupOfTheDayDialog.Tiers.Length, rewards.Count);
+			Assert.Equal (ChestBonusType.Coins, rewards [0].Single ().Type);
+			Assert.Equal (50, rewards [0].Single ().Amount);
+			var gold = The.Progress.Gold;
+			The.Progress.CollectedSoupDrops = SoupOfTheDayDialog.Tiers [0];
+			var dialog = new SoupOfTheDayDialog ();
+			host.Frames (120);
+			host.Execute ("tap BtnOk");
+			host.Frames (200);
+			Assert.Equal (gold + 50, The.Progress.Gold);
+			Assert.Equal (SoupOfTheDayDialog.Tiers [0], The.Progress.RewardedSoupDrops);
+			dialog.Close ();
+			host.Frames (10);
+		}
+	}
 }
