@@ -117,7 +117,10 @@ namespace Game.Tests
 		// The game screen of a level of Italy, opened as the map's level tracker opens it (a life
 		// taken on the way in); "won", or "lost" when the lost level's dialog shows, once the host
 		// has run it for at most the given frames.
-		string Play(string settings, Action<GameScreen> play, int frames = 1200)
+		string Play(string settings, Action<GameScreen> play, int frames = 1200) =>
+			Play(LevelInfo.LoadLevel($"{settings}items: 1234\nBoard:\n{Board}End\n"), play, frames);
+
+		string Play(LevelInfo info, Action<GameScreen> play, int frames)
 		{
 			// A fresh profile starts with the intro, which the player skips.
 			if (Dialog.VisibleDialogs.Any(d => d.Root.Id == "Tutorial")) {
@@ -129,7 +132,6 @@ namespace Game.Tests
 				Match.ScreensAndDialogs.Map.Map.Create(City.Italy);
 				host.Frames(300);
 			}
-			var info = LevelInfo.LoadLevel($"{settings}items: 1234\nBoard:\n{Board}End\n");
 			var screen = new GameScreen(City.Italy, new[] { info }, 0, true, "1", false, true, new LevelIdentity(City.Italy, City.Italy.Data(The.Progress).Levels.Count), isTestMode: true);
 			LevelCompleteArgs result = null;
 			screen.LevelCompleted += (s, e) => result = e;
@@ -192,11 +194,16 @@ namespace Game.Tests
 			Assert.Equal(lives - 1, The.Progress.Lives);
 		}
 
+		// The shipped first level of Italy, its tutorial's tip on the board: the bot (as the flow
+		// scripts start it, bot_turbo_mode then bot_hard_start) plays it to its end.
 		[Fact]
-		public void TheBotPlaysALevelToItsEnd()
+		public void TheBotPlaysTheShippedFirstLevelToItsEnd()
 		{
-			// As the flow scripts start it: bot_turbo, then bot_hard_start; it makes its three moves.
-			Assert.Equal("lost", Play("turnLimit: 3\nscoreGoal: 100000\n", s => { Bot.FrameSkipMode = true; Bot.Start(); }, 30));
+			var path = Path.Combine(AppContext.BaseDirectory, "Assets/Assets.Google.Data.Android/Levels/Pool/6f1c2a1e-0c1d-4b7a-9a51-000000000001.txt");
+			LevelInfo info;
+			using (var s = File.OpenRead(path))
+				info = LevelInfoTierPack.LoadTiers(s)[0];
+			Assert.Equal("won", Play(info, s => { Bot.FrameSkipMode = true; Bot.Start(); }, 600));
 		}
 
 		[Fact]
