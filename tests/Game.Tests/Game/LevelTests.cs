@@ -117,15 +117,22 @@ namespace Game.Tests
 		// The game screen of a level of Italy, opened as the map's level tracker opens it (a life
 		// taken on the way in); "won", or "lost" when the lost level's dialog shows, once the host
 		// has run it for at most the given frames.
-		string Play(string settings, Action<GameScreen> play, int frames = 1200)
+		string Play(string settings, Action<GameScreen> play, int frames = 1200) =>
+			Play(LevelInfo.LoadLevel($"{settings}items: 1234\nBoard:\n{Board}End\n"), play, frames);
+
+		string Play(LevelInfo info, Action<GameScreen> play, int frames)
 		{
 			// A fresh profile starts with the intro, which the player skips.
 			if (Dialog.VisibleDialogs.Any(d => d.Root.Id == "Tutorial")) {
 				host.Execute("key F1");
 				host.Execute("tap Skip");
 			}
-			var info = LevelInfo.LoadLevel($"{settings}items: 1234\nBoard:\n{Board}End\n");
-			var screen = new GameScreen(City.Italy, new[] { info }, 0, true, "1", false, true, new LevelIdentity(City.Italy, 3), isTestMode: true);
+			// A level is opened from the map, whose sandwich event EndOfLimits reads.
+			if (SandwichTowerTracker.Instance == null) {
+				Match.ScreensAndDialogs.Map.Map.Create(City.Italy);
+				host.Frames(300);
+			}
+			var screen = new GameScreen(City.Italy, new[] { info }, 0, true, "1", false, true, new LevelIdentity(City.Italy, City.Italy.Data(The.Progress).Levels.Count), isTestMode: true);
 			LevelCompleteArgs result = null;
 			screen.LevelCompleted += (s, e) => result = e;
 			host.Frames(120);
@@ -154,19 +161,49 @@ namespace Game.Tests
 			Assert.Equal(lives, The.Progress.Lives);
 		}
 
+		// Out of moves: the notice, then EndOfLimits. Five moves bought with coins, the second
+		// time dearer; with too few coins the shop opens and nothing is taken; declined, the level
+		// is lost with a life spent.
 		[Fact]
-		public void RunningOutOfMovesLosesWithALifeSpent()
+		public void OutOfMovesOffersMovesForCoinsThenLosesWhenDeclined()
 		{
 			var lives = The.Progress.Lives;
-			Assert.Equal("lost", Play("turnLimit: 1\nscoreGoal: 100000\n", s => s.board.TrySwap(new IntVector2(2, 1), 0, -1)));
+			The.Progress.Gold = 199 + 298;
+			// The wheel's tip, shown at the first EndOfLimits, has been seen.
+			Match.Tutorial.TutorialTypeExtensions.SetAsShown(Match.Tutorial.TutorialType.WheelOfFortune);
+			Assert.Equal("lost", Play("turnLimit: 1\nscoreGoal: 100000\n", s => {
+				s.board.TrySwap(new IntVector2(2, 1), 0, -1);
+				for (int n = 0; n < 3; n++) {
+					for (int i = 0; i < 600 && !(Dialog.Top is EndOfLimits); i++)
+						host.Frames(1);
+					Assert.True(Dialog.Top is EndOfLimits);
+					host.Execute("tap BtnBuy");
+					host.Frames(30);
+					Assert.Equal(n == 0 ? 298 : 0, The.Progress.Gold);
+					if (n == 2) {
+						Assert.True(Dialog.Top is Shop);
+						Dialog.Top.Close();
+						host.Frames(30);
+						host.Execute("tap BtnCancel");
+					} else {
+						Assert.Equal(5, s.TurnsLeft);
+						s.board.TurnsMade += 5;
+					}
+				}
+			}));
 			Assert.Equal(lives - 1, The.Progress.Lives);
 		}
 
+		// The shipped first level of Italy, its tutorial's tip on the board: the bot (as the flow
+		// scripts start it, bot_turbo_mode then bot_hard_start) plays it to its end.
 		[Fact]
-		public void TheBotPlaysALevelToItsEnd()
+		public void TheBotPlaysTheShippedFirstLevelToItsEnd()
 		{
-			// As the flow scripts start it: bot_turbo, then bot_hard_start; it makes its three moves.
-			Assert.Equal("lost", Play("turnLimit: 3\nscoreGoal: 100000\n", s => { Bot.FrameSkipMode = true; Bot.Start(); }, 30));
+			var path = Path.Combine(AppContext.BaseDirectory, "Assets/Assets.Google.Data.Android/Levels/Pool/6f1c2a1e-0c1d-4b7a-9a51-000000000001.txt");
+			LevelInfo info;
+			using (var s = File.OpenRead(path))
+				info = LevelInfoTierPack.LoadTiers(s)[0];
+			Assert.Equal("won", Play(info, s => { Bot.FrameSkipMode = true; Bot.Start(); }, 600));
 		}
 
 		[Fact]
