@@ -32,14 +32,24 @@ namespace Lime
 		// A button takes touches, whether or not a Clicked handler is set (WasClicked is read).
 		public Button() { HitTestTarget = true; }
 
-		/// <summary>The button takes clicks only while every key of the mask is set (unset keys count as set).</summary>
-		public readonly EnableMaskSet EnableMask = new EnableMaskSet();
+		/// <summary>The button takes clicks only while every key of the mask is set (unset keys count as set).
+		/// Each button has its own (a clone gets a copy).</summary>
+		public EnableMaskSet EnableMask { get; private set; } = new EnableMaskSet();
 
 		protected override bool IsClickable => base.IsClickable && EnableMask.All;
 
+		public override Node Clone()
+		{
+			var clone = (Button)base.Clone();
+			clone.EnableMask = new EnableMaskSet(EnableMask);
+			return clone;
+		}
+
 		public class EnableMaskSet
 		{
-			readonly Dictionary<int, bool> keys = new Dictionary<int, bool>();
+			readonly Dictionary<int, bool> keys;
+			public EnableMaskSet() { keys = new Dictionary<int, bool>(); }
+			public EnableMaskSet(EnableMaskSet other) { keys = new Dictionary<int, bool>(other.keys); }
 			public bool this[int key] { get => !keys.TryGetValue(key, out var v) || v; set => keys[key] = value; }
 			public bool All => keys.Values.All(v => v);
 		}
