@@ -1,7 +1,7 @@
 // Stand-in for Lime's scene reader (Lime engine). The engine's scene files can't be read here, so
 // a scene file in the asset bundle (a placeholder shipped with the game's assets) is read in one
 // plain JSON form, a node:
-//   { "Type": "Frame", "Id": "Name", "Text": "...", "Visible": false,
+//   { "Type": "Frame", "Id": "Name", "Text": "...", "Visible": false, "Size": [2048, 1536],
 //     "Markers": [ "Start", { "Id": "Hit", "Frame": 10, "Action": "Stop" } ],
 //     "Animations": [ { "Id": "Show", "Markers": [ "Start" ] } ],
 //     "Animators": [ { "Property": "Scale", "Animation": null, "Keys": [ { "Frame": 0, "Value": [1, 1] } ] } ],
@@ -51,6 +51,8 @@ namespace Lime
 					widget.Text = (string)json["Text"];
 				if (json["Visible"] != null)
 					widget.Visible = (bool)json["Visible"];
+				if (json["Size"] != null)
+					widget.Size = (Vector2)Value(json["Size"], typeof(Vector2));
 			}
 			ReadMarkers(node.DefaultAnimation.Markers, json["Markers"]);
 			foreach (var animation in Items(json["Animations"]))
