@@ -278,4 +278,116 @@ namespace Game.Tests
 			host.Frames (10);
 		}
 	}
+	// Issue 19: the sandwich event and a dish built on the map, in the running game.
+	[Collection ("Game")]
+	public class MapSandwichAndDishTests
+	{
+		readonly AndroidHost.Host host;
+
+		public MapSandwichAndDishTests (RunningGame game) { host = game.Host; }
+
+		// Italy's progress: levels played with the stars given, and the dishes given built.
+		void SetItaly (int levels, int rating, params int [] built)
+		{
+			// A fresh profile starts with the intro, which the player skips.
+			if (Dialog.VisibleDialogs.Any (d => d.Root.Id == "Tutorial")) {
+				host.Execute ("key F1");
+				host.Execute ("tap Skip");
+			}
+			var italy = The.Progress.GetCityData (City.Italy);
+			italy.Levels.Clear ();
+			for (int i = 0; i < levels; i++)
+				italy.Levels.Add (new LevelStats { rating = rating });
+			for (int i = 0; i < italy.KeyBuildings.Count; i++)
+				italy.KeyBuildings [i] = new KeyBuilding { IsBuilt = built.Contains (i) };
+			foreach (var tip in new [] { Match.Tutorial.TutorialType.MiniMarathon, Match.Tutorial.TutorialType.MapViewLoseLife, Match.Tutorial.TutorialType.MapViewTwoAttempts })
+				Match.Tutorial.TutorialTypeExtensions.SetAsShown (tip);
+		}
+
+		void CloseDialogsAbove (Dialog dialog)
+		{
+			while (Dialog.Top != dialog && Dialog.Top != null) {
+				Dialog.Top.Close ();
+				host.Frames (10);
+			}
+		}
+
+		static Widget SandwichIcon (Match.ScreensAndDialogs.Map.Map map) => map.Root ["SandwichTowerGroup"] ["BtnSandwichTower"].AsWidget;
+
+		// Twenty levels of Italy played and no dish due: before its window the event is off and
+		// its icon hidden; in its window its promo opens, and once closed the event plays with its
+		// icon shown; when its time has run out it ends and the icon hides.
+		[Fact]
+		public void TheSandwichEventStartsInItsWindowAndItsIconShowsOnlyWhileItPlays ()
+		{
+			SetItaly (20, 1, 12, 0, 1);
+			The.Progress.SandwichTower = new SandwichTower ();
+			var start = The.Config.SandwichStartTime.ToUniversalTime ();
+			TimeServer.SetLocalTime (start - TimeSpan.FromMinutes (1));
+			var map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
+			try {
+				host.Frames (120);
+				Assert.Equal (SandwichTower.State.Off, The.Progress.SandwichTower.CurrentState);
+				Assert.False (SandwichIcon (map).GloballyVisible);
+
+				TimeServer.SetLocalTime (start + TimeSpan.FromSeconds (30));
+				host.Frames (120);
+				Assert.IsType<SandwichPromo> (Dialog.Top);
+				host.Execute ("tap BtnNext");
+				host.Frames (60);
+				Assert.Equal (SandwichTower.State.Playing, The.Progress.SandwichTower.CurrentState);
+				Assert.True (SandwichIcon (map).GloballyVisible);
+				// The promo opens the last level's start, which the player leaves.
+				CloseDialogsAbove (map);
+
+				TimeServer.SetLocalTime (The.Config.SandwichEndTime.ToUniversalTime () + TimeSpan.FromMinutes (1));
+				host.Frames (120);
+				Assert.Equal (SandwichTower.State.Completed, The.Progress.SandwichTower.CurrentState);
+				Assert.False (SandwichIcon (map).GloballyVisible);
+			} finally {
+				TimeServer.SetLocalTime (DateTime.UtcNow);
+				CloseDialogsAbove (map);
+				map.Close ();
+				host.Frames (10);
+			}
+		}
+
+		// The first dish of Italy (levels 1 to 5) tapped on the map: with one level played its stars
+		// are short, and a tip refuses it; with its levels played at their stars, its first tip
+		// closes on the tap and the build dialog takes the stars, and Build starts its cooking.
+		[Fact]
+		public void ADishIsBuiltWithTheStarsItCostsAndRefusedWithTooFew ()
+		{
+			SetItaly (1, 1);
+			var map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
+			try {
+				host.Frames (120);
+				host.Execute ("tap BtnLocked_13");
+				host.Frames (60);
+				Assert.IsType<TutorialDialog> (Dialog.Top);
+				Assert.Contains ("before cooking", Dialog.Top.Root ["BottomHighGroup"] ["Text"].Text);
+				Assert.False (City.Italy.Data (The.Progress).KeyBuildings [12].IsBought);
+				CloseDialogsAbove (map);
+				map.Close ();
+				host.Frames (10);
+
+				SetItaly (5, 3);
+				map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
+				host.Frames (120);
+				Assert.IsType<TutorialDialog> (Dialog.Top);
+				host.Execute ("tap BtnLocked_13");
+				host.Frames (60);
+				Assert.IsType<BuildThisBuilding> (Dialog.Top);
+				Assert.True (City.Italy.Data (The.Progress).KeyBuildings [12].IsBought);
+				host.Execute ("tap BtnBuild");
+				host.Frames (120);
+				Assert.Contains (Dialog.VisibleDialogs, d => d is Match.ScreensAndDialogs.GameScreen.GameScreen);
+			} finally {
+				foreach (var d in Dialog.VisibleDialogs.ToList ())
+					if (d is TutorialDialog || d is BuildThisBuilding || d is Match.ScreensAndDialogs.GameScreen.GameScreen || d is Match.ScreensAndDialogs.Map.Map)
+						d.Close ();
+				host.Frames (10);
+			}
+		}
+	}
 }
