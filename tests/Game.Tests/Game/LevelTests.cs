@@ -194,6 +194,74 @@ namespace Game.Tests
 			Assert.Equal(lives - 1, The.Progress.Lives);
 		}
 
+		// Out of time: the notice, then EndOfLimits; extra time bought with coins, the level goes on
+		// till it has run out too; declined, the level is lost with a life spent.
+		[Fact]
+		public void OutOfTimeOffersTimeForCoinsThenLosesWhenDeclined()
+		{
+			var lives = The.Progress.Lives;
+			The.Progress.Gold = The.Config.ExtraTimeMediumPrice;
+			Match.Tutorial.TutorialTypeExtensions.SetAsShown(Match.Tutorial.TutorialType.WheelOfFortune);
+			Assert.Equal("lost", Play("timeLimit: 2\nscoreGoal: 100000\n", s => {
+				for (int n = 0; n < 2; n++) {
+					var frames = 0;
+					for (; frames < 3000 && !(Dialog.Top is EndOfLimits); frames++)
+						host.Frames(1);
+					Assert.True(Dialog.Top is EndOfLimits);
+					if (n == 1) {
+						Assert.True(frames / 60f >= The.Config.ExtraTimeMediumGain);
+						host.Execute("tap BtnCancel");
+					} else {
+						host.Execute("tap BtnBuy");
+						host.Frames(30);
+						Assert.Equal(0, The.Progress.Gold);
+					}
+				}
+			}));
+			Assert.Equal(lives - 1, The.Progress.Lives);
+		}
+
+		// Out of moves, the wheel: its first spin gives five moves and the level goes on; at the
+		// next EndOfLimits its free spin is refused till its recharge time (a stop spins nothing,
+		// a paid spin with too few coins opens the shop); declined, the level is lost.
+		[Fact]
+		public void OutOfMovesTheWheelGivesItsPrizeThenWaitsForItsRecharge()
+		{
+			The.Progress.LastWheelOfFortuneUseTime = null;
+			The.ApplicationData.FreeTurnsOnWheelCount = 0;
+			The.Progress.Gold = 0;
+			Match.Tutorial.TutorialTypeExtensions.SetAsShown(Match.Tutorial.TutorialType.WheelOfFortune);
+			Assert.Equal("lost", Play("turnLimit: 1\nscoreGoal: 100000\n", s => {
+				s.board.TrySwap(new IntVector2(2, 1), 0, -1);
+				for (int n = 0; n < 2; n++) {
+					for (int i = 0; i < 600 && !(Dialog.Top is EndOfLimits); i++)
+						host.Frames(1);
+					Assert.True(Dialog.Top is EndOfLimits);
+					host.Execute("tap BtnWoF");
+					host.Frames(60);
+					host.Execute("tap BtnStop");
+					host.Frames(600);
+					if (n == 1) {
+						Assert.Equal(0, s.TurnsLeft);
+						host.Execute("tap BtnSpin");
+						host.Frames(30);
+						Assert.True(Dialog.Top is Shop);
+						Dialog.Top.Close();
+						host.Frames(30);
+						host.Execute("tap WoF/BtnCancel");
+						host.Frames(60);
+						host.Execute("tap BtnCancel");
+						break;
+					}
+					host.Execute("tap BtnClaim");
+					host.Frames(300);
+					Assert.NotNull(The.Progress.LastWheelOfFortuneUseTime);
+					Assert.Equal(The.Config.ExtraMovesMediumGain, s.TurnsLeft);
+					s.board.TurnsMade += s.TurnsLeft;
+				}
+			}));
+		}
+
 		// The shipped first level of Italy, its tutorial's tip on the board: the bot (as the flow
 		// scripts start it, bot_turbo_mode then bot_hard_start) plays it to its end.
 		[Fact]
