@@ -188,15 +188,19 @@ namespace Match
 		}
 
 		/// <summary>
-		/// An item's animation may be replaced when nothing or only its idle loop plays.
+		/// An item's animation may be replaced when it has none or one still plays (not paused),
+		/// save the turn counter's arrow; a stopped or paused one is done, and the board update
+		/// drops its widget. An area bomb takes no marble animation: the update keeps its widget.
 		/// </summary>
 		bool CanOverrideAnimation(Item item)
 		{
+			if (item != null && item.bonus == BonusType.AreaBomb) {
+				return false;
+			}
 			if (item == null || item.widget == null) {
 				return true;
 			}
-			var current = item.widget.CurrentAnimation;
-			return current == null || current == "Idle";
+			return item.widget.IsRunning && item.widget.AnimationSpeed > 0 && item.widget.CurrentAnimation != "TurnCountArrow";
 		}
 
 		/// <summary>

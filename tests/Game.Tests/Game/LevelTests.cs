@@ -262,8 +262,8 @@ namespace Game.Tests
 			}));
 		}
 
-		// The shipped first level of Italy, its tutorial's tip on the board: the bot (as the flow
-		// scripts start it, bot_turbo_mode then bot_hard_start) plays it to its end.
+		// The shipped first level of Italy, its tutorial's tip on the board: the bot (as the debug
+		// menu's Run Bot starts it, the board's animations playing) plays it to its end.
 		[Fact]
 		public void TheBotPlaysTheShippedFirstLevelToItsEnd()
 		{
@@ -271,7 +271,7 @@ namespace Game.Tests
 			LevelInfo info;
 			using (var s = File.OpenRead(path))
 				info = LevelInfoTierPack.LoadTiers(s)[0];
-			Assert.Equal("won", Play(info, s => { Bot.FrameSkipMode = true; Bot.Start(); }, 600));
+			Assert.Equal("won", Play(info, s => Bot.Start(), 12000));
 		}
 
 		[Fact]
