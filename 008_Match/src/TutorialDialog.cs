@@ -247,7 +247,7 @@ namespace Match
 				bool topLowFits = IsTextVerticallyFitsGroup(Root["TopLowGroup"]);
 				bool bottomLowFits = IsTextVerticallyFitsGroup(Root["BottomLowGroup"]);
 
-				if (tutorialData.Position != TutorialData.PositionMode.Automatic && tutorialData.Position != TutorialData.PositionMode.AutoUpDown)
+				if (tutorialData.Position != TutorialData.PositionMode.AutoUpDown)
 				{
 					bool thisPortrait = The.Application.IsPortraitOrientation;
 					var mode = tutorialData.Position;
@@ -277,7 +277,7 @@ namespace Match
 					// bottom edge; with a height of 1024, that means Y is above 674.
 					bool needHighTop = highlightPos.Y > Root.Height - needHighTopScreened;
 					
-					// When Automatic or AutoUpDown has no position function, the group visibility is left as it
+					// When AutoUpDown has no position function, the group visibility is left as it
 					// was.
 					Root["TopHighGroup"].Visible = needHighTop && !topLowFits;
 					Root["TopLowGroup"].Visible = needHighTop && topLowFits;

@@ -109,16 +109,6 @@ namespace GameServer
 				return notes.Where (n => n.Recipient == raveUserId).ToList ();
 		}
 
-		/// <summary>Puts a user in a segment, with the offer code the user may redeem once.</summary>
-		public void AddToSegment (string segment, string raveUserId, string promoCode)
-		{
-			lock (gate) {
-				if (!segments.ContainsKey (segment))
-					segments [segment] = new Dictionary<string, string> ();
-				segments [segment] [raveUserId] = promoCode;
-			}
-		}
-
 		// The friends file: a JSON array of players, each { "name", "facebookId", "raveId",
 		// "profile" (their profile as the game uploads it), "gift" (a request type, e.g. send_life,
 		// that they hold for the player) }.

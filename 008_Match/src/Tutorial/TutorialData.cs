@@ -17,7 +17,8 @@ namespace Match.Tutorial
 			Bottom,
 			PortraitTopLanscapeBottom,
 			PortraitBottomLandscapeTop,
-			AutoUpDown
+			// The automatic placement, named so where the dialog reads it.
+			AutoUpDown = Automatic
 		}
 
 		public string Text;
