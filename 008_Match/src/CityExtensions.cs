@@ -277,14 +277,6 @@ namespace Match
 					return "italy";
 				case City.France:
 					return "france";
-				case City.Thailand:
-					return "thailand";
-				case City.USA:
-					return "usa";
-				case City.Mexico:
-					return "mexico";
-				case City.Italy2:
-					return "italy2";
 				default:
 					throw new NotImplementedForCityException(city);
 			}

@@ -239,21 +239,6 @@ namespace Game.Tests
 
 		public MapEventTests (RunningGame game) { host = game.Host; }
 
-		// The later cities' maps open from their shipped level lists (as the city selector opens
-		// them).
-		[Fact]
-		public void TheLaterCitiesMapsOpen ()
-		{
-			foreach (var city in new [] { City.Thailand, City.USA, City.Mexico, City.Italy2 }) {
-				var map = Match.ScreensAndDialogs.Map.Map.Create (city);
-				host.Frames (30);
-				Assert.True (map.IsLoaded);
-				Assert.Equal (120, city.GetConfig ().Levels.Count);
-				map.Close ();
-				host.Frames (10);
-			}
-		}
-
 		// The soup of the day opens with the rewards its script makes; the first tier's, claimed,
 		// lands in the profile.
 		[Fact]
