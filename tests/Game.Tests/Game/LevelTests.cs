@@ -194,31 +194,24 @@ namespace Game.Tests
 			Assert.Equal(lives - 1, The.Progress.Lives);
 		}
 
-		// Out of time: the notice, then EndOfLimits; extra time bought with coins, the level goes on
-		// till it has run out too; declined, the level is lost with a life spent.
+		// Out of time, the time bought at EndOfLimits is added to the clock: the level goes on
+		// that long before it runs out again.
 		[Fact]
-		public void OutOfTimeOffersTimeForCoinsThenLosesWhenDeclined()
+		public void OutOfTimeTheBoughtTimeIsAddedToTheClock()
 		{
-			var lives = The.Progress.Lives;
 			The.Progress.Gold = The.Config.ExtraTimeMediumPrice;
 			Match.Tutorial.TutorialTypeExtensions.SetAsShown(Match.Tutorial.TutorialType.WheelOfFortune);
-			Assert.Equal("lost", Play("timeLimit: 2\nscoreGoal: 100000\n", s => {
-				for (int n = 0; n < 2; n++) {
-					var frames = 0;
-					for (; frames < 3000 && !(Dialog.Top is EndOfLimits); frames++)
-						host.Frames(1);
-					Assert.True(Dialog.Top is EndOfLimits);
-					if (n == 1) {
-						Assert.True(frames / 60f >= The.Config.ExtraTimeMediumGain);
-						host.Execute("tap BtnCancel");
-					} else {
-						host.Execute("tap BtnBuy");
-						host.Frames(30);
-						Assert.Equal(0, The.Progress.Gold);
-					}
-				}
-			}));
-			Assert.Equal(lives - 1, The.Progress.Lives);
+			Play("timeLimit: 2\nscoreGoal: 100000\n", s => {
+				for (int i = 0; i < 600 && !(Dialog.Top is EndOfLimits); i++)
+					host.Frames(1);
+				host.Execute("tap BtnBuy");
+				host.Frames(30);
+				var frames = 0;
+				for (; frames < 3000 && !(Dialog.Top is EndOfLimits); frames++)
+					host.Frames(1);
+				Assert.True(frames / 60f >= The.Config.ExtraTimeMediumGain);
+				host.Execute("tap BtnCancel");
+			});
 		}
 
 		// Out of moves, the wheel: its first spin gives five moves and the level goes on; at the

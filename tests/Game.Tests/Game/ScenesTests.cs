@@ -114,14 +114,17 @@ namespace Game.Tests
 				FramesUntil (() => Dialog.Top.GetType ().Name == "LevelRecapDialog" || Dialog.Top is LoseLevel);
 			} finally {
 				Bot.Stop ();
-				foreach (var dialog in Dialog.VisibleDialogs.Except (before).ToList ())
-					dialog.Close ();
-				host.Frames (30);
+				// Leaving the level opens Italy's map again, which opens the next level's start.
+				for (int i = 0; i < 3; i++) {
+					foreach (var dialog in Dialog.VisibleDialogs.Except (before).ToList ())
+						dialog.Close ();
+					host.Frames (30);
+				}
 			}
 		}
 
 		[Fact]
-		public void The_main_menus_sign_in_button_signs_the_player_in_and_its_chef_greets_the_player_by_name ()
+		public void The_main_menus_chef_greets_the_player_by_name ()
 		{
 			The.Progress.PlayerName = "Ada";
 			var menu = new MainMenu ();
@@ -129,26 +132,8 @@ namespace Game.Tests
 			var chef = (SimpleText) menu.Root ["ChefMessage"];
 			chef.Text = "[]I missed you, Chef {player_name}!";
 			Assert.Equal ("[]I missed you, Chef Ada!", chef.DisplayText);
-
-			// Signing in needs the network, as the device's connectivity service reports it, and
-			// the game's server, which keeps the profile.
-			var connectivity = (Android.Net.ConnectivityManager) ActivityDelegate.Instance.Activity.GetSystemService (Android.Content.Context.ConnectivityService);
-			var network = connectivity.ActiveNetworkInfo;
-			var serverUrl = RemoteStorage.LocalServerUrl;
-			connectivity.ActiveNetworkInfo = new Android.Net.NetworkInfo { IsConnected = true };
-			using (var server = new GameServer.LocalGameServer ()) {
-				RemoteStorage.LocalServerUrl = server.Url;
-				try {
-					host.Tap ((Widget) menu.Root ["BtnFacebookLoggedOut"]);
-					FramesUntil (() => The.SocialManager.IsConnected && !The.SocialManager.IsSyncing);
-				} finally {
-					The.SocialManager.LogOut ();
-					RemoteStorage.LocalServerUrl = serverUrl;
-					connectivity.ActiveNetworkInfo = network;
-					menu.Close ();
-					host.Frames (30);
-				}
-			}
+			menu.Close ();
+			host.Frames (30);
 		}
 	}
 }

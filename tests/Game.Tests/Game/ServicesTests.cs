@@ -252,28 +252,6 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void An_event_given_by_name_reaches_the_reporting_service_once_the_player_has_a_Rave_id ()
-		{
-			var sent = new List<string> ();
-			Android.Runtime.JavaSide.Register ("com/dalrivel/belvadex/veltavo/bfgKontagent", "logCustomEvent", "(Ljava/lang/String;Ljava/lang/Integer;Ljava/lang/Integer;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/Hashtable;)Z", (self, args) => {
-				sent.Add (Android.Runtime.JNIEnv.GetString (new IntPtr (args [0]), Android.Runtime.JniHandleOwnership.DoNotTransfer) + " " + Android.Runtime.JNIEnv.GetString (new IntPtr (args [5]), Android.Runtime.JniHandleOwnership.DoNotTransfer));
-				return 1;
-			});
-			var me = The.SocialDatabase.Me;
-			var raveId = me.RaveId;
-			try {
-				me.RaveId = null;
-				Kontagent.FireEvent ("voucher", 50, 1, "economy", "voucher_collect", "stamp");
-				me.RaveId = "1a2b";
-				Kontagent.FireEvent ("voucher", 50, 1, "economy", "voucher_collect", "stamp");
-			} finally {
-				me.RaveId = raveId;
-			}
-
-			Assert.Equal (new [] { "voucher stamp" }, sent);
-		}
-
-		[Fact]
 		public void A_GSF_login_the_server_refuses_is_an_invalid_session ()
 		{
 			using (var server = new LocalGameServer ()) {

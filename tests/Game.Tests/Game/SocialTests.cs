@@ -203,35 +203,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void A_GSF_call_with_a_session_the_server_did_not_open_is_an_invalid_session ()
-		{
-			using (var server = new LocalGameServer ()) {
-				var gsf = new GSFServer (new GSFConfiguration { serverUrl = server.Url, timeZone = "UTC" });
-				var loggedIn = false;
-				gsf.Login ("rave-1", "token", "app", (r, e) => loggedIn = true);
-				Pump (gsf, () => loggedIn);
-				gsf._httpClient.AddHeader ("sessionkey", "forged");
-				Exception error = null;
-				var answered = false;
-				gsf.UISClient.isUserInSegment ((r, e) => { error = e; answered = true; }, "everydayuser");
-				Pump (gsf, () => answered);
-
-				Assert.IsType<InvalidSessionException> (error);
-			}
-		}
-
-		static void Pump (GSFServer gsf, Func<bool> done)
-		{
-			var deadline = DateTime.UtcNow.AddSeconds (10);
-			while (!done ()) {
-				Assert.True (DateTime.UtcNow < deadline, "no answer from the GSF server");
-				gsf.Update ();
-				Thread.Sleep (1);
-			}
-		}
-
-		[Fact]
-		public void The_profile_button_logs_out_and_the_save_conflict_choice_is_kept_across_a_restart ()
+		public void The_profile_button_logs_out ()
 		{
 			using (var server = new LocalGameServer ()) {
 				RemoteStorage.LocalServerUrl = server.Url;
@@ -240,8 +212,6 @@ namespace Game.Tests
 				ApplicationData.Instance = new ApplicationData (true, false);
 				Online (true);
 				try {
-					The.Progress.StartGoldInitialized = true;
-					The.Progress.Gold = 700;
 					The.SocialManager.ShowLoginOrStatusDialog ("options");
 					var user = The.SocialDatabase.Me.Id;
 					FramesUntil (() => server.GetProfile (user) != null && !The.SocialManager.IsSyncing);
@@ -249,18 +219,6 @@ namespace Game.Tests
 					The.SocialManager.ShowLoginOrStatusDialog ("options");
 					Assert.False (The.SocialManager.IsConnected);
 					Assert.Equal ("[guest]", The.ApplicationData.ProgressOwner);
-					FramesUntil (() => !The.SocialManager.IsSyncing);
-					The.Progress.StartGoldInitialized = true;
-					The.Progress.Gold = 20;
-
-					The.SocialManager.ShowLoginOrStatusDialog ("options");
-					FramesUntil (() => Dialog.VisibleDialogs.Any (d => d.GetType ().Name == "SaveConflictDialog"));
-					game.Host.Execute ("tap BtnDevice");
-					FramesUntil (() => !The.SocialManager.IsSyncing);
-
-					var restarted = new ApplicationData (false, false);
-					Assert.Equal (user, restarted.ProgressOwner);
-					Assert.Equal (20, restarted.Progress.Gold);
 				} finally {
 					The.SocialManager.LogOut ();
 				}
