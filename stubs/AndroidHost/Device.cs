@@ -69,6 +69,18 @@ namespace AndroidHost
 		}
 
 		/// <summary>
+		/// The on-screen keyboard types the text into the focused text widget; false when no text
+		/// widget has the focus (the keyboard is not shown).
+		/// </summary>
+		public static bool TypeText (string text)
+		{
+			if (!(Widget.Focused is IText))
+				return false;
+			Lime.Application.Input.Simulator.TypeText (text);
+			return true;
+		}
+
+		/// <summary>
 		/// The visible widget tree, one widget a line, indented by depth: type, name and text.
 		/// </summary>
 		public static string DescribeScreen ()

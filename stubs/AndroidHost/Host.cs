@@ -156,6 +156,12 @@ namespace AndroidHost
 					output.WriteLine ("no key named " + words [1]);
 				Frames (2);
 				break;
+			case "type":
+				// The text is the rest of the line (after one space): it may hold spaces.
+				if (!Device.TypeText (line.TrimStart ().Length > 4 ? line.TrimStart ().Substring (5) : ""))
+					output.WriteLine ("no focused text widget");
+				Frames (2);
+				break;
 			case "background":
 				Call ("OnPause");
 				break;

@@ -5,6 +5,7 @@
 //                 Parent/Name for the one inside Parent)
 //   tap X Y       touch a point of the game world
 //   key NAME      press a key (Back is Android's back button)
+//   type TEXT     the on-screen keyboard types TEXT (the rest of the line) into the focused widget
 //   background    the app goes to the background (OnPause)
 //   resume        the app comes back (OnResume)
 //   screen        print the visible widget tree: type, name and text of each widget

@@ -3,7 +3,8 @@
 // its sign-in screens (or a provider's login) and, once the user has signed in, reports LOGGED_IN to
 // the login status listener the game set up; here the user accepts at once. The account (its user
 // id) is made at the first sign-in and is the one that signs in again after a log-out; each sign-in
-// gets a new access token. Before a sign-in there is no current user.
+// gets a new access token. Before a sign-in there is no current user. The user's display name is
+// made from its id: "User " and the id's first eight characters.
 // The friends: the run names a friends file in RAVE_FRIENDS_FILE (a JSON array of players, each
 // { "name", "facebookId", "raveId" }; the game server reads more of it). With one, the account is
 // linked to Facebook (a Facebook id made with the account, and the Facebook SDK's access token set
@@ -63,6 +64,7 @@ namespace AndroidHost
 				return 0;
 			});
 			JavaSide.Register (UserClass, "getRaveId", "()Ljava/lang/String;", (self, args) => (long) JNIEnv.NewString (userId));
+			JavaSide.Register (UserClass, "getDisplayName", "()Ljava/lang/String;", (self, args) => (long) JNIEnv.NewString ("User " + userId.Substring (0, 8)));
 			JavaSide.Register (UserClass, "getFacebookId", "()Ljava/lang/String;", (self, args) => (long) JNIEnv.NewString (FacebookId));
 			JavaSide.Register (RaveClass, "presentProfile", "(Landroid/app/Activity;)V", (self, args) => {
 				LogOut ();

@@ -1,5 +1,8 @@
 // Stand-in for Lime's text editor and caret (Lime engine): the editor takes typed text into
 // its widget; the caret display only keeps its parameters.
+// The keyboard's text (the input's TextInput) goes to the editor whose focusable widget has the
+// focus, a character at a time, and BackSpace takes the one before the caret; a tap on the
+// focusable widget gives it the focus.
 using System;
 
 namespace Lime
@@ -51,12 +54,32 @@ namespace Lime
 		public readonly Widget Container;
 		public readonly EditorParams EditorParams;
 		public readonly ICaret CaretPos = new Caret();
+		readonly Widget focusable;
 
 		public Editor(Widget container, EditorParams editorParams, Widget focusable = null, Widget scroll = null)
 		{
 			Container = container;
 			EditorParams = editorParams;
 			CaretPos.Pos = container.Text?.Length ?? 0;
+			this.focusable = focusable ?? container;
+			container.Updating += Update;
+		}
+
+		void Update(float delta)
+		{
+			if (focusable.WasClicked())
+				focusable.SetFocus();
+			var input = Window.Current?.Input;
+			if (input == null || !focusable.IsFocused())
+				return;
+			foreach (var c in input.TextInput ?? "")
+				Insert(c.ToString());
+			var text = Container.Text ?? "";
+			var pos = Math.Min(CaretPos.Pos, text.Length);
+			if (input.WasKeyPressed(Key.BackSpace) && pos > 0) {
+				Container.Text = text.Remove(pos - 1, 1);
+				CaretPos.Pos = pos - 1;
+			}
 		}
 
 		public void Insert(string s)

@@ -127,6 +127,8 @@ namespace Lime
 
 		public Vector2 MousePosition { get; internal set; }
 		public InputSimulator Simulator { get; private set; }
+		/// <summary>The text the keyboard typed this frame (null when none).</summary>
+		public string TextInput { get; internal set; }
 
 		public Input()
 		{
@@ -198,6 +200,7 @@ namespace Lime
 			Array.Clear(consumed, 0, consumed.Length);
 			current[Key.MouseWheelUp] = false;
 			current[Key.MouseWheelDown] = false;
+			TextInput = null;
 			if (steps.Count > 0) {
 				var step = steps[0];
 				steps.RemoveAt(0);
@@ -236,6 +239,8 @@ namespace Lime
 		public void SetWindowUnderMouse(IWindow window) => WindowUnderMouse = window;
 		public void SetDesktopMousePosition(Vector2 position) => input.Enqueue(0, () => input.SetMousePositionNow(position));
 		public void SetKeyState(Key key, bool value) => input.EnqueueKeyEvent(key, value);
+		/// <summary>The keyboard types the text: it is the input's TextInput for the next frame.</summary>
+		public void TypeText(string text) => input.Enqueue(0, () => input.TextInput = text);
 		public void OnBetweenFrames(float delta) => input.OnBetweenFrames();
 	}
 

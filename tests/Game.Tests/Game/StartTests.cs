@@ -63,5 +63,14 @@ namespace Game.Tests
 			Assert.DoesNotContain ("\"Tutorial\"", screen);
 			Assert.Equal (2, parts.Length);
 		}
+
+		[Fact]
+		public void TheSignedInUsersNameShowsOnTheMainMenu ()
+		{
+			var output = Run (StartAndShowScreen + "key F1\ntap Skip\nframes 60\ntap BtnFacebookLoggedOut\nframes 600\nscreen\nquit\n");
+
+			var user = System.Text.RegularExpressions.Regex.Match (output, "Starting login for (\\w+)").Groups [1].Value;
+			Assert.Contains ("SimpleText \"UserName\": User " + user.Substring (0, 8), output);
+		}
 	}
 }
