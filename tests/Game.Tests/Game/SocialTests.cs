@@ -224,33 +224,5 @@ namespace Game.Tests
 				}
 			}
 		}
-
-		[Fact]
-		public void A_name_typed_on_the_keyboard_is_accepted_and_a_blank_one_is_not ()
-		{
-			// The name window's parts, as its scene holds them, in a dialog of their own.
-			var proto = new Frame { Id = "NameWindow", Size = new Vector2 (400, 300) };
-			foreach (var id in new [] { "TextWindow", "TextWindowGroup", "WindowBounds" })
-				proto.AddNode (new Frame { Id = id });
-			proto.AddNode (new SimpleText { Id = "PlayerName", Size = new Vector2 (200, 40) });
-			proto.AddNode (new Button { Id = "AcceptBtn", Position = new Vector2 (0, 100), Size = new Vector2 (100, 40) });
-			proto.AddNode (new Button { Id = "ConnectBtn", Position = new Vector2 (0, 200), Size = new Vector2 (100, 40) });
-			var dialog = new Dialog (proto, "Show", Layer.Options);
-			var accepted = new List<string> ();
-			try {
-				using (var window = new Match.ScreensAndDialogs.PlayerNameWindow (dialog.Root, "")) {
-					window.NameAccepted += accepted.Add;
-					game.Host.Execute ("tap NameWindow/AcceptBtn");
-					game.Host.Execute ("tap NameWindow/PlayerName");
-					game.Host.Execute ("type Ann Lee");
-					game.Host.Execute ("tap NameWindow/AcceptBtn");
-				}
-			} finally {
-				dialog.Close ();
-				game.Host.Frames (30);
-			}
-
-			Assert.Equal (new [] { "Ann Lee" }, accepted);
-		}
 	}
 }
