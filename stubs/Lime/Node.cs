@@ -395,9 +395,10 @@ namespace Lime
 		public int IndexOf(Node node) => list.IndexOf(node);
 		public bool Contains(Node node) => list.Contains(node);
 		public void CopyTo(Node[] array, int index) => list.CopyTo(array, index);
-		public List<Node>.Enumerator GetEnumerator() => list.GetEnumerator();
-		IEnumerator<Node> IEnumerable<Node>.GetEnumerator() => list.GetEnumerator();
-		IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
+		// The code unlinks children while it walks them, so a walk goes over the children as it began.
+		public List<Node>.Enumerator GetEnumerator() => new List<Node>(list).GetEnumerator();
+		IEnumerator<Node> IEnumerable<Node>.GetEnumerator() => GetEnumerator();
+		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 	}
 
 	/// <summary>Base of the typed scene wrappers: holds the wrapped node.</summary>

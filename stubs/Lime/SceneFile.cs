@@ -1,11 +1,11 @@
 // Stand-in for Lime's scene reader (Lime engine). The engine's scene files can't be read here, so
 // a scene file in the asset bundle (a placeholder shipped with the game's assets) is read in one
 // plain JSON form, a node:
-//   { "Type": "Frame", "Id": "Name", "Text": "...", "Visible": false, "Size": [2048, 1536],
-//     "Markers": [ "Start", { "Id": "Hit", "Frame": 10, "Action": "Stop" } ],
-//     "Animations": [ { "Id": "Show", "Markers": [ "Start" ] } ],
+//   { "Type": "Frame", "Id": "Node1", "Text": "...", "Visible": false, "Size": [2048, 1536],
+//     "Markers": [ "Marker1", { "Id": "Marker2", "Frame": 10, "Action": "Stop" } ],
+//     "Animations": [ { "Id": "Animation1", "Markers": [ "Marker1" ] } ],
 //     "Animators": [ { "Property": "Scale", "Animation": null, "Keys": [ { "Frame": 0, "Value": [1, 1] } ] } ],
-//     "Nodes": [ { "Type": "SimpleText", "Id": "Header" } ] }
+//     "Nodes": [ { "Type": "SimpleText", "Id": "Node2" } ] }
 // Every field may be left out: Type is the name of a Lime node class (Frame when left out), a key's
 // value is a number, a string, a bool or an array of numbers (a vector or a colour). A widget read
 // without art has no place of its own, as a blank has.

@@ -147,7 +147,10 @@ namespace Match.Tutorial
 		public bool ShowKbTutorialsIfRequired()
 		{
 			if (gameScreen.City == City.Italy)
+			{
+				IsComplete = true;
 				return false;
+			}
 			var tutorials = new List<TutorialType>();
 			if (!TutorialType.KbLevelMoves.IsShown())
 				tutorials.Add(TutorialType.KbLevelMoves);
