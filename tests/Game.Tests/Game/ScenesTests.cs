@@ -150,5 +150,137 @@ namespace Game.Tests
 				}
 			}
 		}
+
+		// Issue 23: the screens that stopped the game on missing art, through their placeholders.
+
+		[Fact]
+		public void The_free_wheel_stops_on_a_prize_that_its_claim_adds ()
+		{
+			Func<int> wealth = () => The.Progress.Gold + Match.Toolbox.GetEnumValues<PowerUpType> ().Sum (t => t.GetCount ());
+			var before = wealth ();
+			var wheel = new WheelOfFortuneFree (Purchases.CoinPacksProductIds [0]);
+			host.Frames (30);
+			Tap ("WheelOfFortuneFree/BtnStop");
+			FramesUntil (() => wheel.Root ["BtnClaim"].GloballyVisible);
+			Tap ("WheelOfFortuneFree/BtnClaim");
+			FramesUntil (() => wheel.IsClosed);
+			Assert.True (wealth () > before);
+		}
+
+		[Fact]
+		public void The_updates_dialog_lists_a_slot_a_paragraph_and_closes ()
+		{
+			var dialog = new Match.Source.ScreensAndDialogs.UpdateMessage ("[]First\n\nSecond");
+			host.Frames (30);
+			Assert.Equal (new [] { "First", "Second" }, dialog.Root.Descendants.OfType<SimpleText> ().Where (t => t.Id == "Content" && t.GloballyVisible).Select (t => t.Text));
+			Tap ("UpdateMessage/BtnClose");
+			Assert.True (dialog.IsClosed);
+		}
+
+		[Fact]
+		public void Leaving_a_level_before_its_first_move_shows_the_spent_booster_and_each_choice_does_its_part ()
+		{
+			if (SandwichTowerTracker.Instance == null) {
+				Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
+				host.Frames (300);
+			}
+			BoosterType.Energy.SetCount (1);
+			The.Progress.BoosterEnergySelected = true;
+			var info = LevelInfo.LoadLevel ("turnLimit: 20\nscoreGoal: 50\nitems: 1234\nBoard:\n --------- \n" + string.Concat (Enumerable.Repeat ("|OOOOOOOOO|\n", 9)) + " --------- \nEnd\n");
+			var screen = new GameScreen (City.Italy, new [] { info }, 0, true, "1", false, true, new LevelIdentity (City.Italy, City.Italy.Data (The.Progress).Levels.Count), isTestMode: true);
+			LevelCompleteArgs left = null;
+			screen.LevelCompleted += (_, e) => left = e;
+			host.Frames (30);
+			host.Execute ("key Back");
+			var exit = Assert.IsType<ExitConfirmation> (Dialog.Top);
+			Assert.Equal (new [] { "Energy" }, exit.Root ["BoosterTypeGroup"].Descendants.OfType<Image> ().Where (i => i.GloballyVisible).Select (i => i.Id));
+			Tap ("ExitConfirmation/BtnCancel");
+			Assert.True (exit.IsClosed);
+			Assert.Null (left);
+			host.Execute ("key Back");
+			Tap ("ExitConfirmation/BtnOk");
+			Assert.False (left.IsLose);
+			screen.Close ();
+			host.Frames (30);
+		}
+
+		[Fact]
+		public void A_dishs_cooking_level_shows_its_goal_and_then_plays ()
+		{
+			var info = LevelInfo.LoadLevel ("turnLimit: 20\nMarbleKindGoal: 1\nMarbleCountGoal: 15\nitems: 1234\nBoard:\n --------- \n" + string.Concat (Enumerable.Repeat ("|OOOOOOOOO|\n", 9)) + " --------- \nEnd\n");
+			info.IsKbLevel = true;
+			var screen = new GameScreen (City.Italy, new [] { info }, 0, true, "KB 1", true, true, new LevelIdentity (City.Italy, 1, 0), kbRound: 1);
+			try {
+				var goals = Assert.IsType<Match.Source.ScreensAndDialogs.KbGoals> (Dialog.Top);
+				Assert.Equal ("15", ((RichText) goals.Root ["GoalText"]).Text.Split (' ').Last ());
+				FramesUntil (() => goals.IsClosed);
+				// The board leaves the goals' intro for play: its match tips come back on.
+				FramesUntil (() => !screen.board.SuppressMatchTips);
+				Bot.FrameSkipMode = true;
+				Bot.Start ();
+				FramesUntil (() => screen.Goals [0].Current () > 0);
+			} finally {
+				Bot.Stop ();
+				screen.Close ();
+				host.Frames (30);
+			}
+		}
+
+		[Fact]
+		public void The_mini_marathon_reward_gives_its_life_when_claimed ()
+		{
+			The.Progress.Lives = The.Progress.GetMaxLives () - 1;
+			var reward = new Match.Source.ScreensAndDialogs.GetMiniMarathonReward (new ScoreUpdater (new SimpleText ()), The.World);
+			host.Frames (30);
+			Tap ("GetMiniMarathonReward/BtnClaim");
+			FramesUntil (() => reward.IsClosed);
+			Assert.Equal (The.Progress.GetMaxLives (), The.Progress.Lives);
+		}
+
+		[Fact]
+		public void A_completed_daily_event_shows_its_letters_and_its_gold_and_closes ()
+		{
+			var word = new DailyEvent { Word = "PIE", IsGoldFever = true };
+			foreach (var c in word.Word)
+				word.Symbols.Add (new DailyEventSymbol { Symbol = c, Collected = true });
+			var dialog = new Match.ScreensAndDialogs.ProgressCookingFever (word);
+			host.Frames (10);
+			Assert.Equal (new [] { "P", "I", "E" }, dialog.Root ["WordContainer"].Descendants.OfType<SimpleText> ().Select (t => t.Text));
+			Assert.Equal ((3 * The.Config.GoldFeverSymbolReward).ToString (), dialog.Root ["Reward"] ["Amount"].Text);
+			Assert.True (The.Config.GoldFeverSymbolReward > 0);
+			FramesUntil (() => dialog.IsClosed);
+		}
+
+		[Fact]
+		public void Help_stuck_friends_lists_them_and_closes ()
+		{
+			Match.Debug.Cheats.FakeStuckFriendsCount = 2;
+			try {
+				var dialog = new HelpStuckFriends ();
+				host.Frames (30);
+				Assert.NotNull (dialog.Root.TryFind<Widget> ("Slot1"));
+				Tap ("HelpStuckFriends/BtnCancel");
+				FramesUntil (() => dialog.IsClosed && dialog.Root.TryFind<Widget> ("Slot1") == null);
+			} finally {
+				Match.Debug.Cheats.FakeStuckFriendsCount = 0;
+			}
+		}
+
+		[Fact]
+		public void The_options_show_the_signed_out_button_alone_and_the_version_on_each_tap ()
+		{
+			var options = new Options (true);
+			host.Frames (30);
+			Assert.True (options.Root ["BtnFacebookLoggedOut"].GloballyVisible);
+			Assert.False (options.Root ["BtnFacebookLoggedIn"].GloballyVisible);
+			var version = options.Root ["BtnVersion"] ["Version"];
+			var shown = version.Text;
+			Assert.Contains (The.Application.GetVersion (), shown);
+			Tap ("Options/BtnVersion");
+			Tap ("Options/BtnVersion");
+			Assert.Equal (shown, version.Text);
+			options.Close ();
+			host.Frames (30);
+		}
 	}
 }
