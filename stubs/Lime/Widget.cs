@@ -279,6 +279,7 @@ namespace Lime
 		{
 			if (Focused == this)
 				Focused = null;
+			WidgetInput.InputScopeStack.Remove(this);
 			base.Dispose();
 		}
 	}

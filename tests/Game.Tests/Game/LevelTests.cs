@@ -274,6 +274,31 @@ namespace Game.Tests
 			Assert.Equal("won", Play(info, s => Bot.Start(), 12000));
 		}
 
+		// Out of moves, the wheel's prize (five moves) closes EndOfLimits: the board takes the
+		// player's swaps again, and the tapped line of three wins the level.
+		[Fact]
+		public void AfterTheWheelsPrizeTheBoardTakesTheTappedSwap()
+		{
+			The.Progress.LastWheelOfFortuneUseTime = null;
+			The.ApplicationData.FreeTurnsOnWheelCount = 0;
+			Match.Tutorial.TutorialTypeExtensions.SetAsShown(Match.Tutorial.TutorialType.WheelOfFortune);
+			Assert.Equal("won", Play("turnLimit: 1\nscoreGoal: 50\n", s => {
+				s.board.TurnsMade++;
+				for (int i = 0; i < 600 && !(Dialog.Top is EndOfLimits); i++)
+					host.Frames(1);
+				host.Execute("tap BtnWoF");
+				host.Frames(60);
+				host.Execute("tap BtnStop");
+				host.Frames(600);
+				host.Execute("tap BtnClaim");
+				host.Frames(300);
+				foreach (var cell in new[] { new IntVector2(2, 1), new IntVector2(2, 0) }) {
+					var p = s.board.Frame.LocalToWorldTransform.TransformVector(s.board.CellCenter(cell));
+					host.Execute($"tap {(int)p.X} {(int)p.Y}");
+				}
+			}));
+		}
+
 		[Fact]
 		public void LevelTextRoundTrips()
 		{
