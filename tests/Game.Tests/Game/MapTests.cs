@@ -133,6 +133,21 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void TheDebugMenusPassportOpensAtTheMapsCityAndItsCornersTurnItsPages ()
+		{
+			// Italy's map (its first level's start closed): the debug menu's Open passport shows
+			// Italy's page with its dishes; the left corner turns to the page of the cities.
+			var output = RunHost ("frames 600\nkey F1\ntap Skip\nframes 30\ntap BtnPlay\nframes 300\ntap CloseBtn\nframes 300\n" +
+				"tap StartLevelDialog/BtnBack\nframes 60\nkey F1\ntap Open passport\nframes 300\nscreen\ntap BtnConerL\nframes 120\nscreen\nquit\n");
+			var screens = output.Split ("LetterboxingWindowWidget");
+
+			Assert.Contains ("DialogFrame \"PassportDialog_NEW\"", screens [1]);
+			Assert.Contains ("\"Name\": Pesto Sauce", screens [1]);
+			Assert.Contains ("\"Name\": France", screens [2]);
+			Assert.DoesNotContain ("\"Name\": Pesto Sauce", screens [2]);
+		}
+
+		[Fact]
 		public void CompletingACityOpensTheNextOneInThePassportWhichDownloadsItsBundleAndTravelsThere ()
 		{
 			// Every dish of Italy built: the map shows the city's completion, then the passport's

@@ -187,7 +187,7 @@ namespace Match.ScreensAndDialogs.Map
 			main.Item("Open passport", () => {
 				// A new dialog is created and not kept; it is assumed to show itself from its
 				// constructor.
-				new PassportDialog(default(PassportParams), city);
+				new PassportDialog(new PassportParams { StartCity = city }, city);
 			});
 			main.Item("Raise city completion event", () => {
 				Root.Tasks.Add(CityCompletionTask);
