@@ -188,19 +188,17 @@ namespace Match
 		}
 
 		/// <summary>
-		/// An item's animation may be replaced when it has none or one still plays (not paused),
-		/// save the turn counter's arrow; a stopped or paused one is done, and the board update
-		/// drops its widget. An area bomb takes no marble animation: the update keeps its widget.
+		/// An item's animation may be replaced while it runs, save the turn counter's arrow; a
+		/// paused one runs on only while its item falls (the fall resumes it). A stopped one is
+		/// done, and the board update drops its widget.
 		/// </summary>
 		bool CanOverrideAnimation(Item item)
 		{
-			if (item != null && item.bonus == BonusType.AreaBomb) {
-				return false;
-			}
 			if (item == null || item.widget == null) {
 				return true;
 			}
-			return item.widget.IsRunning && item.widget.AnimationSpeed > 0 && item.widget.CurrentAnimation != "TurnCountArrow";
+			var paused = item.widget.AnimationSpeed == 0 && (item.cell == null || item.cell.state != CellState.Falling);
+			return item.widget.IsRunning && !paused && item.widget.CurrentAnimation != "TurnCountArrow";
 		}
 
 		/// <summary>
@@ -278,11 +276,20 @@ namespace Match
 		}
 
 		/// <summary>
-		/// The cells around a broken cell shake.
+		/// The items around a broken cell bob away from it (their drawing wobbles for
+		/// BobEffectTime).
 		/// </summary>
 		void AreaBob(int x, int y)
 		{
-			ShovelBob(new IntVector2(x, y));
+			for (int i = x - 1; i <= x + 1; i++) {
+				for (int j = y - 1; j <= y + 1; j++) {
+					var cell = GetCellSafe(i, j);
+					if (cell?.Item != null && (i != x || j != y)) {
+						cell.Item.bobEffectAngle = new Vector2(i - x, j - y).Atan2Deg;
+						cell.Item.bobEffectTimer = BobEffectTime;
+					}
+				}
+			}
 		}
 
 		/// <summary>

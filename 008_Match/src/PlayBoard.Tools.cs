@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Lime;
@@ -89,11 +90,20 @@ namespace Match
 		}
 
 		/// <summary>
-		/// While blocked, no new items fall in; the board still counts as settled.
+		/// While blocked, no new items fall in; the board still counts as settled. A block lasts
+		/// till the turn ends (the bot's test move), so the next turn spawns again.
 		/// </summary>
 		public void BlockSpawn(bool block)
 		{
 			blockSpawnTimer = block ? -1f : 0f;
+			if (block) {
+				Action unblock = null;
+				unblock = () => {
+					OnEndTurn -= unblock;
+					blockSpawnTimer = 0f;
+				};
+				OnEndTurn += unblock;
+			}
 		}
 
 		/// <summary>

@@ -1419,9 +1419,6 @@ namespace Match.Testing
                     if (b.SavedCells[i, j] != null)
                     {
                         cells[i, j] = b.SavedCells[i, j].Clone();
-                        // A tutorial that ended during the test move has lifted its hold on the
-                        // cells; the restored board keeps only the hold still in force.
-                        cells[i, j].isSqueezed &= board.IsSqueezed;
                         if (b.SavedCells[i, j].IsWaffle && b.waffles.ContainsKey(new Vector2(i, j)))
                         {
                             cells[i, j].waffle.NumFilledCells = b.waffles[new Vector2(i, j)].NumFilledCells;

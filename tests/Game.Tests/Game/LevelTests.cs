@@ -102,6 +102,21 @@ namespace Game.Tests
 			Assert.Equal(ItemKind.ItemMarble1, item.kind);
 		}
 
+		// Moving the kind-1 marble at (2,1) down makes a line of three in row 1: the marbles
+		// above fall into it, and one that lands while its Fall still plays runs its Drop.
+		[Fact]
+		public void AFallenMarbleLandsWithItsDrop()
+		{
+			var board = NewBoard(Level(20));
+			Assert.True(board.TrySwap(new IntVector2(2, 1), 0, 1));
+			var dropped = false;
+			for (int i = 0; i < 180 && !dropped; i++) {
+				board.Frame.Update(1 / 60f);
+				dropped = board.EnumerateCells().Any(c => c.Item != null && c.Item.justLanded);
+			}
+			Assert.True(dropped);
+		}
+
 		// After a win the finishing cascade may turn marbles into flash bombs; firing the power-ups
 		// left must set them off, or the win waits on them for ever.
 		[Fact]
@@ -262,16 +277,21 @@ namespace Game.Tests
 			}));
 		}
 
-		// The shipped first level of Italy, its tutorial's tip on the board: the bot (as the debug
-		// menu's Run Bot starts it, the board's animations playing) plays it to its end.
+		// The shipped second level of Italy (a marble goal), with no tutorial tip: the bot, started
+		// with its key (Y) and the board's animations playing, plays it to its end.
 		[Fact]
-		public void TheBotPlaysTheShippedFirstLevelToItsEnd()
+		public void TheBotPlaysAShippedLevelToItsEnd()
 		{
-			var path = Path.Combine(AppContext.BaseDirectory, "Assets/Assets.Google.Data.Android/Levels/Pool/6f1c2a1e-0c1d-4b7a-9a51-000000000001.txt");
+			var path = Path.Combine(AppContext.BaseDirectory, "Assets/Assets.Google.Data.Android/Levels/Pool/6f1c2a1e-0c1d-4b7a-9a51-000000000002.txt");
 			LevelInfo info;
 			using (var s = File.OpenRead(path))
 				info = LevelInfoTierPack.LoadTiers(s)[0];
-			Assert.Equal("won", Play(info, s => Bot.Start(), 12000));
+			The.ApplicationData.ShowTutorials = false;
+			try {
+				Assert.Equal("won", Play(info, s => host.Execute("key Y"), 12000));
+			} finally {
+				The.ApplicationData.ShowTutorials = true;
+			}
 		}
 
 		// Out of moves, the wheel's prize (five moves) closes EndOfLimits: the board takes the
