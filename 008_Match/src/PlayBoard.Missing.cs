@@ -190,14 +190,24 @@ namespace Match
 		/// <summary>
 		/// An item's animation may be replaced while it runs, save the turn counter's arrow; a
 		/// paused one runs on only while its item falls (the fall resumes it). A stopped one is
-		/// done, and the board update drops its widget.
+		/// done, and the board update drops its widget. An area bomb's marble is animated only
+		/// while the bomb moves (a fall drops it cell by cell): the update never drops it once
+		/// done, so one at rest in its cell takes none.
 		/// </summary>
 		bool CanOverrideAnimation(Item item)
 		{
-			if (item == null || item.widget == null) {
+			if (item == null) {
 				return true;
 			}
-			var paused = item.widget.AnimationSpeed == 0 && (item.cell == null || item.cell.state != CellState.Falling);
+			var cell = item.cell;
+			if (item.bonus == BonusType.AreaBomb && !item.autoDestroyBonus && cell != null && cell.state == CellState.Idle &&
+				(item.position - CellCenter(cell.X, cell.Y)).Length < LogicBoard.CellSize.X / 2) {
+				return false;
+			}
+			if (item.widget == null) {
+				return true;
+			}
+			var paused = item.widget.AnimationSpeed == 0 && (cell == null || cell.state != CellState.Falling);
 			return item.widget.IsRunning && !paused && item.widget.CurrentAnimation != "TurnCountArrow";
 		}
 
