@@ -188,19 +188,27 @@ namespace Match
 		}
 
 		/// <summary>
-		/// An item's animation may be replaced when it has none or one still plays (not paused),
-		/// save the turn counter's arrow; a stopped or paused one is done, and the board update
-		/// drops its widget. An area bomb takes no marble animation: the update keeps its widget.
+		/// An item's animation may be replaced while it runs, save the turn counter's arrow; a
+		/// paused one runs on only while its item falls (the fall resumes it). A stopped one is
+		/// done, and the board update drops its widget. An area bomb's marble is animated only
+		/// while the bomb moves (a fall drops it cell by cell): the update never drops it once
+		/// done, so one at rest in its cell takes none.
 		/// </summary>
 		bool CanOverrideAnimation(Item item)
 		{
-			if (item != null && item.bonus == BonusType.AreaBomb) {
-				return false;
-			}
-			if (item == null || item.widget == null) {
+			if (item == null) {
 				return true;
 			}
-			return item.widget.IsRunning && item.widget.AnimationSpeed > 0 && item.widget.CurrentAnimation != "TurnCountArrow";
+			var cell = item.cell;
+			if (item.bonus == BonusType.AreaBomb && !item.autoDestroyBonus && cell != null && cell.state == CellState.Idle &&
+				(item.position - CellCenter(cell.X, cell.Y)).Length < LogicBoard.CellSize.X / 2) {
+				return false;
+			}
+			if (item.widget == null) {
+				return true;
+			}
+			var paused = item.widget.AnimationSpeed == 0 && (cell == null || cell.state != CellState.Falling);
+			return item.widget.IsRunning && !paused && item.widget.CurrentAnimation != "TurnCountArrow";
 		}
 
 		/// <summary>
@@ -278,11 +286,20 @@ namespace Match
 		}
 
 		/// <summary>
-		/// The cells around a broken cell shake.
+		/// The items around a broken cell bob away from it (their drawing wobbles for
+		/// BobEffectTime).
 		/// </summary>
 		void AreaBob(int x, int y)
 		{
-			ShovelBob(new IntVector2(x, y));
+			for (int i = x - 1; i <= x + 1; i++) {
+				for (int j = y - 1; j <= y + 1; j++) {
+					var cell = GetCellSafe(i, j);
+					if (cell?.Item != null && (i != x || j != y)) {
+						cell.Item.bobEffectAngle = new Vector2(i - x, j - y).Atan2Deg;
+						cell.Item.bobEffectTimer = BobEffectTime;
+					}
+				}
+			}
 		}
 
 		/// <summary>
