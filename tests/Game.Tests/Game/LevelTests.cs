@@ -176,6 +176,14 @@ namespace Game.Tests
 			Assert.Equal(lives, The.Progress.Lives);
 		}
 
+		// The goal reached on the last move: a perfect match, whose big message the game screen
+		// builds letter by letter.
+		[Fact]
+		public void ReachingTheScoreGoalOnTheLastMoveWinsWithAPerfectMatch()
+		{
+			Assert.Equal("won", Play("turnLimit: 1\nscoreGoal: 50\n", s => s.board.TrySwap(new IntVector2(2, 1), 0, -1)));
+		}
+
 		// Out of moves: the notice, then EndOfLimits. Five moves bought with coins, the second
 		// time dearer; with too few coins the shop opens and nothing is taken; declined, the level
 		// is lost with a life spent.
