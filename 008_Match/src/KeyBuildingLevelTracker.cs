@@ -153,7 +153,7 @@ namespace Match
                     cityData.KbLevels[buildingId].attempts,
                     true,
                     "KB " + (buildingId + 1).ToString(),
-                    true,
+                    false,
                     true,
                     new LevelIdentity(city, round, buildingId),
                     kbRound: round,

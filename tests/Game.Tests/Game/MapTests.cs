@@ -354,7 +354,8 @@ namespace Game.Tests
 
 		// The first dish of Italy (levels 1 to 5) tapped on the map: with one level played its stars
 		// are short, and a tip refuses it; with its levels played at their stars, its first tip
-		// closes on the tap and the build dialog takes the stars, and Build starts its cooking.
+		// closes on the tap and the build dialog takes the stars, and Build starts its cooking, its goals
+		// shown once.
 		[Fact]
 		public void ADishIsBuiltWithTheStarsItCostsAndRefusedWithTooFew ()
 		{
@@ -380,7 +381,9 @@ namespace Game.Tests
 				Assert.IsType<BuildThisBuilding> (Dialog.Top);
 				Assert.True (City.Italy.Data (The.Progress).KeyBuildings [12].IsBought);
 				host.Execute ("tap BtnBuild");
-				host.Frames (120);
+				host.Frames (20);
+				Assert.Single (Dialog.VisibleDialogs.OfType<Match.Source.ScreensAndDialogs.KbGoals> ());
+				host.Frames (100);
 				Assert.Contains (Dialog.VisibleDialogs, d => d is Match.ScreensAndDialogs.GameScreen.GameScreen);
 			} finally {
 				foreach (var d in Dialog.VisibleDialogs.ToList ())
