@@ -267,5 +267,45 @@ namespace Game.Tests
 			options.Close ();
 			host.Frames (30);
 		}
+
+		// Issue 23: Italy's character of levels 31 to 40, its items all in once its dish is built,
+		// opens its dialog from the map; the claim flies the coins in, and once they have rolled up
+		// the dialog closes and the profile has them.
+		[Fact]
+		public void The_maps_character_gives_its_reward_on_the_claim_and_closes ()
+		{
+			var italy = The.Progress.GetCityData (City.Italy);
+			var (levels, buildings, region) = (italy.Levels.ToList (), italy.KeyBuildings.ToList (), italy.LastUnlockedRegion);
+			italy.Levels.Clear ();
+			for (int i = 0; i < 40; i++)
+				italy.Levels.Add (new LevelStats { rating = 3 });
+			for (int i = 0; i < italy.KeyBuildings.Count; i++)
+				italy.KeyBuildings [i] = new KeyBuilding { IsBuilt = i <= 2 || i == 12 };
+			italy.LastUnlockedRegion = 3;
+			var map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
+			try {
+				host.Frames (120);
+				while (Dialog.Top != map) {
+					Dialog.Top.Close ();
+					host.Frames (10);
+				}
+				var gold = The.Progress.Gold;
+				Tap ("Level31-Collectible/CharacterBtn");
+				FramesUntil (() => Dialog.Top is CharacterDialog);
+				var dialog = (CharacterDialog) Dialog.Top;
+				var reward = int.Parse (dialog.Root ["BubbleStoryReward"] ["Reward"].Text);
+				Tap ("CharacterDialogue/BtnClaim");
+				FramesUntil (() => dialog.IsClosed);
+				Assert.Equal (gold + reward, The.Progress.Gold);
+			} finally {
+				map.Close ();
+				host.Frames (10);
+				italy.Levels.Clear ();
+				italy.Levels.AddRange (levels);
+				for (int i = 0; i < buildings.Count; i++)
+					italy.KeyBuildings [i] = buildings [i];
+				italy.LastUnlockedRegion = region;
+			}
+		}
 	}
 }
