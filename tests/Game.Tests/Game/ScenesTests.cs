@@ -274,16 +274,19 @@ namespace Game.Tests
 		[Fact]
 		public void The_maps_character_gives_its_reward_on_the_claim_and_closes ()
 		{
+			// The shipped levels (other tests point the configs elsewhere).
+			CfgManager.ResetConfigsDirectories ();
 			var italy = The.Progress.GetCityData (City.Italy);
 			var (levels, buildings, region) = (italy.Levels.ToList (), italy.KeyBuildings.ToList (), italy.LastUnlockedRegion);
-			italy.Levels.Clear ();
-			for (int i = 0; i < 40; i++)
-				italy.Levels.Add (new LevelStats { rating = 3 });
-			for (int i = 0; i < italy.KeyBuildings.Count; i++)
-				italy.KeyBuildings [i] = new KeyBuilding { IsBuilt = i <= 2 || i == 12 };
-			italy.LastUnlockedRegion = 3;
-			var map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
+			Match.ScreensAndDialogs.Map.Map map = null;
 			try {
+				italy.Levels.Clear ();
+				for (int i = 0; i < 40; i++)
+					italy.Levels.Add (new LevelStats { rating = 3 });
+				for (int i = 0; i < italy.KeyBuildings.Count; i++)
+					italy.KeyBuildings [i] = new KeyBuilding { IsBuilt = i <= 2 || i == 12 };
+				italy.LastUnlockedRegion = 3;
+				map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
 				host.Frames (120);
 				while (Dialog.Top != map) {
 					Dialog.Top.Close ();
@@ -298,7 +301,7 @@ namespace Game.Tests
 				FramesUntil (() => dialog.IsClosed);
 				Assert.Equal (gold + reward, The.Progress.Gold);
 			} finally {
-				map.Close ();
+				map?.Close ();
 				host.Frames (10);
 				italy.Levels.Clear ();
 				italy.Levels.AddRange (levels);
