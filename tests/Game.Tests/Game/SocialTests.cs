@@ -82,8 +82,14 @@ namespace Game.Tests
 				Until (() => text ().Contains ("Send Success!"));
 				Friends = text ().Substring (mark);
 				// A life taken away, then Alice's gift taken from the messages.
-				Send ("key F1\nframes 10\ntap Remove one life\nframes 60\ntap BtnClose\nframes 60\ntap CityMapScreen/BtnMessages\nframes 60\ntap SlotsGifts/Content/SlotPrototype/BtnGet\n");
-				Until (() => text ().Contains ("Marked 1 messages as read"));
+				Send ("key F1\nframes 10\ntap Remove one life\nframes 60\ntap BtnClose\nframes 60\ntap CityMapScreen/BtnMessages\nframes 60\n");
+				// The gift's slot shows once the messages' lists are loaded.
+				Until (() => {
+					var read = text ().Contains ("Marked 1 messages as read");
+					if (!read)
+						Send ("tap SlotsGifts/Content/SlotPrototype/BtnGet\n");
+					return read;
+				});
 				mark = text ().Length;
 				Send ("tap BtnNo\nframes 60\nkey Back\nframes 60\nscreen\nquit\n");
 				host.StandardInput.Close ();
