@@ -483,20 +483,129 @@ namespace Lime
 		public Color4 Color = Color4.White;
 	}
 
-	/// <summary>No video can play here: a played video ends at once.</summary>
+	/// <summary>A video player without picture or sound. InitPlayer reads the source (a file, or an
+	/// http address, fetched through the runtime's proxy setting) in the background and takes its
+	/// length from the MP4 movie header: the player is then ready, Paused at 0, or has an Error
+	/// where the source can't be read. While it plays, its position runs with the frames' time up to
+	/// the length, where it has Ended.</summary>
 	public class VideoPlayer : Image
 	{
-		public VideoPlayerStatus Status = VideoPlayerStatus.None;
-		public bool Looped;
+		float position;
 
 		public VideoPlayer() { }
 		public VideoPlayer(Widget parentWidget) { parentWidget.AddNode(this); Size = parentWidget.Size; }
 
-		public void InitPlayer(string sourcePath) { Status = VideoPlayerStatus.None; }
-		public void Start(System.Action onStart = null) { Status = VideoPlayerStatus.Ended; onStart?.Invoke(); }
+		public VideoPlayerStatus Status { get; private set; } = VideoPlayerStatus.None;
+		public float Duration { get; private set; }
+
+		/// <summary>Seeks, within the length; a video that had ended is then paused there.</summary>
+		public float CurrentPosition {
+			get => position;
+			set {
+				position = Mathf.Clamp(value, 0, Duration);
+				if (Status == VideoPlayerStatus.Ended && position < Duration)
+					Status = VideoPlayerStatus.Paused;
+			}
+		}
+
+		/// <summary>Ends later, on the thread that called it where that thread has a
+		/// synchronization context (the game's): until then Status stays None.</summary>
+		public async void InitPlayer(string sourcePath)
+		{
+			Status = VideoPlayerStatus.None;
+			try {
+				Duration = ReadDuration(await Read(sourcePath));
+				position = 0;
+				Status = VideoPlayerStatus.Paused;
+			} catch (System.Exception e) {
+				Logger.Write("VideoPlayer: can't play {0}: {1}", sourcePath, e.Message);
+				Status = VideoPlayerStatus.Error;
+			}
+		}
+
+		/// <summary>Plays from the position (from the start once the video has ended); onStart is
+		/// called as it starts. A player that isn't ready doesn't start.</summary>
+		public void Start(System.Action onStart = null)
+		{
+			if (Status == VideoPlayerStatus.None || Status == VideoPlayerStatus.Error)
+				return;
+			if (Status == VideoPlayerStatus.Ended)
+				position = 0;
+			Status = VideoPlayerStatus.Playing;
+			onStart?.Invoke();
+		}
+
 		public void Pause() { if (Status == VideoPlayerStatus.Playing) Status = VideoPlayerStatus.Paused; }
-		public void Stop() { Status = VideoPlayerStatus.Ended; }
-		public float CurrentPosition { get; set; }
-		public float Duration => 0;
+
+		public override void Update(float delta)
+		{
+			base.Update(delta);
+			if (Status != VideoPlayerStatus.Playing)
+				return;
+			position = Math.Min(position + delta, Duration);
+			if (position >= Duration)
+				Status = VideoPlayerStatus.Ended;
+		}
+
+		static async System.Threading.Tasks.Task<byte[]> Read(string source)
+		{
+			if (Uri.TryCreate(source, UriKind.Absolute, out var uri) && (uri.Scheme == "http" || uri.Scheme == "https")) {
+				using (var client = new System.Net.Http.HttpClient())
+					return await client.GetByteArrayAsync(uri).ConfigureAwait(false);
+			}
+			return await System.IO.File.ReadAllBytesAsync(source).ConfigureAwait(false);
+		}
+
+		/// <summary>The length in seconds that the movie header (moov/mvhd) gives: its duration over
+		/// its time scale.</summary>
+		static float ReadDuration(byte[] data)
+		{
+			var moov = FindBox(data, 0, data.Length, "moov", out var moovEnd);
+			var mvhd = moov < 0 ? -1 : FindBox(data, moov, moovEnd, "mvhd", out _);
+			if (mvhd < 0)
+				throw new System.IO.InvalidDataException("no MP4 movie header");
+			// Version 1 has 64-bit times and duration, version 0 32-bit ones; both after 4 bytes
+			// of version and flags.
+			var longTimes = data[mvhd] == 1;
+			var timeScale = BigEndian(data, mvhd + (longTimes ? 20 : 12), 4);
+			var duration = BigEndian(data, mvhd + (longTimes ? 24 : 16), longTimes ? 8 : 4);
+			if (timeScale == 0)
+				throw new System.IO.InvalidDataException("no time scale in the MP4 movie header");
+			return (float)((double)duration / timeScale);
+		}
+
+		/// <summary>Where the content of the first box of that type between start and end begins, or
+		/// -1. A box is its size (32 bits; 1 for a 64-bit size after the type; 0 for up to the end),
+		/// its type and its content.</summary>
+		static int FindBox(byte[] data, int start, int end, string type, out int boxEnd)
+		{
+			boxEnd = -1;
+			for (var at = start; at + 8 <= end; at = boxEnd) {
+				var size = (long)BigEndian(data, at, 4);
+				var header = 8;
+				if (size == 1 && at + 16 <= end) {
+					size = (long)BigEndian(data, at + 8, 8);
+					header = 16;
+				} else if (size == 0) {
+					size = end - at;
+				}
+				if (size < header || size > end - at)
+					break;
+				boxEnd = at + (int)size;
+				if (System.Text.Encoding.ASCII.GetString(data, at + 4, 4) == type)
+					return at + header;
+			}
+			return -1;
+		}
+
+		static ulong BigEndian(byte[] data, int at, int count)
+		{
+			if (at + count > data.Length)
+				throw new System.IO.InvalidDataException("the MP4 header ends early");
+			ulong value = 0;
+			for (var i = 0; i < count; i++)
+				value = value << 8 | data[at + i];
+			return value;
+		}
 	}
 }
