@@ -60,7 +60,7 @@ namespace AndroidHost
 			var type = Type.GetType (MainActivityClass, throwOnError: true);
 			activity = (Activity) Activator.CreateInstance (type);
 			// The device is online when there is a game server to reach (on this machine).
-			if (System.Environment.GetEnvironmentVariable ("GAME_SERVER_URL") != null)
+			if (!string.IsNullOrEmpty (System.Environment.GetEnvironmentVariable ("GAME_SERVER_URL")))
 				((Android.Net.ConnectivityManager) activity.GetSystemService (Android.Content.Context.ConnectivityService)).ActiveNetworkInfo = new Android.Net.NetworkInfo { IsConnected = true };
 			Call ("OnCreate", new object [] { null });
 			PassArguments (args);

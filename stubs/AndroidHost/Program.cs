@@ -12,7 +12,8 @@
 //   quit          close the app (as does the end of input)
 // The arguments go to the game's CommandLineArguments (e.g. --AlwaysBeginWithTutorialCity); the
 // game's files live in GAME_DATA_DIR (default ./AndroidHostData), its assets in LIME_ASSETS (default
-// the copy of 008_Match/Assets beside the program).
+// the copy of 008_Match/Assets beside the program); its outside addresses go through the HTTP proxy
+// (stubs/OutsideWeb) the host starts.
 using System;
 
 namespace AndroidHost
@@ -22,11 +23,19 @@ namespace AndroidHost
 		static void Main (string[] args)
 		{
 			// The game's own server, on this machine at a free port, unless GAME_SERVER_URL names one;
-			// the game reads GAME_SERVER_URL.
+			// the game reads GAME_SERVER_URL. Set empty, there is none: the device has no network.
 			GameServer.LocalGameServer server = null;
-			if (Environment.GetEnvironmentVariable ("GAME_SERVER_URL") == null) {
+			var serverUrl = Environment.GetEnvironmentVariable ("GAME_SERVER_URL");
+			if (serverUrl == null) {
 				server = new GameServer.LocalGameServer ();
 				Environment.SetEnvironmentVariable ("GAME_SERVER_URL", server.Url);
+			}
+			// The outside addresses the game names are answered by their stand-in on this machine, the
+			// device's HTTP proxy, which this machine's own addresses bypass.
+			OutsideWeb.ProxyServer web = null;
+			if (serverUrl != "") {
+				web = new OutsideWeb.ProxyServer ();
+				System.Net.Http.HttpClient.DefaultProxy = new System.Net.WebProxy (web.Url, true);
 			}
 			var host = new Host (Console.Out);
 			host.Start (args, Host.DefaultDataDirectory ());
@@ -37,6 +46,7 @@ namespace AndroidHost
 			}
 			host.Stop ();
 			server?.Dispose ();
+			web?.Dispose ();
 		}
 	}
 }

@@ -565,10 +565,7 @@ namespace Match.Analytics.Types
 			// The JSON is built synchronously so the queued work item sends a snapshot of the
 			// current values.
 			string json = WriteToJSON();
-			// The statistics go to the server on this machine that the settings name, at the path
-			// of the original address.
-			var url = RemoteStorage.LocalServerUrl + new Uri(serverUrl).AbsolutePath;
-			ThreadPool.QueueUserWorkItem(a => SendToServer(json, url));
+			ThreadPool.QueueUserWorkItem(a => SendToServer(json, serverUrl));
 		}
 
 		/// <summary>
