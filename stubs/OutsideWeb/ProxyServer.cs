@@ -26,6 +26,7 @@ namespace OutsideWeb
 	{
 		readonly TcpListener listener = new TcpListener (IPAddress.Loopback, 0);
 		readonly object gate = new object ();
+		// The level-play statistics registered, each as it was sent.
 		readonly List<string> statistics = new List<string> ();
 
 		/// <summary>The proxy's address, e.g. http://127.0.0.1:5124, to set as the HTTP proxy.</summary>
@@ -39,14 +40,6 @@ namespace OutsideWeb
 			listener.Start ();
 			Url = "http://127.0.0.1:" + ((IPEndPoint) listener.LocalEndpoint).Port;
 			new Thread (Serve) { IsBackground = true, Name = "OutsideWeb" }.Start ();
-		}
-
-		/// <summary>The level-play statistics registered so far (each as it was sent).</summary>
-		public List<string> Statistics {
-			get {
-				lock (gate)
-					return new List<string> (statistics);
-			}
 		}
 
 		void Serve ()
