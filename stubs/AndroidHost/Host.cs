@@ -1,7 +1,9 @@
-// Does Android's part for the game and no more: creates the activity that the manifest names,
-// runs it through its lifecycle, drives the Lime stand-in's frames and plays the device (touches,
-// the Back key, other keys) from commands.
+// Does Android's part for the game and no more: starts the activity that the manifest marks as
+// the launcher's and each of the app's activities that an intent starts, runs them through their
+// lifecycle, drives the Lime stand-in's frames, plays the device (touches, the Back key, other
+// keys) from commands, lets the device's time pass to its alarms and taps its notifications.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -13,14 +15,20 @@ namespace AndroidHost
 {
 	public class Host
 	{
-		// The activity Android starts from the game's manifest.
-		const string MainActivityClass = "Match.MainActivity, 008_Match";
 		// Android draws about 60 frames a second.
 		const float FrameDelta = 1f / 60;
 
 		readonly TextWriter output;
+		// The activity on the screen, and whether it is resumed (not paused).
 		Activity activity;
+		bool resumed;
 		bool stopped;
+		// The intents started and not yet run: Android starts an activity after the call that
+		// started it has returned.
+		readonly Queue<Android.Content.Intent> started = new Queue<Android.Content.Intent> ();
+		// The stopped activities under the one on the screen, the last started on top.
+		readonly Stack<Activity> backStack = new Stack<Activity> ();
+		string[] arguments;
 
 		public Host (TextWriter output)
 		{
@@ -38,8 +46,9 @@ namespace AndroidHost
 		}
 
 		/// <summary>
-		/// Starts the app as Android would: creates the activity and calls OnCreate, OnStart,
-		/// OnResume and OnWindowFocusChanged(true); the game then gets the host's arguments.
+		/// Starts the app as the launcher would: the activity the manifest marks MainLauncher, then
+		/// the activities it starts (each created, then OnCreate, OnStart, OnResume and
+		/// OnWindowFocusChanged(true)); the game gets the host's arguments once it is created.
 		/// </summary>
 		public void Start (string[] args, string dataDirectory)
 		{
@@ -57,31 +66,101 @@ namespace AndroidHost
 			AnalyticsService.Register ();
 			BfgStore.Store.Register ();
 
-			var type = Type.GetType (MainActivityClass, throwOnError: true);
-			activity = (Activity) Activator.CreateInstance (type);
 			// The device is online when there is a game server to reach (on this machine).
 			if (System.Environment.GetEnvironmentVariable ("GAME_SERVER_URL") != null)
-				((Android.Net.ConnectivityManager) activity.GetSystemService (Android.Content.Context.ConnectivityService)).ActiveNetworkInfo = new Android.Net.NetworkInfo { IsConnected = true };
+				((Android.Net.ConnectivityManager) new Android.Content.ContextWrapper ().GetSystemService (Android.Content.Context.ConnectivityService)).ActiveNetworkInfo = new Android.Net.NetworkInfo { IsConnected = true };
+			arguments = args;
+			Launch (application.Assembly);
+		}
+
+		void Launch (Assembly app)
+		{
+			Activity.Starter = started.Enqueue;
+			var launcher = app.GetTypes ()
+				.Single (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true);
+			started.Enqueue (new Android.Content.Intent (null, launcher));
+			RunStarted ();
+		}
+
+		/// <summary>
+		/// Runs the intents started for the app's own activities: one for the activity on the
+		/// screen brings it back with that intent (as a tapped notification's does), any other
+		/// creates its activity. Others' apps are not installed: their intents go nowhere.
+		/// </summary>
+		void RunStarted ()
+		{
+			while (started.Count > 0) {
+				var intent = started.Dequeue ();
+				if (intent.ComponentType == null || !typeof (Activity).IsAssignableFrom (intent.ComponentType))
+					continue;
+				if (activity != null && activity.GetType () == intent.ComponentType)
+					BringBack (intent);
+				else
+					Create (intent);
+			}
+		}
+
+		void Create (Android.Content.Intent intent)
+		{
+			var previous = activity;
+			if (previous != null && resumed) {
+				Call ("OnPause");
+				resumed = false;
+			}
+			activity = (Activity) Activator.CreateInstance (intent.ComponentType);
+			activity.Intent = intent;
+			output.WriteLine ("activity created: " + intent.ComponentType.FullName);
 			Call ("OnCreate", new object [] { null });
-			PassArguments (args);
+			if (PassArguments (arguments))
+				arguments = null;
+			// An activity that finishes in OnCreate is destroyed at once, and the one before stays.
+			if (activity.IsFinishing) {
+				Call ("OnDestroy");
+				output.WriteLine ("activity finished and destroyed: " + intent.ComponentType.FullName);
+				activity = previous;
+				if (previous != null) {
+					Call ("OnResume");
+					resumed = true;
+				}
+				return;
+			}
 			Call ("OnStart");
 			Call ("OnResume");
+			resumed = true;
 			activity.OnWindowFocusChanged (true);
+			if (previous != null) {
+				Call (previous, "OnStop");
+				backStack.Push (previous);
+			}
+		}
+
+		void BringBack (Android.Content.Intent intent)
+		{
+			activity.Intent = intent;
+			if (resumed)
+				Call ("OnPause");
+			Call ("OnResume");
+			resumed = true;
+			Frames (2);
 		}
 
 		/// <summary>
 		/// The game's Application builds its CommandLineArguments (from none on Android) while the
 		/// activity is created; the host's arguments then stand in their place, read by the game's
-		/// own constructor (flags, --testscript:, --statfile:).
+		/// own constructor (flags, --testscript:, --statfile:). False while the Application is
+		/// not created yet (no activity of the game has been).
 		/// </summary>
-		static void PassArguments (string[] args)
+		static bool PassArguments (string[] args)
 		{
-			if (args.Length == 0)
-				return;
 			var application = Type.GetType ("Match.Application, 008_Match", throwOnError: true);
 			var instance = application.GetField ("Instance").GetValue (null);
+			if (args == null || instance == null)
+				return false;
+			if (args.Length == 0)
+				return true;
 			var field = application.GetField ("CommandLineArguments");
 			field.SetValue (instance, Activator.CreateInstance (field.FieldType, new object [] { args }));
+			return true;
 		}
 
 		/// <summary>
@@ -98,6 +177,11 @@ namespace AndroidHost
 		}
 
 		void Call (string method, object[] args = null)
+		{
+			Call (activity, method, args);
+		}
+
+		void Call (Activity activity, string method, object[] args = null)
 		{
 			var m = activity.GetType ().GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
 				.First (i => i.Name == method && i.GetParameters ().Length == (args?.Length ?? 0));
@@ -120,7 +204,28 @@ namespace AndroidHost
 		/// </summary>
 		public bool Execute (string line)
 		{
-			return Run (line) && !activity.IsFinishing;
+			var go = Run (line);
+			RunStarted ();
+			while (activity.IsFinishing && backStack.Count > 0)
+				ReturnToPrevious ();
+			return go && !activity.IsFinishing;
+		}
+
+		/// <summary>
+		/// The finishing activity is closed, and the one under it comes back on the screen.
+		/// </summary>
+		void ReturnToPrevious ()
+		{
+			if (resumed)
+				Call ("OnPause");
+			Call ("OnStop");
+			Call ("OnDestroy");
+			activity = backStack.Pop ();
+			output.WriteLine ("activity back: " + activity.GetType ().FullName);
+			Call ("OnStart");
+			Call ("OnResume");
+			resumed = true;
+			activity.OnWindowFocusChanged (true);
 		}
 
 		bool Run (string line)
@@ -164,10 +269,21 @@ namespace AndroidHost
 				break;
 			case "background":
 				Call ("OnPause");
+				resumed = false;
 				break;
 			case "resume":
 				Call ("OnResume");
+				resumed = true;
 				Frames (2);
+				break;
+			case "alarms":
+				PassTimeToAlarms ();
+				break;
+			case "notification":
+				if (words.Length != 2 || !int.TryParse (words [1], out var id))
+					output.WriteLine ("usage: notification ID");
+				else
+					TapNotification (id);
 				break;
 			case "screen":
 				output.Write (Device.DescribeScreen ());
@@ -179,6 +295,40 @@ namespace AndroidHost
 				break;
 			}
 			return true;
+		}
+
+		/// <summary>
+		/// The device's time passes to each pending alarm in turn, and the alarm service delivers
+		/// it (an alarm cancelled before then is gone).
+		/// </summary>
+		void PassTimeToAlarms ()
+		{
+			var alarms = (AlarmManager) activity.GetSystemService (Android.Content.Context.AlarmService);
+			if (alarms.Alarms.Count == 0)
+				output.WriteLine ("no alarms pending");
+			while (alarms.Alarms.Count > 0) {
+				var wait = Math.Max (alarms.Alarms.Min (a => a.TriggerAtMillis) - Android.OS.SystemClock.ElapsedRealtime (), 0);
+				Android.OS.SystemClock.Pass (wait);
+				output.WriteLine ("time passes {0}: an alarm goes off", TimeSpan.FromSeconds (Math.Round (wait / 1000.0)));
+				alarms.DeliverDue ();
+			}
+		}
+
+		/// <summary>
+		/// The player taps the posted notification of that id: one that cancels itself is removed,
+		/// and its content intent is sent.
+		/// </summary>
+		void TapNotification (int id)
+		{
+			var notifications = Android.Support.V4.App.NotificationManagerCompat.From (activity);
+			if (!notifications.Posted.TryGetValue (id, out var posted)) {
+				output.WriteLine ("no notification posted with id " + id);
+				return;
+			}
+			var notification = (Notification) posted;
+			if (notification.AutoCancel)
+				notifications.Cancel (id);
+			notification.ContentIntent?.Send ();
 		}
 
 		/// <summary>

@@ -8,6 +8,9 @@
 //   type TEXT     the on-screen keyboard types TEXT (the rest of the line) into the focused widget
 //   background    the app goes to the background (OnPause)
 //   resume        the app comes back (OnResume)
+//   alarms        the device's time passes to each pending alarm in turn, which goes off (its
+//                 broadcast reaches its receiver)
+//   notification ID  tap the posted notification of that id: its content intent is sent
 //   screen        print the visible widget tree: type, name and text of each widget
 //   quit          close the app (as does the end of input)
 // The arguments go to the game's CommandLineArguments (e.g. --AlwaysBeginWithTutorialCity); the

@@ -1,5 +1,6 @@
 // Stand-in for Android.Support.V4.App.NotificationManagerCompat (Android Support Library): the
-// notifications the app has posted, kept in memory per app.
+// notifications the app has posted, kept in memory per app; each one posted is written to the log
+// (its id, its title and the texts of its custom view), as the device would show it.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -29,10 +30,17 @@ namespace Android.Support.V4.App
 			posted.Clear ();
 		}
 
+		public void Cancel (int id)
+		{
+			posted.Remove (id);
+		}
+
 		// A notification with the id of a posted one replaces it.
 		public void Notify (int id, Android.App.Notification notification)
 		{
 			posted [id] = notification;
+			var texts = notification.ContentView == null ? "" : string.Join (" | ", notification.ContentView.Texts.Values);
+			Console.WriteLine ("Notification posted: id={0} title={1} texts={2}", id, notification.ContentTitle, texts);
 		}
 	}
 }

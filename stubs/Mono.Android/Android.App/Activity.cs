@@ -39,7 +39,18 @@ namespace Android.App
 		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data) { }
 		// No other activity runs here, so nothing is started and no result comes back.
 		public virtual void StartActivityForResult (Android.Content.Intent intent, int requestCode) { }
-		public virtual void StartActivity (Android.Content.Intent intent) { }
+		public virtual void StartActivity (Android.Content.Intent intent) { Start (intent); }
+
+		// Android's side of starting an activity, which a host that plays Android's part sets: it
+		// starts an intent for one of the app's own activities. No other app is installed here.
+		public static Action<Android.Content.Intent> Starter;
+
+		// Each started intent is written to the log, then handed to the host.
+		internal static void Start (Android.Content.Intent intent)
+		{
+			Console.WriteLine ("Intent started: " + intent.ToString ().Replace ("\n", "\\n"));
+			Starter?.Invoke (intent);
+		}
 		public virtual void OnConfigurationChanged (Android.Content.Res.Configuration newConfig) { }
 		public virtual bool OnPrepareOptionsMenu (Android.Views.IMenu menu) { return true; }
 	}

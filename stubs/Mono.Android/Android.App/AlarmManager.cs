@@ -1,7 +1,10 @@
 // Stand-in for Android.App.AlarmManager (Mono.Android): keeps the armed alarms in memory; setting
-// an alarm for an equal PendingIntent replaces the earlier one. Nothing fires here.
+// an alarm for an equal PendingIntent replaces the earlier one, and cancelling it removes it. An
+// alarm goes off once the device's time (SystemClock.ElapsedRealtime, the clock the game arms
+// them on) reaches it: DeliverDue sends its PendingIntent, as Android does.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
 
 namespace Android.App
@@ -37,6 +40,20 @@ namespace Android.App
 		public virtual void Cancel (PendingIntent operation)
 		{
 			alarms.RemoveAll (a => a.Operation.Equals (operation));
+		}
+
+		/// <summary>
+		/// The alarms whose time has come go off, the earliest first: each is removed and its
+		/// PendingIntent sent (a broadcast reaches its receiver). Gives the alarms that went off.
+		/// </summary>
+		public IList<Alarm> DeliverDue ()
+		{
+			var now = Android.OS.SystemClock.ElapsedRealtime ();
+			var due = alarms.Where (a => a.TriggerAtMillis <= now).OrderBy (a => a.TriggerAtMillis).ToList ();
+			alarms.RemoveAll (due.Contains);
+			foreach (var alarm in due)
+				alarm.Operation.Send ();
+			return due;
 		}
 	}
 }

@@ -83,9 +83,30 @@ namespace Android.Content
 		public Intent (Context packageContext, Type type)
 		{
 			Component = type.FullName;
+			ComponentType = type;
 		}
 
 		public string Component { get; }
+		// The class of the app's component that an explicit intent names.
+		public Type ComponentType { get; }
+
+		// What the log shows of an intent: its fields that are set and its text extra.
+		public override string ToString ()
+		{
+			var text = new System.Text.StringBuilder ();
+			void Add (string name, object value)
+			{
+				if (value != null)
+					text.Append (text.Length == 0 ? "" : " ").Append (name).Append ('=').Append (value);
+			}
+			Add ("component", Component);
+			Add ("action", Action);
+			Add ("data", Data);
+			Add ("type", Type);
+			Add ("package", Package);
+			Add ("text", GetStringExtra (ExtraText));
+			return text.ToString ();
+		}
 
 		Android.OS.Bundle extras;
 

@@ -355,5 +355,33 @@ namespace Game.Tests
 		{
 			Assert.False (RemoteStorage.TryDecompressGameProgress ("not a profile", out _));
 		}
+
+		[Fact]
+		public void Reminders_go_off_when_the_devices_time_comes_and_a_tapped_one_brings_the_game_back ()
+		{
+			UseFreshData ();
+			var activity = ActivityDelegate.Instance.Activity;
+			var intent = activity.Intent;
+			var log = new List<string> ();
+			Action<string> write = log.Add;
+			Logger.OnWrite += write;
+			try {
+				The.Progress.AddLives (-1);
+				game.Host.Execute ("background");
+				game.Host.Execute ("alarms");
+				// The game's receiver posted each reminder.
+				var posted = NotificationManagerCompat.From (activity).Posted;
+				Assert.True (posted.ContainsKey (404));
+				Assert.Equal ("Your lives are fully restored. Let's travel!", ((Android.App.Notification) posted [351]).ContentTitle);
+
+				game.Host.Execute ("notification 351");
+				Assert.Contains ("Opened with notification local note", log);
+				Assert.Empty (posted);
+			} finally {
+				Logger.OnWrite -= write;
+				activity.Intent = intent;
+				The.Progress.AddLives (1);
+			}
+		}
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace Game.Tests
@@ -40,6 +41,18 @@ namespace Game.Tests
 
 		// The splash closes within 10 seconds, then the first screen comes up.
 		const string StartAndShowScreen = "frames 600\nscreen\n";
+
+		[Fact]
+		public void TheLauncherStartsTheSplashWhichStartsTheGameAndLeavesNoWayBack ()
+		{
+			var output = Run (StartAndShowScreen + "key F1\ntap Skip\nframes 30\nkey Back\nframes 30\ntap BtnOk\nframes 30\nscreen\n");
+
+			var lines = output.Split ('\n').Select (l => l.TrimEnd ()).Where (l => l.StartsWith ("activity ") || l.StartsWith ("Intent ")).ToArray ();
+			Assert.Equal (new [] { "activity created: Match.SplashActivity", "Intent started: component=Match.MainActivity",
+				"activity finished and destroyed: Match.SplashActivity", "activity created: Match.MainActivity" }, lines);
+			// The exit confirmed on the main menu ends the app: the screen after it is never shown.
+			Assert.Equal (1, output.Split ("LetterboxingWindowWidget").Length - 1);
+		}
 
 		[Fact]
 		public void FreshProfileStartsWithTheIntro ()
