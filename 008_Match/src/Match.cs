@@ -211,8 +211,13 @@ namespace Match
         //Used to cancel all pending notifications.
         void CancelNotifications()
         {
-            // This only removes notifications already posted by the app. Alarms armed through
-            // AlarmManager stay set.
+            // The alarms armed at the last scheduling pass are cancelled through an equal
+            // PendingIntent (same id, same receiver); then the notifications already posted go.
+            AlarmManager alarmManager = (AlarmManager)this.GetSystemService(Context.AlarmService);
+            foreach (var sent in The.ApplicationData.NotificationStats.SentNotifications)
+            {
+                alarmManager.Cancel(PendingIntent.GetBroadcast(this, sent.Id, new Android.Content.Intent(this, typeof(NotificationScheduler)), PendingIntentFlags.OneShot));
+            }
             NotificationManagerCompat.From(this).CancelAll();
         }
 

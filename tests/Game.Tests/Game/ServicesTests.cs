@@ -172,6 +172,8 @@ namespace Game.Tests
 
 			Lifecycle ("OnResume");
 			Assert.Empty (notifications.Posted);
+			// The reminders armed and not yet gone off are cancelled: none is left to deliver.
+			Assert.Empty (alarms.Alarms);
 		}
 
 		[Fact]
