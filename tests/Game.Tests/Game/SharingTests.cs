@@ -154,6 +154,9 @@ namespace Game.Tests
 				Assert.Contains ("\"BtnConerLGroup\"", screens [3]);
 				Assert.Contains ("social sharing mail", screens [1]);
 				Assert.Contains ("social sharing twitter", screens [2]);
+				// Mail and Twitter hand the recipe's name and link to another app's activity.
+				Assert.Matches ("Intent started: action=android.intent.action.VIEW data=mailto:.*Lasagna.*https://links.example/recipes/lasagna", screens [1]);
+				Assert.Matches ("Intent started: action=android.intent.action.VIEW data=https://twitter.com/.*Lasagna.*links.example%2Frecipes%2Flasagna", screens [2]);
 				Assert.Contains ("Facebook: Posting link to user wall", screens [3]);
 				Assert.DoesNotContain ("Exception", string.Concat (screens));
 			}
