@@ -345,8 +345,8 @@ namespace Match
 		public static void SetupMatchAroundWidget(this City city, Board board, LevelInfo info, LevelIdentity levelIdentity, Widget matchAroundTemplate)
 		{
 			// The seed is tied to the level, so the same level always gets the same random
-			// match-around.
-			var requiredRandomSeed = info.IsKbLevel ? levelIdentity.KbIndex : levelIdentity.Index;
+			// match-around (a level of no identity, a tool's, gets seed 0).
+			var requiredRandomSeed = levelIdentity == null ? 0 : info.IsKbLevel ? levelIdentity.KbIndex : levelIdentity.Index;
 			if (board.NumMatchArounds() > 0) {
 				var config = city.GetConfig();
 				var desiredHitCount = 0;

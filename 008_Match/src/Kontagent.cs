@@ -369,7 +369,7 @@ namespace Match
 				// game screen is on it in this city.
 				var initializedCurrentLevel = data.TopLevelAttempts > 0;
 				var levelScreen = GameScreen.Instance;
-				if (levelScreen != null && levelScreen.levelIdentity.City == currentCity) {
+				if (levelScreen?.levelIdentity != null && levelScreen.levelIdentity.City == currentCity) {
 					if (data.IsLevelCurrent(levelScreen.levelIdentity.Index)) {
 						initializedCurrentLevel = true;
 					}
@@ -381,7 +381,7 @@ namespace Match
 					initializedCurrentLevel = false;
 				}
 
-				if (levelScreen != null && levelScreen.levelIdentity.KbIndex >= 0) {
+				if (levelScreen?.levelIdentity != null && levelScreen.levelIdentity.KbIndex >= 0) {
 					initializedCurrentLevel = false;
 				}
 
@@ -468,7 +468,8 @@ namespace Match
 
 			public StatLocation(LevelIdentity levelIdentity, LevelInfo levelInfo, bool hasSalt, int tier = -1, int attempt = -1) : base("location")
 			{
-				// With no level identity the location defaults to Italy with index -1.
+				// With no level identity (a level the tools open) the location defaults to Italy
+				// with index -1, and has no level's details.
 				City city = levelIdentity != null ? (City)levelIdentity.City : City.Italy;
 				bool isKbLevel = levelIdentity?.IsKbLevel ?? false;
 				int levelIndex = levelIdentity != null ? levelIdentity.Index : -1;
@@ -493,7 +494,7 @@ namespace Match
 					}
 				}
 
-				if (levelInfo != null) {
+				if (levelInfo != null && levelIdentity != null) {
 					if ((int)city == 0) {
 						Json["level"] = kbIndex;
 					} else {

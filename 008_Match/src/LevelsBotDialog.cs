@@ -200,6 +200,13 @@ namespace Match
 			levelCount = levels.Count;
 
 			rainbowDash.Show();
+			// The batch's fields stand on the menu, right of its items, one under another.
+			var squares = new[] { square1, square2, square3 };
+			for (int s = 0; s < squares.Length; s++) {
+				squares[s].Size = squares[s].MaxSize;
+				squares[s].Position = new Vector2(rainbowDash.Root.Width - 400, 10 + 82 * s);
+				rainbowDash.Root.AddNode(squares[s]);
+			}
 		}
 
 

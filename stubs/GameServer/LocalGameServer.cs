@@ -1,8 +1,9 @@
 // Stand-in for the game's own servers: profiles (save_profile.php, get_profile.php), the time
 // server (time.php), the GSF service (v1/: the login, messaging registration, the local notes a
 // player sends and receives, the registered friends, the user segments and their offer codes) and
-// plain files (update notes under force_updating/Android, DLC, configs), served over HTTP on
-// 127.0.0.1 only. A GSF call but the login needs the session the login opened (its sessionid and
+// plain files (update notes under force_updating/Android, DLC, configs, the levels sandbox), the
+// levels bot's get_levels and the QA server's testing.php (flow-test scripts, stash, reports),
+// served over HTTP on 127.0.0.1 only. A GSF call but the login needs the session the login opened (its sessionid and
 // sessionkey headers): without it the answer is the invalid-session error (errorCode 1001).
 // The players named in the friends file (RAVE_FRIENDS_FILE, see the sign-in stand-in) play the game
 // here too: they are registered for messages, their profiles are kept by Facebook id, and a gift
@@ -58,6 +59,10 @@ namespace GameServer
 		/// (Assets/GameServer beside the program), if there.</summary>
 		public string FilesDirectory = System.Environment.GetEnvironmentVariable ("GAME_SERVER_FILES")
 			?? (Directory.Exists (Path.Combine (AppContext.BaseDirectory, "Assets", "GameServer")) ? Path.Combine (AppContext.BaseDirectory, "Assets", "GameServer") : null);
+
+		/// <summary>What the flow-test tool stashed (the nodes under a touch) and the reports of its
+		/// finished tests (name and tags, then the run's log), in the order they came.</summary>
+		public readonly List<string> QaStash = new List<string> (), QaReports = new List<string> ();
 
 		/// <summary>Port 0 takes a free one; the friends file is RAVE_FRIENDS_FILE unless given.</summary>
 		public LocalGameServer (int port = 0, string friendsFile = null)
@@ -188,6 +193,18 @@ namespace GameServer
 				if (reply == null)
 					status = 404;
 				body = Encoding.UTF8.GetBytes (reply ?? "{\"errorCode\":\"404\",\"errorMessage\":\"no such call\"}");
+			} else if (path.EndsWith ("/qa/testing.php")) {
+				var json = new StreamReader (context.Request.InputStream, Encoding.UTF8).ReadToEnd ();
+				var reply = Qa (json.Length > 0 ? JsonNode.Parse (json) : null);
+				if (reply == null)
+					status = 404;
+				body = Encoding.UTF8.GetBytes (reply ?? "");
+			} else if (context.Request.HttpMethod == "POST" && path.EndsWith ("/sandbox/sandbox.zip")) {
+				var json = new StreamReader (context.Request.InputStream, Encoding.UTF8).ReadToEnd ();
+				var reply = SandboxLevels (path, json.Length > 0 ? JsonNode.Parse (json) : null);
+				if (reply == null)
+					status = 404;
+				body = Encoding.UTF8.GetBytes (reply ?? "");
 			} else if (path.EndsWith ("/time.php")) {
 				var now = UnixTime ?? DateTimeOffset.UtcNow.ToUnixTimeSeconds ();
 				body = Encoding.ASCII.GetBytes (now + "\n");
@@ -272,6 +289,65 @@ namespace GameServer
 				return new JsonObject { ["payload"] = code }.ToJsonString ();
 			}
 			return null;
+		}
+
+		// The QA server's testing.php, as the flow-test tool calls it: a JSON object whose action is
+		// get_test_list (the names of the scripts in qa/tests of the server's files), get_test (one
+		// of them by name), stash (the nodes under a touch, kept) or log_test (a finished test's
+		// report, kept). Each kept stash and report is also written to the output.
+		string Qa (JsonNode request)
+		{
+			var tests = FilesDirectory != null ? Path.Combine (FilesDirectory, "qa", "tests") : null;
+			switch ((string) request? ["action"]) {
+			case "get_test_list":
+				var list = new JsonArray ();
+				if (tests != null && Directory.Exists (tests))
+					foreach (var file in Directory.GetFiles (tests, "*.txt").OrderBy (f => f, StringComparer.Ordinal))
+						list.Add (new JsonObject { ["test_name"] = Path.GetFileName (file) });
+				return new JsonObject { ["data"] = list }.ToJsonString ();
+			case "get_test":
+				var name = Path.GetFileName ((string) request ["test_name"] ?? "");
+				var script = tests != null && name.Length > 0 ? Path.Combine (tests, name) : null;
+				return script != null && File.Exists (script) ? new JsonObject { ["data"] = File.ReadAllText (script) }.ToJsonString () : null;
+			case "stash":
+				var nodes = ((string) request ["data"] ?? "").Split ('\n', StringSplitOptions.RemoveEmptyEntries);
+				int count;
+				lock (gate) {
+					QaStash.Add ((string) request ["data"]);
+					count = QaStash.Count;
+				}
+				Console.WriteLine ("QA server: stash " + count + " kept: " + string.Join (" ", nodes.Select (n => n.Trim ())));
+				return "Stashed as " + count;
+			case "log_test":
+				lock (gate)
+					QaReports.Add ((string) request ["test_name"] + "\n" + (string) request ["data"]);
+				Console.WriteLine ("QA server: report of " + (string) request ["test_name"] + " kept");
+				return "OK";
+			}
+			return null;
+		}
+
+		// The levels bot's POST ({"action":"get_levels"}) to the sandbox's address: the level files
+		// of the folder served packed there, each tier of each file (in path order) a record
+		// { id, level (the file's place), tier, guid (the tier's StatisticsKey, else the file's
+		// name), data (the tier's text, as the game's level reader reads it) }.
+		string SandboxLevels (string path, JsonNode request)
+		{
+			var folder = FilesDirectory != null ? Path.Combine (FilesDirectory, path.TrimStart ('/')) : null;
+			if ((string) request? ["action"] != "get_levels" || folder == null || !Directory.Exists (folder))
+				return null;
+			var levels = new JsonArray ();
+			var files = Directory.GetFiles (folder, "*", SearchOption.AllDirectories).OrderBy (f => f, StringComparer.Ordinal).ToList ();
+			for (int i = 0; i < files.Count; i++) {
+				var text = File.ReadAllText (files [i]).Replace ("\r\n", "\n");
+				var tiers = Regex.Matches (text, "^Tier (\\d+)\n(.*?)(?=^Tier \\d|\\z)", RegexOptions.Multiline | RegexOptions.Singleline);
+				foreach (var tier in tiers.Count > 0 ? tiers.Select (t => (int.Parse (t.Groups [1].Value), t.Groups [2].Value)) : new [] { (1, text) }) {
+					var key = Regex.Match (tier.Item2, "^StatisticsKey: *(\\S+)", RegexOptions.Multiline);
+					levels.Add (new JsonObject { ["id"] = levels.Count + 1, ["level"] = i + 1, ["tier"] = tier.Item1,
+						["guid"] = key.Success ? key.Groups [1].Value : Path.GetFileNameWithoutExtension (files [i]), ["data"] = tier.Item2 });
+				}
+			}
+			return new JsonObject { ["levels"] = levels }.ToJsonString ();
 		}
 
 		void AddNote (string sender, string recipient, string content, DateTime expires)

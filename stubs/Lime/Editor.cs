@@ -62,6 +62,8 @@ namespace Lime
 			EditorParams = editorParams;
 			CaretPos.Pos = container.Text?.Length ?? 0;
 			this.focusable = focusable ?? container;
+			// A tap on the focusable widget focuses the editor, so the widget takes taps.
+			this.focusable.HitTestTarget = true;
 			container.Updating += Update;
 		}
 

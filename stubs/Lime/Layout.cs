@@ -1,5 +1,6 @@
 // Stand-in for Lime's layouts (Lime engine): a layout measures its owner's size constraints and
-// places its owner's children; boxes place them one after another, a flow layout fills rows.
+// places its owner's children; boxes place them one after another (sharing the owner's length
+// among those of no size), a flow layout fills rows.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -76,7 +77,15 @@ namespace Lime
 		{
 			ArrangementValid = true;
 			var offset = Horizontal ? Owner.Padding.Left : Owner.Padding.Top;
-			foreach (var w in GetChildren()) {
+			var children = GetChildren();
+			// A child of no size of its own gets an equal share of the length the others leave,
+			// and the owner's breadth (each within its min and max size).
+			var unsized = children.Where(w => w.Size == Vector2.Zero).ToList();
+			var length = Horizontal ? Owner.ContentSize.X : Owner.ContentSize.Y;
+			var share = unsized.Count == 0 ? 0 : System.Math.Max(0, length - children.Except(unsized).Sum(w => (Horizontal ? w.Width : w.Height) + Spacing) - Spacing * (unsized.Count - 1)) / unsized.Count;
+			foreach (var w in unsized)
+				w.Size = Vector2.Max(w.MinSize, Vector2.Min(w.MaxSize, Horizontal ? new Vector2(share, Owner.ContentSize.Y) : new Vector2(Owner.ContentSize.X, share)));
+			foreach (var w in children) {
 				w.Position = Horizontal ? new Vector2(offset, Owner.Padding.Top) : new Vector2(Owner.Padding.Left, offset);
 				offset += (Horizontal ? w.Width : w.Height) + Spacing;
 			}

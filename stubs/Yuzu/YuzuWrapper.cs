@@ -116,7 +116,19 @@ namespace Yuzu
 
 		public static T ReadObjectFromString<T>(string str)
 		{
-			return JsonConvert.DeserializeObject<T>(str, settings);
+			var result = JsonConvert.DeserializeObject<T>(str, settings);
+			// Read as an object of no class, JSON comes back as Yuzu gives it: an object as a
+			// Dictionary<string, object>, a list as a List<object>.
+			return result is Newtonsoft.Json.Linq.JToken token ? (T)Untyped(token) : result;
+		}
+
+		static object Untyped(Newtonsoft.Json.Linq.JToken token)
+		{
+			if (token is Newtonsoft.Json.Linq.JObject o)
+				return o.Properties().ToDictionary(p => p.Name, p => Untyped(p.Value));
+			if (token is Newtonsoft.Json.Linq.JArray a)
+				return a.Select(Untyped).ToList();
+			return ((Newtonsoft.Json.Linq.JValue)token).Value;
 		}
 
 		public static void ReadObjectFromString(string str, object obj)

@@ -6,7 +6,8 @@ namespace RainbowDash
 {
 	/// <summary>
 	/// The debug menu: sections of buttons in a column over the container, on its own layer.
-	/// Choosing an item hides the menu and runs the item's action.
+	/// Choosing an item runs the item's action; a menu over the world (a debug menu) is hidden
+	/// first, while one a dialog holds (the levels tools') stays for the next choice.
 	/// </summary>
 	public class Menu
 	{
@@ -19,6 +20,8 @@ namespace RainbowDash
 		public event Action Hidden;
 
 		public bool IsShown => frame.Parent != null;
+
+		internal bool HidesOnChoice => container.Parent == null;
 
 		/// <summary>
 		/// The frame that holds the menu's widgets while it is shown.
@@ -89,7 +92,9 @@ namespace RainbowDash
 						if (item.Enabled != null && !item.Enabled()) {
 							return;
 						}
-						menu.Hide();
+						if (menu.HidesOnChoice) {
+							menu.Hide();
+						}
 						item.Action?.Invoke();
 						return;
 					}

@@ -39,7 +39,9 @@ namespace RainbowDash
 				if (item.Enabled != null && !item.Enabled()) {
 					return;
 				}
-				Menu.Hide();
+				if (Menu.HidesOnChoice) {
+					Menu.Hide();
+				}
 				item.Action?.Invoke();
 			};
 			widgets.Add(button);

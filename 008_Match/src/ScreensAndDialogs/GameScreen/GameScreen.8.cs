@@ -425,8 +425,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 		}
 
 		/// <summary>
-		/// Same priority rule as WinMessages, ending with LoseGeneric. The hard-level check reads
-		/// levelIdentity.Index without a null check, unlike the win branch.
+		/// Same priority rule as WinMessages, ending with LoseGeneric.
 		/// </summary>
 		private IEnumerable<string[]> LoseMessages()
 		{
@@ -435,7 +434,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 				yield return LoseText.LoseAtTimedLevel;
 			}
 
-			if (Info.IsHard && city.Data(The.Progress).GetTier(levelIdentity.Index) < 3)
+			if (Info.IsHard && levelIdentity != null && city.Data(The.Progress).GetTier(levelIdentity.Index) < 3)
 			{
 				yield return LoseText.LoseAtHardLevel;
 			}

@@ -349,8 +349,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 			turnToBonusFx = Root["TurnCountArrow"];
 			turnToBonusFx.Unlink();
 
-			// This dereferences levelIdentity without a null check, unlike the checks above.
-			HasSaltOnStart = levelIdentity.KbIndex < 0 && LockedKB.IsUnlocksKbInProgress(city, levelIdentity.Index);
+			HasSaltOnStart = levelIdentity != null && levelIdentity.KbIndex < 0 && LockedKB.IsUnlocksKbInProgress(city, levelIdentity.Index);
 
 			SetupExtraAnimation();
 			SetupBoard();
