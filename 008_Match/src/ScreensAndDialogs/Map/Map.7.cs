@@ -460,10 +460,13 @@ namespace Match.ScreensAndDialogs.Map
         /// </summary>
         public void ShowCharacterTutorialCheat() {
             city.CheatResetCurrentProgress(The.Progress);
+            cityData = The.Progress.GetCityData(city);
             CheatWinNumberOfLevels(10);
             var keyBuildingsCount = cityConfig.KeyBuildings.Count;
             while (cityData.KeyBuildings.Count < keyBuildingsCount) {
                 cityData.KeyBuildings.Add(new KeyBuilding());
+            }
+            while (cityData.ShownKeyBuildingsInvitations.Count < keyBuildingsCount) {
                 cityData.ShownKeyBuildingsInvitations.Add(false);
             }
             // Key building index 12 is used directly, so the config needs at least 13 key
