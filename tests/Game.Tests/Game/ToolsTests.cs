@@ -270,3 +270,179 @@ namespace Game.Tests
 		}
 	}
 }
+
+namespace Game.Tests
+{
+	// A profile past the intro, made once: as it is, and with France's bundle downloaded through the
+	// main menu's debug menu (the developers' levels tools ask for it) and the tips off.
+	public sealed class ToolsProfiles : IDisposable
+	{
+		public readonly string Fresh = Path.Combine (Path.GetTempPath (), "tools-fresh-" + Guid.NewGuid ().ToString ("N"));
+		public readonly string WithFrance = Path.Combine (Path.GetTempPath (), "tools-france-" + Guid.NewGuid ().ToString ("N"));
+
+		public ToolsProfiles ()
+		{
+			DevelopersToolsTests.RunHost (Fresh, "frames 600\nkey F1\ntap Skip\nframes 30\nquit\n");
+			DevelopersToolsTests.Copy (Fresh, WithFrance);
+			var output = DevelopersToolsTests.RunHost (WithFrance, "frames 60\nkey F1\ntap France  -\nframes 30\ntap BtnOk\n" +
+				DevelopersToolsTests.Wait (8) + "quit\n");
+			Assert.Contains ("FileDownloader: Downloading file.", output);
+			var file = Path.Combine (WithFrance, "files", "AppData");
+			var data = Newtonsoft.Json.Linq.JObject.Parse (File.ReadAllText (file));
+			foreach (var setting in data.Descendants ().OfType<Newtonsoft.Json.Linq.JProperty> ().Where (p => p.Name == "ShowTutorials").ToList ())
+				setting.Value = false;
+			File.WriteAllText (file, data.ToString ());
+			File.Delete (file + ".bak");
+		}
+
+		public void Dispose ()
+		{
+			foreach (var dir in new [] { Fresh, WithFrance })
+				if (Directory.Exists (dir))
+					Directory.Delete (dir, true);
+		}
+	}
+
+	// 008_Match, issue 31: the developers' tools run through the host as a player would, with the
+	// game server's sandbox levels and QA scripts (008_Match/Assets/GameServer).
+	public class DevelopersToolsTests : IClassFixture<ToolsProfiles>, IDisposable
+	{
+		readonly ToolsProfiles profiles;
+		readonly string dataDirectory = Path.Combine (Path.GetTempPath (), "tools-run-" + Guid.NewGuid ().ToString ("N"));
+
+		public DevelopersToolsTests (ToolsProfiles profiles)
+		{
+			this.profiles = profiles;
+		}
+
+		public void Dispose ()
+		{
+			if (Directory.Exists (dataDirectory))
+				Directory.Delete (dataDirectory, true);
+		}
+
+		public static void Copy (string from, string to)
+		{
+			foreach (var file in Directory.GetFiles (from, "*", SearchOption.AllDirectories)) {
+				var target = Path.Combine (to, Path.GetRelativePath (from, file));
+				Directory.CreateDirectory (Path.GetDirectoryName (target));
+				File.Copy (file, target);
+			}
+		}
+
+		// Frames with real time between them, for answers of the game's server.
+		public static string Wait (int seconds)
+		{
+			return string.Concat (Enumerable.Repeat ("frames 30\nsleep 500\n", seconds * 2));
+		}
+
+		// The host with the input given line by line; a line "sleep MS" lets real time pass instead.
+		public static string RunHost (string dataDirectory, string input, string workingDirectory = null)
+		{
+			var start = new ProcessStartInfo ("dotnet", "\"" + Path.Combine (AppContext.BaseDirectory, "AndroidHost.dll") + "\"") {
+				RedirectStandardInput = true,
+				RedirectStandardOutput = true,
+				RedirectStandardError = true,
+				UseShellExecute = false,
+				WorkingDirectory = workingDirectory ?? AppContext.BaseDirectory,
+			};
+			start.Environment ["GAME_DATA_DIR"] = dataDirectory;
+			using (var process = Process.Start (start)) {
+				var output = process.StandardOutput.ReadToEndAsync ();
+				var error = process.StandardError.ReadToEndAsync ();
+				foreach (var line in input.Split ('\n')) {
+					if (line.StartsWith ("sleep "))
+						System.Threading.Thread.Sleep (int.Parse (line.Substring (6)));
+					else
+						process.StandardInput.WriteLine (line);
+				}
+				process.StandardInput.Close ();
+				Assert.True (process.WaitForExit (180000), "the host did not end");
+				Assert.True (process.ExitCode == 0, "the host failed: " + error.Result + output.Result);
+				return output.Result;
+			}
+		}
+
+		string Run (string input, string workingDirectory = null)
+		{
+			Copy (profiles.WithFrance, dataDirectory);
+			return RunHost (dataDirectory, input, workingDirectory);
+		}
+
+		[Fact]
+		public void TheLevelsToolsAskForFrancesBundleFirst ()
+		{
+			Copy (profiles.Fresh, dataDirectory);
+			var output = RunHost (dataDirectory, "frames 60\nkey F1\ntap Levels Sandbox\nframes 30\nscreen\nquit\n");
+
+			Assert.Contains ("Please download France assets first", output);
+			Assert.DoesNotContain ("Button \"Reload\"", output);
+		}
+
+		[Fact]
+		public void LevelsSandboxListsTheServedLevelsByFolderAndALevelWonOrLostReturnsToIt ()
+		{
+			var output = Run ("frames 60\nkey F1\ntap Levels Sandbox\n" + Wait (2) + "screen\n" +
+				"tap Short.txt\nframes 300\nkey F1\ntap Win\nframes 600\nscreen\n" +
+				"tap FirstKind.txt\nframes 300\nkey F1\ntap Lose\nframes 600\nscreen\ntap LoseLevel/BtnBack\nframes 300\nscreen\nquit\n");
+			var screens = output.Split ("LetterboxingWindowWidget");
+
+			Assert.Matches ("SimpleText \"Score\": Score\\s+Button \"Long.txt\"\\s+Button \"Short.txt\"\\s+SimpleText \"Marbles\": Marbles\\s+Button \"FirstKind.txt\"", screens [1]);
+			Assert.Contains ("Music: Win", screens [1]);
+			Assert.DoesNotContain ("\"GameScreen\"", screens [2]);
+			Assert.Contains ("Button \"Short.txt\"", screens [2]);
+			Assert.Contains ("DialogFrame \"LoseLevel\"", screens [3]);
+			Assert.DoesNotContain ("\"GameScreen\"", screens [4]);
+			Assert.Contains ("Button \"FirstKind.txt\"", screens [4]);
+		}
+
+		[Fact]
+		public void LevelsBotRunsItsBatchFromTheTypedFieldsToTheEndOfEachTry ()
+		{
+			var work = Path.Combine (dataDirectory, "work");
+			Directory.CreateDirectory (work);
+			// The fields stand right of the menu: from, to, tries per level (a letter is refused).
+			var output = Run ("frames 60\nkey F1\ntap Levels Bot\n" + Wait (2) +
+				"tap 774 46\nkey BackSpace\ntype 2x\ntap 774 128\nkey BackSpace\ntype 3\ntap 774 210\nkey BackSpace\ntype 2\nscreen\n" +
+				"tap Batch Play\nframes 30000\nscreen\nquit\n", work);
+			var screens = output.Split ("LetterboxingWindowWidget");
+
+			Assert.Contains ("Button \"[1-1-1-5a9d0c3e-7b21-4e6f-9c80-000000000301]\"", screens [1]);
+			Assert.Matches ("SimpleText: from: \\s+SimpleText: 2\\s", screens [1]);
+			Assert.DoesNotContain ("\"GameScreen\"", screens [2]);
+			var stats = File.ReadAllLines (Directory.GetFiles (work, "*batch_stats.txt").Single ());
+			Assert.Equal (new [] { "[3-2-2-5a9d0c3e-7b21-4e6f-9c80-000000000202]", "[4-3-1-5a9d0c3e-7b21-4e6f-9c80-000000000101]" },
+				stats.Select (s => s.Split (',') [0]));
+			Assert.All (stats, s => Assert.Contains ("total: 2,", s));
+		}
+
+		[Fact]
+		public void FlowTestToolRunsTheServersAndTheBundlesTestsAndStashesTheNodesItFinds ()
+		{
+			var output = Run ("frames 60\nkey F1\ntap Flow test menu\nframes 120\ntap BtnDownloadTests\n" + Wait (3) +
+				"tap ItemTemplate\nframes 900\n" + Wait (1) + "key Back\nframes 60\ntap BtnDownloadBundle\nframes 120\ntap ItemTemplate\nframes 600\n" + Wait (1) +
+				"key F7\nframes 60\ntap BtnInspector\nframes 60\ntap TextSearch\ntype BtnPlay\nframes 60\nscreen\nkey F8\n" + Wait (1) + "quit\n");
+
+			Assert.Contains ("visit_options: done", output);
+			Assert.Contains ("QA server: report of visit_options#Pass#", output);
+			Assert.Contains ("Testing/Tests/main_menu.txt", output);
+			Assert.Contains ("QA server: report of utils#Pass#", output);
+			Assert.Contains ("RichText \"TextInfo\": /MainMenu/BtnPlay", output);
+			Assert.Contains ("QA server: stash 1 kept: [MousePosition]", output);
+			Assert.Contains ("/SKIP_tree_navigator/TextSearch$", output);
+		}
+
+		[Fact]
+		public void ShowFirstCharacterTutorialReopensTheMapBuildingTheFirstKeyBuilding ()
+		{
+			var output = Run ("frames 60\ntap BtnPlay\nframes 300\ntap CloseBtn\nframes 300\ntap StartLevelDialog/BtnBack\nframes 60\n" +
+				"key F1\ntap Show First character tutorial\nframes 600\nscreen\nquit\n");
+
+			Assert.Contains ("DialogFrame \"CityMapScreen\"", output);
+			var italy = Newtonsoft.Json.Linq.JObject.Parse (File.ReadAllText (Path.Combine (dataDirectory, "files", "AppData"))) ["Progress"] ["CityDataMap"] ["1"];
+			Assert.Equal (10, italy ["Levels"].Count ());
+			Assert.True ((bool) italy ["KeyBuildings"] [0] ["IsBuilt"]);
+			Assert.Equal (italy ["KeyBuildings"].Count (), italy ["ShownKeyBuildingsInvitations"].Count ());
+		}
+	}
+}
