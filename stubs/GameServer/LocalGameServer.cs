@@ -3,8 +3,9 @@
 // player sends and receives, the registered friends, the user segments and their offer codes) and
 // plain files (update notes under force_updating/Android, DLC, configs, the levels sandbox), the
 // levels bot's get_levels and the QA server's testing.php (flow-test scripts, stash, reports),
-// served over HTTP on 127.0.0.1 only. A GSF call but the login needs the session the login opened (its sessionid and
-// sessionkey headers): without it the answer is the invalid-session error (errorCode 1001).
+// served over HTTP on 127.0.0.1 only. A GSF call but the login needs the session the login
+// opened (its sessionid and sessionkey headers): without it the answer is the invalid-session
+// error (errorCode 1001).
 // The players named in the friends file (RAVE_FRIENDS_FILE, see the sign-in stand-in) play the game
 // here too: they are registered for messages, their profiles are kept by Facebook id, and a gift
 // one of them holds for the player is delivered to each user who logs in.
