@@ -139,7 +139,7 @@ namespace Match
 		private void SetupSandwich()
 		{
 			var levelIdentity = GameScreen.Instance.levelIdentity;
-			if (SandwichTowerTracker.Instance?.CanLose(levelIdentity) == true) {
+			if (SandwichTowerTracker.Instance.CanLose(levelIdentity)) {
 				canLoseSandwich = true;
 				(kumquatRoot.It as Widget)["Warning"].RunAnimation("Sandwich");
 				var dialogPlacement = Root["DialogPlacement"];

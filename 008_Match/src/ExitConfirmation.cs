@@ -116,7 +116,7 @@ namespace Match
 		private bool CanLoseSandwich()
 		{
 			var levelIdentity = GameScreen.Instance.levelIdentity; 
-			return SandwichTowerTracker.Instance?.CanLose(levelIdentity) == true;
+			return SandwichTowerTracker.Instance.CanLose(levelIdentity);
 		}
 	}
 }

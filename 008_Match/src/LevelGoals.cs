@@ -69,9 +69,8 @@ namespace Match
 			kumquatRoot._HostLandscapeGroup.RunAnimationShow();
 			kumquatRoot._HostPortraitGroup.RunAnimationShow();
 
-			// The sandwich icon shows only when the tracker (the map's: none before a map opened, as
-			// in the levels tools) allows a sandwich on this level.
-			Root["SandwichIconGroup"].Visible = SandwichTowerTracker.Instance?.CanPlaySandwich(gameScreen.levelIdentity) == true;
+			// The sandwich icon shows only when the tracker allows a sandwich on this level.
+			Root["SandwichIconGroup"].Visible = SandwichTowerTracker.Instance.CanPlaySandwich(gameScreen.levelIdentity);
 		}
 
 

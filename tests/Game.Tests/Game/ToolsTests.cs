@@ -363,6 +363,10 @@ namespace Game.Tests
 			}
 		}
 
+		// The map opened and left first: a level reads the map's sandwich tracker, as the tools'
+		// levels do.
+		const string ThroughTheMap = "frames 600\ntap BtnPlay\nframes 300\ntap CloseBtn\nframes 300\ntap StartLevelDialog/BtnBack\nframes 60\nkey Back\nframes 300\n";
+
 		string Run (string input, string workingDirectory = null)
 		{
 			Copy (profiles.WithFrance, dataDirectory);
@@ -382,7 +386,7 @@ namespace Game.Tests
 		[Fact]
 		public void LevelsSandboxListsTheServedLevelsByFolderAndALevelWonOrLostReturnsToIt ()
 		{
-			var output = Run ("frames 60\nkey F1\ntap Levels Sandbox\n" + Wait (2) + "screen\n" +
+			var output = Run (ThroughTheMap + "key F1\ntap Levels Sandbox\n" + Wait (2) + "screen\n" +
 				"tap Short.txt\nframes 300\nkey F1\ntap Win\nframes 600\nscreen\n" +
 				"tap FirstKind.txt\nframes 300\nkey F1\ntap Lose\nframes 600\nscreen\ntap LoseLevel/BtnBack\nframes 300\nscreen\nquit\n");
 			var screens = output.Split ("LetterboxingWindowWidget");
@@ -402,7 +406,7 @@ namespace Game.Tests
 			var work = Path.Combine (dataDirectory, "work");
 			Directory.CreateDirectory (work);
 			// The fields stand right of the menu: from, to, tries per level (a letter is refused).
-			var output = Run ("frames 60\nkey F1\ntap Levels Bot\n" + Wait (2) +
+			var output = Run (ThroughTheMap + "key F1\ntap Levels Bot\n" + Wait (2) +
 				"tap 774 46\nkey BackSpace\ntype 2x\ntap 774 128\nkey BackSpace\ntype 3\ntap 774 210\nkey BackSpace\ntype 2\nscreen\n" +
 				"tap Batch Play\nframes 30000\nscreen\nquit\n", work);
 			var screens = output.Split ("LetterboxingWindowWidget");
