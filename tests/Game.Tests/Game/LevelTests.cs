@@ -337,5 +337,32 @@ namespace Game.Tests
 		{
 			Assert.Throws<Lime.Exception>(() => LevelInfo.LoadLevel("noSuchSetting: 1\nBoard:\n" + Board + "End\n"));
 		}
+
+		// Issue 29: the pause menu opens on BtnMenu and closes on BtnOutside and on BackSpace; its
+		// options come back to it on Back, and its exit leaves the level.
+		[Fact]
+		public void ThePauseMenuOpensAndClosesAndItsExitLeavesTheLevel()
+		{
+			Play("turnLimit: 5\nscoreGoal: 100000\n", s => {
+				LevelCompleteArgs left = null;
+				s.LevelCompleted += (_, e) => left = e;
+				Func<bool> open = () => s.Root["InGameMenu"]["BtnHelp"].GloballyVisible;
+				Action<string> run = line => { host.Execute(line); host.Frames(30); };
+				run("tap GameScreen/BtnMenu");
+				Assert.True(open());
+				run("tap GameScreen/BtnOutside");
+				Assert.False(open());
+				run("tap GameScreen/BtnMenu");
+				run("key BackSpace");
+				Assert.False(open());
+				run("tap GameScreen/BtnMenu");
+				run("tap GameScreen/BtnOptions");
+				Assert.IsType<Options>(Dialog.Top);
+				run("key Back");
+				Assert.True(open());
+				run("tap GameScreen/BtnExit");
+				Assert.False(left.IsLose);
+			});
+		}
 	}
 }

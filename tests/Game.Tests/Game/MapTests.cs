@@ -173,6 +173,23 @@ namespace Game.Tests
 			Assert.Contains ("Frame \"FranceScene\"", screens [2]);
 		}
 
+		// Issue 29: on Italy's map (its first level's start closed) the pause menu opens on BtnMenu
+		// and closes on BtnOutside; the map's own options button opens one Options, which Back
+		// closes.
+		[Fact]
+		public void TheMapsPauseMenuOpensAndClosesAndItsOwnOptionsOpenOnce ()
+		{
+			var output = RunHost ("frames 600\nkey F1\ntap Skip\nframes 30\ntap BtnPlay\nframes 300\ntap CloseBtn\nframes 300\n" +
+				"tap StartLevelDialog/BtnBack\nframes 60\ntap InGameMenu/BtnMenu\nframes 30\nscreen\ntap InGameMenu/BtnOutside\nframes 30\nscreen\n" +
+				"tap CityMapScreen/BtnOptions\nframes 60\nscreen\nkey Back\nframes 60\nscreen\nquit\n");
+			var screens = output.Split ("LetterboxingWindowWidget");
+
+			Assert.Contains ("Button \"BtnHelp\"", screens [1]);
+			Assert.DoesNotContain ("Button \"BtnHelp\"", screens [2]);
+			Assert.Single (screens [3].Split ('\n'), l => l.Contains ("DialogFrame \"Options\""));
+			Assert.DoesNotContain ("DialogFrame \"Options\"", screens [4]);
+		}
+
 		static string RunHost (string input, Action<string> prepare = null, string dataDirectory = null)
 		{
 			var own = dataDirectory == null;
