@@ -364,5 +364,29 @@ namespace Game.Tests
 				Assert.False(left.IsLose);
 			});
 		}
+
+		// Issue 29: out of moves, the wheel's odds list each sector's chance, which add up to the
+		// whole, and its close button closes them.
+		[Fact]
+		public void TheWheelsOddsListTheChanceOfEachSectorAndClose()
+		{
+			Match.Tutorial.TutorialTypeExtensions.SetAsShown(Match.Tutorial.TutorialType.WheelOfFortune);
+			Play("turnLimit: 1\nscoreGoal: 100000\n", s => {
+				s.board.TurnsMade++;
+				for (int i = 0; i < 600 && !(Dialog.Top is EndOfLimits); i++)
+					host.Frames(1);
+				host.Execute("tap BtnWoF");
+				host.Frames(60);
+				host.Execute("tap OddsBtn");
+				host.Frames(30);
+				var odds = Assert.IsType<OddsDialog>(Dialog.Top);
+				var chances = odds.Root.Descendants.OfType<SimpleText>().Where(t => t.Id.StartsWith("RewardOdds") && t.Visible);
+				Assert.InRange(chances.Sum(t => float.Parse(t.Text.TrimEnd('%'))), 99.9f, 100.1f);
+				host.Execute("tap WoFOdds/BtnCancel");
+				host.Frames(30);
+				Assert.True(odds.IsClosed);
+				host.Execute("tap BtnCancel");
+			});
+		}
 	}
 }
