@@ -310,5 +310,45 @@ namespace Game.Tests
 				italy.LastUnlockedRegion = region;
 			}
 		}
+
+		// Issue 29: friends who have won levels show on Italy's map at the level they are on; a tap
+		// on their avatars' button spreads them apart and the next gathers them again.
+		[Fact]
+		public void Friends_show_on_the_map_at_their_level_and_a_tap_expands_and_collapses_them ()
+		{
+			CfgManager.ResetConfigsDirectories ();
+			var friends = new [] { "Alice", "Bob" }.Select (name => {
+				var progress = new GameProgress ();
+				progress.GetCityData (City.Italy).Levels.AddRange (new [] { new LevelStats { rating = 3 }, new LevelStats { rating = 3 } });
+				return new Match.Social.SocialUser { Id = name, Name = name, GameProgress = progress };
+			}).ToList ();
+			The.SocialDatabase.Users.AddRange (friends);
+			Match.ScreensAndDialogs.Map.Map map = null;
+			try {
+				map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
+				host.Frames (120);
+				while (Dialog.Top != map) {
+					Dialog.Top.Close ();
+					host.Frames (10);
+				}
+				var button = map.Root.Descendants.OfType<Button> ().Single (b => b.Id == "BtnFBFriends" && b.Descendants.Any (n => n.Id == "Text" && n.AsWidget.Text == "Alice"));
+				Assert.Equal ("Bullet_3", button.NextSibling.Id);
+				var slots = button ["FbAvatarFriends"].Nodes.OfType<Widget> ().Where (w => w.Visible).ToList ();
+				Assert.Equal (new [] { "Alice", "Bob" }, slots.Select (w => w ["Hint"] ["Text"].Text));
+				Func<float> spread = () => slots [1].X - slots [0].X;
+				var closed = spread ();
+				host.Tap (button);
+				host.Frames (30);
+				Assert.True (spread () > closed);
+				host.Tap (button);
+				host.Frames (30);
+				Assert.Equal (closed, spread ());
+			} finally {
+				map?.Close ();
+				host.Frames (10);
+				foreach (var friend in friends)
+					The.SocialDatabase.Users.Remove (friend);
+			}
+		}
 	}
 }
