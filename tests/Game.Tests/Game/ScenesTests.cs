@@ -350,5 +350,53 @@ namespace Game.Tests
 					The.SocialDatabase.Users.Remove (friend);
 			}
 		}
+
+		// Issue 29: past level 11 of Italy, its first dish built, the map starts a mini-marathon by
+		// its own rule; the goals list shows it with its time left. The debug menu's "Complete
+		// region", which ends it, builds the map again.
+		[Fact]
+		public void A_running_marathon_shows_in_the_goals_with_its_time_and_complete_region_reopens_the_map ()
+		{
+			CfgManager.ResetConfigsDirectories ();
+			var italy = The.Progress.GetCityData (City.Italy);
+			var (levels, buildings, region, marathon) = (italy.Levels.ToList (), italy.KeyBuildings.ToList (), italy.LastUnlockedRegion, italy.MiniMarathon);
+			Match.Tutorial.TutorialTypeExtensions.SetAsShown (Match.Tutorial.TutorialType.MiniMarathon);
+			Match.ScreensAndDialogs.Map.Map map = null;
+			try {
+				italy.Levels.Clear ();
+				for (int i = 0; i < 11; i++)
+					italy.Levels.Add (new LevelStats { rating = 3 });
+				for (int i = 0; i < italy.KeyBuildings.Count; i++)
+					italy.KeyBuildings [i] = new KeyBuilding { IsBuilt = i == 0 || i == 12 };
+				italy.LastUnlockedRegion = 1;
+				italy.MiniMarathon = null;
+				map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
+				host.Frames (120);
+				while (Dialog.Top != map) {
+					Dialog.Top.Close ();
+					host.Frames (10);
+				}
+				Tap ("BtnGlobalGoals");
+				var timer = map.Root ["GoalsDialog"] ["GoalsList"].Descendants.Single (n => n.Id == "MiniMarathon") ["Timer"];
+				Assert.True (timer.AsWidget.GloballyVisible);
+				Assert.Equal (Match.Toolbox.GetFormattedTime (italy.MiniMarathon.TimeRemained (), true), timer.AsWidget.Text);
+				Tap ("GoalsDialog/ButtonExit");
+				var running = italy.MiniMarathon;
+				host.Execute ("key F1");
+				Tap ("Complete region");
+				Assert.True (map.IsClosed);
+				Assert.NotSame (running, italy.MiniMarathon);
+				map = Dialog.VisibleDialogs.OfType<Match.ScreensAndDialogs.Map.Map> ().Single ();
+			} finally {
+				map?.Close ();
+				host.Frames (10);
+				italy.Levels.Clear ();
+				italy.Levels.AddRange (levels);
+				for (int i = 0; i < buildings.Count; i++)
+					italy.KeyBuildings [i] = buildings [i];
+				italy.LastUnlockedRegion = region;
+				italy.MiniMarathon = marathon;
+			}
+		}
 	}
 }
