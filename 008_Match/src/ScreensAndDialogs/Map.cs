@@ -656,6 +656,9 @@ namespace Match.ScreensAndDialogs
 				ZalveLinManager.ProductPurchased -= PurchaseHandler;
 				ZalveLinManager.RestorePurchasesSuccess -= Reopen;
 				FBMessages.OnLifeAdded -= LivesChanged;
+				// The marathon's handler ends with this map: a reopen settles the marathon after the
+				// close, while this map still hides.
+				Root.Tasks.StopByTag (handleMiniMarathonTaskTag);
 				if (playingVO != null && !playingVO.IsStopped)
 				{
 					playingVO.Stop (0.5f);
