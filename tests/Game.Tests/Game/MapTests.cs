@@ -190,6 +190,23 @@ namespace Game.Tests
 			Assert.DoesNotContain ("DialogFrame \"Options\"", screens [4]);
 		}
 
+		// Issue 29: the passport's profile page (the debug menu's passport, two pages back from
+		// Italy's) shows its sign-in button until the player signs in there; once the profile has
+		// synced the button hides.
+		[Fact]
+		public void TheProfilePagesSignInButtonHidesAfterItsSignIn ()
+		{
+			var output = RunHost ("frames 600\nkey F1\ntap Skip\nframes 30\ntap BtnPlay\nframes 300\ntap CloseBtn\nframes 300\n" +
+				"tap StartLevelDialog/BtnBack\nframes 60\nkey F1\ntap Open passport\nframes 300\ntap BtnConerL\nframes 120\ntap BtnConerL\nframes 120\nscreen\n" +
+				"tap RightPageHolder/BtnFacebookLoggedOut\nframes 120\n" + string.Concat (Enumerable.Repeat ("\nframes 300\n", 6)) + "screen\nquit\n");
+			var screens = output.Split ("LetterboxingWindowWidget");
+
+			Assert.Contains ("Button \"BtnFacebookLoggedOut\"", screens [1]);
+			Assert.Contains ("Synced", screens [1]);
+			Assert.Contains ("Frame \"BtnFBGroup\"", screens [2]);
+			Assert.DoesNotContain ("Button \"BtnFacebookLoggedOut\"", screens [2]);
+		}
+
 		static string RunHost (string input, Action<string> prepare = null, string dataDirectory = null)
 		{
 			var own = dataDirectory == null;
@@ -205,12 +222,19 @@ namespace Game.Tests
 			try {
 				using (var process = Process.Start (start)) {
 					var error = process.StandardError.ReadToEndAsync ();
-					process.StandardInput.Write (input);
+					var output = process.StandardOutput.ReadToEndAsync ();
+					// Parts of the input apart by an empty line go a second apart: the game's server
+					// answers on the game's own timer.
+					foreach (var part in input.Split ("\n\n")) {
+						process.StandardInput.Write (part + "\n");
+						process.StandardInput.Flush ();
+						if (part.Length < input.Length)
+							System.Threading.Thread.Sleep (1000);
+					}
 					process.StandardInput.Close ();
-					var output = process.StandardOutput.ReadToEnd ();
 					Assert.True (process.WaitForExit (120000), "the host did not end");
 					Assert.True (process.ExitCode == 0, "the host failed: " + error.Result);
-					return output;
+					return output.Result;
 				}
 			} finally {
 				if (own && Directory.Exists (dataDirectory))
