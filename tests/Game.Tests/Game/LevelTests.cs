@@ -388,5 +388,19 @@ namespace Game.Tests
 				host.Execute("tap BtnCancel");
 			});
 		}
+
+		// Issue 29: the debug menu's "Switch Debug Cells" shows each cell's coordinates over the
+		// board, and the next switch hides them.
+		[Fact]
+		public void SwitchDebugCellsShowsEachCellsCoordinatesThenHidesThem()
+		{
+			var board = NewBoard(Level(20));
+			Func<string[]> shown = () => board.overlays.Nodes.OfType<SimpleText>().Where(t => t.Id == "DebugCell").Select(t => t.Text).ToArray();
+			board.SwitchDebugCells();
+			Assert.Equal(81, shown().Length);
+			Assert.Contains("8; 0", shown());
+			board.SwitchDebugCells();
+			Assert.Empty(shown());
+		}
 	}
 }

@@ -398,5 +398,15 @@ namespace Game.Tests
 				italy.MiniMarathon = marathon;
 			}
 		}
+
+		// Issue 29: the tip that a newer version's server profile was not taken closes on its OK.
+		[Fact]
+		public void The_sync_tip_closes_on_its_ok ()
+		{
+			var tip = new UnsupportedServerProgressVersion ();
+			host.Frames (30);
+			Tap ("SyncTip/BtnOk");
+			Assert.True (tip.IsClosed);
+		}
 	}
 }
