@@ -395,10 +395,52 @@ namespace Lime
 		public int IndexOf(Node node) => list.IndexOf(node);
 		public bool Contains(Node node) => list.Contains(node);
 		public void CopyTo(Node[] array, int index) => list.CopyTo(array, index);
-		// The code unlinks children while it walks them, so a walk goes over the children as it began.
-		public List<Node>.Enumerator GetEnumerator() => new List<Node>(list).GetEnumerator();
+		public Enumerator GetEnumerator() => new Enumerator(this);
 		IEnumerator<Node> IEnumerable<Node>.GetEnumerator() => GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+
+		/// <summary>A walk from the first child to each one's next sibling, as the engine walks: a
+		/// child unlinked on the way has no next sibling, so the walk ends there.</summary>
+		public struct Enumerator : IEnumerator<Node>
+		{
+			readonly NodeList nodes;
+			Node current;
+			int index;
+
+			internal Enumerator(NodeList nodes)
+			{
+				this.nodes = nodes;
+				current = null;
+				index = -1;
+			}
+
+			public Node Current => current;
+			object IEnumerator.Current => current;
+
+			public bool MoveNext()
+			{
+				if (index >= 0) {
+					if (current == null || current.Parent != nodes.owner) {
+						current = null;
+						return false;
+					}
+					// The walked child's place, where the list changed before it.
+					if (index >= nodes.list.Count || nodes.list[index] != current)
+						index = nodes.list.IndexOf(current);
+				}
+				index++;
+				current = index < nodes.list.Count ? nodes.list[index] : null;
+				return current != null;
+			}
+
+			public void Reset()
+			{
+				current = null;
+				index = -1;
+			}
+
+			public void Dispose() { }
+		}
 	}
 
 	/// <summary>Base of the typed scene wrappers: holds the wrapped node.</summary>
