@@ -365,6 +365,22 @@ namespace Game.Tests
 			});
 		}
 
+		// Issue 29: on a timed level, the window losing its focus opens the pause menu.
+		[Fact]
+		public void OnATimedLevelTheWindowsLostFocusOpensThePauseMenu()
+		{
+			Play("timeLimit: 60\nscoreGoal: 100000\n", s => {
+				Match.Application.OnWindowFocusChanged(false);
+				try {
+					host.Frames(10);
+				} finally {
+					Match.Application.OnWindowFocusChanged(true);
+				}
+				Assert.True(s.Root["InGameMenu"]["BtnHelp"].GloballyVisible);
+				host.Execute("tap GameScreen/BtnOutside");
+			}, 10);
+		}
+
 		// Issue 29: out of moves, the wheel's odds list each sector's chance, which add up to the
 		// whole, and its close button closes them.
 		[Fact]
