@@ -387,7 +387,7 @@ namespace Game.Tests
 		public void TheWheelsOddsListTheChanceOfEachSectorAndClose()
 		{
 			Match.Tutorial.TutorialTypeExtensions.SetAsShown(Match.Tutorial.TutorialType.WheelOfFortune);
-			Play("turnLimit: 1\nscoreGoal: 100000\n", s => {
+			Assert.Equal("lost", Play("turnLimit: 1\nscoreGoal: 100000\n", s => {
 				s.board.TurnsMade++;
 				for (int i = 0; i < 600 && !(Dialog.Top is EndOfLimits); i++)
 					host.Frames(1);
@@ -401,8 +401,10 @@ namespace Game.Tests
 				host.Execute("tap WoFOdds/BtnCancel");
 				host.Frames(30);
 				Assert.True(odds.IsClosed);
+				host.Execute("tap WoF/BtnCancel");
+				host.Frames(60);
 				host.Execute("tap BtnCancel");
-			});
+			}));
 		}
 
 		// Issue 29: the debug menu's "Switch Debug Cells" shows each cell's coordinates over the

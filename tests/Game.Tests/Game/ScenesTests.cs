@@ -324,9 +324,9 @@ namespace Game.Tests
 				return new Match.Social.SocialUser { Id = name, Name = name, GameProgress = progress };
 			}).ToList ();
 			The.SocialDatabase.Users.AddRange (friends);
-			Match.ScreensAndDialogs.Map.Map map = null;
+			var before = Dialog.VisibleDialogs.ToList ();
 			try {
-				map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
+				var map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
 				host.Frames (120);
 				while (Dialog.Top != map) {
 					Dialog.Top.Close ();
@@ -345,7 +345,8 @@ namespace Game.Tests
 				host.Frames (30);
 				Assert.Equal (closed, spread ());
 			} finally {
-				map?.Close ();
+				foreach (var dialog in Dialog.VisibleDialogs.Except (before).ToList ())
+					dialog.Close ();
 				host.Frames (10);
 				foreach (var friend in friends)
 					The.SocialDatabase.Users.Remove (friend);
@@ -362,7 +363,7 @@ namespace Game.Tests
 			var italy = The.Progress.GetCityData (City.Italy);
 			var (levels, buildings, region, marathon) = (italy.Levels.ToList (), italy.KeyBuildings.ToList (), italy.LastUnlockedRegion, italy.MiniMarathon);
 			Match.Tutorial.TutorialTypeExtensions.SetAsShown (Match.Tutorial.TutorialType.MiniMarathon);
-			Match.ScreensAndDialogs.Map.Map map = null;
+			var before = Dialog.VisibleDialogs.ToList ();
 			try {
 				italy.Levels.Clear ();
 				for (int i = 0; i < 11; i++)
@@ -371,7 +372,7 @@ namespace Game.Tests
 					italy.KeyBuildings [i] = new KeyBuilding { IsBuilt = i == 0 || i == 12 };
 				italy.LastUnlockedRegion = 1;
 				italy.MiniMarathon = null;
-				map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
+				var map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
 				host.Frames (120);
 				while (Dialog.Top != map) {
 					Dialog.Top.Close ();
@@ -387,10 +388,13 @@ namespace Game.Tests
 				Tap ("Complete region");
 				Assert.True (map.IsClosed);
 				Assert.NotSame (running, italy.MiniMarathon);
-				map = Dialog.VisibleDialogs.OfType<Match.ScreensAndDialogs.Map.Map> ().Single ();
+				Assert.Contains (Dialog.VisibleDialogs.Except (before), d => d is Match.ScreensAndDialogs.Map.Map);
 			} finally {
-				map?.Close ();
-				host.Frames (10);
+				for (int i = 0; i < 3; i++) {
+					foreach (var dialog in Dialog.VisibleDialogs.Except (before).ToList ())
+						dialog.Close ();
+					host.Frames (30);
+				}
 				italy.Levels.Clear ();
 				italy.Levels.AddRange (levels);
 				for (int i = 0; i < buildings.Count; i++)
