@@ -382,10 +382,11 @@ namespace Game.Tests
 		}
 
 		// Issue 29: out of moves, the wheel's odds list each sector's chance, which add up to the
-		// whole, and its close button closes them.
+		// whole, and its close button closes them. The life the level loses is given back.
 		[Fact]
 		public void TheWheelsOddsListTheChanceOfEachSectorAndClose()
 		{
+			var lives = The.Progress.Lives;
 			Match.Tutorial.TutorialTypeExtensions.SetAsShown(Match.Tutorial.TutorialType.WheelOfFortune);
 			Assert.Equal("lost", Play("turnLimit: 1\nscoreGoal: 100000\n", s => {
 				s.board.TurnsMade++;
@@ -405,6 +406,7 @@ namespace Game.Tests
 				host.Frames(60);
 				host.Execute("tap BtnCancel");
 			}));
+			The.Progress.Lives = lives;
 		}
 
 		// Issue 29: the debug menu's "Switch Debug Cells" shows each cell's coordinates over the
