@@ -337,5 +337,90 @@ namespace Game.Tests
 		{
 			Assert.Throws<Lime.Exception>(() => LevelInfo.LoadLevel("noSuchSetting: 1\nBoard:\n" + Board + "End\n"));
 		}
+
+		// Issue 29: the pause menu opens on BtnMenu and closes on BtnOutside and on BackSpace; its
+		// options come back to it on Back, and its exit leaves the level.
+		[Fact]
+		public void ThePauseMenuOpensAndClosesAndItsExitLeavesTheLevel()
+		{
+			Play("turnLimit: 5\nscoreGoal: 100000\n", s => {
+				LevelCompleteArgs left = null;
+				s.LevelCompleted += (_, e) => left = e;
+				Func<bool> open = () => s.Root["InGameMenu"]["BtnHelp"].GloballyVisible;
+				Action<string> run = line => { host.Execute(line); host.Frames(30); };
+				run("tap GameScreen/BtnMenu");
+				Assert.True(open());
+				run("tap GameScreen/BtnOutside");
+				Assert.False(open());
+				run("tap GameScreen/BtnMenu");
+				run("key BackSpace");
+				Assert.False(open());
+				run("tap GameScreen/BtnMenu");
+				run("tap GameScreen/BtnOptions");
+				Assert.IsType<Options>(Dialog.Top);
+				run("key Back");
+				Assert.True(open());
+				run("tap GameScreen/BtnExit");
+				Assert.False(left.IsLose);
+			});
+		}
+
+		// Issue 29: on a timed level, the window losing its focus opens the pause menu.
+		[Fact]
+		public void OnATimedLevelTheWindowsLostFocusOpensThePauseMenu()
+		{
+			Play("timeLimit: 60\nscoreGoal: 100000\n", s => {
+				Match.Application.OnWindowFocusChanged(false);
+				try {
+					host.Frames(10);
+				} finally {
+					Match.Application.OnWindowFocusChanged(true);
+				}
+				Assert.True(s.Root["InGameMenu"]["BtnHelp"].GloballyVisible);
+				host.Execute("tap GameScreen/BtnOutside");
+			}, 10);
+		}
+
+		// Issue 29: out of moves, the wheel's odds list each sector's chance, which add up to the
+		// whole, and its close button closes them. The life the level loses is given back.
+		[Fact]
+		public void TheWheelsOddsListTheChanceOfEachSectorAndClose()
+		{
+			var lives = The.Progress.Lives;
+			Match.Tutorial.TutorialTypeExtensions.SetAsShown(Match.Tutorial.TutorialType.WheelOfFortune);
+			Assert.Equal("lost", Play("turnLimit: 1\nscoreGoal: 100000\n", s => {
+				s.board.TurnsMade++;
+				for (int i = 0; i < 600 && !(Dialog.Top is EndOfLimits); i++)
+					host.Frames(1);
+				host.Execute("tap BtnWoF");
+				host.Frames(60);
+				host.Execute("tap OddsBtn");
+				host.Frames(30);
+				var odds = Assert.IsType<OddsDialog>(Dialog.Top);
+				var chances = odds.Root.Descendants.OfType<SimpleText>().Where(t => t.Id.StartsWith("RewardOdds") && t.Visible);
+				Assert.InRange(chances.Sum(t => float.Parse(t.Text.TrimEnd('%'))), 99.9f, 100.1f);
+				host.Execute("tap WoFOdds/BtnCancel");
+				host.Frames(30);
+				Assert.True(odds.IsClosed);
+				host.Execute("tap WoF/BtnCancel");
+				host.Frames(60);
+				host.Execute("tap BtnCancel");
+			}));
+			The.Progress.Lives = lives;
+		}
+
+		// Issue 29: the debug menu's "Switch Debug Cells" shows each cell's coordinates over the
+		// board, and the next switch hides them.
+		[Fact]
+		public void SwitchDebugCellsShowsEachCellsCoordinatesThenHidesThem()
+		{
+			var board = NewBoard(Level(20));
+			Func<string[]> shown = () => board.overlays.Nodes.OfType<SimpleText>().Where(t => t.Id == "DebugCell").Select(t => t.Text).ToArray();
+			board.SwitchDebugCells();
+			Assert.Equal(81, shown().Length);
+			Assert.Contains("8; 0", shown());
+			board.SwitchDebugCells();
+			Assert.Empty(shown());
+		}
 	}
 }

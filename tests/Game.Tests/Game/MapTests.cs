@@ -173,6 +173,40 @@ namespace Game.Tests
 			Assert.Contains ("Frame \"FranceScene\"", screens [2]);
 		}
 
+		// Issue 29: on Italy's map (its first level's start closed) the pause menu opens on BtnMenu
+		// and closes on BtnOutside; the map's own options button opens one Options, which Back
+		// closes.
+		[Fact]
+		public void TheMapsPauseMenuOpensAndClosesAndItsOwnOptionsOpenOnce ()
+		{
+			var output = RunHost ("frames 600\nkey F1\ntap Skip\nframes 30\ntap BtnPlay\nframes 300\ntap CloseBtn\nframes 300\n" +
+				"tap StartLevelDialog/BtnBack\nframes 60\ntap InGameMenu/BtnMenu\nframes 30\nscreen\ntap InGameMenu/BtnOutside\nframes 30\nscreen\n" +
+				"tap CityMapScreen/BtnOptions\nframes 60\nscreen\nkey Back\nframes 60\nscreen\nquit\n");
+			var screens = output.Split ("LetterboxingWindowWidget");
+
+			Assert.Contains ("Button \"BtnHelp\"", screens [1]);
+			Assert.DoesNotContain ("Button \"BtnHelp\"", screens [2]);
+			Assert.Single (screens [3].Split ('\n'), l => l.Contains ("DialogFrame \"Options\""));
+			Assert.DoesNotContain ("DialogFrame \"Options\"", screens [4]);
+		}
+
+		// Issue 29: the passport's profile page (the debug menu's passport, two pages back from
+		// Italy's) shows its sign-in button until the player signs in there; once the profile has
+		// synced the button hides.
+		[Fact]
+		public void TheProfilePagesSignInButtonHidesAfterItsSignIn ()
+		{
+			var output = RunHost ("frames 600\nkey F1\ntap Skip\nframes 30\ntap BtnPlay\nframes 300\ntap CloseBtn\nframes 300\n" +
+				"tap StartLevelDialog/BtnBack\nframes 60\nkey F1\ntap Open passport\nframes 300\ntap BtnConerL\nframes 120\ntap BtnConerL\nframes 120\nscreen\n" +
+				"tap RightPageHolder/BtnFacebookLoggedOut\nframes 120\n" + string.Concat (Enumerable.Repeat ("\nframes 300\n", 6)) + "screen\nquit\n");
+			var screens = output.Split ("LetterboxingWindowWidget");
+
+			Assert.Contains ("Button \"BtnFacebookLoggedOut\"", screens [1]);
+			Assert.Contains ("Synced", screens [1]);
+			Assert.Contains ("Frame \"BtnFBGroup\"", screens [2]);
+			Assert.DoesNotContain ("Button \"BtnFacebookLoggedOut\"", screens [2]);
+		}
+
 		static string RunHost (string input, Action<string> prepare = null, string dataDirectory = null)
 		{
 			var own = dataDirectory == null;
@@ -188,12 +222,19 @@ namespace Game.Tests
 			try {
 				using (var process = Process.Start (start)) {
 					var error = process.StandardError.ReadToEndAsync ();
-					process.StandardInput.Write (input);
+					var output = process.StandardOutput.ReadToEndAsync ();
+					// Parts of the input apart by an empty line go a second apart: the game's server
+					// answers on the game's own timer.
+					foreach (var part in input.Split ("\n\n")) {
+						process.StandardInput.Write (part + "\n");
+						process.StandardInput.Flush ();
+						if (part.Length < input.Length)
+							System.Threading.Thread.Sleep (1000);
+					}
 					process.StandardInput.Close ();
-					var output = process.StandardOutput.ReadToEnd ();
 					Assert.True (process.WaitForExit (120000), "the host did not end");
 					Assert.True (process.ExitCode == 0, "the host failed: " + error.Result);
-					return output;
+					return output.Result;
 				}
 			} finally {
 				if (own && Directory.Exists (dataDirectory))

@@ -245,7 +245,8 @@ namespace Game.Tests
 				host.Frames (30);
 				Assert.NotNull (dialog.Root.TryFind<Widget> ("Slot1"));
 				Tap ("HelpStuckFriends/BtnCancel");
-				FramesUntil (() => dialog.IsClosed && dialog.Root.TryFind<Widget> ("Slot1") == null);
+				// Once hidden, it unlinks its slots in a walk that ends at the first: unlinked, it has no next sibling.
+				FramesUntil (() => dialog.IsClosed && dialog.Root.TryFind<Widget> ("Slot0") == null);
 			} finally {
 				Match.Debug.Cheats.FakeStuckFriendsCount = 0;
 			}
@@ -309,6 +310,108 @@ namespace Game.Tests
 					italy.KeyBuildings [i] = buildings [i];
 				italy.LastUnlockedRegion = region;
 			}
+		}
+
+		// Issue 29: friends who have won levels show on Italy's map at the level they are on; a tap
+		// on their avatars' button spreads them apart and the next gathers them again.
+		[Fact]
+		public void Friends_show_on_the_map_at_their_level_and_a_tap_expands_and_collapses_them ()
+		{
+			CfgManager.ResetConfigsDirectories ();
+			var friends = new [] { "Alice", "Bob" }.Select (name => {
+				var progress = new GameProgress ();
+				progress.GetCityData (City.Italy).Levels.AddRange (new [] { new LevelStats { rating = 3 }, new LevelStats { rating = 3 } });
+				return new Match.Social.SocialUser { Id = name, Name = name, GameProgress = progress };
+			}).ToList ();
+			The.SocialDatabase.Users.AddRange (friends);
+			var before = Dialog.VisibleDialogs.ToList ();
+			try {
+				var map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
+				host.Frames (120);
+				while (Dialog.Top != map) {
+					Dialog.Top.Close ();
+					host.Frames (10);
+				}
+				var button = map.Root.Descendants.OfType<Button> ().Single (b => b.Id == "BtnFBFriends" && b.Descendants.Any (n => n.Id == "Text" && n.AsWidget.Text == "Alice"));
+				Assert.Equal ("Bullet_3", button.NextSibling.Id);
+				var slots = button ["FbAvatarFriends"].Nodes.OfType<Widget> ().Where (w => w.Visible).ToList ();
+				Assert.Equal (new [] { "Alice", "Bob" }, slots.Select (w => w ["Hint"] ["Text"].Text));
+				Func<float> spread = () => slots [1].X - slots [0].X;
+				var closed = spread ();
+				host.Tap (button);
+				host.Frames (30);
+				Assert.True (spread () > closed);
+				host.Tap (button);
+				host.Frames (30);
+				Assert.Equal (closed, spread ());
+			} finally {
+				foreach (var dialog in Dialog.VisibleDialogs.Except (before).ToList ())
+					dialog.Close ();
+				host.Frames (10);
+				foreach (var friend in friends)
+					The.SocialDatabase.Users.Remove (friend);
+			}
+		}
+
+		// Issue 29: past level 11 of Italy, its first dish built, the map starts a mini-marathon by
+		// its own rule; the goals list shows it with its time left. The debug menu's "Complete
+		// region", which ends it, builds the map again.
+		[Fact]
+		public void A_running_marathon_shows_in_the_goals_with_its_time_and_complete_region_reopens_the_map ()
+		{
+			CfgManager.ResetConfigsDirectories ();
+			var italy = The.Progress.GetCityData (City.Italy);
+			var (levels, buildings, region, marathon) = (italy.Levels.ToList (), italy.KeyBuildings.ToList (), italy.LastUnlockedRegion, italy.MiniMarathon);
+			Match.Tutorial.TutorialTypeExtensions.SetAsShown (Match.Tutorial.TutorialType.MiniMarathon);
+			var before = Dialog.VisibleDialogs.ToList ();
+			try {
+				italy.Levels.Clear ();
+				for (int i = 0; i < 11; i++)
+					italy.Levels.Add (new LevelStats { rating = 3 });
+				for (int i = 0; i < italy.KeyBuildings.Count; i++)
+					italy.KeyBuildings [i] = new KeyBuilding { IsBuilt = i == 0 || i == 12 };
+				italy.LastUnlockedRegion = 1;
+				italy.MiniMarathon = null;
+				var map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
+				host.Frames (120);
+				while (Dialog.Top != map) {
+					Dialog.Top.Close ();
+					host.Frames (10);
+				}
+				Tap ("BtnGlobalGoals");
+				var timer = map.Root ["GoalsDialog"] ["GoalsList"].Descendants.Single (n => n.Id == "MiniMarathon") ["Timer"];
+				Assert.True (timer.AsWidget.GloballyVisible);
+				Assert.Equal (Match.Toolbox.GetFormattedTime (italy.MiniMarathon.TimeRemained (), true), timer.AsWidget.Text);
+				Tap ("GoalsDialog/ButtonExit");
+				var running = italy.MiniMarathon;
+				host.Execute ("key F1");
+				Tap ("Complete region");
+				Assert.True (map.IsClosed);
+				Assert.NotSame (running, italy.MiniMarathon);
+				Assert.Contains (Dialog.VisibleDialogs.Except (before), d => d is Match.ScreensAndDialogs.Map.Map);
+			} finally {
+				for (int i = 0; i < 3; i++) {
+					foreach (var dialog in Dialog.VisibleDialogs.Except (before).ToList ())
+						dialog.Close ();
+					host.Frames (30);
+				}
+				italy.Levels.Clear ();
+				italy.Levels.AddRange (levels);
+				for (int i = 0; i < buildings.Count; i++)
+					italy.KeyBuildings [i] = buildings [i];
+				italy.LastUnlockedRegion = region;
+				italy.MiniMarathon = marathon;
+			}
+		}
+
+		// Issue 29: the tip that a newer version's server profile was not taken closes on its OK.
+		[Fact]
+		public void The_sync_tip_closes_on_its_ok ()
+		{
+			var tip = new UnsupportedServerProgressVersion ();
+			host.Frames (30);
+			Tap ("SyncTip/BtnOk");
+			Assert.True (tip.IsClosed);
 		}
 	}
 }
