@@ -106,6 +106,13 @@ namespace Game.Tests
 			using (var s = File.OpenRead (path))
 				info = LevelInfoTierPack.LoadTiers (s) [0];
 			Match.Tutorial.TutorialTypeExtensions.Reset (Match.Tutorial.TutorialType.MakeMatches);
+			// The board's pieces come from the game's generators: seeded, as the intro seeds its
+			// boards, with a seed whose board holds no kite move once the shown move has settled
+			// (the MakeKite tip queued after this step would squeeze the board again).
+			var logicRng = Toolbox.LogicRng;
+			var rng = Lime.Mathf.RandomGenerator;
+			Toolbox.LogicRng = new Random (3);
+			Lime.Mathf.RandomGenerator = new Random (3);
 			// Italy's first level, on the dialogs' layer so that it is the top dialog over whatever
 			// the shared game shows; its steps wait for that.
 			var screen = new Match.ScreensAndDialogs.GameScreen.GameScreen (City.Italy, new [] { info }, 0, true, "Level", false, false,
@@ -130,6 +137,8 @@ namespace Game.Tests
 			} finally {
 				screen.Close ();
 				game.Host.Frames (60);
+				Toolbox.LogicRng = logicRng;
+				Lime.Mathf.RandomGenerator = rng;
 			}
 		}
 
