@@ -135,7 +135,7 @@ namespace Game.Tests
 		string Play(string settings, Action<GameScreen> play, int frames = 1200) =>
 			Play(LevelInfo.LoadLevel($"{settings}items: 1234\nBoard:\n{Board}End\n"), play, frames);
 
-		string Play(LevelInfo info, Action<GameScreen> play, int frames)
+		string Play(LevelInfo info, Action<GameScreen> play, int frames, int? seed = null)
 		{
 			// A fresh profile starts with the intro, which the player skips.
 			if (Dialog.VisibleDialogs.Any(d => d.Root.Id == "Tutorial")) {
@@ -147,7 +147,17 @@ namespace Game.Tests
 				Match.ScreensAndDialogs.Map.Map.Create(City.Italy);
 				host.Frames(300);
 			}
+			// The board is filled from the game's generators; with a seed, the same each time (in
+			// test mode the board then reseeds them itself each frame).
+			var logicRng = Match.Toolbox.LogicRng;
+			var rng = Mathf.RandomGenerator;
+			if (seed != null) {
+				Match.Toolbox.LogicRng = new Random(seed.Value);
+				Mathf.RandomGenerator = new Random(seed.Value);
+			}
 			var screen = new GameScreen(City.Italy, new[] { info }, 0, true, "1", false, true, new LevelIdentity(City.Italy, City.Italy.Data(The.Progress).Levels.Count), isTestMode: true);
+			Match.Toolbox.LogicRng = logicRng;
+			Mathf.RandomGenerator = rng;
 			LevelCompleteArgs result = null;
 			screen.LevelCompleted += (s, e) => result = e;
 			host.Frames(120);
@@ -279,7 +289,8 @@ namespace Game.Tests
 		}
 
 		// The shipped second level of Italy (a marble goal), with no tutorial tip: the bot, started
-		// with its key (Y) and the board's animations playing, plays it to its end.
+		// with its key (Y) and the board's animations playing, plays it to its end. Its board is
+		// seeded: how long the bot's game takes depends on the pieces it gets.
 		[Fact]
 		public void TheBotPlaysAShippedLevelToItsEnd()
 		{
@@ -287,11 +298,12 @@ namespace Game.Tests
 			LevelInfo info;
 			using (var s = File.OpenRead(path))
 				info = LevelInfoTierPack.LoadTiers(s)[0];
+			var showTutorials = The.ApplicationData.ShowTutorials;
 			The.ApplicationData.ShowTutorials = false;
 			try {
-				Assert.Equal("won", Play(info, s => host.Execute("key Y"), 12000));
+				Assert.Equal("won", Play(info, s => host.Execute("key Y"), 12000, seed: 2));
 			} finally {
-				The.ApplicationData.ShowTutorials = true;
+				The.ApplicationData.ShowTutorials = showTutorials;
 			}
 		}
 
