@@ -1,6 +1,8 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Text;
+using System.Threading;
 using Xunit;
 
 namespace Game.Tests
@@ -17,7 +19,9 @@ namespace Game.Tests
 				Directory.Delete (dataDirectory, true);
 		}
 
-		string Run (string input)
+		// The input; where the output is to hold a line first (the game server's answers come on
+		// the game's own real-time timer), frames until it does, then the rest of the input.
+		string Run (string input, string until = null, string rest = "")
 		{
 			var host = Path.Combine (AppContext.BaseDirectory, "AndroidHost.dll");
 			var start = new ProcessStartInfo ("dotnet", "\"" + host + "\"") {
@@ -27,14 +31,25 @@ namespace Game.Tests
 				UseShellExecute = false,
 			};
 			start.Environment ["GAME_DATA_DIR"] = dataDirectory;
+			var output = new StringBuilder ();
+			Func<string> text = () => { lock (output) return output.ToString (); };
 			using (var process = Process.Start (start)) {
+				process.OutputDataReceived += (s, e) => { lock (output) output.AppendLine (e.Data); };
+				process.BeginOutputReadLine ();
 				var error = process.StandardError.ReadToEndAsync ();
 				process.StandardInput.Write (input);
+				var deadline = DateTime.UtcNow.AddSeconds (60);
+				while (until != null && !text ().Contains (until)) {
+					Assert.True (DateTime.UtcNow < deadline && !process.HasExited, "the game did not get there:\n" + text ());
+					process.StandardInput.Write ("frames 300\n");
+					Thread.Sleep (100);
+				}
+				process.StandardInput.Write (rest);
 				process.StandardInput.Close ();
-				var output = process.StandardOutput.ReadToEnd ();
 				Assert.True (process.WaitForExit (120000), "the host did not end");
+				process.WaitForExit ();
 				Assert.True (process.ExitCode == 0, "the host failed: " + error.Result);
-				return output;
+				return text ();
 			}
 		}
 
@@ -67,7 +82,8 @@ namespace Game.Tests
 		[Fact]
 		public void TheSignedInUsersNameShowsOnTheMainMenu ()
 		{
-			var output = Run (StartAndShowScreen + "key F1\ntap Skip\nframes 60\ntap BtnFacebookLoggedOut\nframes 600\nscreen\nquit\n");
+			// The name shows once the sign-in's sync is done.
+			var output = Run (StartAndShowScreen + "key F1\ntap Skip\nframes 60\ntap BtnFacebookLoggedOut\n", "Synced", "frames 60\nscreen\nquit\n");
 
 			var user = System.Text.RegularExpressions.Regex.Match (output, "Starting login for (\\w+)").Groups [1].Value;
 			Assert.Contains ("SimpleText \"UserName\": User " + user.Substring (0, 8), output);
