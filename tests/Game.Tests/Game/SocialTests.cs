@@ -71,7 +71,10 @@ namespace Game.Tests
 						Thread.Sleep (100);
 					}
 				}
-				Send ("frames 600\nkey F1\ntap Skip\nframes 60\ntap BtnPlay\nframes 120\ntap CloseBtn\nframes 60\nkey Back\nframes 60\n");
+				Send ("frames 600\nkey F1\ntap Skip\nframes 60\ntap BtnPlay\n");
+				// The map opens once the game's version check has its answer.
+				Until (() => text ().Contains ("Custom placement: map_open"));
+				Send ("frames 120\ntap CloseBtn\nframes 60\nkey Back\nframes 60\n");
 				// The first sign-in: the map's messages button.
 				Send ("tap BtnMessages\n");
 				Until (() => text ().Contains ("Queued new message") && text ().Contains ("Synced"));
@@ -81,15 +84,18 @@ namespace Game.Tests
 				Send ("tap BtnLives\nframes 60\ntap BtnFriends\nframes 60\nscreen\ntap Slot03/SlotPrototype/BtnCheck\nframes 10\ntap BtnOk\n");
 				Until (() => text ().Contains ("Send Success!"));
 				Friends = text ().Substring (mark);
-				// A life taken away, then Alice's gift taken from the messages.
-				Send ("key F1\nframes 10\ntap Remove one life\nframes 60\ntap BtnClose\nframes 60\ntap CityMapScreen/BtnMessages\nframes 60\n");
-				// The gift's slot shows once the messages' lists are loaded.
+				// A life taken away, then Alice's gift taken from the messages. Taking the life reopens
+				// the map, which syncs, and the map's messages button does nothing while the game
+				// syncs: once the reopened map's screen shows, the last sync begun must reach its end
+				// (its requests loaded).
+				mark = text ().Length;
+				Send ("key F1\nframes 10\ntap Remove one life\nframes 60\ntap BtnClose\nframes 60\nscreen\n");
 				Until (() => {
-					var read = text ().Contains ("Marked 1 messages as read");
-					if (!read)
-						Send ("tap SlotsGifts/Content/SlotPrototype/BtnGet\n");
-					return read;
+					var t = text ();
+					return t.IndexOf ("LetterboxingWindowWidget", mark) >= 0 && t.LastIndexOf ("Requests loaded.") > t.LastIndexOf ("Syncing...");
 				});
+				Send ("tap CityMapScreen/BtnMessages\nframes 60\ntap SlotsGifts/Content/SlotPrototype/BtnGet\n");
+				Until (() => text ().Contains ("Marked 1 messages as read"));
 				mark = text ().Length;
 				Send ("tap BtnNo\nframes 60\nkey Back\nframes 60\nscreen\nquit\n");
 				host.StandardInput.Close ();
