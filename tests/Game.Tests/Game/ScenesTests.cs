@@ -252,16 +252,26 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void The_options_show_the_signed_out_button_alone_and_the_version_on_each_tap ()
+		public void The_options_show_the_signed_out_button_alone ()
 		{
 			var options = new Options (true);
 			host.Frames (30);
 			Assert.True (options.Root ["BtnFacebookLoggedOut"].GloballyVisible);
 			Assert.False (options.Root ["BtnFacebookLoggedIn"].GloballyVisible);
+			options.Close ();
+			host.Frames (30);
+		}
+
+		[Fact]
+		public void The_options_version_label_shows_the_revision_on_a_tap_and_the_version_on_the_next ()
+		{
+			var options = new Options (true);
+			host.Frames (30);
 			var version = options.Root ["BtnVersion"] ["Version"];
 			var shown = version.Text;
 			Assert.Contains (The.Application.GetVersion (), shown);
 			Tap ("Options/BtnVersion");
+			Assert.Equal ("Rev. " + The.Application.GetBuildNumber () + " - 7", version.Text);
 			Tap ("Options/BtnVersion");
 			Assert.Equal (shown, version.Text);
 			options.Close ();
