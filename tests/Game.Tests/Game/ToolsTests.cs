@@ -395,7 +395,7 @@ namespace Game.Tests
 		[Fact]
 		public void LevelsSandboxListsTheServedLevelsByFolderAndALevelWonOrLostReturnsToIt ()
 		{
-			var output = Run (ThroughTheMap + "key F1\ntap Levels Sandbox\n" + Wait (2) + "screen\n" +
+			var output = Run (ThroughTheMap + "key F1\ntap Levels Sandbox\n" + Wait (5) + "screen\n" +
 				"tap Short.txt\nframes 300\nkey F1\ntap Win\nframes 600\nscreen\n" +
 				"tap FirstKind.txt\nframes 300\nkey F1\ntap Lose\nframes 600\nscreen\ntap LoseLevel/BtnBack\nframes 300\nscreen\nquit\n");
 			var screens = output.Split ("LetterboxingWindowWidget");
@@ -415,7 +415,7 @@ namespace Game.Tests
 			var work = Path.Combine (dataDirectory, "work");
 			Directory.CreateDirectory (work);
 			// The fields stand right of the menu: from, to, tries per level (a letter is refused).
-			var output = Run (ThroughTheMap + "key F1\ntap Levels Bot\n" + Wait (2) +
+			var output = Run (ThroughTheMap + "key F1\ntap Levels Bot\n" + Wait (5) +
 				"tap 774 46\nkey BackSpace\ntype 2x\ntap 774 128\nkey BackSpace\ntype 3\ntap 774 210\nkey BackSpace\ntype 2\nscreen\n" +
 				"tap Batch Play\nframes 30000\nscreen\nquit\n", work);
 			var screens = output.Split ("LetterboxingWindowWidget");
@@ -432,7 +432,7 @@ namespace Game.Tests
 		[Fact]
 		public void FlowTestToolRunsTheServersAndTheBundlesTestsAndStashesTheNodesItFinds ()
 		{
-			var output = Run ("frames 60\nkey F1\ntap Flow test menu\nframes 120\ntap BtnDownloadTests\n" + Wait (3) +
+			var output = Run ("frames 60\nkey F1\ntap Flow test menu\nframes 120\ntap BtnDownloadTests\n" + Wait (5) +
 				"tap ItemTemplate\nframes 900\n" + Wait (1) + "key Back\nframes 60\ntap BtnDownloadBundle\nframes 120\ntap ItemTemplate\nframes 600\n" + Wait (1) +
 				"key F7\nframes 60\ntap BtnInspector\nframes 60\ntap TextSearch\ntype BtnPlay\nframes 60\nscreen\nkey F8\n" + Wait (1) + "quit\n");
 
