@@ -26,8 +26,6 @@ namespace AndroidHost
 		// The intents started and not yet run: Android starts an activity after the call that
 		// started it has returned.
 		readonly Queue<Android.Content.Intent> started = new Queue<Android.Content.Intent> ();
-		// The stopped activities under the one on the screen, the last started on top.
-		readonly Stack<Activity> backStack = new Stack<Activity> ();
 		string[] arguments;
 
 		public Host (TextWriter output)
@@ -61,6 +59,8 @@ namespace AndroidHost
 			Android.Content.Context.Package.PackageName = "com.dalrivel.letscookgooglef2p";
 			var application = Type.GetType ("Match.Application, 008_Match", throwOnError: true);
 			Android.Content.Context.Package.VersionName = (string) application.GetMethod ("GetBuiltInVersion").Invoke (null, null);
+			// The ids of the app's string resources, as its Resource designer names them.
+			Android.Content.Res.Resources.StringIds = application.Assembly.GetType ("Match.Resource+String", throwOnError: true);
 			LorvozaGdprService.Register ();
 			RaveSignInService.Register ();
 			AnalyticsService.Register ();
@@ -102,36 +102,23 @@ namespace AndroidHost
 
 		void Create (Android.Content.Intent intent)
 		{
-			var previous = activity;
-			if (previous != null && resumed) {
-				Call ("OnPause");
-				resumed = false;
-			}
 			activity = (Activity) Activator.CreateInstance (intent.ComponentType);
 			activity.Intent = intent;
 			output.WriteLine ("activity created: " + intent.ComponentType.FullName);
 			Call ("OnCreate", new object [] { null });
 			if (PassArguments (arguments))
 				arguments = null;
-			// An activity that finishes in OnCreate is destroyed at once, and the one before stays.
+			// An activity that finishes in OnCreate is destroyed at once.
 			if (activity.IsFinishing) {
 				Call ("OnDestroy");
 				output.WriteLine ("activity finished and destroyed: " + intent.ComponentType.FullName);
-				activity = previous;
-				if (previous != null) {
-					Call ("OnResume");
-					resumed = true;
-				}
+				activity = null;
 				return;
 			}
 			Call ("OnStart");
 			Call ("OnResume");
 			resumed = true;
 			activity.OnWindowFocusChanged (true);
-			if (previous != null) {
-				Call (previous, "OnStop");
-				backStack.Push (previous);
-			}
 		}
 
 		void BringBack (Android.Content.Intent intent)
@@ -171,17 +158,12 @@ namespace AndroidHost
 			if (stopped || activity == null)
 				return;
 			stopped = true;
-			Call ("OnPause");
+			Pause ();
 			Call ("OnStop");
 			Call ("OnDestroy");
 		}
 
 		void Call (string method, object[] args = null)
-		{
-			Call (activity, method, args);
-		}
-
-		void Call (Activity activity, string method, object[] args = null)
 		{
 			var m = activity.GetType ().GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
 				.First (i => i.Name == method && i.GetParameters ().Length == (args?.Length ?? 0));
@@ -206,26 +188,15 @@ namespace AndroidHost
 		{
 			var go = Run (line);
 			RunStarted ();
-			while (activity.IsFinishing && backStack.Count > 0)
-				ReturnToPrevious ();
 			return go && !activity.IsFinishing;
 		}
 
-		/// <summary>
-		/// The finishing activity is closed, and the one under it comes back on the screen.
-		/// </summary>
-		void ReturnToPrevious ()
+		// Android pauses and resumes an activity only on a change.
+		void Pause ()
 		{
 			if (resumed)
 				Call ("OnPause");
-			Call ("OnStop");
-			Call ("OnDestroy");
-			activity = backStack.Pop ();
-			output.WriteLine ("activity back: " + activity.GetType ().FullName);
-			Call ("OnStart");
-			Call ("OnResume");
-			resumed = true;
-			activity.OnWindowFocusChanged (true);
+			resumed = false;
 		}
 
 		bool Run (string line)
@@ -268,11 +239,11 @@ namespace AndroidHost
 				Frames (2);
 				break;
 			case "background":
-				Call ("OnPause");
-				resumed = false;
+				Pause ();
 				break;
 			case "resume":
-				Call ("OnResume");
+				if (!resumed)
+					Call ("OnResume");
 				resumed = true;
 				Frames (2);
 				break;

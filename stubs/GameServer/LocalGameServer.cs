@@ -61,9 +61,8 @@ namespace GameServer
 		public string FilesDirectory = System.Environment.GetEnvironmentVariable ("GAME_SERVER_FILES")
 			?? (Directory.Exists (Path.Combine (AppContext.BaseDirectory, "Assets", "GameServer")) ? Path.Combine (AppContext.BaseDirectory, "Assets", "GameServer") : null);
 
-		/// <summary>What the flow-test tool stashed (the nodes under a touch) and the reports of its
-		/// finished tests (name and tags, then the run's log), in the order they came.</summary>
-		public readonly List<string> QaStash = new List<string> (), QaReports = new List<string> ();
+		// How many stashes the flow-test tool has made (the nodes under a touch).
+		int qaStashed;
 
 		/// <summary>Port 0 takes a free one; the friends file is RAVE_FRIENDS_FILE unless given.</summary>
 		public LocalGameServer (int port = 0, string friendsFile = null)
@@ -294,8 +293,8 @@ namespace GameServer
 
 		// The QA server's testing.php, as the flow-test tool calls it: a JSON object whose action is
 		// get_test_list (the names of the scripts in qa/tests of the server's files), get_test (one
-		// of them by name), stash (the nodes under a touch, kept) or log_test (a finished test's
-		// report, kept). Each kept stash and report is also written to the output.
+		// of them by name), stash (the nodes under a touch, numbered) or log_test (a finished test's
+		// report). Each stash and report is written to the output.
 		string Qa (JsonNode request)
 		{
 			var tests = FilesDirectory != null ? Path.Combine (FilesDirectory, "qa", "tests") : null;
@@ -313,15 +312,11 @@ namespace GameServer
 			case "stash":
 				var nodes = ((string) request ["data"] ?? "").Split ('\n', StringSplitOptions.RemoveEmptyEntries);
 				int count;
-				lock (gate) {
-					QaStash.Add ((string) request ["data"]);
-					count = QaStash.Count;
-				}
+				lock (gate)
+					count = ++qaStashed;
 				Console.WriteLine ("QA server: stash " + count + " kept: " + string.Join (" ", nodes.Select (n => n.Trim ())));
 				return "Stashed as " + count;
 			case "log_test":
-				lock (gate)
-					QaReports.Add ((string) request ["test_name"] + "\n" + (string) request ["data"]);
 				Console.WriteLine ("QA server: report of " + (string) request ["test_name"] + " kept");
 				return "OK";
 			}

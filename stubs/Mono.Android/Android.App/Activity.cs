@@ -37,7 +37,7 @@ namespace Android.App
 		public virtual void Finish () { IsFinishing = true; }
 		public virtual void OnLowMemory () { }
 		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data) { }
-		// No other activity runs here, so nothing is started and no result comes back.
+		// No other app is installed here, so no result comes back.
 		public virtual void StartActivityForResult (Android.Content.Intent intent, int requestCode) { }
 		public virtual void StartActivity (Android.Content.Intent intent) { Start (intent); }
 

@@ -44,16 +44,15 @@ namespace Android.App
 
 		/// <summary>
 		/// The alarms whose time has come go off, the earliest first: each is removed and its
-		/// PendingIntent sent (a broadcast reaches its receiver). Gives the alarms that went off.
+		/// PendingIntent sent (a broadcast reaches its receiver).
 		/// </summary>
-		public IList<Alarm> DeliverDue ()
+		public void DeliverDue ()
 		{
 			var now = Android.OS.SystemClock.ElapsedRealtime ();
 			var due = alarms.Where (a => a.TriggerAtMillis <= now).OrderBy (a => a.TriggerAtMillis).ToList ();
 			alarms.RemoveAll (due.Contains);
 			foreach (var alarm in due)
 				alarm.Operation.Send ();
-			return due;
 		}
 	}
 }

@@ -375,6 +375,8 @@ namespace Game.Tests
 				var posted = NotificationManagerCompat.From (activity).Posted;
 				Assert.True (posted.ContainsKey (404));
 				Assert.Equal ("Your lives are fully restored. Let's travel!", ((Android.App.Notification) posted [351]).ContentTitle);
+				// Its body is the app's name, the string resource the game shows there.
+				Assert.Equal ("Yummy Drop!", ((Android.App.Notification) posted [351]).ContentView.Texts [Resource.Id.notification_body]);
 
 				game.Host.Execute ("notification 351");
 				Assert.Contains ("Opened with notification local note", log);
@@ -384,6 +386,25 @@ namespace Game.Tests
 				activity.Intent = intent;
 				The.Progress.AddLives (1);
 			}
+		}
+
+		[Fact]
+		public void Going_to_the_background_twice_arms_the_reminders_once_and_resuming_twice_resumes_once ()
+		{
+			UseFreshData ();
+			var log = new List<string> ();
+			Action<string> write = log.Add;
+			Logger.OnWrite += write;
+			try {
+				game.Host.Execute ("background");
+				game.Host.Execute ("background");
+				game.Host.Execute ("resume");
+				game.Host.Execute ("resume");
+			} finally {
+				Logger.OnWrite -= write;
+			}
+			Assert.Single (log, l => l == "===== Local Notifications: =====");
+			Assert.Single (log, l => l == "Activity: OnResume");
 		}
 	}
 }
