@@ -36,6 +36,10 @@ namespace RainbowDash
 			var item = new Item(button) { Parent = this, Action = action };
 			item.Text = text;
 			button.Clicked = () => {
+				// The menu is modal: the release that chose the item goes to it alone, not to the
+				// dialog below once the menu has hidden.
+				button.Input.ConsumeKey(Key.Mouse0);
+				button.Input.ConsumeKey(Key.Touch0);
 				if (item.Enabled != null && !item.Enabled()) {
 					return;
 				}

@@ -434,5 +434,28 @@ namespace Game.Tests
 			board.SwitchDebugCells();
 			Assert.Empty(shown());
 		}
+
+		// Issue 36: over the win screen, the debug menu's "Host Ani" and "Host Text" items run; the
+		// tap that chose an item goes to the menu alone, so the recap stays.
+		[Fact]
+		public void TheWinScreensHostItemsRunWhileTheRecapStays()
+		{
+			var recap = new Match.ScreensAndDialogs.LevelRecapDialog(new Match.ScreensAndDialogs.Map.Rewards(), 0, City.Italy, "Happy01", "");
+			host.Frames(120);
+			try {
+				host.Execute("key F1");
+				host.Execute("tap Eat01");
+				host.Frames(30);
+				host.Execute("key F1");
+				host.Execute("tap []An epic comeback by my protégé!");
+				host.Frames(30);
+				Assert.False(recap.IsClosed);
+				Assert.Equal("Eat01", recap.Root["Host02"].CurrentAnimation);
+				Assert.Equal("[]An epic comeback by my protégé!", recap.Root["@Msg"].Text);
+			} finally {
+				recap.Close();
+				host.Frames(30);
+			}
+		}
 	}
 }

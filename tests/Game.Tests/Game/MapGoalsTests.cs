@@ -1,0 +1,54 @@
+// Issue 36: the map's goals dialog, in the game the host started.
+using System.Linq;
+using Match;
+using Xunit;
+using Dialog = Match.Dialog;
+
+namespace Game.Tests
+{
+	[Collection ("Game")]
+	public class MapGoalsTests
+	{
+		readonly AndroidHost.Host host;
+
+		public MapGoalsTests (RunningGame game)
+		{
+			host = game.Host;
+		}
+
+		// The goals dialog opens on the map's goals button and closes on its ButtonExit; its
+		// parts are shown only while it is open.
+		[Fact]
+		public void The_goals_dialog_is_shown_only_while_open_and_closes_on_its_exit ()
+		{
+			// A fresh profile starts with the intro, which the player skips.
+			if (Dialog.VisibleDialogs.Any (d => d.Root.Id == "Tutorial")) {
+				host.Execute ("key F1");
+				host.Execute ("tap Skip");
+			}
+			var before = Dialog.VisibleDialogs.ToList ();
+			var map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
+			host.Frames (120);
+			try {
+				while (Dialog.Top != map) {
+					Dialog.Top.Close ();
+					host.Frames (10);
+				}
+				var exit = map.Root ["GoalsDialog"] ["ButtonExit"];
+				Assert.False (exit.GloballyVisible);
+				host.Execute ("tap BtnGlobalGoals");
+				host.Frames (30);
+				Assert.True (exit.GloballyVisible);
+				host.Execute ("tap GoalsDialog/ButtonExit");
+				host.Frames (30);
+				Assert.False (exit.GloballyVisible);
+			} finally {
+				for (int i = 0; i < 3; i++) {
+					foreach (var dialog in Dialog.VisibleDialogs.Except (before).ToList ())
+						dialog.Close ();
+					host.Frames (30);
+				}
+			}
+		}
+	}
+}
