@@ -198,7 +198,7 @@ namespace Game.Tests
 		{
 			var output = RunHost ("frames 600\nkey F1\ntap Skip\nframes 30\ntap BtnPlay\nframes 300\ntap CloseBtn\nframes 300\n" +
 				"tap StartLevelDialog/BtnBack\nframes 60\nkey F1\ntap Open passport\nframes 300\ntap BtnConerL\nframes 120\ntap BtnConerL\nframes 120\nscreen\n" +
-				"tap RightPageHolder/BtnFacebookLoggedOut\nframes 120\n" + string.Concat (Enumerable.Repeat ("\nframes 300\n", 6)) + "screen\nquit\n");
+				"tap RightPageHolder/BtnFacebookLoggedOut\nframes 120\nuntil Synced\nframes 300\nscreen\nquit\n");
 			var screens = output.Split ("LetterboxingWindowWidget");
 
 			Assert.Contains ("Button \"BtnFacebookLoggedOut\"", screens [1]);
@@ -222,19 +222,29 @@ namespace Game.Tests
 			try {
 				using (var process = Process.Start (start)) {
 					var error = process.StandardError.ReadToEndAsync ();
-					var output = process.StandardOutput.ReadToEndAsync ();
-					// Parts of the input apart by an empty line go a second apart: the game's server
-					// answers on the game's own timer.
-					foreach (var part in input.Split ("\n\n")) {
-						process.StandardInput.Write (part + "\n");
-						process.StandardInput.Flush ();
-						if (part.Length < input.Length)
-							System.Threading.Thread.Sleep (1000);
+					var output = new System.Text.StringBuilder ();
+					Func<string> text = () => { lock (output) return output.ToString (); };
+					process.OutputDataReceived += (s, e) => { lock (output) output.AppendLine (e.Data); };
+					process.BeginOutputReadLine ();
+					// A line "until TEXT" gives frames until the output holds the text: the game's
+					// server answers on the game's own real-time timer.
+					foreach (var line in input.Split ('\n')) {
+						if (!line.StartsWith ("until ")) {
+							process.StandardInput.WriteLine (line);
+							continue;
+						}
+						var deadline = DateTime.UtcNow.AddSeconds (120);
+						while (!text ().Contains (line.Substring (6))) {
+							Assert.True (DateTime.UtcNow < deadline && !process.HasExited, "the game did not get to \"" + line.Substring (6) + "\":\n" + text ());
+							process.StandardInput.WriteLine ("frames 30");
+							System.Threading.Thread.Sleep (100);
+						}
 					}
 					process.StandardInput.Close ();
 					Assert.True (process.WaitForExit (120000), "the host did not end");
+					process.WaitForExit ();
 					Assert.True (process.ExitCode == 0, "the host failed: " + error.Result);
-					return output.Result;
+					return text ();
 				}
 			} finally {
 				if (own && Directory.Exists (dataDirectory))

@@ -391,7 +391,9 @@ namespace Game.Tests
 				Tap ("BtnGlobalGoals");
 				var timer = map.Root ["GoalsDialog"] ["GoalsList"].Descendants.Single (n => n.Id == "MiniMarathon") ["Timer"];
 				Assert.True (timer.AsWidget.GloballyVisible);
-				Assert.Equal (Match.Toolbox.GetFormattedTime (italy.MiniMarathon.TimeRemained (), true), timer.AsWidget.Text);
+				// The text is from the last frame: the clock may have passed a second since.
+				var left = italy.MiniMarathon.TimeRemained ();
+				Assert.Contains (timer.AsWidget.Text, new [] { left, left + TimeSpan.FromSeconds (1) }.Select (t => Match.Toolbox.GetFormattedTime (t, true)));
 				Tap ("GoalsDialog/ButtonExit");
 				var running = italy.MiniMarathon;
 				host.Execute ("key F1");

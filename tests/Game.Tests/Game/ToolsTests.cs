@@ -293,9 +293,7 @@ namespace Game.Tests
 		{
 			DevelopersToolsTests.RunHost (Fresh, "frames 600\nkey F1\ntap Skip\nframes 30\nquit\n");
 			DevelopersToolsTests.Copy (Fresh, WithFrance);
-			var output = DevelopersToolsTests.RunHost (WithFrance, "frames 60\nkey F1\ntap France  -\nframes 30\ntap BtnOk\n" +
-				DevelopersToolsTests.Wait (8) + "quit\n");
-			Assert.Contains ("FileDownloader: Downloading file.", output);
+			DevelopersToolsTests.RunHost (WithFrance, "frames 60\nkey F1\ntap France  -\nframes 30\ntap BtnOk\nuntil download content complete\nquit\n");
 			var file = Path.Combine (WithFrance, "files", "AppData");
 			var data = Newtonsoft.Json.Linq.JObject.Parse (File.ReadAllText (file));
 			foreach (var setting in data.Descendants ().OfType<Newtonsoft.Json.Linq.JProperty> ().Where (p => p.Name == "ShowTutorials").ToList ())
@@ -339,13 +337,9 @@ namespace Game.Tests
 			}
 		}
 
-		// Frames with real time between them, for answers of the game's server.
-		public static string Wait (int seconds)
-		{
-			return string.Concat (Enumerable.Repeat ("frames 30\nsleep 500\n", seconds * 2));
-		}
-
-		// The host with the input given line by line; a line "sleep MS" lets real time pass instead.
+		// The host with the input given line by line; a line "until TEXT" gives it 30 frames and a
+		// screen at a time, each once the last screen is out, until its output holds the text
+		// (the game's server answers in real time).
 		public static string RunHost (string dataDirectory, string input, string workingDirectory = null)
 		{
 			var start = new ProcessStartInfo ("dotnet", "\"" + Path.Combine (AppContext.BaseDirectory, "AndroidHost.dll") + "\"") {
@@ -356,19 +350,31 @@ namespace Game.Tests
 				WorkingDirectory = workingDirectory ?? AppContext.BaseDirectory,
 			};
 			start.Environment ["GAME_DATA_DIR"] = dataDirectory;
+			var output = new System.Text.StringBuilder ();
+			Func<string> text = () => { lock (output) return output.ToString (); };
 			using (var process = Process.Start (start)) {
-				var output = process.StandardOutput.ReadToEndAsync ();
+				process.OutputDataReceived += (s, e) => { lock (output) output.AppendLine (e.Data); };
+				process.BeginOutputReadLine ();
 				var error = process.StandardError.ReadToEndAsync ();
 				foreach (var line in input.Split ('\n')) {
-					if (line.StartsWith ("sleep "))
-						System.Threading.Thread.Sleep (int.Parse (line.Substring (6)));
-					else
+					if (!line.StartsWith ("until ")) {
 						process.StandardInput.WriteLine (line);
+						continue;
+					}
+					var deadline = DateTime.UtcNow.AddSeconds (120);
+					while (!text ().Contains (line.Substring (6))) {
+						Assert.True (DateTime.UtcNow < deadline && !process.HasExited, "the game did not get to \"" + line.Substring (6) + "\":\n" + text ());
+						var screens = text ().Split ("LetterboxingWindowWidget").Length;
+						process.StandardInput.WriteLine ("frames 30\nscreen");
+						while (text ().Split ("LetterboxingWindowWidget").Length == screens && DateTime.UtcNow < deadline && !process.HasExited)
+							System.Threading.Thread.Sleep (100);
+					}
 				}
 				process.StandardInput.Close ();
 				Assert.True (process.WaitForExit (180000), "the host did not end");
-				Assert.True (process.ExitCode == 0, "the host failed: " + error.Result + output.Result);
-				return output.Result;
+				process.WaitForExit ();
+				Assert.True (process.ExitCode == 0, "the host failed: " + error.Result + text ());
+				return text ();
 			}
 		}
 
@@ -395,10 +401,11 @@ namespace Game.Tests
 		[Fact]
 		public void LevelsSandboxListsTheServedLevelsByFolderAndALevelWonOrLostReturnsToIt ()
 		{
-			var output = Run (ThroughTheMap + "key F1\ntap Levels Sandbox\n" + Wait (5) + "screen\n" +
+			var output = Run (ThroughTheMap + "key F1\ntap Levels Sandbox\nuntil Button \"FirstKind.txt\"\nframes 30\nscreen\n" +
 				"tap Short.txt\nframes 300\nkey F1\ntap Win\nframes 600\nscreen\n" +
 				"tap FirstKind.txt\nframes 300\nkey F1\ntap Lose\nframes 600\nscreen\ntap LoseLevel/BtnBack\nframes 300\nscreen\nquit\n");
-			var screens = output.Split ("LetterboxingWindowWidget");
+			// The last four screens, from 1 (the wait's own come before them).
+			var screens = output.Split ("LetterboxingWindowWidget") [^5..];
 
 			Assert.Matches ("SimpleText \"Score\": Score\\s+Button \"Long.txt\"\\s+Button \"Short.txt\"\\s+SimpleText \"Marbles\": Marbles\\s+Button \"FirstKind.txt\"", screens [1]);
 			Assert.Contains ("Music: Win", screens [1]);
@@ -415,10 +422,11 @@ namespace Game.Tests
 			var work = Path.Combine (dataDirectory, "work");
 			Directory.CreateDirectory (work);
 			// The fields stand right of the menu: from, to, tries per level (a letter is refused).
-			var output = Run (ThroughTheMap + "key F1\ntap Levels Bot\n" + Wait (5) +
+			var output = Run (ThroughTheMap + "key F1\ntap Levels Bot\nuntil Button \"Batch Play\"\nframes 30\n" +
 				"tap 774 46\nkey BackSpace\ntype 2x\ntap 774 128\nkey BackSpace\ntype 3\ntap 774 210\nkey BackSpace\ntype 2\nscreen\n" +
 				"tap Batch Play\nframes 30000\nscreen\nquit\n", work);
-			var screens = output.Split ("LetterboxingWindowWidget");
+			// The last two screens, from 1 (the wait's own come before them).
+			var screens = output.Split ("LetterboxingWindowWidget") [^3..];
 
 			Assert.Contains ("Button \"[1-1-1-5a9d0c3e-7b21-4e6f-9c80-000000000301]\"", screens [1]);
 			Assert.Matches ("SimpleText: from: \\s+SimpleText: 2\\s", screens [1]);
@@ -432,9 +440,9 @@ namespace Game.Tests
 		[Fact]
 		public void FlowTestToolRunsTheServersAndTheBundlesTestsAndStashesTheNodesItFinds ()
 		{
-			var output = Run ("frames 60\nkey F1\ntap Flow test menu\nframes 120\ntap BtnDownloadTests\n" + Wait (5) +
-				"tap ItemTemplate\nframes 900\n" + Wait (1) + "key Back\nframes 60\ntap BtnDownloadBundle\nframes 120\ntap ItemTemplate\nframes 600\n" + Wait (1) +
-				"key F7\nframes 60\ntap BtnInspector\nframes 60\ntap TextSearch\ntype BtnPlay\nframes 60\nscreen\nkey F8\n" + Wait (1) + "quit\n");
+			var output = Run ("frames 60\nkey F1\ntap Flow test menu\nframes 120\ntap BtnDownloadTests\nuntil \"Text\": visit_options\n" +
+				"tap ItemTemplate\nframes 900\nuntil QA server: report of visit_options#\nkey Back\nframes 60\ntap BtnDownloadBundle\nframes 120\ntap ItemTemplate\nframes 600\n" +
+				"until QA server: report of utils#\nkey F7\nframes 60\ntap BtnInspector\nframes 60\ntap TextSearch\ntype BtnPlay\nframes 60\nscreen\nkey F8\nuntil QA server: stash 1 kept\nquit\n");
 
 			Assert.Contains ("visit_options: done", output);
 			Assert.Contains ("QA server: report of visit_options#Pass#", output);
