@@ -153,9 +153,9 @@ namespace Game.Tests
 			// Every dish of Italy built: the map shows the city's completion, then the passport's
 			// page of France, whose bundle is not there yet; its download button (the first tap
 			// closes the tutorial's highlight) gets it from the game server (in the background,
-			// while the frames run), then Go travels there.
+			// until it has ended), then Go travels there.
 			var output = RunHost ("frames 600\ntap BtnPlay\nframes 300\ntap CloseBtn\nframes 200\ntap BtnBack\nframes 300\nscreen\n" +
-				"tap BtnOk\nframes 300\ntap ButtonDownload\nframes 60\ntap ButtonDownload\nframes 60\ntap BtnOk\nframes 900\n" +
+				"tap BtnOk\nframes 300\ntap ButtonDownload\nframes 60\ntap ButtonDownload\nframes 60\ntap BtnOk\nuntil download content complete\nframes 60\n" +
 				"tap ButtonGo\nframes 400\nscreen\nquit\n", dataDirectory => {
 					RunHost ("frames 600\nkey F1\ntap Skip\nframes 30\nquit\n", null, dataDirectory);
 					var file = Path.Combine (dataDirectory, "files", "AppData");

@@ -92,14 +92,18 @@ namespace Game.Tests
 
 		public void Send (string commands) => process.StandardInput.Write (commands);
 
-		/// <summary>Runs the step (frames) until the text shows in the output.</summary>
+		/// <summary>Runs the step (frames) until the text shows in the output; a step with a screen
+		/// is sent again only once its screen is out, so none comes after the text is found.</summary>
 		public void Until (string text, string step = "frames 30\n")
 		{
 			var deadline = DateTime.UtcNow.AddSeconds (60);
 			while (!Output.Contains (text)) {
 				Assert.True (DateTime.UtcNow < deadline && !process.HasExited, "the game did not get to \"" + text + "\":\n" + Output);
+				var screens = Output.Split ("LetterboxingWindowWidget").Length;
 				Send (step);
 				Thread.Sleep (100);
+				while (step.Contains ("screen") && Output.Split ("LetterboxingWindowWidget").Length == screens && DateTime.UtcNow < deadline && !process.HasExited)
+					Thread.Sleep (100);
 			}
 		}
 
