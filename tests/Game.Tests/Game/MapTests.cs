@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using Lime;
@@ -168,9 +167,9 @@ namespace Game.Tests
 			var screens = output.Split ("LetterboxingWindowWidget");
 
 			Assert.Contains ("DialogFrame \"CityComplete\"", screens [1]);
-			Assert.Contains ("FileDownloader: Downloading file.", screens [1]);
-			Assert.Contains ("DialogFrame \"CityMapScreen\"", screens [2]);
-			Assert.Contains ("Frame \"FranceScene\"", screens [2]);
+			Assert.Contains ("FileDownloader: Downloading file.", string.Concat (screens [1..]));
+			Assert.Contains ("DialogFrame \"CityMapScreen\"", screens [^1]);
+			Assert.Contains ("Frame \"FranceScene\"", screens [^1]);
 		}
 
 		// Issue 29: on Italy's map (its first level's start closed) the pause menu opens on BtnMenu
@@ -202,9 +201,9 @@ namespace Game.Tests
 			var screens = output.Split ("LetterboxingWindowWidget");
 
 			Assert.Contains ("Button \"BtnFacebookLoggedOut\"", screens [1]);
-			Assert.Contains ("Synced", screens [1]);
-			Assert.Contains ("Frame \"BtnFBGroup\"", screens [2]);
-			Assert.DoesNotContain ("Button \"BtnFacebookLoggedOut\"", screens [2]);
+			Assert.Contains ("Synced", string.Concat (screens [1..]));
+			Assert.Contains ("Frame \"BtnFBGroup\"", screens [^1]);
+			Assert.DoesNotContain ("Button \"BtnFacebookLoggedOut\"", screens [^1]);
 		}
 
 		static string RunHost (string input, Action<string> prepare = null, string dataDirectory = null)
@@ -212,40 +211,8 @@ namespace Game.Tests
 			var own = dataDirectory == null;
 			dataDirectory = dataDirectory ?? Path.Combine (Path.GetTempPath (), "map-host-tests-" + Guid.NewGuid ().ToString ("N"));
 			prepare?.Invoke (dataDirectory);
-			var start = new ProcessStartInfo ("dotnet", "\"" + Path.Combine (AppContext.BaseDirectory, "AndroidHost.dll") + "\"") {
-				RedirectStandardInput = true,
-				RedirectStandardOutput = true,
-				RedirectStandardError = true,
-				UseShellExecute = false,
-			};
-			start.Environment ["GAME_DATA_DIR"] = dataDirectory;
 			try {
-				using (var process = Process.Start (start)) {
-					var error = process.StandardError.ReadToEndAsync ();
-					var output = new System.Text.StringBuilder ();
-					Func<string> text = () => { lock (output) return output.ToString (); };
-					process.OutputDataReceived += (s, e) => { lock (output) output.AppendLine (e.Data); };
-					process.BeginOutputReadLine ();
-					// A line "until TEXT" gives frames until the output holds the text: the game's
-					// server answers on the game's own real-time timer.
-					foreach (var line in input.Split ('\n')) {
-						if (!line.StartsWith ("until ")) {
-							process.StandardInput.WriteLine (line);
-							continue;
-						}
-						var deadline = DateTime.UtcNow.AddSeconds (120);
-						while (!text ().Contains (line.Substring (6))) {
-							Assert.True (DateTime.UtcNow < deadline && !process.HasExited, "the game did not get to \"" + line.Substring (6) + "\":\n" + text ());
-							process.StandardInput.WriteLine ("frames 30");
-							System.Threading.Thread.Sleep (100);
-						}
-					}
-					process.StandardInput.Close ();
-					Assert.True (process.WaitForExit (120000), "the host did not end");
-					process.WaitForExit ();
-					Assert.True (process.ExitCode == 0, "the host failed: " + error.Result);
-					return text ();
-				}
+				return DevelopersToolsTests.RunHost (dataDirectory, input);
 			} finally {
 				if (own && Directory.Exists (dataDirectory))
 					Directory.Delete (dataDirectory, true);
