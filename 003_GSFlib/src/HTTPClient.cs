@@ -232,8 +232,17 @@ namespace GSF.lib
             }
 
             // Write to the request stream.
-            postStream.Write(state.requestBytes, 0, state.requestBytes.Length);
-            postStream.Close();
+            try
+            {
+                postStream.Write(state.requestBytes, 0, state.requestBytes.Length);
+                postStream.Close();
+            }
+            catch (Exception exc)
+            {
+                OnServerReply onReply = state.onServerReply;
+                _callbackQueue.Queue(() => onReply(null, exc));
+                return;
+            }
 
             // start the asynchronous operation to get the response
             state.webRequest.BeginGetResponse(OnGetResponse, state);
@@ -292,7 +301,18 @@ namespace GSF.lib
             RequestGetState state = (RequestGetState)asyncResult.AsyncState;
 
             // A zero-byte read means the body has ended.
-            int bytesRead = state.responseStream.EndRead(asyncResult);
+            int bytesRead;
+            try
+            {
+                bytesRead = state.responseStream.EndRead(asyncResult);
+            }
+            catch (Exception exc)
+            {
+                OnServerReply onReply = state.onServerReply;
+                _callbackQueue.Queue(() => onReply(null, exc));
+                state.Dispose();
+                return;
+            }
             // continue to read until we have read it all
             if (bytesRead > 0)
             {
