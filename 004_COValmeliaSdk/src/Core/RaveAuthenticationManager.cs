@@ -229,17 +229,17 @@ namespace CO.Valmelia.Sdk.Core {
 			return __ret;
 		}
 
-		[global::Android.Runtime.Register ("getLoginProvider", "(Ljava/lang/String;)Lco/ravesocial/sdk/Core/RaveAuthenticationManager/LoginProvider;", "GetGetLoginProvider_Ljava_lang_String_Handler")]
+		[global::Android.Runtime.Register ("getLoginProvider", "(Ljava/lang/String;)Lco/valmelia/sdk/login/LoginProvider;", "GetGetLoginProvider_Ljava_lang_String_Handler")]
 		public virtual unsafe global::Java.Lang.Object GetLoginProvider (string p0)
 		{
 			if (id_getLoginProvider_Ljava_lang_String_ == IntPtr.Zero)
-				id_getLoginProvider_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getLoginProvider", "(Ljava/lang/String;)Lco/ravesocial/sdk/Core/RaveAuthenticationManager/LoginProvider;");
+				id_getLoginProvider_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getLoginProvider", "(Ljava/lang/String;)Lco/valmelia/sdk/login/LoginProvider;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			try {
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getLoginProvider_Ljava_lang_String_, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLoginProvider", "(Ljava/lang/String;)Lco/ravesocial/sdk/Core/RaveAuthenticationManager/LoginProvider;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLoginProvider", "(Ljava/lang/String;)Lco/valmelia/sdk/login/LoginProvider;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Only the argument string is freed here; GetObject above has already taken over
 				// the result reference.
