@@ -58,6 +58,8 @@ namespace CO.Valmelia.Sdk.UI.Dialog
 
 		public static new GGDialogWithEnterField GetInstance (global::Android.Content.Context context, int subsiteId, int actorId, int partnerId, int postCount)
 		{
+			if (id_getInstance_Landroid_content_Context_IIII == IntPtr.Zero)
+				id_getInstance_Landroid_content_Context_IIII = JNIEnv.GetStaticMethodID (class_ref, "getInstance", "(Landroid/content/Context;IIII)Lco/valmelia/sdk/ui/dialog/GGDialogWithEnterField;");
 			unsafe {
 				// The five slots must match (Context, int, int, int, int) in order. The stack
 				// buffer lives only for this call.
@@ -75,6 +77,8 @@ namespace CO.Valmelia.Sdk.UI.Dialog
 
 		public static new GGDialogWithEnterField GetInstance (string title, string message, string defaultValue, int maxLine)
 		{
+			if (id_getInstance_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_I == IntPtr.Zero)
+				id_getInstance_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_I = JNIEnv.GetStaticMethodID (class_ref, "getInstance", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;I)Lco/valmelia/sdk/ui/dialog/GGDialogWithEnterField;");
 			// Each string gets its own local reference and its own finally block. If a later
 			// NewString or the call throws, every reference already made is still freed, in
 			// reverse order. A null string becomes a Java null.
