@@ -22,7 +22,7 @@ namespace Com.Renratec.Sdk {
 		public const string LocationIapStore = (string) "IAP Store";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.renratec.sdk']/class[@name='CBLocation']/field[@name='LOCATION_ITEM_STORE']"
 		[Android.Runtime.RegisterAttribute ("LOCATION_ITEM_STORE")]
-		public const string LocationItemStore = (string) "GItem Store";
+		public const string LocationItemStore = (string) "Item Store";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.renratec.sdk']/class[@name='CBLocation']/field[@name='LOCATION_LEADERBOARD']"
 		[Android.Runtime.RegisterAttribute ("LOCATION_LEADERBOARD")]
 		public const string LocationLeaderboard = (string) "Leaderboard";
