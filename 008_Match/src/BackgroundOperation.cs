@@ -19,16 +19,19 @@ namespace Match
 		public static IEnumerator<object> Run(Action func)
 		{
 			var bw = new BackgroundWorker();
+			Exception error = null;
+			bool done = false;
 			bw.DoWork += (s, e) => func();
 			bw.RunWorkerCompleted += (s, e) => {
-				// The error is rethrown inside the completion handler, not in the coroutine that
-				// awaits it.
-				if (e.Error != null) throw e.Error;
+				// The error is recorded here and rethrown in the coroutine that awaits it.
+				error = e.Error;
+				done = true;
 			};
 			bw.RunWorkerAsync();
-			while (bw.IsBusy) {
+			while (!done) {
 				yield return null;	
 			}
+			if (error != null) throw error;
 		}
 
 		public static IEnumerator<object> Run<T>(Func<T> func, Result<T> result = null)
