@@ -60,7 +60,8 @@ namespace Match
 						var minLabel = allLabels[candidateLabel].GetRoot();
 						foreach (var adjLabel in adjacentLabels.Where(adjLabel => minLabel.Name != allLabels[adjLabel].GetRoot().Name))
 						{
-							allLabels[adjLabel].Join(allLabels[candidateLabel]);
+							allLabels[adjLabel].GetRoot().Join(minLabel);
+							minLabel = minLabel.GetRoot();
 						}
 					}
 					else
