@@ -186,6 +186,7 @@ namespace Match.BradeRen {
             checkingLocalNotes = true;
 
             OnGetMessage callback = delegate(GetMessageResponse response, Exception exc) {
+                checkingLocalNotes = false;
                 if (exc != null) {
                     Logger.Write("BRADEREN: Got exception on GetLocalNote: {0}", exc.ToString());
 
@@ -251,9 +252,8 @@ namespace Match.BradeRen {
 
                     }
 
-                    // The reset happens only when a response object arrives. A null response with
-                    // no exception leaves checkingLocalNotes true, and every later check then
-                    // returns early.
+                    // The flag is also cleared when the callback starts, so a null response or a
+                    // failure while processing notes does not block later checks.
                     checkingLocalNotes = false;
                 }
             };
