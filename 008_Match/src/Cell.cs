@@ -316,7 +316,7 @@ namespace Match
 				// Walks past entries that are due earlier, then inserts after the current one. A
 				// new item earlier than the head still goes after it, so the head keeps firing
 				// first.
-				while (current.Next != null && current.Value.Time < item.Time) {
+				while (current.Next != null && current.Next.Value.Time <= item.Time) {
 					current = current.Next;
 				}
 				autoBreakQueue.AddAfter(current, item);
