@@ -61,9 +61,9 @@ namespace Match
 				}
 				return result;
 			} else if (obj is IConvertible) {
-				(obj as IConvertible).ToString(System.Globalization.CultureInfo.InvariantCulture);
+				return new Lisp.SymbolNode(lisp, (obj as IConvertible).ToString(System.Globalization.CultureInfo.InvariantCulture));
 			} else if (obj is IFormattable) {
-				(obj as IFormattable).ToString(null, System.Globalization.CultureInfo.InvariantCulture);
+				return new Lisp.SymbolNode(lisp, (obj as IFormattable).ToString(null, System.Globalization.CultureInfo.InvariantCulture));
 			} else {
 				throw new Lisp.Exception(lisp, "Invalid object passed to lisp script: {0}", obj);
 			}
