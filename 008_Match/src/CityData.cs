@@ -434,13 +434,13 @@ namespace Match
 
 		/// <summary>
 		/// Levels with a rating of 0 or equal to their key tier are skipped, and 3-star levels only
-		/// qualify when replays are allowed. Assumes Levels holds at least LastUnlockedRegion * 40
-		/// entries.
+		/// qualify when replays are allowed. Only levels below both LastUnlockedRegion * 40 and
+		/// Levels.Count are considered.
 		/// </summary>
 		private IEnumerable<int> SymbolPlaceableLevels(CityConfig config, bool allowOnReplays, List<int> ignoreLevels = null)
 		{
 			int lastLevelInRegion = this.LastUnlockedRegion * 40;
-			for (int i = 0; i < lastLevelInRegion; ++i) {
+			for (int i = 0; i < lastLevelInRegion && i < this.Levels.Count; ++i) {
 				int stars = this.Levels[i].rating;
 				int tier = config.GetKeyTier(i);
 				if (stars > 0 && (allowOnReplays || stars < 3) && stars != tier
