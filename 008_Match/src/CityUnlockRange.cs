@@ -33,7 +33,7 @@ namespace Match
 		public static bool TryParse(string s, out ShopDeal result)
 		{
 			result = new ShopDeal();
-			// The date is parsed with the current culture.
+			// The date is parsed with the invariant culture (month first).
 			var parts = s.Split(new[] { "% off until " }, StringSplitOptions.RemoveEmptyEntries);
 			if (parts.Length != 2)
 				return false;
@@ -41,7 +41,7 @@ namespace Match
 				return false;
 			// On a failed date the discount is reset, so a failure never leaves a partial deal
 			// behind.
-			if (!DateTime.TryParse(parts[1], out result.Until)) {
+			if (!DateTime.TryParse(parts[1], CultureInfo.InvariantCulture, DateTimeStyles.None, out result.Until)) {
 				result.PercentOff = 0;
 				return false;
 			}
