@@ -58,7 +58,7 @@ namespace Match
 
 				var stackTrace = new System.Diagnostics.StackTrace(exception);
 				foreach (var frame in stackTrace.GetFrames()) {
-					var line = (frame?.GetMethod()?.DeclaringType.Name) ?? "<unknown>:" + frame?.GetMethod()?.Name ?? "<unknown>";
+					var line = (frame?.GetMethod()?.DeclaringType.Name ?? "<unknown>") + ":" + (frame?.GetMethod()?.Name ?? "<unknown>");
 					sw.WriteLine("Stack line: " + line);
 				}
 			}
