@@ -234,7 +234,7 @@ namespace Match
                     // string branch.
                     kitEvent.PutAttribute(pair.Key, Java.Lang.Byte.ValueOf((sbyte)pair.Value));
                 } else if (pair.Value is decimal) {
-                    kitEvent.PutAttribute(pair.Key, new Java.Math.BigDecimal(pair.Value.ToString()));
+                    kitEvent.PutAttribute(pair.Key, new Java.Math.BigDecimal(((decimal)pair.Value).ToString(System.Globalization.CultureInfo.InvariantCulture)));
                 } else {
                     kitEvent.PutAttribute(pair.Key, pair.Value?.ToString());
                 }
