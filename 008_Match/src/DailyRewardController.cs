@@ -162,10 +162,11 @@ namespace Match
 			var cityConfig = CityTools.GetConfig(The.Progress.GetCurrentCity());
 			if (city == The.Progress.GetCurrentCity()
 				&& maxBuiltKeyBuilding >= 0 && maxBuiltKeyBuilding > cityData.LastResourceBoostKeyBuildingId
+				&& maxBuiltKeyBuilding < cityConfig.KeyBuildings.Count()
 				&& The.ApplicationData.ActivityTimestamp != null) {
 				if ((TimeServer.GetTime(false) - The.ApplicationData.ActivityTimestamp.Value).TotalDays >= 7) {
 					// The count of built key buildings is used as the index of the next one to
-					// build; if every building is built, this index is out of range.
+					// build; if every building is built, the boost is skipped above.
 					var kb = cityConfig.KeyBuildings[maxBuiltKeyBuilding];
 					int kbMissing = 0;
 					if (cityData.TechResources < kb.CostTech)
