@@ -52,6 +52,7 @@ namespace Match
 		private readonly bool claimRequiresConnection;
 		private readonly SelectPrizeHandler selectPrizeHandler;
 		bool isCoinsOrBoosterOpened;
+		private bool resultPassedOn;
 		List<PrizeData> predefinedPrizes;
 
 		/// <summary>
@@ -103,7 +104,8 @@ namespace Match
 			The.SocialManager.SyncStarted -= FacebookSyncStarted;
 			base.Close();
 			var result = currentCityData.Resources - savedResources;
-			onClosed?.Invoke(result);
+			if (!resultPassedOn)
+				onClosed?.Invoke(result);
 		}
 
 		/// <summary>
@@ -255,6 +257,7 @@ namespace Match
 				new DailyRewardsDialog(false, selectPrizeHandler, false, res =>
 				{
 					onClosed?.Invoke(res);
+					resultPassedOn = true;
 					Close();
 				});
 			};
