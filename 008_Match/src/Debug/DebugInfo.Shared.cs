@@ -307,14 +307,14 @@ namespace Match.Debug
 
 			while (x < width)
 			{
-				// Column position comes from the running index, while the height and colour come
-				// from slot x.
-				var n = idx % width;
-				var y = logScale * Mathf.Log(frameTimeHistory[x] * maxInverse) * frameTimeHistoryGraphHeight;
+				// Column position comes from x, while the height and colour come from the ring
+				// slot of the running index.
+				var n = x;
+				var y = logScale * Mathf.Log(frameTimeHistory[(idx % width + width) % width] * maxInverse) * frameTimeHistoryGraphHeight;
 
 				// Maps 1/60 s to the top of the palette (green) and 1/15 s or slower to index 0
 				// (red); a 0.0417 s frame lands near index 20.
-				var idx2 = Mathf.Clamp((int)((paletteDist - Mathf.Clamp(frameTimeHistory[x], paletteMin, paletteMax)) / paletteDist * palette.Length), 0, palette.Length - 1);
+				var idx2 = Mathf.Clamp((int)((paletteDist - Mathf.Clamp(frameTimeHistory[(idx % width + width) % width], paletteMin, paletteMax)) / paletteDist * palette.Length), 0, palette.Length - 1);
 				Toolbox.DrawQuad(Cheats.DebugInfoOffset.X + width - n, line + Cheats.DebugInfoOffset.Y + frameTimeHistoryGraphHeight - y,
 					Cheats.DebugInfoOffset.X + width - (n + 1), line + Cheats.DebugInfoOffset.Y + frameTimeHistoryGraphHeight, palette[idx2]);
 
