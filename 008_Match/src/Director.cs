@@ -55,8 +55,8 @@ namespace Match
 			turnsLeft = () => gameScreen.TurnsLeft;
 			combo = () => board.comboCounter;
 			movesCount = () => gameScreen.LastTimeFoundMovesCount;
-			// Counts every cell, including empty ones, because Select keeps null items.
-			itemsCount = () => gameScreen.board.EnumerateCells().Select(c => c.Item).Count();
+			// Counts only cells that hold an item; empty cells are skipped.
+			itemsCount = () => gameScreen.board.EnumerateCells().Select(c => c.Item).Count(i => i != null);
 			bonusCount = () => gameScreen.board.EnumerateCells().Select(c => c.Item).Count(i => i != null && i.bonus != BonusType.None && i.bonus != BonusType.MysteryBag);
 			flashCount = () => gameScreen.board.EnumerateCells().Select(c => c.Item).Count(i => i != null && i.kind == ItemKind.ItemFlashBombKind);
 			// Baselines are taken once here and completion is measured against them, so the
