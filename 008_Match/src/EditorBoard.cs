@@ -1732,6 +1732,10 @@ namespace Match
 						{
 							baffleWallsBoard.horizontalWalls[boardCellPos.X, boardCellPos.Y] = wall;
 						}
+						if (!drawingMode)
+						{
+							CommitChange();
+						}
 					}
 				}
 				else if (CurrentTool == EditorTool.FallDirection)
