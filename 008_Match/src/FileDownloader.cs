@@ -116,7 +116,7 @@ namespace Match
 
             if (response.StatusCode == HttpStatusCode.OK || response.StatusCode == HttpStatusCode.PartialContent)
             {
-                bool resuming = response.StatusCode == HttpStatusCode.PartialContent;
+                bool resuming = response.StatusCode == HttpStatusCode.PartialContent && startOffset > 0;
                 // A 206 reply's length covers only the remaining bytes, so the offset is added
                 // back to get the full size; e.g. 400 bytes on disk plus 600 sent gives 1000.
                 remoteFileSize = response.Content.Headers.ContentLength.Value;
