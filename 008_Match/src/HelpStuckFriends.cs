@@ -233,7 +233,7 @@ namespace Match
 			// Slots are disposed after the close animation ends so they do not vanish while still
 			// on screen.
 			Root.AnimationStopped += () => {
-				foreach (var n in Root["SlotGroup"].Nodes) {
+				foreach (var n in Root["SlotGroup"].Nodes.ToList()) {
 					n.UnlinkAndDispose();
 				}
 			};
