@@ -28,6 +28,7 @@ namespace Match
 				stencilSpot.InsertBefore(spot);
 				stencilSpot.Blending = Blending.Overwrite;
 				stencilSpot.Opacity = 0.05f;
+				spot.Updated += delta => stencilSpot.Position = spot.Position;
 			}
         }
 
