@@ -54,8 +54,8 @@ namespace LetsEat.Android
             builder.SetContentIntent(contentIntent);
 
             var rv = new RemoteViews(context.PackageName, Resource.Layout.NotificationCustom);
-            rv.SetTextViewText(Resource.Id.notification_title, message);
-            rv.SetTextViewText(Resource.Id.notification_body, title);
+            rv.SetTextViewText(Resource.Id.notification_title, title);
+            rv.SetTextViewText(Resource.Id.notification_body, message);
             if (background == null || background.IsRecycled)
             {
                 background = BitmapFactory.DecodeResource(context.Resources, Resource.Drawable.notification_background);
