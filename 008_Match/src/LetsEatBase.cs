@@ -380,11 +380,12 @@ namespace Match {
 					case GoalType.Moves:
 					case GoalType.Eggs:
 					case GoalType.Waffle:
+					case GoalType.Ice:
+					case GoalType.Wall:
 						return true;
 
 					default:
-						// Ice and Wall have no case here, so reading IsDiscrete on those goals
-						// throws.
+						// Goal types without a case here throw when IsDiscrete is read.
 						throw new NotImplementedException();
 				}
 			}
