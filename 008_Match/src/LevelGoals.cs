@@ -251,6 +251,9 @@ namespace Match
 				// The real goal widget is shown and the flying copy hidden together, so exactly
 				// one of them is visible once the flight ends.
 				destination.Visible = true;
+				if (goal.Type == GoalType.Score) {
+					destination.ParentWidget.Visible = true;
+				}
 				animation.Visible = false;
 				The.Application.OrientationChanged -= onOrientationChanged;
 			}
