@@ -117,13 +117,14 @@ namespace Match
 						continue;
 					}
 					if (current != null) {
+						current.OnLoad();
 						yield return current;
 					}
 					current = new LevelInfo();
 					current.LoadLevel(reader);
 				}
 				if (current != null) {
-					// Only the last tier gets OnLoad here. Earlier tiers are yielded without it.
+					// The last tier gets OnLoad here. Earlier tiers get it inside the loop.
 					current.OnLoad();
 					yield return current;
 				}
