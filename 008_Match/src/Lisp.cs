@@ -545,9 +545,8 @@ namespace Match
 				throw new Exception(this, "`sqrt`: must have exactly one argument");
 			}
 			var result = l[0].AsSymbol.ToFloat().Sqrt();
-			// Formatted with the current culture, unlike the other arithmetic results, so the
-			// decimal separator may differ.
-			yield return new SymbolNode(this, result.ToString());
+			// Formatted with the invariant culture, like the other arithmetic results.
+			yield return new SymbolNode(this, result.ToString(CultureInfo.InvariantCulture));
 		}
 
 		private IEnumerable<object> DivImpl(List<Node> l)
@@ -1005,8 +1004,10 @@ namespace Match
 						yield return ln.items[1];
 					} else if (front == "eval") {
 						Exception.ThrowIf(this, ln.items.Count < 2, "check eval syntax (eval expr)");
-						// Yields the un-enumerated iterator object itself rather than its results.
-						yield return Eval(ln.items[1], env);
+						// Forwards every result of evaluating the expression.
+						foreach (var result in Eval(ln.items[1], env)) {
+							yield return result;
+						}
 					} else if (front == "if") {
 						Exception.ThrowIf(this, ln.items.Count < 3, "check if syntax (if cond then_block else_block");
 						var test = ln.items[1];
