@@ -372,10 +372,10 @@ namespace Match
             if (The.Progress.HaveDiscountCoupon() && The.Progress.DiscountCouponUntil - TimeServer.GetTime(false) > TimeSpan.FromHours(1))
             {
                 secondsWhenAllLivesRestored = (int)(The.Progress.DiscountCouponUntil - TimeServer.GetTime(false) - TimeSpan.FromHours(1)).TotalSeconds;
-                secondsWhenAllLivesRestored = calcComfySecondsForNotification(secondsWhenAllLivesRestored, (int)TimeSpan.FromHours(24).TotalSeconds, 0);
+                secondsWhenAllLivesRestored = calcComfySecondsForNotification(secondsWhenAllLivesRestored, Math.Min((int)TimeSpan.FromHours(24).TotalSeconds, secondsWhenAllLivesRestored), 0);
                 // The comfy adjustment is applied a second time, with a 12-hour window. Both
                 // passes only move the time earlier, never later than one hour before expiry.
-                notificationHandler(new Model("[]Coupon will expired in one hour!".Localize(), calcComfySecondsForNotification(secondsWhenAllLivesRestored, (int)TimeSpan.FromHours(12).TotalSeconds, 0), 11111));
+                notificationHandler(new Model("[]Coupon will expired in one hour!".Localize(), calcComfySecondsForNotification(secondsWhenAllLivesRestored, Math.Min((int)TimeSpan.FromHours(12).TotalSeconds, secondsWhenAllLivesRestored), 0), 11111));
             }
             #endregion
         }
@@ -505,8 +505,8 @@ namespace Match
                 for (var i = -6; i <= 6; i++)
                 {
                     // The +7 keeps the index non-negative before the modulo. Example: for a
-                    // Tuesday (2) with i = 6, (2-6+7)%7 = 3.
-                    var list = History[((int)dtNotification.DayOfWeek - i + 7) % 7];
+                    // Tuesday (2) with i = -6, (2-6+7)%7 = 3.
+                    var list = History[((int)dtNotification.DayOfWeek + i + 7) % 7];
                     foreach (var dt in list)
                     {
                         assignResult(dt, i);
