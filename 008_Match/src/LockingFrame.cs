@@ -23,6 +23,7 @@ namespace Match
             lockingFrame = new Frame
             {
                 Size = The.World.Size,
+                Pivot = Vector2.Half,
                 Position = The.World.CalcCenterInSpaceOf(root),
                 Anchors = Anchors.LeftRightTopBottom,
                 Layer = layer,
