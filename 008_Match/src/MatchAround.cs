@@ -47,7 +47,7 @@ namespace Match
 		/// <summary>
 		/// Before the first UpdateVisual hitRemains is -1, so this returns stageCount.
 		/// </summary>
-		public int Lives => Math.Max(hitRemains, stageCount);
+		public int Lives => hitRemains == -1 ? stageCount : hitRemains;
 		public int HitRemains => hitRemains;
 		public int HitCount => stageCount;
 
