@@ -222,10 +222,12 @@ namespace Match
 			if (won) {
 				if (powerUpToPresent != null) {
 					The.Progress.UnlockedPowerUpsData.Add(new PowerUpUnlockedData((PowerUpType) powerUpToPresent, The.Config.StartPowerUpAmount, false));
+					powerUpToPresent = null;
 				}
 
 				if (boosterToPresent != null) {
 					The.Progress.UnlockedBoostersData.Add(new BoosterUnlockedData((BoosterType) boosterToPresent, The.Config.StartBoosterAmount, false));
+					boosterToPresent = null;
 				}
 
 				MiniMarathon miniMarathon = cityData.MiniMarathon;
