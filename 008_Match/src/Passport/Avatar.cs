@@ -24,8 +24,7 @@ namespace Match.Passport
 		{
 			get
 			{
-				// Built lazily once; Set does not clear it, so a cached texture can outlive a
-				// replaced bitmap.
+				// Built lazily; Set clears it so it is rebuilt from the replaced bitmap.
 				if (texture == null && bitmap != null) {
 					texture = GetTextureFromBitmap(bitmap);
 				}
@@ -97,6 +96,7 @@ namespace Match.Passport
 			// The crop is truncated to an integer rectangle; the original is disposed afterwards,
 			// so callers must pass a bitmap they no longer use.
 			bitmap = originalBitmap.Crop((IntRectangle)cropArea);
+			texture = null;
 			SaveBitmap(bitmap, GetAvatarBitmapFilePath());
 			originalBitmap.Dispose();
 			The.ApplicationData.Save();
