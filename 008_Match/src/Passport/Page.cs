@@ -84,7 +84,7 @@ namespace Match.Passport
 		
 		public IEnumerator<object> GetScreenShot(RenderTexture texture)
 		{
-			texture = new RenderTexture((int)Root.Width, (int)Root.Height);
+			texture = texture ?? new RenderTexture((int)Root.Width, (int)Root.Height);
 			// The animation is applied and Root updated with zero time so the captured frame
 			// matches the current state.
 			Root.ApplyAnimationImmediately();
