@@ -109,7 +109,7 @@ namespace Match.Passport
 			Widget btnHome = Root["BtnHomeLeft"];
 			btnHome.Clicked += () => SetPage(1);
 			Widget btnBack = Root["BtnBack"];
-			btnBack.Clicked += () => SetPage(GetPageIndexForCity(startCity.Value));
+			btnBack.Clicked += () => { if (startCity.HasValue) SetPage(GetPageIndexForCity(startCity.Value)); };
 			Root["BtnConerLGroup"].Visible = false;
 			Root["BtnConerRGroup"].Visible = false;
 			Root["BtnExitGroup"].Visible = !Intro;
@@ -297,7 +297,7 @@ namespace Match.Passport
 			int pageIdx = -1;
 			for (int i = indexOfFirstKb[city]; i < pages.Count; i++) {
 				var pageId = pages[i];
-				if (pageId.Type == PageType.KeyBuilding && pageId.KeyBuildingIndex == kbId) {
+				if (pageId.Type == PageType.KeyBuilding && pageId.City == city && pageId.KeyBuildingIndex == kbId) {
 					pageIdx = i;
 					break;
 				}
@@ -358,9 +358,9 @@ namespace Match.Passport
 
         int GetPageIndexForKeyBuilding(City city, int kbIndex)
         {
-            // Plain offset from the city's first dish page. For Italy, offset 0 is the city's last
-            // key building.
-            return indexOfFirstKb[city] + kbIndex;
+            // Looks the dish page up by its key building index, so skipped dishes and Italy's
+            // order are taken into account.
+            return GetPageIdxForKb(city, kbIndex);
         }
 
         void SetupPagesDragingMode(Page left, Page right)
@@ -434,8 +434,8 @@ namespace Match.Passport
                 ReinitPages(nextCity);
 				OpenCityPage(nextCity);
 				using (new LockingFrame(The.World))
-					yield return null;
-				// The dialog may have been closed during the frame waited above; then the rest of
+					do yield return null; while (SwitchLocked);
+				// The dialog may have been closed during the wait above; then the rest of
 				// the sequence is skipped.
 				if (parentDialog.IsClosed) yield break;
 				if (!nextCity.GetBundle().Installed) {
