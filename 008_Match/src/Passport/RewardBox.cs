@@ -110,9 +110,9 @@ namespace Match.Passport
 			rewards.AddRange(The.Config.GenerateRandomPack(rewardGoldEquivalent - coins, rewardTypes, out int extraCoinAmount, 3));
 			coinReward.Amount += extraCoinAmount;
 			if (coinReward.Amount > 0) {
-				// Index 1 is valid here only when vouchers were added. With no voucher entry and
-				// an empty pack the list is empty, and Insert(1) would throw.
-				rewards.Insert(1, coinReward);
+				// Coins go at index 1, or at the end when the list is shorter than that (no voucher
+				// entry and an empty pack).
+				rewards.Insert(Math.Min(1, rewards.Count), coinReward);
 			}
 			// A list with only vouchers or only coins counts as too thin, so the defaults are
 			// appended.
