@@ -17,7 +17,7 @@ namespace Match.Passport
 			string nameFormat = Root["PlayerName"].Text;
 			Root["PlayerName"].As<IText>().SetTextAndMinify(nameFormat.Localize(The.Progress.PlayerName));
 			Root["Name"].As<IText>().SetTextAndMinify("[]Ratatouille".Localize());
-			Root["Fact"].As<IText>().SetTextAndMinify("[]This France dish is very adaptable as vegetables are often substituted in other parts of the Mediterranean.");
+			Root["Fact"].As<IText>().SetTextAndMinify("[]This France dish is very adaptable as vegetables are often substituted in other parts of the Mediterranean.".Localize());
 			Root["FadeInAni"].RunAnimation("FadedOut");
 		}
 	}
