@@ -99,16 +99,11 @@ namespace Match
 
 		public void StopFanfare()
 		{
-			// Ending the fanfare closes the dialog the same way Close does, except
-			// passport.BeforeClose is not called.
-			if(!IsClosed)
+			// Ending the fanfare stops the fireworks started by StartFanfare.
+			if(fanfaresRunning)
 			{
-				Toolbox.LogCustomPlacement("passport_close");
-				The.Application.OrientationChanged -= OnOrientationChanged;
-				passport.LeftPage.BeforeClosing();
-				passport.RightPage.BeforeClosing();
-				onClose.SafeInvoke();
-				base.Close();
+				Root["FireworkGroup"].RunAnimation("Stop");
+				fanfaresRunning=false;
 			}
 		}
 
