@@ -72,7 +72,7 @@ namespace Match
 				// non-random items now, 40 - 33 = 7 allows it. Items younger than 0.5 s are not
 				// counted as settled.
 				var canUseIdleBonus = itemsOnBoardBeforeCurrentTurnCount - nonRandomOnBoard > 6;
-				var blockMegaDrop = IsFunMegaDropAllowed;
+				var blockMegaDrop = !IsFunMegaDropAllowed;
 				var useBestCombination = IsForcedBonusSpawningEnabled;
 				
 				foreach (var tuple in swapList) {
