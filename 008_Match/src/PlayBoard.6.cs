@@ -313,7 +313,7 @@ namespace Match
 						var right = action || (cell != null && (cell.blocked != CellBlocker.None || cell.armour > 0)) || cornerstone;
 						var rightState = cell != null && (cell.state == CellState.Idle || cell.state == CellState.Falling || cell.state == CellState.Landed || cell.state == CellState.Dying);
 						if (cell != null && 
-							((action && right && rightState || ingredient && butter) && !cell.isLockedByLongboard ||
+							((right && rightState || ingredient && butter) && !cell.isLockedByLongboard ||
 							cell == cell1 || cell == cell2)) {
 							var direction = center - CellCenter(i, j);
 							// Cells farther from the centre break later: at 460 units the timer is
