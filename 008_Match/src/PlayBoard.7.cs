@@ -115,7 +115,6 @@ namespace Match
 				});
 				System.Collections.Generic.List<Tuple<float, ItemKind, Cell>> list = Toolbox.Shuffle(itemsToSlice.Where((Tuple<float, ItemKind, Cell> i) => marbleTemplates.Keys.Contains(i.Item2))).Take(source.Count)
 					.ToList();
-				list.Clear();
 				list.ForEach(delegate(Tuple<float, ItemKind, Cell> i)
 				{
 					itemsToSlice.Remove(i);
