@@ -407,7 +407,7 @@ namespace Match
 			requestString.Append(compressedProgress + "\r\n");
 			requestString.Append("--" + boundary + "--\r\n");
 
-			var bytes = Encoding.ASCII.GetBytes(requestString.ToString());
+			var bytes = Encoding.UTF8.GetBytes(requestString.ToString());
 			request.ContentLength = bytes.Length;
 
 			BackgroundOperation.Result<Stream> requestStreamResult = new BackgroundOperation.Result<Stream>();
