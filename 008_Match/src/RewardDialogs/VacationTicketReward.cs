@@ -45,7 +45,7 @@ namespace Match.RewardDialogs
 				var bonus = rewards[i];
 				// Slots are named Reward01, Reward02 and so on; extra bundle entries beyond the
 				// last slot in the scene are not shown but are still applied on OK.
-				var rewardNode = Root.TryFindNode("Reward0" + (i + 1)).AsWidget;
+				var rewardNode = Root.TryFindNode("Reward0" + (i + 1))?.AsWidget;
 				if (rewardNode == null)
 					break;
 				SetupRewardTemplate(rewardNode["RewardTemplate"], bonus.Type, bonus.Amount);
