@@ -57,9 +57,12 @@ namespace Match
 
 			Widget timer = Root ["Timer"] ["SimpleText"];
 			Root.Updated += _ => {
-				// GetTimeLeft returns null outside the Playing state, so this dialog assumes the
-				// event is still running while it is open.
-				timer.Text = Toolbox.GetFormattedTime (SandwichTowerTracker.Instance.GetTimeLeft ().Value, true);
+				// GetTimeLeft returns null outside the Playing state; the timer then keeps its
+				// last text.
+				var timeLeft = SandwichTowerTracker.Instance.GetTimeLeft ();
+				if (timeLeft.HasValue) {
+					timer.Text = Toolbox.GetFormattedTime (timeLeft.Value, true);
+				}
 				resourcesBar.UpdateLives ();
 			};
 		}
