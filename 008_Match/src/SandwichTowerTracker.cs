@@ -35,8 +35,12 @@ namespace Match
 		public static void AddTimerTask (Widget root)
 		{
 			var timer = root ["Timer"] ["SimpleText"];
-			root.Updated += _ =>
-				timer.Text = Toolbox.GetFormattedTime (Instance.GetTimeLeft ().Value, true);
+			root.Updated += _ => {
+				var timeLeft = Instance.GetTimeLeft ();
+				if (timeLeft != null) {
+					timer.Text = Toolbox.GetFormattedTime (timeLeft.Value, true);
+				}
+			};
 		}
 
 		public static void AddCheats (Menu menu)
