@@ -111,8 +111,8 @@ namespace Match
 			RendererWrapper.Current.RenderToTexture(image, info.BlurTarget, renderChain, true);
 
 			mat.Dir = Vector2.Right;
-			// Both passes sample OriginTarget; BlurTarget is never used as the source here.
-			image.Texture = info.OriginTarget;
+			// The second pass samples BlurTarget, the output of the vertical pass.
+			image.Texture = info.BlurTarget;
 			info.BoardParent.AddNode(image);
 			// Shifted by -100 on both axes.
 			image.Position = new Vector2(-offset);
