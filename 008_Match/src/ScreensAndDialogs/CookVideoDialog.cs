@@ -53,6 +53,7 @@ namespace Match.ScreensAndDialogs
 			slider = overlay["Slider"] as Slider;
 			var closeButton = Root["CloseButton"];
 			closeButton.Clicked += Close;
+			Application.Instance.Window.Deactivated += OnWindowDeactivated;
 			Root.RunAnimation("Loading");
 			if (Toolbox.IsNetworkAvailable()) {
 				Root.Tasks.Add(PlayCookVideo()); 			
@@ -61,13 +62,14 @@ namespace Match.ScreensAndDialogs
 				error = CookVideoError.NetworkConnection;
 				Close();
 			}
-			Application.Instance.Window.Deactivated += () =>
-			{
-				if (player != null && player.Status == VideoPlayerStatus.Playing) {
-					player.Pause();
-				}
-			};
 			Root.Updating += Update;
+		}
+
+		private void OnWindowDeactivated()
+		{
+			if (player != null && player.Status == VideoPlayerStatus.Playing) {
+				player.Pause();
+			}
 		}
 
 		protected override bool HandleAndroidBackButton()
@@ -269,6 +271,7 @@ namespace Match.ScreensAndDialogs
 			// undoes the PauseAll in initialisation. The end event is sent last so that it carries
 			// any error set before Close.
 			AudioSystem.ResumeAll();
+			Application.Instance.Window.Deactivated -= OnWindowDeactivated;
 			base.Close();
 			player?.UnlinkAndDispose();
 			SendKontagent(Kontagent.StatsAction.End, "close");
