@@ -505,6 +505,10 @@ namespace Match.ScreensAndDialogs.GameScreen
 			for (int i = 0; i < checkpoints.Length; i++)
 			{
 				Vector2 vector = CenterPosOn(i) - board.LongboardOffset;
+				if (i > 0)
+				{
+					sumPathLength += (vector - checkpoints[i - 1].Value).Length;
+				}
 				checkpoints[i] = new KeyValuePair<float, Vector2>(sumPathLength, vector);
 			}
 			if (sumPathLength > 0f)
