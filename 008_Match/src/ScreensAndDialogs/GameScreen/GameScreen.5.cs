@@ -735,6 +735,10 @@ namespace Match.ScreensAndDialogs.GameScreen
 			// A pending hide task is stopped so it cannot restore layers and buttons after this
 			// new show.
 			Root.Tasks.StopByTag(handleBoosterInfoTaskTag);
+			if (uiState.HasValue)
+			{
+				powerUpsController.GetButtonForPowerUp(uiState.Value.PowerUp).View.Layer = uiState.Value.ClickedButtonLayer;
+			}
 
 			var BusterSelectInfo = KumquatRoot._BusterSelectInfo;
 			BusterSelectInfo.RunAnimationShow();
@@ -748,10 +752,10 @@ namespace Match.ScreensAndDialogs.GameScreen
 			uiState = new BeforePowerUpInfoOpeningUiState
 			{
 				PowerUp = powerUp,
-				SavedBoardLayer = KumquatRoot._BoardPlaceholder.It.Layer,
+				SavedBoardLayer = uiState?.SavedBoardLayer ?? KumquatRoot._BoardPlaceholder.It.Layer,
 				ClickedButtonLayer = powerUpButton.View.Layer,
-				BoostersHintsLayer = BoostersHints.It.Layer,
-				WasEnabled = buttonsToDisabled
+				BoostersHintsLayer = uiState?.BoostersHintsLayer ?? BoostersHints.It.Layer,
+				WasEnabled = uiState?.WasEnabled ?? buttonsToDisabled
 			};
 			// Hints, board and the clicked button are raised to one layer above the rest of the
 			// screen; previous layers were saved above.
