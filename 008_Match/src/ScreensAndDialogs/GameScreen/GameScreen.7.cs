@@ -60,8 +60,9 @@ namespace Match.ScreensAndDialogs.GameScreen
 					letterWidget.AsWidget.Text = letterText[j].ToString();
 					var currentFontHeight = (letterWidget as SimpleText).FontHeight;
 					var character = font.Chars.Get(letterText[j], currentFontHeight);
-					float scale = character.Height == 0 ? 0f : currentFontHeight / character.Height;
-					letterWidget.Size = new Vector2(scale * character.Width, scale * character.Height);
+					float scale = character == null || character.Height == 0 ? 0f : currentFontHeight / character.Height;
+					if (character != null)
+						letterWidget.Size = new Vector2(scale * character.Width, scale * character.Height);
 								
 					if (character != null)
 						currentPosition += (scale * (character.Width * 0.5f + character.ACWidths.X + character.Kerning(j > 0 ? font.Chars.Get(letterText[j - 1], currentFontHeight) : null) + (letterWidget as SimpleText).LetterSpacing));
