@@ -227,7 +227,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 
 			// Board highlights appear only when the level-ending booster itself is activated and
 			// there are candidate cells.
-			if (finalPowerUp != null && finalPowerUp == button.PowerUp && FinalPowerUpCandidates.Count > 0)
+			if (activeButton == button && finalPowerUp != null && finalPowerUp == button.PowerUp && FinalPowerUpCandidates.Count > 0)
 				HighlightItemsForPowerUp((PowerUpType)finalPowerUp);
 		}
 
