@@ -129,7 +129,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 			// MoveAccelerated overshoot.
 			var dt = Mathf.Min(delta, 0.06f);
 			headingTarget = GetNextTargetByPosition();
-			KingOfTheHill = targets.Count > 0 && headingTarget == topFriendTarget;
+			KingOfTheHill = targets.Count > 0 && headingTarget == null;
 
 			MoveAccelerated(ref playerPosition, ref playerSpeed, CalcPlayerPosition(), 20.0f, 20.0f, dt);
 			MoveAccelerated(ref cameraPosition, ref cameraSpeed, CalcCameraShift(), 20.0f, 20.0f, dt);
