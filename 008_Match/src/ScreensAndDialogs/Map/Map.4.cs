@@ -456,7 +456,10 @@ namespace Match.ScreensAndDialogs.Map
 
 			// Вызываем анимацию у соответствующего бонуса
 			var bullet = GetBullet(level)["BulletGroup"];
-			Action afterBulletAnimation = () => {
+			Action afterBulletAnimation = null;
+			afterBulletAnimation = () => {
+				bullet.AnimationStopped -= afterBulletAnimation;
+				bullet["BulletUnlockOrTimed"].AnimationStopped -= afterBulletAnimation;
 				bullet["BulletHardGroup"].RunAnimation("Show");
 				OnAfterGoldReward.SafeInvoke();
 			};
