@@ -85,10 +85,14 @@ namespace Match.ScreensAndDialogs.Map
 					dragHistory [ 0 ] = viewPos - prevViewPos;
 					dragTimeHistory [ 0 ] = Task.Current.Delta;
 					prevTargetViewPos = viewPos;
-					// If the gesture ends on the same frame it is recognized, the coroutine leaves
-					// the loop, and this drag task stops for good.
+					// If the gesture ends on the same frame it is recognized, the drag is marked
+					// finished so the next iteration runs the normal release path.
 					if( dragGesture.WasEnded() ) {
-						break;
+						dragging = true;
+						beginDragging = false;
+						shouldStopDragSincePrevFrame = true;
+						yield return null;
+						continue;
 					}
 					yield return null;
 					dragPoint = dragGesture.MousePosition;
