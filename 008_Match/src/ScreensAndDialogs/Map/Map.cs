@@ -297,7 +297,8 @@ namespace Match.ScreensAndDialogs.Map
                 yield return null;
             }
             root.RunAnimation("Hide");
-            root.AnimationStopped += () => root.Visible = false;
+            yield return root;
+            root.Visible = false;
         }
 
         public bool IsWaitingForCollectible { get; private set; }
