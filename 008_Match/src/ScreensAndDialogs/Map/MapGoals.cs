@@ -141,9 +141,10 @@ namespace Match.ScreensAndDialogs.Map
 			// view twice.
 			if (!goals.Contains(goal))
 			{
-				goalsList.Content.PushNode(goal.Slot);
+				var index = FindIndexForPriority(priority);
+				goalsList.Content.Nodes.Insert(index, goal.Slot);
 				goal.priority = priority;
-				goals.Insert(FindIndexForPriority(priority), goal);
+				goals.Insert(index, goal);
 			}
 		}
 
