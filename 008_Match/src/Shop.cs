@@ -264,7 +264,7 @@ namespace Match
 			// scroll views are made.
 			if (pageScrollViews != null) {
 				for (int i = 0; i < pageScrollViews.Count; i++) {
-					foreach (Node nodeToRemove in pageScrollViews[i].Frame.Nodes) {
+					foreach (Node nodeToRemove in pageScrollViews[i].Frame.Nodes.ToList ()) {
 						nodeToRemove.UnlinkAndDispose ();
 					}
 				}
@@ -1153,8 +1153,8 @@ namespace Match
 						case SlotKind.StarterPack:
 						case SlotKind.ProductPack:
 							// Takes the first coin bonus's minimum; a product pack config with no
-							// coin bonus would throw here.
-							return Config.Where (c => c.Type == ChestBonusType.Coins).First ().MinAmount;
+							// coin bonus reports 0.
+							return Config.Where (c => c.Type == ChestBonusType.Coins).FirstOrDefault ()?.MinAmount ?? 0;
 						case SlotKind.CoinPack:
 							return Shop.GetCoinPackAmount (Index);
 						default:
