@@ -643,12 +643,13 @@ namespace Match
 							}
 							var xy = new IntVector2(x, y);
 							bool isOk = true;
-							// The isOk flag is not reset between offsets, so the first rejected
-							// offset stops the search for the rest of this point.
+							// The isOk flag is reset for each offset, so a rejected offset only
+							// skips that offset for this point.
 							for (int deltaX = -size.X + 1; deltaX <= 0; deltaX++)
 							{
 								for (int deltaY = -size.Y + 1; deltaY <= 0; deltaY++)
 								{
+									isOk = true;
 									for (var i = 0; i < size.X; ++i)
 									{
 										for (var j = 0; j < size.Y; ++j)
@@ -681,7 +682,7 @@ namespace Match
 									}
 									if (!isOk)
 									{
-										break;
+										continue;
 									}
 									List<IntVector2> swapPositions = new List<IntVector2>();
 									for (var i = 0; i < size.X; ++i)
