@@ -760,11 +760,6 @@ namespace Match.Source.Game
 							tiledCell++;
 						}
 
-						// обработка цели "проверни песок"
-						if (cell.blocked == CellBlocker.Desert &&
-							(AffectedNearCells[cell.X, cell.Y] + AffectedCells[cell.X, cell.Y] > 0)) {
-							desertCount++;
-						}
 					}
 
 					// Если целью является количество трэша, то проверяем его
