@@ -130,7 +130,7 @@ namespace Match.Source.Game.ConfluentMesh
 					isCells[cell.X - Position.X, cell.Y - Position.Y] = true;
 
 					foreach (var effect in effects) {
-						effect.AddIndexCell(cell);
+						effect.AddIndexCell(cell - Position);
 						// Set only when at least one effect exists.
 						IsMeshRelaxing = true;
 					}
