@@ -52,7 +52,7 @@ namespace Match
 			{ @"\""", "\"" }
 		};
 
-		private readonly static Regex regex = new Regex(string.Join("|", map.Keys));
+		private readonly static Regex regex = new Regex(string.Join("|", map.Keys.Where(k => k.Length == 1).Select(Regex.Escape)));
 		/// <summary>
 		/// Must stay after regex and map. Its initializer calls Escape, and static fields
 		/// initialize in textual order.
