@@ -1369,6 +1369,11 @@ namespace Match.Testing
             Array.Copy(b.walls.verticalWalls, board.BaffleWalls.verticalWalls, board.BaffleWalls.verticalWalls.Length);
 
 
+            foreach (PlayBoard.Tornado oldTornado in board.tornados)
+            {
+                if (oldTornado.widget != null)
+                    oldTornado.widget.UnlinkAndDispose();
+            }
             board.tornados = new List<PlayBoard.Tornado>();
             foreach (PlayBoard.Tornado tornado in b.SavedTornados)
             {
