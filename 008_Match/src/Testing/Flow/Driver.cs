@@ -891,8 +891,8 @@ namespace Match.Testing.Flow
 		}
 
 		/// <summary>
-		/// The wake lock keeps the screen on for a long unattended run. It is released only if the
-		/// wrapped task completes through this iterator.
+		/// The wake lock keeps the screen on for a long unattended run. It is released when the
+		/// wrapped task completes or when this iterator is disposed.
 		/// </summary>
 		static IEnumerator<object> WakeLockWrap(IEnumerator<object> task)
 		{
@@ -901,8 +901,14 @@ namespace Match.Testing.Flow
 				Android.OS.PowerManager powerMgr = (Android.OS.PowerManager)ActivityDelegate.Instance.Activity.GetSystemService(Android.Content.Context.PowerService);
 				Android.OS.PowerManager.WakeLock wakeLock = powerMgr.NewWakeLock(Android.OS.WakeLockFlags.Full, "TestingWakeLockTag");
 				wakeLock.Acquire();
-				yield return task;
-				wakeLock.Release();
+				try
+				{
+					yield return task;
+				}
+				finally
+				{
+					wakeLock.Release();
+				}
 			}
 			else
 			{
