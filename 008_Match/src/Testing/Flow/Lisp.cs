@@ -455,7 +455,7 @@ namespace Match.Testing.Flow
 				throw new Exception("`sqrt`: must have exactly one argument");
 			}
 			float sq = l[0].AsSymbol.ToFloat().Sqrt();
-			yield return new SymbolNode(sq.ToString());
+			yield return new SymbolNode(sq.ToString(NumberFormatInfo.InvariantInfo));
 		}
 
 		private static IEnumerable<object> DivImpl(List<Node> l)
@@ -889,8 +889,8 @@ namespace Match.Testing.Flow
 					{
 						Exception.ThrowIf(ln.items.Count < 2, "check eval syntax (eval expr)");
 
-						// This yields the inner enumerable itself rather than its items.
-						yield return Eval(ln.items[1], env);
+						// This yields the items of the inner evaluation.
+						foreach (object o in Eval(ln.items[1], env)) { yield return o; }
 					}
 					else if (front == "if")
 					{
