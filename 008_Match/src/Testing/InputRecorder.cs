@@ -114,7 +114,8 @@ namespace Match.Testing
                         playing = false;
                     }
 
-                    // Moves the enumerator onto the first action, because Update reads Current.
+                    // Restarts the enumerator and moves it onto the first action, because Update reads Current.
+                    nextAction = actions.GetEnumerator();
                     if (!nextAction.MoveNext())
                         Recording = false;
 
