@@ -186,6 +186,7 @@ namespace Match
 		public static void UseLocalTime()
 		{
 			serverTime = DateTime.UtcNow;
+			stopwatch.Restart();
 			usingServerTime = false;
 			dontUseServerTimeAnymore = true;
 		}
