@@ -21,6 +21,7 @@ namespace Match
             string centeredGroupName = "CenteredGroup", bool fixedRotation = false)
         {
             this.fixedRotation = fixedRotation;
+            OnFinish = onFinish;
             // The screen must be unlinked before it is reparented into WorldContainer.
             previousScreen.Unlink();
             frame = (Frame) Node.CreateFromAssetBundle(scenePath);
