@@ -25,6 +25,7 @@ namespace Match
 		readonly Action onFinished;
 		Widget winGroup;
 		Frame transition;
+		GameScreen gameScreen;
 
 		/// <summary>
 		/// Finishes on a tap, or after orTime seconds when a limit is given. The extra frame at the
@@ -76,6 +77,7 @@ namespace Match
 				if (gs != null)
 					gs.Close();
 				gs = CreateGameScreen(i);
+				gameScreen = gs;
 				gs.GoalReached += () => gsDone = true;
 				yield return HideRoundTransitionTask(transition, i);
 				while (!gsDone)
@@ -87,6 +89,7 @@ namespace Match
 			yield return ShowRoundTransitionTask(transition, 4);
 			if (gs != null)
 				gs.Close();
+			gameScreen = null;
 
 			winGroup.RunAnimation("Outro");
 			Root["HostGroupOutro/Host"].RunAnimation("Idle");
@@ -248,7 +251,7 @@ namespace Match
 		public override void FillDebugMenuItems(RainbowDash.Menu menu)
 		{
 			base.FillDebugMenuItems(menu);
-			menu.Section().Item("Skip", () => this.Close());
+			menu.Section().Item("Skip", () => this.CloseTutorial());
 		}
 
 		private IEnumerator<object> HideRoundTransitionTask(Frame frame, int round)
@@ -287,8 +290,19 @@ namespace Match
 		private void Root_Updating(float delta)
 		{
 			if (CommonWindow.Current.Input.WasKeyPressed(Key.Escape)) {
-				Close();
+				CloseTutorial();
 			}
+		}
+
+		private void CloseTutorial()
+		{
+			gameScreen?.Close();
+			gameScreen = null;
+			if (transition?.Parent != null) {
+				transition.Input.DerestrictScope();
+				transition.UnlinkAndDispose();
+			}
+			Close();
 		}
 
 		private GameScreen CreateGameScreen(int round)
