@@ -275,8 +275,9 @@ namespace Match
 		{
 			if (!IsShown)
 			{
-				Root.Updating += Update;
 				Root.Tasks.StopByTag(showHideTaskTag);
+				Root.Updating -= Update;
+				Root.Updating += Update;
 				Root.Tasks.Add(ShowTask, showHideTaskTag);
 				kumquatRoot._WoF._Host.RunAnimationHappy02();
 				kumquatRoot._WoF._BtnWoF.It.Visible = false;
