@@ -672,8 +672,8 @@ namespace Match
 
 			foreach (var cs in node.Nodes)
 			{
-				cs.Animators.InvokeTriggers(anim.Frame);
-				cs.Animators.Apply(anim.Time);
+				cs.Animators.InvokeTriggers(anim.Frame, anim.Id);
+				cs.Animators.Apply(anim.Time, anim.Id);
 
 				if (recursively)
 					ApplyAnimationImmediately(cs, recursively: recursively);
@@ -695,8 +695,9 @@ namespace Match
 			{
 				yield return child;
 
-				foreach (var c in SelectAll(child, recursively))
-					yield return c;
+				if (recursively)
+					foreach (var c in SelectAll(child, recursively))
+						yield return c;
 			}
 		}
 
