@@ -295,6 +295,28 @@ namespace Game.Tests
 			dialog.Close ();
 			host.Frames (10);
 		}
+
+		// A region holds up to 40 levels; in Italy's last region there are fewer, all played: the
+		// daily event's word is placed on them, none past the city's levels.
+		[Fact]
+		public void ADailyEventIsGeneratedInACityWhoseLastRegionHoldsFewerLevels ()
+		{
+			var italy = The.Progress.GetCityData (City.Italy);
+			var config = CityConfig.Get (City.Italy);
+			var (levels, region, first) = (italy.Levels.ToList (), italy.LastUnlockedRegion, italy.FirstDailyEvent);
+			try {
+				italy.Levels.Clear ();
+				for (int i = 0; i < config.Levels.Count; i++)
+					italy.Levels.Add (new LevelStats { rating = 1 });
+				italy.LastUnlockedRegion = config.Levels.Count / 40 + 1;
+
+				Assert.True (italy.GenerateDailyEvent (config));
+			} finally {
+				italy.Levels.Clear ();
+				italy.Levels.AddRange (levels);
+				(italy.LastUnlockedRegion, italy.FirstDailyEvent, italy.DailyEvent) = (region, first, null);
+			}
+		}
 	}
 	// Issue 19: the sandwich event and a dish built on the map, in the running game.
 	[Collection ("Game")]
