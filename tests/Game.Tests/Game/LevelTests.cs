@@ -457,5 +457,21 @@ namespace Game.Tests
 				host.Frames(30);
 			}
 		}
+
+		// Breaks queued on a cell at 0.1, 0.5 and 0.3 seconds go off in time order: once the
+		// first has gone, the one at 0.3 is next.
+		[Fact]
+		public void QueuedAutoBreaksOfACellGoOffInTimeOrder()
+		{
+			var cell = NewBoard(Level(20)).GetCell(4, 4);
+			cell.IsMatchAround = true;
+			cell.AutoBreak(0.1f, new DamageReason("a"));
+			cell.AutoBreak(0.5f, new DamageReason("b"));
+			var third = new DamageReason("c");
+			cell.AutoBreak(0.3f, third);
+
+			Assert.NotNull(cell.UpdateAutoBreak(0.1f));
+			Assert.Same(third, cell.autoBreakReason);
+		}
 	}
 }
