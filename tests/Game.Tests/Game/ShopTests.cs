@@ -156,5 +156,19 @@ namespace Game.Tests
 			Assert.Equal (gold + Shop.GetCoinPackAmount (1), The.Progress.Gold);
 			Assert.Equal ("$4.99", Purchases.GetPrice (Purchases.CoinPacksProductIds [1]));
 		}
+
+		// A deal's date is written month first, whatever the device's language.
+		[Fact]
+		public void ADealsEndDateReadsTheSameOnADeviceInGerman ()
+		{
+			var culture = System.Globalization.CultureInfo.CurrentCulture;
+			System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo ("de-DE");
+			try {
+				Assert.True (ShopDeal.TryParse ("30% off until 12/31/2030", out var deal));
+				Assert.Equal (new DateTime (2030, 12, 31), deal.Until);
+			} finally {
+				System.Globalization.CultureInfo.CurrentCulture = culture;
+			}
+		}
 	}
 }
