@@ -100,11 +100,9 @@ namespace Match.Passport
 				}
 				slotsGroup.Nodes.Add(slot);
 				if (kb.IsBuilt) {
-					// Copies the loop index so each button keeps its own value; the display
-					// position i, not kbIdx, is what gets passed on.
-					int locI = i;
+					// The dish's key building index, not its display position, is passed on.
 					slot.RunAnimation("Unlock");
-					slot["Btn"].Clicked = () => KbOpeningRequested?.Invoke(locI);
+					slot["Btn"].Clicked = () => KbOpeningRequested?.Invoke(kbIdx);
 				} else {
 					slot.RunAnimation("Lock");
 				}
