@@ -87,6 +87,13 @@ namespace Game.Tests
 			Run (lisp, "(print \"[WARNING]: missing texture\")");
 			Assert.True (lisp.WarningsPresent);
 		}
+
+		[Fact]
+		public void EvalGivesTheValueOfItsExpression ()
+		{
+			var lisp = new Lisp ();
+			Assert.Equal ("5", Value (Run (lisp, "(eval (+ 2 3))")));
+		}
 	}
 
 	// The level editor's board and the level's tutorial need the game's config, so the game runs
