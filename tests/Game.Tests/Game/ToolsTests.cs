@@ -94,6 +94,19 @@ namespace Game.Tests
 			var lisp = new Lisp ();
 			Assert.Equal ("5", Value (Run (lisp, "(eval (+ 2 3))")));
 		}
+
+		// On a device whose language writes a decimal comma, a square root still computes on.
+		[Fact]
+		public void SquareRootIsANumberTheNextArithmeticReads ()
+		{
+			var culture = System.Globalization.CultureInfo.CurrentCulture;
+			System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo ("de-DE");
+			try {
+				Assert.Equal ("True", Value (Run (new Lisp (), "(< (sqrt 2) 2)")));
+			} finally {
+				System.Globalization.CultureInfo.CurrentCulture = culture;
+			}
+		}
 	}
 
 	// The level editor's board and the level's tutorial need the game's config, so the game runs
