@@ -20,7 +20,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 		/// </summary>
 		private void GenerateProceduralLettersAnimation(Widget animationScene)
 		{
-			var proceduralAnimationContainer = animationScene.TryFindNode("ProceduralAnimation").AsWidget;
+			var proceduralAnimationContainer = animationScene.TryFindNode("ProceduralAnimation")?.AsWidget;
 			if (proceduralAnimationContainer == null) return;
 			var textWidget = proceduralAnimationContainer.Nodes.Where(n => n is IText).Cast<IText>().ToList().First();
 			var lettersText = textWidget.DisplayText.Split(new[] { '\n' }).ToList();
