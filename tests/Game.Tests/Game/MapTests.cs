@@ -432,5 +432,35 @@ namespace Game.Tests
 				host.Frames (10);
 			}
 		}
+
+		// The sandwich's info, opened from its icon on the map while the event plays, stays open
+		// when the event's time runs out behind it.
+		[Fact]
+		public void TheSandwichInfoStaysOpenWhenTheEventEndsBehindIt ()
+		{
+			SetItaly (20, 1, 12, 0, 1);
+			The.Progress.SandwichTower = new SandwichTower ();
+			TimeServer.SetLocalTime (The.Config.SandwichStartTime.ToUniversalTime () + TimeSpan.FromSeconds (30));
+			var map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
+			try {
+				host.Frames (120);
+				host.Execute ("tap BtnNext");
+				host.Frames (60);
+				CloseDialogsAbove (map);
+				host.Execute ("tap BtnSandwichTower");
+				host.Frames (60);
+				var info = Assert.IsType<SandwichInfo> (Dialog.Top);
+
+				TimeServer.SetLocalTime (The.Config.SandwichEndTime.ToUniversalTime () + TimeSpan.FromMinutes (1));
+				host.Frames (120);
+				Assert.Equal (SandwichTower.State.Completed, The.Progress.SandwichTower.CurrentState);
+				Assert.False (info.IsClosed);
+			} finally {
+				TimeServer.SetLocalTime (DateTime.UtcNow);
+				CloseDialogsAbove (map);
+				map.Close ();
+				host.Frames (10);
+			}
+		}
 	}
 }
