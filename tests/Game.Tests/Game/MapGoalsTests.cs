@@ -50,5 +50,33 @@ namespace Game.Tests
 				}
 			}
 		}
+
+		// A goal's slot is listed at its priority's place, not at the top: one of priority 2
+		// added before one of priority 1 stays above it.
+		[Fact]
+		public void A_goals_slot_is_listed_by_its_priority ()
+		{
+			if (Dialog.VisibleDialogs.Any (d => d.Root.Id == "Tutorial")) {
+				host.Execute ("key F1");
+				host.Execute ("tap Skip");
+			}
+			var before = Dialog.VisibleDialogs.ToList ();
+			var map = Match.ScreensAndDialogs.Map.Map.Create (City.Italy);
+			host.Frames (120);
+			try {
+				var goals = (Match.ScreensAndDialogs.Map.MapGoals)typeof (Match.ScreensAndDialogs.Map.Map)
+					.GetField ("Goals", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue (map);
+				var higher = goals.CreateGoal (2);
+				var lower = goals.CreateGoal (1);
+				var list = higher.Slot.Parent.Nodes;
+				Assert.True (list.IndexOf (higher.Slot) < list.IndexOf (lower.Slot));
+			} finally {
+				for (int i = 0; i < 3; i++) {
+					foreach (var dialog in Dialog.VisibleDialogs.Except (before).ToList ())
+						dialog.Close ();
+					host.Frames (30);
+				}
+			}
+		}
 	}
 }
