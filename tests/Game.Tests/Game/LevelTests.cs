@@ -473,5 +473,26 @@ namespace Game.Tests
 			Assert.NotNull(cell.UpdateAutoBreak(0.1f));
 			Assert.Same(third, cell.autoBreakReason);
 		}
+
+		// The debug menu's "Reverse last move", taken twice, leaves one tornado on the
+		// board, not one for each time.
+		[Fact]
+		public void ReversingTheLastMoveTwiceLeavesOneTornado()
+		{
+			Play("turnLimit: 5\nscoreGoal: 100000\ntornados: 1\n", s => {
+				// A tap on a cell saves the checkpoint that the cheat goes back to.
+				var p = s.board.Frame.LocalToWorldTransform.TransformVector(s.board.CellCenter(new IntVector2(2, 1)));
+				host.Execute($"tap {(int)p.X} {(int)p.Y}");
+				for (int i = 0; i < 2; i++) {
+					host.Execute("key F1");
+					host.Execute("tap Reverse last move");
+					host.Frames(30);
+				}
+				Assert.Single(s.board.overlays.Nodes, n => n.Id == "Tornado");
+				host.Execute("tap GameScreen/BtnMenu");
+				host.Frames(30);
+				host.Execute("tap GameScreen/BtnExit");
+			});
+		}
 	}
 }
