@@ -494,5 +494,43 @@ namespace Game.Tests
 				host.Execute("tap GameScreen/BtnExit");
 			});
 		}
+
+		// A level of France, whose boosters are unlocked: the shovel tapped on, off and on again
+		// while its hint still hides, then off; once the hint has hidden, the pause menu's button
+		// opens the menu again.
+		[Fact]
+		public void TheBoostersHintShownAgainWhileHidingGivesTheScreensButtonsBack()
+		{
+			if (Dialog.VisibleDialogs.Any(d => d.Root.Id == "Tutorial")) {
+				host.Execute("key F1");
+				host.Execute("tap Skip");
+			}
+			var count = PowerUpType.Shovel.GetCount();
+			var unlocked = The.Progress.UnlockedPowerUps.Contains(PowerUpType.Shovel);
+			PowerUpType.Shovel.SetCount(3);
+			PowerUpType.Shovel.UnlockPowerUp();
+			var screen = new GameScreen(City.France, new[] { Level(20, "scoreGoal: 100000\n") }, 0, true, "1", false, true, new LevelIdentity(City.France, 0), isTestMode: true);
+			try {
+				host.Frames(120);
+				for (int i = 0; i < 5 && Dialog.Top is TutorialDialog; i++) {
+					host.Execute("key Back");
+					host.Frames(60);
+				}
+				var shovel = screen.powerUpsController.FindButtonForPowerUp(PowerUpType.Shovel);
+				foreach (var frames in new[] { 30, 10, 30, 120 }) {
+					host.Tap(shovel);
+					host.Frames(frames);
+				}
+				host.Execute("tap GameScreen/BtnMenu");
+				host.Frames(30);
+				Assert.True(screen.Root["InGameMenu"]["BtnHelp"].GloballyVisible);
+			} finally {
+				PowerUpType.Shovel.SetCount(count);
+				if (!unlocked)
+					The.Progress.UnlockedPowerUps.Remove(PowerUpType.Shovel);
+				screen.Close();
+				host.Frames(10);
+			}
+		}
 	}
 }
