@@ -532,5 +532,17 @@ namespace Game.Tests
 				host.Frames(10);
 			}
 		}
+
+		// A desert goal with two desert cells, (5,0) and (8,8); a line bomb in the board's line of
+		// three fires along row 0 and clears (5,0) alone, so that move is not one from the win.
+		[Fact]
+		public void AMoveClearingOneOfTwoDesertCellsIsNotOneMoveFromTheWin()
+		{
+			var info = LevelInfo.LoadLevel($"turnLimit: 5\nDesertGoal: True\nitems: 1234\nBoard:\n{Board}Extra: desert at 5x0\nExtra: desert at 8x8\nEnd\n");
+			Play(info, s => {
+				s.board.GetCell(1, 0).Item.bonus = BonusType.HorizontalBomb;
+				Assert.False(s.TryGetMonetizationPointForSwap(out _));
+			}, 1);
+		}
 	}
 }
