@@ -170,5 +170,21 @@ namespace Game.Tests
 				System.Globalization.CultureInfo.CurrentCulture = culture;
 			}
 		}
+
+		// A product pack of lives alone, with no coins in it, is shown in the shop opened for the
+		// coins a player lacks.
+		[Fact]
+		public void AProductPackWithoutCoinsIsShownInTheShop ()
+		{
+			var contents = The.Config.ProductPack2Contents;
+			The.Config.ProductPack2Contents = new System.Collections.Generic.List<ChestBonusConfig> {
+				new ChestBonusConfig { Type = ChestBonusType.Lives, MinAmount = 5, MaxAmount = 5 }
+			};
+			try {
+				Assert.Contains (new Shop (City.Italy, null, 100), Dialog.VisibleDialogs);
+			} finally {
+				The.Config.ProductPack2Contents = contents;
+			}
+		}
 	}
 }
