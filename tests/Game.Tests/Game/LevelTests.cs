@@ -544,5 +544,37 @@ namespace Game.Tests
 				Assert.False(s.TryGetMonetizationPointForSwap(out _));
 			}, 1);
 		}
+
+		// The wheel opened again while it is still hiding turns at its own speed, not
+		// twice as fast. The host runs 60 frames a second; a degree is 4/30 s of the wheel's
+		// timeline, which wraps at 360 degrees.
+		[Fact]
+		public void TheWheelOpenedAgainWhileHidingTurnsAtItsOwnSpeed()
+		{
+			var lives = The.Progress.Lives;
+			// With lives to spare, its Cancel loses the level at once.
+			The.Progress.Lives = The.Progress.GetMaxLives();
+			Match.Tutorial.TutorialTypeExtensions.SetAsShown(Match.Tutorial.TutorialType.WheelOfFortune);
+			Assert.Equal("lost", Play("turnLimit: 1\nscoreGoal: 100000\n", s => {
+				s.board.TurnsMade++;
+				for (int i = 0; i < 600 && !(Dialog.Top is EndOfLimits); i++)
+					host.Frames(1);
+				host.Execute("tap BtnWoF");
+				host.Frames(60);
+				// Closed and opened again in one frame, before its hiding ends.
+				var wheel = Dialog.Top.Root.Find<Widget>("WoF");
+				wheel.Find<Widget>("BtnCancel").Clicked();
+				Dialog.Top.Root.Find<Widget>("BtnWoF").Clicked();
+				host.Frames(60);
+				var before = wheel.AnimationTime;
+				host.Frames(1);
+				var degrees = ((wheel.AnimationTime - before) * 30 / 4 + 360) % 360;
+				Assert.Equal(The.Config.WheelOfFortuneSpeed / 60, degrees, 1);
+				host.Execute("tap WoF/BtnCancel");
+				host.Frames(60);
+				host.Execute("tap BtnCancel");
+			}));
+			The.Progress.Lives = lives;
+		}
 	}
 }
