@@ -349,8 +349,8 @@ namespace Match
                     {
                         secondsWhenAllLivesRestored = (int)(serverTimeNow.Date + TimeSpan.FromDays(1) + dayStart - serverTimeNow).TotalSeconds;
                     }
-                    // May be moved up to 12 hours earlier or 1 hour later.
-                    secondsWhenAllLivesRestored = calcComfySecondsForNotification(secondsWhenAllLivesRestored, (int)TimeSpan.FromHours(12).TotalSeconds, (int)TimeSpan.FromHours(1).TotalSeconds);
+                    // May be moved up to 12 hours earlier, though not into the past, or 1 hour later.
+                    secondsWhenAllLivesRestored = calcComfySecondsForNotification(secondsWhenAllLivesRestored, Math.Min((int)TimeSpan.FromHours(12).TotalSeconds, secondsWhenAllLivesRestored), (int)TimeSpan.FromHours(1).TotalSeconds);
                     notificationHandler(new Model("[]Remember to get your Day {0} Gift box!".Localize((day + 1).ToString()),
                         secondsWhenAllLivesRestored, 4434));
                 }
