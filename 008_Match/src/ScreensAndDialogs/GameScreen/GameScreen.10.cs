@@ -66,6 +66,8 @@ namespace Match.ScreensAndDialogs.GameScreen
         public List<BoardGoal> GetAllGoals()
         {
             var ret = new List<BoardGoal>();
+            if (scoreGoal != null)
+                ret.Add(scoreGoal);
             ret.AddRange(goals);
             return ret;
         }
@@ -108,7 +110,7 @@ namespace Match.ScreensAndDialogs.GameScreen
                 }
             }
             // The panel layout animation is picked by goal count minus one, e.g. three goals run
-            // "Goals2"; with no goals but a score goal this becomes "Goals-1".
+            // "Goals2".
             root["Goals"].RunAnimation("Goals" + (currentGoals.Count - 1));
             var limits = root.TryFindNode("LimitsTextGroup");
             if (limits != null)
