@@ -375,8 +375,8 @@ namespace Game.Tests
 				var posted = NotificationManagerCompat.From (activity).Posted;
 				Assert.True (posted.ContainsKey (404));
 				Assert.Equal ("Your lives are fully restored. Let's travel!", ((Android.App.Notification) posted [351]).ContentTitle);
-				// Its body is the app's name, the string resource the game shows there.
-				Assert.Equal ("Yummy Drop!", ((Android.App.Notification) posted [351]).ContentView.Texts [Resource.Id.notification_body]);
+				// Its title is the app's name, the string resource the game shows there.
+				Assert.Equal ("Yummy Drop!", ((Android.App.Notification) posted [351]).ContentView.Texts [Resource.Id.notification_title]);
 
 				game.Host.Execute ("notification 351");
 				Assert.Contains ("Opened with notification local note", log);
