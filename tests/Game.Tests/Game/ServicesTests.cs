@@ -406,5 +406,19 @@ namespace Game.Tests
 			Assert.Single (log, l => l == "===== Local Notifications: =====");
 			Assert.Single (log, l => l == "Activity: OnResume");
 		}
+
+		// Three hours of coupon left and a session ten hours ago: the reminder may move to a
+		// session's time of day, but not before now.
+		[Fact]
+		public void The_coupon_reminder_comes_before_the_coupon_ends_and_not_in_the_past ()
+		{
+			UseFreshData ();
+			The.Progress.DiscountCouponUntil = TimeServer.GetTime () + TimeSpan.FromHours (3);
+			var session = TimeServer.GetTime ().ToLocalTime () - TimeSpan.FromHours (10);
+			The.ApplicationData.SessionHistory.History [(int) session.DayOfWeek].Add (session);
+			var delays = new List<int> ();
+			LocalNotifications.Enumerate (m => { if ((int) m.Id == 11111) delays.Add (m.DelayInSeconds); });
+			Assert.InRange (Assert.Single (delays), 1, 2 * 3600);
+		}
 	}
 }
