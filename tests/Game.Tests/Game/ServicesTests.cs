@@ -420,5 +420,18 @@ namespace Game.Tests
 			LocalNotifications.Enumerate (m => { if ((int) m.Id == 11111) delays.Add (m.DelayInSeconds); });
 			Assert.InRange (Assert.Single (delays), 1, 2 * 3600);
 		}
+
+		// The only session was on the weekday after the reminder's, at its time of day: the
+		// reminder moves a day on, onto that weekday.
+		[Fact]
+		public void A_reminder_moves_to_a_sessions_time_on_that_sessions_weekday ()
+		{
+			UseFreshData ();
+			var reminder = TimeServer.GetTime ().ToLocalTime () + TimeSpan.FromDays (3);
+			var session = reminder - TimeSpan.FromDays (6);
+			The.ApplicationData.SessionHistory.History [(int) session.DayOfWeek].Add (session);
+			var seconds = The.ApplicationData.SessionHistory.CalcComfySecondsForNotification (3 * 86400);
+			Assert.InRange (seconds, 4 * 86400 - 5, 4 * 86400 + 5);
+		}
 	}
 }
