@@ -576,5 +576,38 @@ namespace Game.Tests
 			}));
 			The.Progress.Lives = lives;
 		}
+
+		// The goals dialog hides the score meter's arrow group while the score goal flies there;
+		// once it has landed, the goal shows.
+		[Fact]
+		public void TheScoreGoalShowsInTheScoreMeterOnceItHasFlownThere()
+		{
+			if (Dialog.VisibleDialogs.Any(d => d.Root.Id == "Tutorial")) {
+				host.Execute("key F1");
+				host.Execute("tap Skip");
+			}
+			if (SandwichTowerTracker.Instance == null) {
+				Match.ScreensAndDialogs.Map.Map.Create(City.Italy);
+				host.Frames(300);
+			}
+			var info = LevelInfo.LoadLevel($"turnLimit: 5\nscoreGoal: 50\nitems: 1234\nBoard:\n{Board}End\n");
+			var screen = new GameScreen(City.Italy, new[] { info }, 0, true, "1", true, true, new LevelIdentity(City.Italy, City.Italy.Data(The.Progress).Levels.Count), isTestMode: true);
+			try {
+				var goals = Dialog.VisibleDialogs.OfType<LevelGoals>().Single();
+				for (int i = 0; i < 600 && !goals.IsClosed; i++)
+					host.Frames(1);
+				Assert.True(goals.IsClosed);
+				host.Frames(120);
+				Assert.True(screen.Root["Scoremeter/ArrowGroup"].AsWidget.Visible);
+			} finally {
+				// The level's opening hints, which the player closes.
+				for (int i = 0; i < 5 && Dialog.Top is TutorialDialog; i++) {
+					host.Execute("key Back");
+					host.Frames(60);
+				}
+				screen.Close();
+				host.Frames(10);
+			}
+		}
 	}
 }
