@@ -609,5 +609,15 @@ namespace Game.Tests
 				host.Frames(10);
 			}
 		}
+
+		// A key building's level whose first goal is its ice: that goal drives the level's extra
+		// animation, which asks whether it counts in whole steps.
+		[Fact]
+		public void AKeyBuildingLevelWhoseFirstGoalIsIcePlays()
+		{
+			var info = LevelInfo.LoadLevel($"turnLimit: 5\nIceGoal: 1\nitems: 1234\nBoard:\n{Board}End\n");
+			info.IsKbLevel = true;
+			Play(info, s => { }, 60);
+		}
 	}
 }
