@@ -245,8 +245,8 @@ namespace Game.Tests
 				host.Frames (30);
 				Assert.NotNull (dialog.Root.TryFind<Widget> ("Slot1"));
 				Tap ("HelpStuckFriends/BtnCancel");
-				// Once hidden, it unlinks its slots in a walk that ends at the first: unlinked, it has no next sibling.
-				FramesUntil (() => dialog.IsClosed && dialog.Root.TryFind<Widget> ("Slot0") == null);
+				// Once hidden, it unlinks and disposes each of its slots.
+				FramesUntil (() => dialog.IsClosed && dialog.Root.TryFind<Widget> ("Slot0") == null && dialog.Root.TryFind<Widget> ("Slot1") == null);
 			} finally {
 				Match.Debug.Cheats.FakeStuckFriendsCount = 0;
 			}
