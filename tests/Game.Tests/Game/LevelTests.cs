@@ -350,7 +350,7 @@ namespace Game.Tests
 			Assert.Throws<Lime.Exception>(() => LevelInfo.LoadLevel("noSuchSetting: 1\nBoard:\n" + Board + "End\n"));
 		}
 
-		// Issue 29: the pause menu opens on BtnMenu and closes on BtnOutside and on BackSpace; its
+		// The pause menu opens on BtnMenu and closes on BtnOutside and on BackSpace; its
 		// options come back to it on Back, and its exit leaves the level.
 		[Fact]
 		public void ThePauseMenuOpensAndClosesAndItsExitLeavesTheLevel()
@@ -377,7 +377,7 @@ namespace Game.Tests
 			});
 		}
 
-		// Issue 29: on a timed level, the window losing its focus opens the pause menu.
+		// On a timed level, the window losing its focus opens the pause menu.
 		[Fact]
 		public void OnATimedLevelTheWindowsLostFocusOpensThePauseMenu()
 		{
@@ -393,7 +393,7 @@ namespace Game.Tests
 			}, 10);
 		}
 
-		// Issue 29: out of moves, the wheel's odds list each sector's chance, which add up to the
+		// Out of moves, the wheel's odds list each sector's chance, which add up to the
 		// whole, and its close button closes them. The life the level loses is given back.
 		[Fact]
 		public void TheWheelsOddsListTheChanceOfEachSectorAndClose()
@@ -421,7 +421,7 @@ namespace Game.Tests
 			The.Progress.Lives = lives;
 		}
 
-		// Issue 29: the debug menu's "Switch Debug Cells" shows each cell's coordinates over the
+		// The debug menu's "Switch Debug Cells" shows each cell's coordinates over the
 		// board, and the next switch hides them.
 		[Fact]
 		public void SwitchDebugCellsShowsEachCellsCoordinatesThenHidesThem()
@@ -435,7 +435,7 @@ namespace Game.Tests
 			Assert.Empty(shown());
 		}
 
-		// Issue 36: over the win screen, the debug menu's "Host Ani" and "Host Text" items run; the
+		// Over the win screen, the debug menu's "Host Ani" and "Host Text" items run; the
 		// tap that chose an item goes to the menu alone, so the recap stays.
 		[Fact]
 		public void TheWinScreensHostItemsRunWhileTheRecapStays()

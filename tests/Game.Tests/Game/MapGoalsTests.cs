@@ -1,4 +1,4 @@
-// Issue 36: the map's goals dialog, in the game the host started.
+// The map's goals dialog, in the game the host started.
 using System.Linq;
 using Match;
 using Xunit;

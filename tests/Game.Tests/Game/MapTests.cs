@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// 008_Match, issue 10: which levels and cities the saved progress opens, what a key building
+	// 008_Match: which levels and cities the saved progress opens, what a key building
 	// costs and what building it does, the passport stamps a completed city grants, and travel to
 	// the next city.
 	[Collection ("Match globals")]
@@ -172,7 +172,7 @@ namespace Game.Tests
 			Assert.Contains ("Frame \"FranceScene\"", screens [^1]);
 		}
 
-		// Issue 29: on Italy's map (its first level's start closed) the pause menu opens on BtnMenu
+		// On Italy's map (its first level's start closed) the pause menu opens on BtnMenu
 		// and closes on BtnOutside; the map's own options button opens one Options, which Back
 		// closes.
 		[Fact]
@@ -189,7 +189,7 @@ namespace Game.Tests
 			Assert.DoesNotContain ("DialogFrame \"Options\"", screens [4]);
 		}
 
-		// Issue 29: the passport's profile page (the debug menu's passport, two pages back from
+		// The passport's profile page (the debug menu's passport, two pages back from
 		// Italy's) shows its sign-in button until the player signs in there; once the profile has
 		// synced the button hides.
 		[Fact]
@@ -318,7 +318,7 @@ namespace Game.Tests
 			}
 		}
 	}
-	// Issue 19: the sandwich event and a dish built on the map, in the running game.
+	// The sandwich event and a dish built on the map, in the running game.
 	[Collection ("Game")]
 	public class MapSandwichAndDishTests
 	{

@@ -1,4 +1,4 @@
-// Issue 17: the screens whose parts the code casts, animates or reads the markers of, opened from
+// The screens whose parts the code casts, animates or reads the markers of, opened from
 // the placeholder scenes shipped with the game's assets, in the game the host started.
 using System;
 using System.Linq;
@@ -136,7 +136,7 @@ namespace Game.Tests
 			host.Frames (30);
 		}
 
-		// Issue 23: the screens that stopped the game on missing art, through their placeholders.
+		// The screens that stopped the game on missing art, through their placeholders.
 
 		[Fact]
 		public void The_free_wheel_stops_on_a_prize_that_its_claim_adds ()
@@ -279,7 +279,7 @@ namespace Game.Tests
 			host.Frames (30);
 		}
 
-		// Issue 23: Italy's character of levels 31 to 40, its items all in once its dish is built,
+		// Italy's character of levels 31 to 40, its items all in once its dish is built,
 		// opens its dialog from the map; the claim flies the coins in, and once they have rolled up
 		// the dialog closes and the profile has them.
 		[Fact]
@@ -322,7 +322,7 @@ namespace Game.Tests
 			}
 		}
 
-		// Issue 29: friends who have won levels show on Italy's map at the level they are on; a tap
+		// Friends who have won levels show on Italy's map at the level they are on; a tap
 		// on their avatars' button spreads them apart and the next gathers them again.
 		[Fact]
 		public void Friends_show_on_the_map_at_their_level_and_a_tap_expands_and_collapses_them ()
@@ -363,7 +363,7 @@ namespace Game.Tests
 			}
 		}
 
-		// Issue 29: past level 11 of Italy, its first dish built, the map starts a mini-marathon by
+		// Past level 11 of Italy, its first dish built, the map starts a mini-marathon by
 		// its own rule; the goals list shows it with its time left. The debug menu's "Complete
 		// region", which ends it, builds the map again.
 		[Fact]
@@ -416,7 +416,7 @@ namespace Game.Tests
 			}
 		}
 
-		// Issue 29: the tip that a newer version's server profile was not taken closes on its OK.
+		// The tip that a newer version's server profile was not taken closes on its OK.
 		[Fact]
 		public void The_sync_tip_closes_on_its_ok ()
 		{

@@ -1,4 +1,4 @@
-// Issue 12: the options and language kept, reminders, the game's own servers (profiles, update
+// The options and language kept, reminders, the game's own servers (profiles, update
 // lock, GSF) and the save conflict, through the game's classes in the game the host started.
 using System;
 using System.Collections;

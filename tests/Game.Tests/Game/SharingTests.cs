@@ -1,4 +1,4 @@
-// Issue 30: a dish's recipe shared and its cook video played from the passport, the external
+// A dish's recipe shared and its cook video played from the passport, the external
 // dictionary and the level-play statistics, as a player drives the host program (whose outside
 // addresses go through the OutsideWeb stand-in); the cook video's own error dialogs through the
 // game's classes in the game the host started.

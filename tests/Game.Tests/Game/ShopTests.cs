@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// 008_Match, issue 11: the shop, purchases, lives and rewards, through the game's own classes
+	// 008_Match: the shop, purchases, lives and rewards, through the game's own classes
 	// in the game started by the host program (the store is BfgStore's stand-in: unpaid unless a
 	// test says otherwise).
 	[Collection ("Game")]

@@ -1,4 +1,4 @@
-// Issue 20: sign-in, the game-server login, friends, lives asked and received and analytics, as a
+// Sign-in, the game-server login, friends, lives asked and received and analytics, as a
 // player drives the host program with a friends file; a GSF call on a bad session, and the log-out
 // and the save conflict through the game's classes in the game the host started.
 using System;

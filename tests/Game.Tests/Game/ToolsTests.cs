@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-	// 008_Match, issue 13: the flow-test Lisp interpreter, the tutorial and the level editor.
+	// 008_Match: the flow-test Lisp interpreter, the tutorial and the level editor.
 	public class ToolsTests
 	{
 		static List<object> Run (Lisp lisp, string script)
@@ -330,7 +330,7 @@ namespace Game.Tests
 		}
 	}
 
-	// 008_Match, issue 31: the developers' tools run through the host as a player would, with the
+	// 008_Match: the developers' tools run through the host as a player would, with the
 	// game server's sandbox levels and QA scripts (008_Match/Assets/GameServer).
 	public class DevelopersToolsTests : IClassFixture<ToolsProfiles>, IDisposable
 	{
