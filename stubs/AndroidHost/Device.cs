@@ -63,7 +63,7 @@ namespace AndroidHost
 				return false;
 			var key = (Key) field.GetValue (null);
 			Lime.Application.Input.Simulator.SetKeyState (key, true);
-			Frame (1f / 60);
+			Frame (Host.FrameDelta);
 			Lime.Application.Input.Simulator.SetKeyState (key, false);
 			return true;
 		}

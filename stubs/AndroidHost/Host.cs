@@ -16,7 +16,7 @@ namespace AndroidHost
 	public class Host
 	{
 		// Android draws about 60 frames a second.
-		const float FrameDelta = 1f / 60;
+		internal const float FrameDelta = 1f / 60;
 
 		readonly TextWriter output;
 		// The activity on the screen, and whether it is resumed (not paused).
