@@ -311,7 +311,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 			b.TrashPeriod = bombsPresent ? Info.trashPeriod : AdjustTrashPeriod(Info.trashPeriod);
 		}
 
-		private void work()
+		private void SubscribeToBoardEvents()
 		{
 			// Each found hidden object gets its own hidden flying clone tagged with the goal type,
 			// driven by a task.
