@@ -357,8 +357,8 @@ namespace Match
 		/// </summary>
 		protected virtual void AdjustInterfaceSize(Widget w)
 		{
-			var sav = Root.Components.Get<SavedSizeAndPositionComponent>();
-			var savw = w.Components.Get<SavedSizeAndPositionComponent>();
+			var rootSaved = Root.Components.Get<SavedSizeAndPositionComponent>();
+			var widgetSaved = w.Components.Get<SavedSizeAndPositionComponent>();
 
 			Vector2 posOffset = Vector2.Zero;
 			Vector2 sizeOffset = Vector2.Zero;
@@ -372,22 +372,22 @@ namespace Match
 				}
 			}
 			var oldSize = Root.Size;
-			Root.Size = sav.Size;
+			Root.Size = rootSaved.Size;
 			// The saved animator value at the parent's current time is used if the parent is not
 			// at frame 0. Otherwise the saved static value is used.
-			w.Size = (w.Parent.AnimationFrame != 0 && savw.SizeAnimator != null ? savw.SizeAnimator.CalcValue(w.Parent.AnimationTime) : savw.Size) + posOffset;
-			w.Position = (w.Parent.AnimationFrame != 0 && savw.PositionAnimator != null ? savw.PositionAnimator.CalcValue(w.Parent.AnimationTime) : savw.Position) + sizeOffset;
-			if (savw.SizeAnimator != null) {
+			w.Size = (w.Parent.AnimationFrame != 0 && widgetSaved.SizeAnimator != null ? widgetSaved.SizeAnimator.CalcValue(w.Parent.AnimationTime) : widgetSaved.Size) + posOffset;
+			w.Position = (w.Parent.AnimationFrame != 0 && widgetSaved.PositionAnimator != null ? widgetSaved.PositionAnimator.CalcValue(w.Parent.AnimationTime) : widgetSaved.Position) + sizeOffset;
+			if (widgetSaved.SizeAnimator != null) {
 				var anim = w.Animators["Size"] as Vector2Animator;
 				anim.Clear();
-				foreach (var k in savw.SizeAnimator.ReadonlyKeys) {
+				foreach (var k in widgetSaved.SizeAnimator.ReadonlyKeys) {
 					anim.Keys.Add(k.Frame, k.Value + posOffset, k.Function);
 				}
 			}
-			if (savw.PositionAnimator != null) {
+			if (widgetSaved.PositionAnimator != null) {
 				var anim = w.Animators["Position"] as Vector2Animator;
 				anim.Clear();
-				foreach (var k in savw.PositionAnimator.ReadonlyKeys) {
+				foreach (var k in widgetSaved.PositionAnimator.ReadonlyKeys) {
 					anim.Keys.Add(k.Frame, k.Value + sizeOffset, k.Function);
 				}
 			}
