@@ -2772,9 +2772,9 @@ namespace Match
 		/// </summary>
 		private void RenderFieldCovers(Lime.Color4 globalColor)
 		{
-			var babble = this is EditorBoard;
+			var isEditor = this is EditorBoard;
 			Vector2 sz = CellSize;
-			if (!babble)
+			if (!isEditor)
 			{
 				foreach (var ho in HiddenObjects)
 				{
