@@ -394,16 +394,16 @@ namespace Match
 				if (!(item is SymbolNode)) {
 					return CommonType.Error;
 				}
-				int outcast;
-				if (!Int32.TryParse((item as SymbolNode).token, NumberStyles.Integer, CultureInfo.InvariantCulture, out outcast)) {
+				int parsed;
+				if (!Int32.TryParse((item as SymbolNode).token, NumberStyles.Integer, CultureInfo.InvariantCulture, out parsed)) {
 					tryintret = false;
 					break;
 				}
 			}
 			foreach (Node item in l) {
-				float outcast;
+				float parsed;
 				// AllowThousands means "1,000" counts as a float, 1000.
-				if (!Single.TryParse((item as SymbolNode).token, NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture.NumberFormat, out outcast)) {
+				if (!Single.TryParse((item as SymbolNode).token, NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite | NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture.NumberFormat, out parsed)) {
 					tryfloatret = false;
 					break;
 				}
