@@ -125,11 +125,11 @@ namespace Match
 			foreach (var sector in sectors) {
 				var i = res.FindIndex(s => s.Result == sector.Result);
 				if (i >= 0) {
-					var mergero = res[i];
-					mergero.Weight += sector.Weight;
+					var merged = res[i];
+					merged.Weight += sector.Weight;
 					// SectorContent is written back after the change because the indexer returns a
 					// copy.
-					res[i] = mergero;
+					res[i] = merged;
 				} else {
 					res.Add(sector);
 				}
