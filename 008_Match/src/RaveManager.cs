@@ -63,8 +63,8 @@ namespace Match
 			}
 		}
 
-		public static void addFriendsFromArray(IList<IRaveContact> homies, List<SocialUser> friends){
-			foreach (var contact in homies) {
+		public static void addFriendsFromArray(IList<IRaveContact> contacts, List<SocialUser> friends){
+			foreach (var contact in contacts) {
 				Logger.Write("Rave: Friends loaded ({0})", friends.Count);
 				// Only Facebook contacts are added, and each one is marked registered for
 				// messaging.
