@@ -1383,11 +1383,11 @@ namespace Match
 			if (CurrentTool.IsMatchAround() && IsValidCell(BoardCellPos) && GetCell(BoardCellPos) != null)
 			{
 				var boardMatchArounds = new System.Collections.Generic.HashSet<MatchAround>();
-				foreach (var circumstance in MatchArounds)
+				foreach (var matchAround in MatchArounds)
 				{
-					foreach (var koord in MatchAround.CalcCells(circumstance, this))
+					foreach (var cellPos in MatchAround.CalcCells(matchAround, this))
 					{
-						if (koord == BoardCellPos) boardMatchArounds.Add(circumstance);
+						if (cellPos == BoardCellPos) boardMatchArounds.Add(matchAround);
 					}
 				}
 				foreach (var boardMatchAround in boardMatchArounds)
