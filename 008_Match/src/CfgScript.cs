@@ -67,7 +67,6 @@ namespace Match
 			} else {
 				throw new Lisp.Exception(lisp, "Invalid object passed to lisp script: {0}", obj);
 			}
-			return new Lisp.SymbolNode(lisp, obj.ToString());
 		}
 
 		void ExtendLispEnv()
