@@ -135,7 +135,6 @@ namespace Match.ScreensAndDialogs.GameScreen
 			flyingAnimsContainer.Nodes.Clear();
 
 			// hidden objects
-            GameScreen runTimeContext = this;
 			board.CollectedHiddenObject = (hiddenObject) =>
 			{
 				Widget animation = flyingHiddenObjectProto.Clone<Widget>();
@@ -164,11 +163,11 @@ namespace Match.ScreensAndDialogs.GameScreen
 
 					switch (type)
 					{
-						case ItemKind.ItemMarble1: anim = runTimeContext.flyingTechProto.Clone() as Widget; break;
-						case ItemKind.ItemMarble2: anim = runTimeContext.flyingArtProto.Clone() as Widget; break;
-						case ItemKind.ItemMarble3: anim = runTimeContext.flyingSciProto.Clone() as Widget; break;
+						case ItemKind.ItemMarble1: anim = flyingTechProto.Clone() as Widget; break;
+						case ItemKind.ItemMarble2: anim = flyingArtProto.Clone() as Widget; break;
+						case ItemKind.ItemMarble3: anim = flyingSciProto.Clone() as Widget; break;
 						default:
-							anim = runTimeContext.flyingMarbleProto.Clone() as Widget;
+							anim = flyingMarbleProto.Clone() as Widget;
 							((Node)anim["MarbleGroup"]).RunAnimation(goal.Type.ToString());
 							break;
 					}
@@ -178,7 +177,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 					flyingAnimsContainer.AddNode(anim);
 					anim.RunAnimation("Start");
 
-					PrepareFlyingSpline(anim, pos, goal.View, runTimeContext.flyingAnimsContainer);
+					PrepareFlyingSpline(anim, pos, goal.View, flyingAnimsContainer);
 
 					// Each clone disposes itself when its animation ends, so the container does
 					// not grow with finished animations.
@@ -212,7 +211,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 				if (Bot.FrameSkipMode)
 					return;
 
-				var anim = runTimeContext.flyingCornerstoneProto.Clone<Widget>();
+				var anim = flyingCornerstoneProto.Clone<Widget>();
 
 				// On KB levels the tangents are copied from the SO drop template point by point,
 				// up to the shorter spline's count, so the path eases the same way as that
@@ -258,7 +257,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 				if (Bot.FrameSkipMode)
 					return null;
 
-				var anim = runTimeContext.flyingEggProto.Clone<Widget>();
+				var anim = flyingEggProto.Clone<Widget>();
 				anim.Id = GoalType.Eggs.ToString();
 				var targetWidget = GetGoal(GoalType.Eggs)?.View;
 
@@ -309,7 +308,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 				// normal braid-part match-around, we need to complete spline
 
 				// copy dropstone spline for easing on long boards
-				var animation = runTimeContext.flyingMatchAroundProto.Clone<Widget>();
+				var animation = flyingMatchAroundProto.Clone<Widget>();
 
 				if (Info.IsKbLevel)
 				{
@@ -356,7 +355,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 						if (!Bot.FrameSkipMode)
 						{
 							var target = leftPanel["TimeFlyingTarget"];
-							var anim = runTimeContext.flyingTimeProto.Clone() as Widget;
+							var anim = flyingTimeProto.Clone() as Widget;
 							flyingAnimsContainer.AddNode(anim);
 							var spline = anim["Spline"];
 							spline.Find<SplinePoint>("Start").Position = boardContainer.CalcTransitionToSpaceOf(flyingAnimsContainer) * pos / spline.Size;
