@@ -87,7 +87,7 @@ namespace Match.ScreensAndDialogs.Editor
 
 		private void AddNewDelimiter(Widget template)
 		{
-			Widget nd = (Widget)template.Clone<Widget>();
+			Widget nd = template.Clone<Widget>();
 			nd.Y = owner.Height;
 			nd.AddToNode(owner);
 			owner.Height += nd.Height;
@@ -96,7 +96,7 @@ namespace Match.ScreensAndDialogs.Editor
 
 		private Widget AddNewItem(string text, string texturePath, System.Action onClick)
 		{
-			var node = (Widget)itemTemplate.Clone<Widget>();
+			var node = itemTemplate.Clone<Widget>();
 			node.Y = owner.Height;
 			node.AddToNode(owner);
 			owner.Height += node.Height;
