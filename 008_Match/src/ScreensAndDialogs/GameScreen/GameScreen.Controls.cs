@@ -766,7 +766,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 				// allows it.
 				if (board == null || !board.IsSqueezed || board.AllowedBonusesInSqueeze.Contains(e.PowerUp))
 				{
-					(board as PlayBoard)?.TutorialConditionDone?.Invoke();
+					board?.TutorialConditionDone?.Invoke();
 					ActivatePowerUp(e);
 				}
 			};

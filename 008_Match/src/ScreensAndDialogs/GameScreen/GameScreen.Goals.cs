@@ -623,7 +623,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 					root["EndFX" + (i + 1)].AsWidget.Opacity = 0f;
 					continue;
 				}
-				Vector2 finalBlastPos = transform * (Vector2)board.CellCenter(cells[i]);
+				Vector2 finalBlastPos = transform * board.CellCenter(cells[i]);
 				Widget finalEffect = root["EndFX" + (i + 1)].AsWidget;
 				finalEffect.Position = finalBlastPos;
 				Widget blast = root["Blast" + (i + 1)].AsWidget;
