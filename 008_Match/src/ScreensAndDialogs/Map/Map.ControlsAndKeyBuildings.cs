@@ -32,7 +32,7 @@ namespace Match.ScreensAndDialogs.Map
 			// The map widget holds the zoomable scene, so the map layout must be set up before
 			// bullets, buildings and view clamping use its size.
 			map.Presenter = new CustomMapPresenter();
-			highlighting = new Highlighting(((LetsEat.Scenes.CityMapScreen<Frame>)kumquatRoot)._Highlight.It);
+			highlighting = new Highlighting(kumquatRoot._Highlight.It);
 			Frame mapScene = (Frame)Node.CreateFromAssetBundle(city.MapScenePath());
 			PreProcessMapScene(mapScene);
 			mapScene.Layer = 2;

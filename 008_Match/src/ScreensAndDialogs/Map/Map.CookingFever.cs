@@ -30,7 +30,7 @@ namespace Match.ScreensAndDialogs.Map
         /// </summary>
         private IEnumerator<object> ShowCookingFeverTask(Button bullet)
         {
-            var cookingFever = ((CityMapScreen<Frame>)kumquatRoot)._CookingFever;
+            var cookingFever = kumquatRoot._CookingFever;
             cookingFever.RunAnimationHidden();
             var tail = cookingFever.It["BigTailBot"];
             // The tail's left and right positions are read from the animation keys at the BLeft

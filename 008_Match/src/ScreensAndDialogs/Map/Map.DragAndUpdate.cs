@@ -552,7 +552,7 @@ namespace Match.ScreensAndDialogs.Map
 
 				InvalidateMiniMarathon();
 
-				LevelStats data = ( LevelStats )cityData.Levels[ level ];
+				LevelStats data = cityData.Levels[ level ];
 				if( data.rating >= 3 && up || data.rating <= 0 && !up ) {
 					return;
 				}

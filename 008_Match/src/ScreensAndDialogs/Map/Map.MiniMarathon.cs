@@ -502,9 +502,9 @@ namespace Match.ScreensAndDialogs.Map
 			int beginFrame = animGroup.Markers.Find("Begin").Frame;
 			int endFrame = animGroup.Markers.Find("End").Frame;
 			int calcLen = endFrame - beginFrame;
-			float normalizedLen = ((start.Position * (Vector2)spline.Size) - (end.Position * (Vector2)spline.Size)).Length;
-			Vector2 fromValue = from ?? (start.Position * (Vector2)spline.Size);
-			Vector2 toValue = to ?? (end.Position * (Vector2)spline.Size);
+			float normalizedLen = ((start.Position * spline.Size) - (end.Position * spline.Size)).Length;
+			Vector2 fromValue = from ?? (start.Position * spline.Size);
+			Vector2 toValue = to ?? (end.Position * spline.Size);
 			Vector2 shift = toValue - fromValue;
 			// Frames scale with distance: 30 authored frames over a 300 unit spline and a 600 unit
 			// flight give 60 frames.
@@ -532,8 +532,8 @@ namespace Match.ScreensAndDialogs.Map
 
 			// Spline points are stored as fractions of the spline size, so pixel positions are
 			// divided back.
-			start.Position = fromValue / (Vector2)spline.Size;
-			end.Position = toValue / (Vector2)spline.Size;
+			start.Position = fromValue / spline.Size;
+			end.Position = toValue / spline.Size;
 			return shift;
 		}
 		#endregion

@@ -282,7 +282,7 @@ namespace Match.ScreensAndDialogs
 				{
 					foreach (RichText t in nSignText.Nodes.OfType<RichText>())
 					{
-						Widget w = (Widget)t;
+						Widget w = t;
 						w.Text = Toolbox.LocalizeAndStripBracketsWithText (w.Text);
 						w.RescaleToFitWidth (0.5f);
 					}
