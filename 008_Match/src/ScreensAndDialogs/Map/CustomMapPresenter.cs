@@ -24,48 +24,48 @@ namespace Match.ScreensAndDialogs.Map
                 // Only widgets that use BoundingRect hit testing are supported.
                 throw new InvalidOperationException();
             }
-            var hitTestMethod1 = widget.HitTestMethod;
-            if(hitTestMethod1 != HitTestMethod.BoundingRect)
+            var hitTestMethod = widget.HitTestMethod;
+            if(hitTestMethod != HitTestMethod.BoundingRect)
             {
                 throw new InvalidOperationException();
             }
-            Node node1 = node;
+            Node target = node;
             // Walks up to the nearest hit-test target. Skip, or another BoundingRect ancestor,
             // stops the hit.
-            while(node1 != null)
+            while(target != null)
             {
-                var hitTestMethod2 = node1.AsWidget?.HitTestMethod ?? HitTestMethod.Contents;
-                if(hitTestMethod2 == HitTestMethod.Skip || node1 != node && hitTestMethod2 == HitTestMethod.BoundingRect)
+                var targetHitTestMethod = target.AsWidget?.HitTestMethod ?? HitTestMethod.Contents;
+                if(targetHitTestMethod == HitTestMethod.Skip || target != node && targetHitTestMethod == HitTestMethod.BoundingRect)
                 {
                     return false;
                 }
-                if(node1.HitTestTarget)
+                if(target.HitTestTarget)
                 {
                     break;
                 }
-                node1 = node1.Parent;
+                target = target.Parent;
             }
-            if(node1 == null)
+            if(target == null)
             {
                 return false;
             }
             var point = widget.LocalToWorldTransform.CalcInversed().TransformVector(args.Point);
-            var vector2 = widget.Size + borderDragOffset;
+            var size = widget.Size + borderDragOffset;
             // Negative sizes are mirrored so the same range check works for flipped widgets.
-            if(vector2.X < 0)
+            if(size.X < 0)
             {
                 point.X = -point.X;
-                vector2.X = -vector2.X;
+                size.X = -size.X;
             }
-            if(vector2.Y < 0)
+            if(size.Y < 0)
             {
                 point.Y = -point.Y;
-                vector2.Y = -vector2.Y;
+                size.Y = -size.Y;
             }
             // Accepted range per axis: [-512, size + 512).
-            if(point.X >= -borderDragOffset.X && point.Y >= -borderDragOffset.Y && point.X < vector2.X && point.Y < vector2.Y)
+            if(point.X >= -borderDragOffset.X && point.Y >= -borderDragOffset.Y && point.X < size.X && point.Y < size.Y)
             {
-                args.Node = node1;
+                args.Node = target;
                 return true;
             }
             return false;

@@ -277,9 +277,9 @@ namespace Match.ScreensAndDialogs.Map
                 yield return delay;
                 m.ShowBulletItem(index, "Locals", StoryIcon, false, true);
                 bullet.RunAnimation("JustRotate");
-                var m1 = bullet.Markers.Find("RotationMiddle");
+                var rotationMiddle = bullet.Markers.Find("RotationMiddle");
                 // Swaps in the unlock animation halfway through the rotation.
-                m1.CustomAction = () => {
+                rotationMiddle.CustomAction = () => {
                     bullet["BulletUnlockOrTimed"].RunAnimation("FromNoTo1");
                 };
             }

@@ -99,7 +99,7 @@ namespace Match.ScreensAndDialogs.Map
             Func<int, ITexture> findStoryIcon = (int levelIndex) => { 
                 return collectibles.FirstOrDefault(collectible => collectible.HasItemOnLevel(levelIndex))?.StoryIcon;
             };
-            var ls = new NormalLevelTracker(city, levels, level, haveDailyEvent, findStoryIcon, sandwichEvent);
+            var tracker = new NormalLevelTracker(city, levels, level, haveDailyEvent, findStoryIcon, sandwichEvent);
             var needReopen = false;
             // The map root stops updating only after the hide animation ends, so the animation
             // itself can still play out.
@@ -107,12 +107,12 @@ namespace Match.ScreensAndDialogs.Map
                 Root.IsSkipUpdate = true;
             };
 
-            childDialog = ls.ShowStartLevelDialog(() => {
+            childDialog = tracker.ShowStartLevelDialog(() => {
                 OnClosing();
                 inGameMenuControl.DisableClicks = true;
                 new ScreenCrossfadeScene(city.CrossfadeToGameScenePath(), () => {
                     Close();
-                    ls.Play();
+                    tracker.Play();
                 }, frame => {
                     var bg = (frame["BG"] as Image);
                     city.SetupBGImage(bg, clickedLevel);
@@ -510,10 +510,10 @@ namespace Match.ScreensAndDialogs.Map
                 yield return null;
                 lockDragging = true;
                 ZoomAndFlyTo(characterButton, -1);
-                var td2 = NewTutorialDialog(td);
+                var dialog = NewTutorialDialog(td);
                 // Tapping the highlighted character also closes the tutorial.
-                characterButton.Clicked += td2.Close;
-                yield return td2.WaitForDisappear();
+                characterButton.Clicked += dialog.Close;
+                yield return dialog.WaitForDisappear();
                 lockDragging = false;
                 while (!CanShowPopups()) {
                     yield return null; //we're closed and reopened with the same dialog, can wait a bit with next one

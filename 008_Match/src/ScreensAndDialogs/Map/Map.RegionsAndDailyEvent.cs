@@ -55,9 +55,9 @@ namespace Match.ScreensAndDialogs.Map
 			// counts as all built.
 			var allKeyBuildingsBuilt = true;
 			var theMostImportantIndex = 0;
-			foreach (var kb2 in cityData.KeyBuildings)
+			foreach (var keyBuilding in cityData.KeyBuildings)
 			{
-				if (kb2.IsBuiltInContext)
+				if (keyBuilding.IsBuiltInContext)
 				{
 					theMostImportantIndex++;
 				}
