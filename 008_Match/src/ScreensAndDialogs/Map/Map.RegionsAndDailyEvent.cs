@@ -602,10 +602,8 @@ namespace Match.ScreensAndDialogs.Map
 			var viewSize = Root.Size * targetViewScale;
 			var halfViewSize = viewSize / 2;
 			var viewSceleScrollArea = AddScrollArea();
-			var a1 = halfViewSize - viewSceleScrollArea;
-			var leftTop = a1;
-			var b1 = map.Size - halfViewSize + viewSceleScrollArea;
-			var rightBottom = b1;
+			var leftTop = halfViewSize - viewSceleScrollArea;
+			var rightBottom = map.Size - halfViewSize + viewSceleScrollArea;
 			viewTarget.X = Mathf.Clamp(viewTarget.X, leftTop.X, rightBottom.X);
 			viewTarget.Y = Mathf.Clamp(viewTarget.Y, leftTop.Y, rightBottom.Y);
 			if (!flyingToViewTarget
