@@ -440,50 +440,50 @@ namespace Match.ScreensAndDialogs.GameScreen
 			var size = The.World.CalcAABBInSpaceOf(resctrictedArea.ParentWidget);
 
 
-			Vector2 aa;
+			Vector2 rightBottom;
 
 			// The area runs from the restricted widget's corner to the booster panel (or the menu
 			// button when no panel is shown). The orientation picks which axis extends to the
 			// world edge.
 			if (powerUpsController.IsPanelVisible() && (!The.Application.IsWindowSize4x3 || The.Application.IsPortraitOrientation))
 			{
-				aa = Root["BonusGroup"].CalcAABBInSpaceOf(resctrictedArea.ParentWidget).A;
+				rightBottom = Root["BonusGroup"].CalcAABBInSpaceOf(resctrictedArea.ParentWidget).A;
 
 				if (The.Application.IsPortraitOrientation)
 				{
 					leftTop.X = size.Left;
-					aa.X = size.Right;
+					rightBottom.X = size.Right;
 				}
 				else
 				{
 					leftTop.Y = size.Top + 40;
-					aa.Y = size.Bottom;
-					aa.X += 15f;
+					rightBottom.Y = size.Bottom;
+					rightBottom.X += 15f;
 				}
 			}
 			else
 			{
-				aa = Root["BtnMenu"].CalcAABBInSpaceOf(resctrictedArea.ParentWidget).A;
+				rightBottom = Root["BtnMenu"].CalcAABBInSpaceOf(resctrictedArea.ParentWidget).A;
 				if (The.Application.IsPortraitOrientation)
 				{
 					leftTop.X = size.Left;
-					aa.X = size.Right;
+					rightBottom.X = size.Right;
 				}
 				else
 				{
 					leftTop.Y = size.Top + 40;
-					aa.X = size.Right;
+					rightBottom.X = size.Right;
 				}
 			}
 
-			var resultSize = aa - leftTop;
+			var resultSize = rightBottom - leftTop;
 
 			// In landscape a taller-than-wide area is made square by moving its left edge, keeping
 			// the right edge.
 			if (!The.Application.IsPortraitOrientation && resultSize.Y > resultSize.X)
 			{
-				leftTop.X = aa.X - resultSize.Y;
-				resultSize = aa - leftTop;
+				leftTop.X = rightBottom.X - resultSize.Y;
+				resultSize = rightBottom - leftTop;
 			}
 
 			Widget boardWidget = KumquatRoot._BoardPlaceholder.It;
