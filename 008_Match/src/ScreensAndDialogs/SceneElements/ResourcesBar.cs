@@ -83,9 +83,9 @@ namespace Match.ScreensAndDialogs.SceneElements
 		{
 			CoinsUpdater.Set(The.Progress.Gold, immediately);
 
-			int a, b;
+			int current, needed;
 			int kbId = LockedKB.CalcFirstNotBuiltKeyBuildingId(city);
-			LockedKB.CalcCollectedResources(city, kbId, out a, out b);
+			LockedKB.CalcCollectedResources(city, kbId, out current, out needed);
 
 			UpdateLives();
 		}
