@@ -36,7 +36,7 @@ namespace Match.ScreensAndDialogs.Map
 					// The fling speed is the total displacement of the last three frames divided
 					// by their total time. For example, moves of 12, 10 and 8 units over 0.016 s
 					// each give 30 / 0.048 = 625 units per second.
-					for( int i = 0; i < 3; i++ ) {
+					for( int i = 0; i < dragHistorySize; i++ ) {
 						sumDrag += dragHistory [ i ];
 						sumTime += dragTimeHistory [ i ];
 					}
@@ -58,7 +58,7 @@ namespace Match.ScreensAndDialogs.Map
 					initialDragPoint = dragGesture.MousePressPosition;
 					// Starting a drag clears the three-frame velocity history so that an earlier
 					// gesture's motion cannot leak into the fling speed computed on release.
-					for( int i = 0; i < 3; i++ ) {
+					for( int i = 0; i < dragHistorySize; i++ ) {
 						dragHistory [ i ] = Vector2.Zero;
 						dragTimeHistory [ i ] = 0;
 					}
@@ -78,7 +78,7 @@ namespace Match.ScreensAndDialogs.Map
 					Vector2 prevTargetViewPos = viewPos;
 					viewPos = prevTargetViewPos + (initialDragPoint - dragGesture.MousePosition) * useViewScale;
 					map.Position = (viewPos - viewSize / 2) * -1 * (1 / useViewScale);
-					for( int i = 1; i < 3; i++ ) {
+					for( int i = 1; i < dragHistorySize; i++ ) {
 						dragHistory [ i ] = dragHistory [ i - 1 ];
 						dragTimeHistory [ i ] = dragTimeHistory [ i - 1 ];
 					}
@@ -195,7 +195,7 @@ namespace Match.ScreensAndDialogs.Map
 						viewPos += dragDelta * scrollSlowDown;
 						flyingToViewTarget = false;
 					}
-					for( int i = 1; i < 3; i++ ) {
+					for( int i = 1; i < dragHistorySize; i++ ) {
 						dragHistory [ i ] = dragHistory [ i - 1 ];
 						dragTimeHistory [ i ] = dragTimeHistory [ i - 1 ];
 					}
@@ -658,7 +658,7 @@ namespace Match.ScreensAndDialogs.Map
 				dragging = false;
 				dragPoint = Vector2.Zero;
 				initialDragPoint = Vector2.Zero;
-				for( int i = 0; i < 3; i++ ) {
+				for( int i = 0; i < dragHistorySize; i++ ) {
 					dragHistory [ i ] = Vector2.Zero;
 					dragTimeHistory [ i ] = 0;
 				}

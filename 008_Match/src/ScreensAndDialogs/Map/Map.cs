@@ -42,8 +42,8 @@ namespace Match.ScreensAndDialogs
 				isProgressAdvanced = isAdvanced;
 				this.unlockedNewCard = unlockedNewCard;
 				this.cheatShowCutscene = cheatShowCutscene;
-				dragHistory = new Vector2[3];
-				dragTimeHistory = new float[3];
+				dragHistory = new Vector2[dragHistorySize];
+				dragTimeHistory = new float[dragHistorySize];
 				cityConfig = CityTools.GetConfig (city);
 
 				cityData = The.Progress.GetCityData (city);
