@@ -441,7 +441,7 @@ namespace Match.ScreensAndDialogs.Map
         /// </summary>
         protected override bool AreUncompletedBulletsShouldBeHidden()
         {
-            return base.AreUncompletedBulletsShouldBeHidden() || (!cityData.KeyBuildings[PestoId].IsBuiltInContext && cityData.Levels.Count == 5);
+            return base.AreUncompletedBulletsShouldBeHidden() || (!cityData.KeyBuildings[PestoId].IsBuiltInContext && cityData.Levels.Count == PestoLevel);
         }
 
         public class ItalyEvents : CityEvents
