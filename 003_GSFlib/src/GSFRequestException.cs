@@ -45,14 +45,12 @@ namespace GSF.lib
                 errMsg = (string)json["error"];
             }
 
-            GSFRequestException ret = new GSFRequestException(errCode, errMsg);
-            return ret;
+            return new GSFRequestException(errCode, errMsg);
         }
 
         public override string ToString()
         {
-            string ret = "GSF.GSFRequestException(" + errorCode + "): " + errorMessage;
-            return ret;
+            return "GSF.GSFRequestException(" + errorCode + "): " + errorMessage;
         }
     }
 }
