@@ -57,7 +57,7 @@ namespace Match.ScreensAndDialogs.GameScreen
 					var letterWidget = templateWidget.Clone().AsWidget;
 					letterWidget.Pivot = new Vector2(0.5f, 0.7f);
 					SerializableFont font = (letterWidget as SimpleText).Font;
-					letterWidget.AsWidget.Text = letterText[j].ToString();
+					letterWidget.Text = letterText[j].ToString();
 					var currentFontHeight = (letterWidget as SimpleText).FontHeight;
 					var character = font.Chars.Get(letterText[j], currentFontHeight);
 					float scale = character == null || character.Height == 0 ? 0f : currentFontHeight / character.Height;
