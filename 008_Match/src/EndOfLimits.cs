@@ -77,13 +77,13 @@ namespace Match
 				OnOk = OnWoFOk,
 				OnCancel = OnWoFCancel
 			}; 
-			(kumquatRoot.It as Widget).Button("BtnWoF").Clicked += BtnWoF_Click;
+			kumquatRoot.It.Button("BtnWoF").Clicked += BtnWoF_Click;
 			
 			wof.Shown += () => {
-				(kumquatRoot.It as Widget)["Dialog"].RunAnimation("HideWhenWheel");
+				kumquatRoot.It["Dialog"].RunAnimation("HideWhenWheel");
 			};
 			wof.Hidden += () => {
-				(kumquatRoot.It as Widget)["Dialog"].RunAnimation("Show");
+				kumquatRoot.It["Dialog"].RunAnimation("Show");
 			};
 			wof.RewardShow += () => {
 				kumquatRoot.RunAnimationShadeOn();
@@ -125,7 +125,7 @@ namespace Match
 						}
 					}
 					else {
-						(kumquatRoot._WoF.It as Widget).Visible = false;
+						kumquatRoot._WoF.It.Visible = false;
 						wof.Stop();
 					}
 					break;
@@ -141,7 +141,7 @@ namespace Match
 			var levelIdentity = GameScreen.Instance.levelIdentity;
 			if (SandwichTowerTracker.Instance.CanLose(levelIdentity)) {
 				canLoseSandwich = true;
-				(kumquatRoot.It as Widget)["Warning"].RunAnimation("Sandwich");
+				kumquatRoot.It["Warning"].RunAnimation("Sandwich");
 				var dialogPlacement = Root["DialogPlacement"];
 				dialogPlacement.RunAnimation("Sandwich");
 				// The static frame is picked by the current streak, e.g. a streak of 3 runs
@@ -194,7 +194,7 @@ namespace Match
 		{
 			// Waits a quarter second before highlighting the wheel button.
 			yield return 0.25f;
-			var WoFButton = (kumquatRoot.It as Widget).Button("BtnWoF");
+			var WoFButton = kumquatRoot.It.Button("BtnWoF");
 			var locks = Toolbox.DisableAllButtonsExcept(Root, WoFButton);
 			TutorialType.WheelOfFortune.SetAsShown();
 			var tutorialData = new TutorialData {
@@ -259,8 +259,8 @@ namespace Match
 
 		private IEnumerator<object> NotifyAboutLastLifeTask()
 		{
-			(kumquatRoot.It as Widget)["WarningAni"]["@Msg"].AsText()?.Minify();
-			yield return (kumquatRoot.It as Widget)["WarningAni"].RunAnimation("Show");
+			kumquatRoot.It["WarningAni"]["@Msg"].AsText()?.Minify();
+			yield return kumquatRoot.It["WarningAni"].RunAnimation("Show");
 		}
 
 		private void LoseAndClose()

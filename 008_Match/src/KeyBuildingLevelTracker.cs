@@ -47,7 +47,7 @@ namespace Match
             Widget kbDescriptionAni = kbPresent["KBdescription"];
 
             transition = (Frame)Node.CreateFromAssetBundle("Shell/KBTransition");
-            Widget host = ((Widget)transition)["Host02"];
+            Widget host = transition["Host02"];
             PrepareHostAnims(host);
 
 			city.SetupKBTransition(transition);
@@ -60,8 +60,8 @@ namespace Match
             // remove it again.
             Dialog.VisibleDialogs.Add(transitionDialog);
 
-            ((Widget)transition)["Build"].AddNode(kbPresent);
-            ((Widget)transition)["CoverGroup"].Markers.Find("Present").CustomAction = () =>
+            transition["Build"].AddNode(kbPresent);
+            transition["CoverGroup"].Markers.Find("Present").CustomAction = () =>
             {
                 dishAni.RunAnimation("Uncover");
                 kbDescriptionAni.RunAnimation("Show");
@@ -77,7 +77,7 @@ namespace Match
                 host.RunAnimation("Focus01Continue");
             };
 
-            ((IText)((Widget)transition)["Round1"]["RoundTitleText"]).OverflowMode = TextOverflowMode.Minify;
+            ((IText)transition["Round1"]["RoundTitleText"]).OverflowMode = TextOverflowMode.Minify;
 
             The.World.Tasks.Add(MainTask());
 
