@@ -1451,7 +1451,6 @@ namespace Match
 			fanVertices[0].Color = color;
 			fanVertices[0].UV1 = half;
 
-			var texture = circleTexture;
 			for (int i = 0; i < slices; ++i)
 			{
 				var j = angleOff + angleFull;
@@ -1479,7 +1478,7 @@ namespace Match
 				// The centre vertex takes the wedge colour too, so each wedge is one flat colour.
 				fanVertices[0].Color = color;
 
-				RendererWrapper.Current.DrawTriangleFan(texture, fanVertices, 3);
+				RendererWrapper.Current.DrawTriangleFan(circleTexture, fanVertices, 3);
 				angleOff += angle;
 				fullColoredSlices--;
 			}
@@ -2895,7 +2894,7 @@ namespace Match
 					if (i > 0) 
 					{
 						var position = TransitedPosition (x, y);
-						var color = ModulateAlpha (globalColor, TransitedAlpha ((int)x, (int)y));
+						var color = ModulateAlpha (globalColor, TransitedAlpha (x, y));
 						RendererWrapper.Current.DrawSprite (
 							butterFrameTextures[i],
 							color,
@@ -3319,7 +3318,7 @@ namespace Match
 			var item = cell.Item;
 			if (item.bonusWidget == null || item.bonusWidget.Id != GetBonusWidgetId(kind))
 			{
-				item.bonusWidget = ((Widget)BoardAnimsFrame[GetBonusWidgetId(kind)]).Clone<Widget>();
+				item.bonusWidget = BoardAnimsFrame[GetBonusWidgetId(kind)].Clone<Widget>();
 				var bonusWidget = item.bonusWidget;
 				bonusWidgets.Add(new WeakReference<Widget>(bonusWidget));
 				if (kind == BonusWidgetKind.AreaBomb)

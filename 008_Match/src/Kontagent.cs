@@ -470,7 +470,7 @@ namespace Match
 			{
 				// With no level identity (a level the tools open) the location defaults to Italy
 				// with index -1, and has no level's details.
-				City city = levelIdentity != null ? (City)levelIdentity.City : City.Italy;
+				City city = levelIdentity != null ? levelIdentity.City : City.Italy;
 				bool isKbLevel = levelIdentity?.IsKbLevel ?? false;
 				int levelIndex = levelIdentity != null ? levelIdentity.Index : -1;
 				int kbIndex = levelIdentity != null ? levelIdentity.KbIndex : -1;

@@ -54,7 +54,7 @@ namespace Match
 			HideGoalsOnGameScreen();
 
 			foreach (var it in GoalScenes) {
-				((Widget)it.It["GoalGroup"]).RunAnimation("InGoals");
+				it.It["GoalGroup"].RunAnimation("InGoals");
 			}
 
 			kumquatRoot.It.Markers["ShowGoals"].CustomAction = () => {
@@ -240,7 +240,7 @@ namespace Match
 				// Unsubscribed in finally, so the handler is removed even if the task stops early.
 				The.Application.OrientationChanged += onOrientationChanged;
 
-				animation.Markers["Ani"].CustomAction = () => ((Widget)animation["GoalGroup"]).RunAnimation("InGameScreen");
+				animation.Markers["Ani"].CustomAction = () => animation["GoalGroup"].RunAnimation("InGameScreen");
 
 				yield return animation;
 
