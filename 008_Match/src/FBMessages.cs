@@ -156,14 +156,13 @@ namespace Match
 					Id = r.FriendId,
 					Name = $"{{{r.FriendId}}}"
 				};
-			var friendUser = socialUser;
 			var requestType1 = r.RequestType;
 			if (requestType1.HasValue)
 			{
 				var slot = slotTemplate.Clone<Widget>();
 				// Send and Get both start the same handler. Which button is visible depends on the
 				// slot animation.
-				Action makeRequestAction = () => Root.Tasks.Add(HandleRequestTask(r, slot, friendUser), null);
+				Action makeRequestAction = () => Root.Tasks.Add(HandleRequestTask(r, slot, socialUser), null);
 				var requestClassAnimationName = GetRequestClassAnimationName(r.RequestType.Value);
 				if (requestClassAnimationName != null)
 					slot.RunAnimation(requestClassAnimationName, null);
@@ -177,7 +176,7 @@ namespace Match
 					slot["Item"].RunAnimation("Booster", null);
 					slot["Item"]["BoosterType"]["Texture"].RunAnimation(groupAnimationName, null);
 				}
-				slot["Name"].Text = friendUser.Name;
+				slot["Name"].Text = socialUser.Name;
 				((IText)slot["Name"]).OverflowMode = TextOverflowMode.Ignore;
 				var str = r.Message;
 				var requestType2 = r.RequestType;
@@ -193,7 +192,7 @@ namespace Match
 					str = GetFormattedMessage(str);
 				slot["Message"].Text = str;
 				var avatarElement = new AvatarElement(slot["Avatar"]);
-				avatarElement.Texture = friendUser.AvatarTexture;
+				avatarElement.Texture = socialUser.AvatarTexture;
 				slot["BtnSend"].Clicked = makeRequestAction;
 				slot["BtnGet"].Clicked = makeRequestAction;
 				// Debug aid: a nonzero ShowTimeToExpire appends the time left, or "(No
@@ -255,22 +254,21 @@ namespace Match
 
 		private static string GetRequestClassAnimationName(SocialRequestType requestType)
 		{
-			var socialRequestTypeList1 = new List<SocialRequestType>();
-			socialRequestTypeList1.Add(SocialRequestType.SendLife);
-			socialRequestTypeList1.Add(SocialRequestType.Send10Coin);
-			socialRequestTypeList1.Add(SocialRequestType.Send50Coins);
-			socialRequestTypeList1.Add(SocialRequestType.Send100Coins);
-			socialRequestTypeList1.Add(SocialRequestType.Send300Coins);
-			socialRequestTypeList1.Add(SocialRequestType.Send500Coins);
-			socialRequestTypeList1.Add(SocialRequestType.SendConfigCoins);
-			var socialRequestTypeList2 = socialRequestTypeList1;
-			var socialRequestTypeList3 = new List<SocialRequestType>() { SocialRequestType.AskForLife, SocialRequestType.AskForCoins };
+			var sendTypes = new List<SocialRequestType>();
+			sendTypes.Add(SocialRequestType.SendLife);
+			sendTypes.Add(SocialRequestType.Send10Coin);
+			sendTypes.Add(SocialRequestType.Send50Coins);
+			sendTypes.Add(SocialRequestType.Send100Coins);
+			sendTypes.Add(SocialRequestType.Send300Coins);
+			sendTypes.Add(SocialRequestType.Send500Coins);
+			sendTypes.Add(SocialRequestType.SendConfigCoins);
+			var askTypes = new List<SocialRequestType>() { SocialRequestType.AskForLife, SocialRequestType.AskForCoins };
 			string str = null;
 			// Send types become "Get" slots (gifts), Ask types become "Send" slots. Anything else
 			// returns null, and CreateSlot falls back to "Get".
-			if (socialRequestTypeList2.Contains(requestType))
+			if (sendTypes.Contains(requestType))
 				str = "Get";
-			else if (socialRequestTypeList3.Contains(requestType))
+			else if (askTypes.Contains(requestType))
 				str = "Send";
 			else
 				Console.WriteLine("WARNING! Request {0} is not in GET list nor SEND list.", requestType.ToString());
