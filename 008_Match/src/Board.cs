@@ -3041,7 +3041,7 @@ namespace Match
 		{
 			int s = 123456789;
 			Vector2 sz = CellSize;
-			var burr = sz * 0.1125f;
+			var overhang = sz * 0.1125f;
 			for (int x = 0; x < width; x++) 
 			{
 				for (int y = 0; y < height; y++) 
@@ -3056,8 +3056,8 @@ namespace Match
 						RendererWrapper.Current.DrawSprite (
 		                    tex, 
 		                    color,
-							xy * sz - (burr) + new Vector2(0, burr.Y * 0.5f), 
-		                    sz + burr * 2, 
+							xy * sz - (overhang) + new Vector2(0, overhang.Y * 0.5f), 
+		                    sz + overhang * 2, 
 							Vector2.Zero, 
 							Vector2.One);
 					}
@@ -3377,15 +3377,15 @@ namespace Match
 
 		protected static void ColorizeKite(Widget kitesWidget, ItemKind kind)
 		{
-			var knives = kitesWidget.Nodes;
-			for (int i = 0; i < knives.Count; i++)
+			var kites = kitesWidget.Nodes;
+			for (int i = 0; i < kites.Count; i++)
 			{
-				knives[i].AsWidget.Visible = i == (int)kind;
+				kites[i].AsWidget.Visible = i == (int)kind;
 			}
 
 			if (kind == ItemKind.ItemRandom)
 			{
-				knives[0].AsWidget.Visible = true;
+				kites[0].AsWidget.Visible = true;
 				kitesWidget.Blending = Blending.Burn;
 			}
 		}
