@@ -307,8 +307,8 @@ namespace Match
             }
 
             result = new Throwable(exception.Message);
-            var stackTrcae = GetStackFrames(exception).Select(f => new StackTraceElement(f.Class, f.Method, f.FileName, f.LineNumber));
-            result.SetStackTrace(stackTrcae.ToArray());
+            var stackTrace = GetStackFrames(exception).Select(f => new StackTraceElement(f.Class, f.Method, f.FileName, f.LineNumber));
+            result.SetStackTrace(stackTrace.ToArray());
             if (exception.InnerException != null) {
                 result.InitCause(ToThrowable(exception.InnerException));
             }

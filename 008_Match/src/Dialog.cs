@@ -234,15 +234,15 @@ namespace Match
 		public bool IsTopDialog()
 		{
 			var ThisZOrder = this.RootLayer;
-			bool passedAllOtherDilaogs = false;
+			bool passedAllOtherDialogs = false;
 			for (int i = 0; i < VisibleDialogs.Count; i++) {
 				if (VisibleDialogs[i] == this) {
-					passedAllOtherDilaogs = true;
-				} else if (!passedAllOtherDilaogs && VisibleDialogs[i].RootLayer > ThisZOrder || passedAllOtherDilaogs && VisibleDialogs[i].RootLayer >= ThisZOrder) {
+					passedAllOtherDialogs = true;
+				} else if (!passedAllOtherDialogs && VisibleDialogs[i].RootLayer > ThisZOrder || passedAllOtherDialogs && VisibleDialogs[i].RootLayer >= ThisZOrder) {
 					return false;
 				}
 			}
-			return passedAllOtherDilaogs;
+			return passedAllOtherDialogs;
 		}
 
 		/// <summary>

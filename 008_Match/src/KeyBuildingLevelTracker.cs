@@ -412,12 +412,12 @@ namespace Match
             // Animations are named per round: round N plays the end of round N-1.
             frame.RunAnimation($"Round{round-1}End");
 
-            Widget roundGroupd = frame["Round1"];
+            Widget roundGroup = frame["Round1"];
 
             if (!isLast)
             {
-                roundGroupd["RoundNumberText"].Text = round.ToString();
-                roundGroupd["RoundTitleText"].Text = $"{city.GetRecipes(buildingId)[round - 1].Localize()}!";
+                roundGroup["RoundNumberText"].Text = round.ToString();
+                roundGroup["RoundTitleText"].Text = $"{city.GetRecipes(buildingId)[round - 1].Localize()}!";
             }
 
             yield return frame;

@@ -189,13 +189,13 @@ namespace Match
 
 			// The SDK takes a taxonomy of action, value, an always-zero second value, then
 			// category, type and name, all lowercased.
-			var hierachyy = statsAction.ToString().ToLower();
+			var hierarchy = statsAction.ToString().ToLower();
 			var kingdom = value;
 			var phylum = 0;
 			var @class = category.ToString().ToLower();
 			var order = type.ToLower();
 			var family = name.ToLower();
-			Logger.Write("Kontagent event: {0} {1} {2} {3} {4} {5} {6}", hierachyy, kingdom, phylum, @class, order, family, Toolbox.DictionaryToString(groupsData));
+			Logger.Write("Kontagent event: {0} {1} {2} {3} {4} {5} {6}", hierarchy, kingdom, phylum, @class, order, family, Toolbox.DictionaryToString(groupsData));
 			var raveid = GetRaveId();
 			// An id that is blank or holds none of the listed characters (for instance all zeros)
 			// counts as no account yet; the event is still logged above but never reaches the
@@ -211,7 +211,7 @@ namespace Match
 			try {
 				// Any exception from the reporting SDK is swallowed, so a reporting failure never
 				// interrupts gameplay code that fires events.
-				BfgKontagent.LogCustomEvent(hierachyy, new Java.Lang.Integer(kingdom), new Java.Lang.Integer(phylum), @class, order, family, sentParms);
+				BfgKontagent.LogCustomEvent(hierarchy, new Java.Lang.Integer(kingdom), new Java.Lang.Integer(phylum), @class, order, family, sentParms);
 			} catch {
 			}
 		}

@@ -935,15 +935,15 @@ namespace Match
 				return isNewBoardLongboard ? LongboardResizeState.AreasCreated : LongboardResizeState.AreasDeleted;
 			}
 
-			var newDirectoin = newWidth > newHeight ? LongboardDirection.Horizontal : LongboardDirection.Vertical;
-			if (BoardDirection == null || BoardDirection != newDirectoin) {
+			var newDirection = newWidth > newHeight ? LongboardDirection.Horizontal : LongboardDirection.Vertical;
+			if (BoardDirection == null || BoardDirection != newDirection) {
 				return LongboardResizeState.AreasCreated;
 			}
 
 			var oldSize = Math.Max(Width, Height);
 			var newSize = Math.Max(newWidth, newHeight);
 
-			int defaultSize = newDirectoin == LongboardDirection.Horizontal ? DefaultWidth : DefaultHeight;
+			int defaultSize = newDirection == LongboardDirection.Horizontal ? DefaultWidth : DefaultHeight;
 
 			var oldCount = LongboardActiveAreas.Count;
 			int modulo;
