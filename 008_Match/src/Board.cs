@@ -1604,15 +1604,15 @@ namespace Match
 				// already counts those present.
 				estminscore += (goal.Target - CalcCountOfCornerstonesOnBoard (false)) * The.Config.DeliverCornerstoneScore;
 			}
-			Action<GoalType> r3 = delegate(GoalType type) {
+			Action<GoalType> addResourceGoalScore = delegate(GoalType type) {
 				BoardGoal g = goals.FirstOrDefault (bg => bg.Type == type);
 				if (g != null) {
-					estminscore += (int)(g.Target / 3 + g.Target % 3) * The.Config.Match3Score;
+					estminscore += (g.Target / 3 + g.Target % 3) * The.Config.Match3Score;
 				}
 			};
-			r3 (GoalType.Res1);
-			r3 (GoalType.Res2);
-			r3 (GoalType.Res3);
+			addResourceGoalScore (GoalType.Res1);
+			addResourceGoalScore (GoalType.Res2);
+			addResourceGoalScore (GoalType.Res3);
 			goal = goals.FirstOrDefault (g => g.Type == GoalType.Trash);
 			if (goal != null) {
 				estminscore += goal.Target * (The.Config.RemoveTrashLv1ItemScore+The.Config.RemoveTrashLv2ItemScore+The.Config.RemoveTrashLv3ItemScore);
