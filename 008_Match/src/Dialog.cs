@@ -547,9 +547,9 @@ namespace Match
 
 		static float CalcOnscreenKeyboardLiftAmount(Widget widget, float extraOffset)
 		{
-			float wordlScale = Match.Source.ResolutionWorldCoordinator.Instance.WorldScale;
-			var keyboardTopEdge = (Lime.Window.Current.ClientSize.Y - Lime.Application.SoftKeyboard.Height) / wordlScale;
-			var controlBottomEdge = widget.CalcAABBInWindowSpace().Bottom / wordlScale;
+			float worldScale = Match.Source.ResolutionWorldCoordinator.Instance.WorldScale;
+			var keyboardTopEdge = (Lime.Window.Current.ClientSize.Y - Lime.Application.SoftKeyboard.Height) / worldScale;
+			var controlBottomEdge = widget.CalcAABBInWindowSpace().Bottom / worldScale;
 			// The lift is the distance in world units that the control's bottom edge plus
 			// extraOffset sits below the keyboard's top edge. It is never negative.
 			return Math.Max(0, controlBottomEdge + extraOffset - keyboardTopEdge);
