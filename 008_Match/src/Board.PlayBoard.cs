@@ -224,7 +224,7 @@ namespace Match
 						if (!cell.isSqueezed && (cell.blocked == CellBlocker.None || cell.IsChained) && cell.Item != null && cell.Item.kind >= 0 && cell.Item.bonus == BonusType.None)
 						{
 							cell.Item.bonus = bonus;
-							cell.Item.bonusHighlightTimer = 0.2f;
+							cell.Item.bonusHighlightTimer = BonusHighlightTime;
 							DisablePowerUpMode(PowerUpMode.Value);
 							PowerUpActivated.SafeInvoke(LogicBoard.InvalidCell);
 							anims["PaintStripes"].RunAnimation(bonus == BonusType.VerticalBomb ? "HideVert" : "HideHoriz");

@@ -3192,7 +3192,7 @@ namespace Match
 				for (int x = 0; x < cells.GetLength(0); x++)
 				{
 					Cell cell = cells[x, y];
-					if (cell != null && cell.Item != null && cell.Item.bonusHighlightTimer <= 0.2f)
+					if (cell != null && cell.Item != null && cell.Item.bonusHighlightTimer <= BonusHighlightTime)
 					{
 						if (cell.state != CellState.Dying && cell.state != CellState.DyingSpiral && cell.state != CellState.DyingSpecial)
 						{
@@ -3558,7 +3558,7 @@ namespace Match
 			
 			float highlightingEffectMultiplier = 1f;
 			if (cell.Item.bonusHighlightTimer > 0)
-				highlightingEffectMultiplier = 1 - Mathf.Clamp(cell.Item.bonusHighlightTimer / 0.2f, 0, 1);
+				highlightingEffectMultiplier = 1 - Mathf.Clamp(cell.Item.bonusHighlightTimer / BonusHighlightTime, 0, 1);
 
 			bool isColoredIceBomb = cell.Item.turnLimit > 0 && cell.Item.iceBomb;
 
@@ -3609,7 +3609,7 @@ namespace Match
 				{
 					var color = renderColor;
 					if (cell.Item.montpensierFadeOutTimer > 0)
-						color = color.Transparentify(1 - cell.Item.montpensierFadeOutTimer / 0.2f);
+						color = color.Transparentify(1 - cell.Item.montpensierFadeOutTimer / MontpensierFadeTime);
 					RendererWrapper.Current.PushState(RenderState.Transform1);
 					// Maps the unit sprite onto the marble's Montpensier rectangle, then applies
 					// item scale and position.
