@@ -11,7 +11,7 @@ namespace Match
 	{
 		public const int LatestVersion = 2;
 
-		public static Vector2 CellSize = new Vector2(85, 85);
+		public static Vector2 CellSize = new Vector2(DefaultCellSize, DefaultCellSize);
 		public static IntVector2 InvalidCell = new IntVector2(-1, -1);
 
 		public const float DefaultCellSize = 85;
