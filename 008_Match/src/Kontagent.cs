@@ -78,9 +78,7 @@ namespace Match
 
 		public static string GetRaveId()
 		{
-			var ravdId = "";
-			var result = The.SocialDatabase.Me.RaveId ?? ravdId;
-			return result;
+			return The.SocialDatabase.Me.RaveId ?? "";
 		}
 
 		// Economy event
