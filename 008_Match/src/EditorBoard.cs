@@ -2411,14 +2411,14 @@ namespace Match
 					}
 				}
 			}
-			FixWaffleIncostistency();
+			FixWaffleInconsistency();
 		}
 
 		/// <summary>
 		/// Drops waffle references from cells that are no longer waffles, for example after a
 		/// blocker replaced them.
 		/// </summary>
-		private void FixWaffleIncostistency()
+		private void FixWaffleInconsistency()
 		{
 			for (int i = 0; i < width; i++)
 			{
@@ -2702,7 +2702,7 @@ namespace Match
 		/// </summary>
 		private void SplitWaffles()
 		{
-			FixWaffleIncostistency();
+			FixWaffleInconsistency();
 			foreach (var waffle in GetAllWaffles())
 			{
 				var remainingPositions = new System.Collections.Generic.HashSet<Lime.IntVector2>(SpecificCellPositions(p => GetCell(p).waffle == waffle));
@@ -2729,7 +2729,7 @@ namespace Match
 		public override string SaveToString()
 		{
 			// Fix waffle integrity after loading old files
-			FixWaffleIncostistency();
+			FixWaffleInconsistency();
 			return base.SaveToString();
 		}
 	}

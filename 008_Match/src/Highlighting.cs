@@ -63,14 +63,14 @@ namespace Match
         public class Settings {
             public static Settings FromWidget(Widget widget, float scale = 1f) {
                 return new Settings {
-                    Positions = new List<Func<Vector2>> { ToWoldPos(widget) },
+                    Positions = new List<Func<Vector2>> { ToWorldPos(widget) },
                     Scales = new List<float> { scale }
                 };
             }
 
             public static Settings FromWidgets(List<Widget> widgets, float scale = 1f) {
                 return new Settings() {
-                    Positions = widgets.Select(ToWoldPos).ToList(),
+                    Positions = widgets.Select(ToWorldPos).ToList(),
                     Scales = widgets.Select(_ => scale).ToList()
                 };
             }
@@ -78,7 +78,7 @@ namespace Match
             /// <summary>
             /// Evaluated lazily so the spot tracks the widget if it moves.
             /// </summary>
-            static Func<Vector2> ToWoldPos(Widget widget) {
+            static Func<Vector2> ToWorldPos(Widget widget) {
                 return () => widget.CalcPositionInSpaceOf(The.World);
             }
 

@@ -302,7 +302,7 @@ namespace Match
 		{
 			// Returns true only if every cell of the match-around is playable, so ones that reach
 			// into locked cells are not counted locally.
-			bool IsIncompliteLocal(MatchAround ma)
+			bool IsIncompleteLocal(MatchAround ma)
 			{
 				for (int i = 0; i < ma.Cells.Count; i++) {
 					var c = ma.Cells[i];
@@ -319,7 +319,7 @@ namespace Match
 				if (ma.IsCompleted) {
 					continue;
 				}
-				if (localOnLongboard && !IsIncompliteLocal(ma)) {
+				if (localOnLongboard && !IsIncompleteLocal(ma)) {
 					continue;
 				}
 				++result;
