@@ -172,7 +172,7 @@ namespace Match
 			// The buttons are switched only if the claim screen was shown while disconnected and a
 			// token now exists.
 			if (The.SocialDatabase.AccessToken != null && switchButtonsAfterSuccessfulConnection) {
-				((Root["Dialog"]) as Widget).RunAnimation("Claim");
+				Root["Dialog"].RunAnimation("Claim");
 				switchButtonsAfterSuccessfulConnection = false;
 			}
 		}
@@ -191,13 +191,13 @@ namespace Match
 				// state.
 				switchButtonsAfterSuccessfulConnection = true;
 				if (claimRequiresConnection)
-					(Root ["Dialog"] as Widget).RunAnimation("ClaimFacebook");
+					Root ["Dialog"].RunAnimation("ClaimFacebook");
 				else
-					(Root ["Dialog"] as Widget).RunAnimation("ClaimOff");
+					Root ["Dialog"].RunAnimation("ClaimOff");
 			} else if (noMatterGift || friendsCount == 0 || !allowGifts) {
-				(Root ["Dialog"] as Widget).RunAnimation("Claim");
+				Root ["Dialog"].RunAnimation("Claim");
 			} else {
-				(Root ["Dialog"] as Widget).RunAnimation ("ClaimOrGift");
+				Root ["Dialog"].RunAnimation ("ClaimOrGift");
 			}
 			// Buttons are wired only after the dialog animation ends, so nothing can be clicked
 			// during the transition.

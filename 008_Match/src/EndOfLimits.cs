@@ -92,7 +92,7 @@ namespace Match
 				kumquatRoot.RunAnimationShadeOff(); 
 			};
 			kumquatRoot.It["BtnCancel"].Clicked = BtnCancel_Click;
-			(Root as Widget).DescendantsOf<SimpleText>("MinifyText").Do(t => t.OverflowMode = TextOverflowMode.Minify);
+			Root.DescendantsOf<SimpleText>("MinifyText").Do(t => t.OverflowMode = TextOverflowMode.Minify);
 			// Moves and Time run their own setup and then fall through to the Bomb case for the
 			// shared goal panel, update loop and music; any other value throws.
 			switch (dialogType) {

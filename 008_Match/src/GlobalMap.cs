@@ -1477,7 +1477,7 @@ namespace Match {
 		/// keys stay in place.
 		/// </summary>
 		private void UnlockButtons(int key) {
-			foreach (Button b in (Root as Widget).DescendantsOf<Button>()) {
+			foreach (Button b in Root.DescendantsOf<Button>()) {
 				b.EnableMask[key] = true;
 			}
 		}
