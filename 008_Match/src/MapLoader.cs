@@ -44,7 +44,7 @@ namespace Match
 		}
 
 		private void CustomizeTransitionBg() {
-			foreach (var image in frame.Descendants.OfType<Image>().Where(n => (n as Node).Id.StartsWith("ChangebleKB_"))) {
+			foreach (var image in frame.Descendants.OfType<Image>().Where(n => n.Id.StartsWith("ChangebleKB_"))) {
 				// The last two characters of the id pick the texture file; "ChangebleKB_03" gives
 				// "03".
 				var kbNumber = image.Id.Substring(image.Id.Length - 2);

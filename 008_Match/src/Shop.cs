@@ -103,7 +103,7 @@ namespace Match
 			oldGold = The.Progress.Gold;
 
 			if (isAsian) {
-				foreach (var text in ((Node)Root["UpgradesContent/SlotGroup"]).Descendants.OfType<SimpleText>()) {
+				foreach (var text in Root["UpgradesContent/SlotGroup"].Descendants.OfType<SimpleText>()) {
 					text.Spacing += tooWideTopBar;
 				}
 			}

@@ -177,7 +177,7 @@ namespace Match
 
 			(Root["Title"] as IText).OverflowMode = TextOverflowMode.Ellipsis;
 			foreach (var w in Root.DescendantsOf<SimpleText>("Discount")) {
-				(w as IText).OverflowMode = TextOverflowMode.Ellipsis;
+				w.OverflowMode = TextOverflowMode.Ellipsis;
 			}
 			Root["BtnCancel"].Clicked = Close;
 			Root["BtnBuyVouchers"].Clicked = OpenShop;
