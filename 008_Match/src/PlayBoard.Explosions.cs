@@ -201,15 +201,15 @@ namespace Match
 								// The bonus for clearing scales with layers. The enum offset is
 								// subtracted from oldBlocker; for example, a blocker value of 3
 								// gives 2 × HitWallScore.
-								score += cell.blocked == CellBlocker.None ? The.Config.HitWallScore * ((int)oldBlocker - 1) : 0;
+								score += cell.blocked == CellBlocker.None ? The.Config.HitWallScore * ((int)oldBlocker - (int)CellBlocker.Obstacle1) : 0;
 							} else if (cell.IsGalantine) {
 								// Shovel and earthquake clear the whole galantine, while other
 								// hits peel one layer. The bonus uses an offset of 10.
 								cell.blocked = !isShovel && !isEarthquake && cell.blocked > CellBlocker.Galantine1 ? cell.blocked - 1 : CellBlocker.None;
-								score += cell.blocked == CellBlocker.None ? The.Config.HitWallScore * ((int)oldBlocker - 10) : 0;
+								score += cell.blocked == CellBlocker.None ? The.Config.HitWallScore * ((int)oldBlocker - (int)CellBlocker.Galantine1) : 0;
 							} else if (cell.IsGalantineEgg) {
 								cell.blocked = !isShovel && !isEarthquake && cell.blocked > CellBlocker.Galantine1Egg ? cell.blocked - 1 : CellBlocker.None;
-								score += cell.blocked == CellBlocker.None ? The.Config.HitWallScore * ((int)oldBlocker - 13) : 0;
+								score += cell.blocked == CellBlocker.None ? The.Config.HitWallScore * ((int)oldBlocker - (int)CellBlocker.Galantine1Egg) : 0;
 								if (cell.blocked == CellBlocker.None) {
 									// Holds the cell still for at least half a second so the egg
 									// collection can play before items fall in.

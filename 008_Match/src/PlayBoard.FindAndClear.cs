@@ -551,13 +551,13 @@ namespace Match
 							// The template index and the Grow animation suffix are both derived
 							// from the blocker enum value. Reordering CellBlocker would break
 							// both.
-							cell.waffleVisual = waffleAnimTemplates[(int)cell.originallyBlocked - 18].Clone<Widget>();
+							cell.waffleVisual = waffleAnimTemplates[(int)cell.originallyBlocked - (int)CellBlocker.Waffle1].Clone<Widget>();
 							cell.waffleVisual.Position = CellCenter(cell.X, cell.Y);
 							cell.waffleVisual.Scale = LogicBoard.CellSize / cell.waffleVisual.Size;
 						}
 						cell.blocked = cell.originallyBlocked;
 						cell.waffle.NumFilledCells++;
-						cell.waffleVisual?.RunAnimation("Grow" + ((int)cell.blocked - 17));
+						cell.waffleVisual?.RunAnimation("Grow" + ((int)cell.blocked - (int)CellBlocker.WaffleEmpty));
 						// Once every cell of the waffle is filled, the whole waffle is queued for
 						// removal.
 						if (cell.waffle.NumFilledCells >= cell.waffle.NumTotalCells)
