@@ -208,7 +208,7 @@ namespace Match
 		private bool FindBestGoalMarbleMoves(out List<PlayBoard.FoundMove> goalMarbleMoves)
 		{
 			goalMarbleMoves = new List<PlayBoard.FoundMove>();
-			int num = 0;
+			int bestGoalItemCount = 0;
 			foreach (PlayBoard.FoundMove fm in foundMoves)
 			{
 				if (!IsMoveSqueezed(fm))
@@ -217,15 +217,15 @@ namespace Match
 					MatchTipRec matchTipRec = CheckMatchForTip(fm.leftTop, fm.horizontal, hashSet, null, null);
 					if (matchTipRec.MatchedItems != null)
 					{
-						int num2 = matchTipRec.MatchedItems.Count((Item i) => goalItemKinds.Contains(i.kind));
+						int goalItemCount = matchTipRec.MatchedItems.Count((Item i) => goalItemKinds.Contains(i.kind));
 						// Only moves that match the most goal items are kept. A higher count
 						// clears the list, and an equal count is added to it.
-						if (num2 > num)
+						if (goalItemCount > bestGoalItemCount)
 						{
-							num = num2;
+							bestGoalItemCount = goalItemCount;
 							goalMarbleMoves.Clear();
 						}
-						if (num2 == num)
+						if (goalItemCount == bestGoalItemCount)
 						{
 							goalMarbleMoves.Add(fm);
 						}
@@ -314,7 +314,7 @@ namespace Match
 
 		public bool TrySwap(IntVector2 cellToSwap, int dirX, int dirY)
 		{
-			int num = 0;
+			int inFlight = 0;
 			for (int i = 0; i < width; i++)
 			{
 				for (int j = 0; j < height; j++)
@@ -322,15 +322,15 @@ namespace Match
 					Cell cell = cells[i, j];
 					if (cell != null && cell.state == CellState.SwappingForward)
 					{
-						num++;
+						inFlight++;
 					}
 				}
 			}
 			// Each swapping pair puts two cells into SwappingForward, so halving the count gives
 			// the number of pairs in flight; a new swap is refused once that reaches
 			// MaxSwappingPairs.
-			num /= 2;
-			if (MaxSwappingPairs - num <= 0)
+			inFlight /= 2;
+			if (MaxSwappingPairs - inFlight <= 0)
 			{
 				return false;
 			}
@@ -624,141 +624,140 @@ namespace Match
 
 		private void DropItemsVariableFallDirectionSimulate()
 		{
-			Cell cell = null;
+			Cell emptyCells = null;
 			foreach (Cell target in cellsFromTopToBottom)
 			{
 				if (CanFallTo(target))
 				{
-					target.AddToList(ref cell);
+					target.AddToList(ref emptyCells);
 				}
 			}
-			bool flag;
+			bool settled;
 			do
 			{
 				// The outer loop repeats until a full pass makes no straight fall and no slide.
 				// The inner loop drains straight and teleport falls before any slide is tried.
-				flag = true;
-				bool flag2;
+				settled = true;
+				bool noFall;
 				for (;;)
 				{
-					flag2 = true;
-					Cell cell3 = cell;
-					Cell cell4;
-					for (Cell cell2 = cell3; cell2 != null; cell2 = cell4)
+					noFall = true;
+					Cell next;
+					for (Cell emptyCell = emptyCells; emptyCell != null; emptyCell = next)
 					{
-						cell4 = cell2.ListNext;
+						next = emptyCell.ListNext;
 						Direction validFall;
-						if ((validFall = GetValidFall(cell2)) != Direction.Undefined)
+						if ((validFall = GetValidFall(emptyCell)) != Direction.Undefined)
 						{
-							Cell cell5 = GetCell(cell2.Position + DirectionHelpers.ToIntVector(validFall));
-							MoveItemSimulate(cell5, cell2, 0, validFall);
-							flag2 = false;
-							cell2.RemoveFromList(ref cell);
+							Cell from = GetCell(emptyCell.Position + DirectionHelpers.ToIntVector(validFall));
+							MoveItemSimulate(from, emptyCell, 0, validFall);
+							noFall = false;
+							emptyCell.RemoveFromList(ref emptyCells);
 							// The source cell just emptied, so it may now need filling itself and
 							// joins the list of empty cells.
-							if (CanFallTo(cell5))
+							if (CanFallTo(from))
 							{
-								cell5.AddToList(ref cell);
+								from.AddToList(ref emptyCells);
 							}
 						}
-						else if (cell2.teleportSource != LogicBoard.InvalidCell)
+						else if (emptyCell.teleportSource != LogicBoard.InvalidCell)
 						{
-							Cell cell6 = GetCell(cell2.teleportSource);
-							if (CanFallFrom(cell6))
+							Cell teleportFrom = GetCell(emptyCell.teleportSource);
+							if (CanFallFrom(teleportFrom))
 							{
-								MoveItemSimulate(cell6, cell2, 0, DirectionHelpers.Inverse(cell2.FallDirection));
-								flag2 = false;
-								ItemRegisterTeleport(cell2.Item, cell2.Position);
-								cell2.RemoveFromList(ref cell);
-								if (CanFallTo(cell6))
+								MoveItemSimulate(teleportFrom, emptyCell, 0, DirectionHelpers.Inverse(emptyCell.FallDirection));
+								noFall = false;
+								ItemRegisterTeleport(emptyCell.Item, emptyCell.Position);
+								emptyCell.RemoveFromList(ref emptyCells);
+								if (CanFallTo(teleportFrom))
 								{
-									cell6.AddToList(ref cell);
+									teleportFrom.AddToList(ref emptyCells);
 								}
 							}
 						}
 					}
-					if (flag2)
+					if (noFall)
 					{
 						break;
 					}
-					flag = false;
+					settled = false;
 				}
-				this.SpawnItemsAndRemoveThemFromTheList(ref cell);
-				for (Cell cell7 = cell; cell7 != null; cell7 = cell7.ListNext)
+				this.SpawnItemsAndRemoveThemFromTheList(ref emptyCells);
+				for (Cell slideTarget = emptyCells; slideTarget != null; slideTarget = slideTarget.ListNext)
 				{
-					int num;
+					int sideFall;
 					Diagonal diagonal;
 					// Only one slide is applied per pass, followed by a restart. Straight falls
 					// therefore always take precedence over diagonal slides.
-					if ((diagonal = GetValidSlide(cell7, out num)) != Diagonal.Undefined)
+					if ((diagonal = GetValidSlide(slideTarget, out sideFall)) != Diagonal.Undefined)
 					{
-						Cell cell8 = GetCell(cell7.Position + DirectionHelpers.ToIntVector(diagonal));
-						MoveItemSimulate(cell8, cell7, num, DirectionHelpers.Inverse(cell8.FallDirection));
-						cell7.RemoveFromList(ref cell);
-						if (CanFallTo(cell8))
+						Cell slideFrom = GetCell(slideTarget.Position + DirectionHelpers.ToIntVector(diagonal));
+						MoveItemSimulate(slideFrom, slideTarget, sideFall, DirectionHelpers.Inverse(slideFrom.FallDirection));
+						slideTarget.RemoveFromList(ref emptyCells);
+						if (CanFallTo(slideFrom))
 						{
-							cell8.AddToList(ref cell);
+							slideFrom.AddToList(ref emptyCells);
 						}
-						flag = false;
-						this.SpawnItemsAndRemoveThemFromTheList(ref cell);
+						settled = false;
+						this.SpawnItemsAndRemoveThemFromTheList(ref emptyCells);
 						break;
 					}
 				}
 			}
-			while (!flag);
+			while (!settled);
 		}
 
 		private void DropItemsVariableFallDirectionContinuous()
 		{
-			Cell cell = null;
+			Cell emptyCells = null;
 			foreach (Cell target in cellsFromTopToBottom)
 			{
 				if (CanFallTo(target))
 				{
-					target.AddToList(ref cell);
+					target.AddToList(ref emptyCells);
 				}
 			}
-			Cell cell3;
+			Cell next;
 			// In continuous mode there is a single pass per frame, so falls spread over successive
 			// frames.
-			for (Cell cell2 = cell; cell2 != null; cell2 = cell3)
+			for (Cell emptyCell = emptyCells; emptyCell != null; emptyCell = next)
 			{
-				cell3 = cell2.ListNext;
+				next = emptyCell.ListNext;
 				Direction validFall;
-				if ((validFall = GetValidFall(cell2)) != Direction.Undefined)
+				if ((validFall = GetValidFall(emptyCell)) != Direction.Undefined)
 				{
-					Cell cell4 = GetCell(cell2.Position + DirectionHelpers.ToIntVector(validFall));
-					MoveItem(cell4, cell2, 0, validFall);
-					cell2.RemoveFromList(ref cell);
+					Cell from = GetCell(emptyCell.Position + DirectionHelpers.ToIntVector(validFall));
+					MoveItem(from, emptyCell, 0, validFall);
+					emptyCell.RemoveFromList(ref emptyCells);
 				}
-				else if (cell2.teleportSource != LogicBoard.InvalidCell)
+				else if (emptyCell.teleportSource != LogicBoard.InvalidCell)
 				{
-					Cell cell5 = GetCell(cell2.teleportSource);
-					if (CanFallFrom(cell5))
+					Cell teleportFrom = GetCell(emptyCell.teleportSource);
+					if (CanFallFrom(teleportFrom))
 					{
-						if (MoveItem(cell5, cell2, 0, DirectionHelpers.Inverse(cell2.FallDirection)))
+						if (MoveItem(teleportFrom, emptyCell, 0, DirectionHelpers.Inverse(emptyCell.FallDirection)))
 						{
-							ItemRegisterTeleport(cell2.Item, cell2.Position);
+							ItemRegisterTeleport(emptyCell.Item, emptyCell.Position);
 						}
 						// The teleport target leaves the list even when MoveItem refused because
 						// of the fall lock. It is rebuilt from scratch next frame.
-						cell2.RemoveFromList(ref cell);
+						emptyCell.RemoveFromList(ref emptyCells);
 					}
 				}
 			}
-			this.SpawnItemsAndRemoveThemFromTheList(ref cell);
-			for (Cell cell6 = cell; cell6 != null; cell6 = cell6.ListNext)
+			this.SpawnItemsAndRemoveThemFromTheList(ref emptyCells);
+			for (Cell slideTarget = emptyCells; slideTarget != null; slideTarget = slideTarget.ListNext)
 			{
-				int num;
+				int sideFall;
 				Diagonal diagonal;
-				if ((diagonal = GetValidSlide(cell6, out num)) != Diagonal.Undefined)
+				if ((diagonal = GetValidSlide(slideTarget, out sideFall)) != Diagonal.Undefined)
 				{
-					Cell cell7 = GetCell(cell6.Position + DirectionHelpers.ToIntVector(diagonal));
+					Cell slideFrom = GetCell(slideTarget.Position + DirectionHelpers.ToIntVector(diagonal));
 					// The slide here uses the simulate move, so it skips the fall lock and the
 					// landing timer handoff that MoveItem applies.
-					MoveItemSimulate(cell7, cell6, num, DirectionHelpers.Inverse(cell7.FallDirection));
-					cell6.RemoveFromList(ref cell);
-					this.SpawnItemsAndRemoveThemFromTheList(ref cell);
+					MoveItemSimulate(slideFrom, slideTarget, sideFall, DirectionHelpers.Inverse(slideFrom.FallDirection));
+					slideTarget.RemoveFromList(ref emptyCells);
+					this.SpawnItemsAndRemoveThemFromTheList(ref emptyCells);
 					break;
 				}
 			}
@@ -787,21 +786,20 @@ namespace Match
 			// The bottom row has no row below it to slide into.
 			if (maxy < this.height - 1)
 			{
-				int num = maxy;
 				for (int i = 0; i < this.width; i++)
 				{
-					Cell cell = this.cells[i, num];
-					if (cell != null && CanSlideFrom(i, num) && cell.Item.kind != ItemKind.ItemCornerstoneKind)
+					Cell cell = this.cells[i, maxy];
+					if (cell != null && CanSlideFrom(i, maxy) && cell.Item.kind != ItemKind.ItemCornerstoneKind)
 					{
 						// A right slide is preferred. The -1 and 1 flags record the side the item
 						// came from, so the opposite side is only tried when right is blocked.
-						if (i + 1 < this.width && CanFallTo(this.cells[i + 1, num + 1]) && CanSlideRight(i, num) && CanSlideTo(i + 1, num + 1))
+						if (i + 1 < this.width && CanFallTo(this.cells[i + 1, maxy + 1]) && CanSlideRight(i, maxy) && CanSlideTo(i + 1, maxy + 1))
 						{
-							onDrop(this.cells[i + 1, num + 1], cell, -1);
+							onDrop(this.cells[i + 1, maxy + 1], cell, -1);
 						}
-						else if (i - 1 >= 0 && CanFallTo(this.cells[i - 1, num + 1]) && CanSlideLeft(i, num) && CanSlideTo(i - 1, num + 1))
+						else if (i - 1 >= 0 && CanFallTo(this.cells[i - 1, maxy + 1]) && CanSlideLeft(i, maxy) && CanSlideTo(i - 1, maxy + 1))
 						{
-							onDrop(this.cells[i - 1, num + 1], cell, 1);
+							onDrop(this.cells[i - 1, maxy + 1], cell, 1);
 						}
 					}
 				}
@@ -819,22 +817,22 @@ namespace Match
 					// must either have an open cell below or a teleport exit.
 					if (CanFallFrom(cell) && (!IsWallBelow(i, j, LogicBoard.WallDetectionMode.Default) || (IsWallBelow(i, j, LogicBoard.WallDetectionMode.Default) && cell.teleportTarget != LogicBoard.InvalidCell)))
 					{
-						IntVector2 intVector;
-						bool arg;
+						IntVector2 target;
+						bool isTeleport;
 						if (cell.teleportTarget != LogicBoard.InvalidCell)
 						{
-							intVector = cell.teleportTarget;
-							arg = true;
+							target = cell.teleportTarget;
+							isTeleport = true;
 						}
 						else
 						{
-							intVector = new IntVector2(i, j + 1);
-							arg = false;
+							target = new IntVector2(i, j + 1);
+							isTeleport = false;
 						}
 						// A teleport target beyond the last row is never used.
-						if (intVector.Y < this.height && CanFallTo(this.GetCell(intVector)))
+						if (target.Y < this.height && CanFallTo(this.GetCell(target)))
 						{
-							onDrop(intVector, cell, arg);
+							onDrop(target, cell, isTeleport);
 						}
 					}
 				}
