@@ -199,20 +199,20 @@ namespace Match
 		/// The first number opens the bubble; the following numbers switch the text in place,
 		/// waiting for a tap each time. Numbers are 1-based indices into messages.
 		/// </summary>
-		private IEnumerator<object> ShowBubbleTask(params int[] num)
+		private IEnumerator<object> ShowBubbleTask(params int[] messageNumbers)
 		{
-			string msg = messages[num.First() - 1];
+			string msg = messages[messageNumbers.First() - 1];
 			Root["NoteText"].Text = msg;
 			Root["BotNote"].RunAnimation("Show");
 			yield return Root["BotNote"];
 			yield return WaitClickTask();
-			for (int i = 1; i < num.Length; i++) {
-				msg = messages[num[i] - 1];
+			for (int i = 1; i < messageNumbers.Length; i++) {
+				msg = messages[messageNumbers[i] - 1];
 				// The closure captures msg, which is reassigned before each switch, so the marker
 				// shows the current line.
 				Root["NoteTextGroup"].Markers.Find("Switch").CustomAction = () => Root["NoteText"].Text = msg;
 				Root["NoteTextGroup"].RunAnimation("SwitchLine");
-				if (num[i] == 4) {
+				if (messageNumbers[i] == 4) {
 					winGroup["HostGroupOutro/HostAnimated"].RunAnimation("Happy");
 				}
 				yield return WaitClickTask();
