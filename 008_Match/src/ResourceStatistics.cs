@@ -53,12 +53,12 @@ namespace Match
 					var offsets = new uint[r.ReadInt32()];
 					for (int i = 0; i < offsets.Length; i++)
 						offsets[i] = r.ReadUInt32();
-					int _city = (int)city;
-					if (_city >= offsets.Length || offsets[_city] == 0) {
+					int cityIndex = (int)city;
+					if (cityIndex >= offsets.Length || offsets[cityIndex] == 0) {
 						Logger.Write("Warning: no resource statistics for " + city.ToString());
 						return null;
 					}
-					memstream.Seek(offsets[_city], SeekOrigin.Begin);
+					memstream.Seek(offsets[cityIndex], SeekOrigin.Begin);
 					var levels = new LevelResources[r.ReadInt32()];
 					for (int i = 0; i < levels.Length; i++) {
 						uint packedLevel = r.ReadUInt32();
