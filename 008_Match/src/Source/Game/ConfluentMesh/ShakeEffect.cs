@@ -53,10 +53,10 @@ namespace Match.Source.Game.ConfluentMesh
 					for(var i = 0; i < PreferedDetalizationOfConfluentMesh.X + 1; i++) {
 						for(var j = 0; j < PreferedDetalizationOfConfluentMesh.Y + 1; j++) {
 							var location = new IntVector2(index.X * PreferedDetalizationOfConfluentMesh.X + i, index.Y * PreferedDetalizationOfConfluentMesh.Y + j);
-							var location2 = offsetMesh[location.X, location.Y];
+							var oldOffset = offsetMesh[location.X, location.Y];
 							// Averaging with the old offset eases toward the target, halving the
 							// gap each frame instead of jumping.
-							offsetMesh[location.X, location.Y] = (location2 + offset) / 2;
+							offsetMesh[location.X, location.Y] = (oldOffset + offset) / 2;
 							if (offsetMesh[location.X, location.Y] != Vector2.Zero) {
 								isContinue = true;
 							}
