@@ -142,10 +142,10 @@ namespace Match.Source.Game
 				Item item = SwapPair.Select(p => board.Cells[p.X, p.Y].Item).FirstOrDefault(p => p.kind == ItemKind.ItemFlashBombKind);
 
 				if (item != null) {
-					IntVector2 obhPos = SwapPair.Except(GetPosition(item).Enumerate()).First();
+					IntVector2 otherPos = SwapPair.Except(GetPosition(item).Enumerate()).First();
 					// Flash bomb with a normal partner clears every item of the partner's kind;
 					// two flash bombs hit the whole board.
-					if (board.Cells[obhPos.X, obhPos.Y].Item.kind != ItemKind.ItemFlashBombKind)
+					if (board.Cells[otherPos.X, otherPos.Y].Item.kind != ItemKind.ItemFlashBombKind)
 						HatchetMatch(item);
 					else {
 						for (int i = 0; i < width; i++) {
@@ -169,8 +169,8 @@ namespace Match.Source.Game
 				}
 				item = SwapPair.Select(p => board.Cells[p.X, p.Y].Item).FirstOrDefault(p => p.bonus == BonusType.Kite);
 				if (item != null) {
-					IntVector2 obhPos = SwapPair.Except(GetPosition(item).Enumerate()).First();
-					Item item2 = board.Cells[obhPos.X, obhPos.Y].Item;
+					IntVector2 otherPos = SwapPair.Except(GetPosition(item).Enumerate()).First();
+					Item item2 = board.Cells[otherPos.X, otherPos.Y].Item;
 					ItemWillBeDestroyed(item, GetAfterMatchCell(GetPosition(item)));
 					// A kite with a line or area bomb partner only destroys the kite itself; a
 					// second kite adds one extra launch.
@@ -190,8 +190,8 @@ namespace Match.Source.Game
 
 				if (item != null) {
 					// bomb + line matches
-					IntVector2 obhPos = SwapPair.Except(GetPosition(item).Enumerate()).First();
-					Item item2 = board.Cells[obhPos.X, obhPos.Y].Item;
+					IntVector2 otherPos = SwapPair.Except(GetPosition(item).Enumerate()).First();
+					Item item2 = board.Cells[otherPos.X, otherPos.Y].Item;
 					switch (item2.bonus) {
 						case BonusType.VerticalBomb:
 						case BonusType.HorizontalBomb:
@@ -211,8 +211,8 @@ namespace Match.Source.Game
 
 				if (item != null) {
 					// bomb + bomb
-					IntVector2 obhPos = SwapPair.Except(GetPosition(item).Enumerate()).First();
-					Item item2 = board.Cells[obhPos.X, obhPos.Y].Item;
+					IntVector2 otherPos = SwapPair.Except(GetPosition(item).Enumerate()).First();
+					Item item2 = board.Cells[otherPos.X, otherPos.Y].Item;
 					switch (item2.bonus) {
 						case BonusType.AreaBomb:
 							BombBombMatch(oppDir ? item2 : item);
@@ -265,19 +265,19 @@ namespace Match.Source.Game
 		private void HatchetMatch(Item hatchet)
 		{
 			// обход выбранного предмета
-			IntVector2 obhPos = SwapPair.Except(GetPosition(hatchet).Enumerate()).First();
-			Item obhItem = board.Cells[obhPos.X, obhPos.Y].Item;
-			if (obhItem == null) return;
+			IntVector2 otherPos = SwapPair.Except(GetPosition(hatchet).Enumerate()).First();
+			Item otherItem = board.Cells[otherPos.X, otherPos.Y].Item;
+			if (otherItem == null) return;
 			ItemWillBeDestroyed(hatchet, GetAfterMatchCell(GetPosition(hatchet)), shouldDestroyWalls: false);
 			// Цикл по всем ячейкам доски
 			for (int i = 0; i < board.Cells.GetLength(0); i++) {
 				for (int j = 0; j < board.Cells.GetLength(1); j++) {
 					var cell = board.Cells[i, j];
-					if (cell?.Item?.kind == obhItem.kind) {
+					if (cell?.Item?.kind == otherItem.kind) {
 						if (cell.blocked == CellBlocker.None) {
 							// The partner's bonus is forced onto each destroyed item, so a flash
 							// bomb swapped with a line bomb fires a line from every matching cell.
-							ItemWillBeDestroyed(cell.Item, GetAfterMatchCell(GetPosition(cell)), obhItem.bonus, shouldDestroyWalls: false);
+							ItemWillBeDestroyed(cell.Item, GetAfterMatchCell(GetPosition(cell)), otherItem.bonus, shouldDestroyWalls: false);
 							SetAffectedNearCells(i, j);
 						} else
 							AffectedCells[i, j]++;
@@ -352,8 +352,8 @@ namespace Match.Source.Game
 		private void NormalMatch(HashSet<Item> items)
 		{
 			var itemsPos = new HashSet<IntVector2>();
-			var readyToRemove = new HashSet<IntVector2>();
-			var readyToRemove2 = new HashSet<IntVector2>();
+			var verticalWallsHit = new HashSet<IntVector2>();
+			var horizontalWallsHit = new HashSet<IntVector2>();
 			foreach (var item in items) {
 				// Positions are mapped through the swap so they refer to where each item sits
 				// after the move.
@@ -366,13 +366,13 @@ namespace Match.Source.Game
 				if (itemsPos.Contains(new IntVector2(pos.X, pos.Y + 1))) {
 					HorizontalWalls[pos.X, pos.Y]--;
 					var readyToAdd = new IntVector2(pos.X, pos.Y);
-					if (!readyToRemove2.Contains(readyToAdd)) readyToRemove2.Add(readyToAdd);
+					if (!horizontalWallsHit.Contains(readyToAdd)) horizontalWallsHit.Add(readyToAdd);
 				}
 				// x second match
 				if (itemsPos.Contains(new IntVector2(pos.X + 1, pos.Y))) {
 					VerticalWalls[pos.X, pos.Y]--;
 					var readyToAdd = new IntVector2(pos.X, pos.Y);
-					if (!readyToRemove.Contains(readyToAdd)) readyToRemove.Add(readyToAdd);
+					if (!verticalWallsHit.Contains(readyToAdd)) verticalWallsHit.Add(readyToAdd);
 				}
 			}
 
@@ -389,21 +389,21 @@ namespace Match.Source.Game
 
 				if (item.cell.blocked == CellBlocker.DoubleChain) {
 					// удаление стен только там, где был второй матч
-					if (!readyToRemove2.Contains(new IntVector2(targetForSearch.X, targetForSearch.Y))) {
+					if (!horizontalWallsHit.Contains(new IntVector2(targetForSearch.X, targetForSearch.Y))) {
 						HorizontalWalls[targetForSearch.X, targetForSearch.Y]--;
 					}
-					if (!readyToRemove.Contains(new IntVector2(targetForSearch.X, targetForSearch.Y))) {
+					if (!verticalWallsHit.Contains(new IntVector2(targetForSearch.X, targetForSearch.Y))) {
 						VerticalWalls[targetForSearch.X, targetForSearch.Y]--;
 					}
 					var posLeft = new IntVector2(targetForSearch.X - 1, targetForSearch.Y);
 					// The left and upper walls are taken only when the neighbour is not part of
 					// the match and has not been hit, to avoid removing a shared wall twice.
-					if (targetForSearch.X - 1 >= 0 && !readyToRemove.Contains(posLeft) &&
+					if (targetForSearch.X - 1 >= 0 && !verticalWallsHit.Contains(posLeft) &&
 						!itemsPos.Contains(posLeft) && AffectedCells[targetForSearch.X - 1, targetForSearch.Y] == 0) {
 						VerticalWalls[targetForSearch.X - 1, targetForSearch.Y]--;
 					}
 					var posUp = new IntVector2(targetForSearch.X, targetForSearch.Y - 1);
-					if (targetForSearch.Y - 1 >= 0 && !readyToRemove2.Contains(posUp) &&
+					if (targetForSearch.Y - 1 >= 0 && !horizontalWallsHit.Contains(posUp) &&
 						!itemsPos.Contains(posUp) && AffectedCells[targetForSearch.X, targetForSearch.Y - 1] == 0) {
 						HorizontalWalls[targetForSearch.X, targetForSearch.Y - 1]--;
 					}
@@ -912,14 +912,14 @@ namespace Match.Source.Game
 
 			// Passes only when no wall of either direction is left in the working copies.
 			Func<BoardGoal, bool> checkWall = goal => {
-				var hw = VerticalWalls;
-				for (int i = hw.GetLowerBound(0); i <= hw.GetUpperBound(0); ++i)
-				for (int j = hw.GetLowerBound(1); j <= hw.GetUpperBound(1); ++j) 
-					if (hw[i, j] > Wall.None) return false;
-				var vw = HorizontalWalls;
-				for (int i = vw.GetLowerBound(0); i <= vw.GetUpperBound(0); ++i)
-					for (int j = vw.GetLowerBound(1); j <= vw.GetUpperBound(1); ++j) 
-						if (vw[i, j] > Wall.None) return false;
+				var verticalWalls = VerticalWalls;
+				for (int i = verticalWalls.GetLowerBound(0); i <= verticalWalls.GetUpperBound(0); ++i)
+				for (int j = verticalWalls.GetLowerBound(1); j <= verticalWalls.GetUpperBound(1); ++j) 
+					if (verticalWalls[i, j] > Wall.None) return false;
+				var horizontalWalls = HorizontalWalls;
+				for (int i = horizontalWalls.GetLowerBound(0); i <= horizontalWalls.GetUpperBound(0); ++i)
+					for (int j = horizontalWalls.GetLowerBound(1); j <= horizontalWalls.GetUpperBound(1); ++j) 
+						if (horizontalWalls[i, j] > Wall.None) return false;
 
 				return true;
 			};
