@@ -60,13 +60,13 @@ namespace Match.Passport
 			
 			protected override void AfterPageSwitchTo(Page leftPage, Page rightPage)
 			{
-				var city1 = leftPage as CityRewards;
+				var cityPage = leftPage as CityRewards;
 				// Stamps only when the page that arrives on the left belongs to the target city.
-				if (city1 != null && city1.City == city) {
-					city1.ArrivalStamp.Add(departure);
+				if (cityPage != null && cityPage.City == city) {
+					cityPage.ArrivalStamp.Add(departure);
 					if (departure)
-						city1.DepartureStamp.Add(false);
-					Root.Tasks.Add(WaitForCompletion(city1.ArrivalStamp, city1.DepartureStamp));
+						cityPage.DepartureStamp.Add(false);
+					Root.Tasks.Add(WaitForCompletion(cityPage.ArrivalStamp, cityPage.DepartureStamp));
 				}
 			}
 			
