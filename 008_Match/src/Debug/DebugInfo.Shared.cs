@@ -309,14 +309,13 @@ namespace Match.Debug
 			{
 				// Column position comes from x, while the height and colour come from the ring
 				// slot of the running index.
-				var n = x;
 				var y = logScale * Mathf.Log(frameTimeHistory[(idx % width + width) % width] * maxInverse) * frameTimeHistoryGraphHeight;
 
 				// Maps 1/60 s to the top of the palette (green) and 1/15 s or slower to index 0
 				// (red); a 0.0417 s frame lands near index 20.
 				var paletteIndex = Mathf.Clamp((int)((paletteDist - Mathf.Clamp(frameTimeHistory[(idx % width + width) % width], paletteMin, paletteMax)) / paletteDist * palette.Length), 0, palette.Length - 1);
-				Toolbox.DrawQuad(Cheats.DebugInfoOffset.X + width - n, line + Cheats.DebugInfoOffset.Y + frameTimeHistoryGraphHeight - y,
-					Cheats.DebugInfoOffset.X + width - (n + 1), line + Cheats.DebugInfoOffset.Y + frameTimeHistoryGraphHeight, palette[paletteIndex]);
+				Toolbox.DrawQuad(Cheats.DebugInfoOffset.X + width - x, line + Cheats.DebugInfoOffset.Y + frameTimeHistoryGraphHeight - y,
+					Cheats.DebugInfoOffset.X + width - (x + 1), line + Cheats.DebugInfoOffset.Y + frameTimeHistoryGraphHeight, palette[paletteIndex]);
 
 				x++;
 				idx--;

@@ -74,13 +74,12 @@ namespace Match.Passport
 
 		static ITexture GetTextureFromBitmap(Bitmap bitmap)
 		{
-			var localBitmap = bitmap;
 			ITexture localTexture = null;
 			// Texture creation has to run on the main thread; the result is captured through the
 			// closure.
 			Lime.Application.InvokeOnMainThread(() => {
 				var texture = new Texture2D();
-				texture.LoadImage(localBitmap);
+				texture.LoadImage(bitmap);
 				localTexture = texture;
 			});
 			return localTexture;
