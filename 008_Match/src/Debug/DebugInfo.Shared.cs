@@ -501,8 +501,8 @@ namespace Match.Debug
 				byte g = rgb.G;
 				byte b = rgb.B;
 
-				minValue = (byte)(Math.Min(r, Math.Min(g, b)));
-				maxValue = (byte)(Math.Max(r, Math.Max(g, b)));
+				minValue = Math.Min(r, Math.Min(g, b));
+				maxValue = Math.Max(r, Math.Max(g, b));
 
 				// If  Min=Max, then r=g=b and H is undefined
 				if (maxValue == minValue)

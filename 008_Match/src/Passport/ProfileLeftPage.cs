@@ -8,7 +8,7 @@ namespace Match.Passport
 	/// </summary>
 	class ProfileLeftPage : Page 
 	{
-		private string PlayerName => (string) this.Root["PlayerName/Name"].Text;
+		private string PlayerName => this.Root["PlayerName/Name"].Text;
 		
 		public ProfileLeftPage(PassportController passport, bool intro) : base(passport, "LeftPageTemplates/NameInput") 
 		{

@@ -89,8 +89,8 @@ namespace Match.Source.Game.ConfluentMesh{
 			// 0 half a width (about 2.36) behind it, then stays 0.
 			var width = 3 * Mathf.HalfPi;
 			var A = 1f;
-			if (indicesCells.Contains(indexCell) && (pos.Y - (float)positionFunction.Y) > 0) { 
-				A = Mathf.Max(1 - ((pos.Y - (float)positionFunction.Y) / width * 2f), 0);
+			if (indicesCells.Contains(indexCell) && (pos.Y - positionFunction.Y) > 0) { 
+				A = Mathf.Max(1 - ((pos.Y - positionFunction.Y) / width * 2f), 0);
 			}
 			return new Color4(255, 255, 255, (byte)(A * 255));
 		}
