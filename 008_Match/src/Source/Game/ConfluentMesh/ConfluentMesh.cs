@@ -374,7 +374,7 @@ namespace Match.Source.Game.ConfluentMesh
 
 #endregion
 
-					RendererWrapper.Current.DrawTriangleFan(texture, vertices, 4);
+					RendererWrapper.Current.DrawTriangleFan(texture, vertices, countVertices);
 				}
 			}
 		}
