@@ -1040,7 +1040,7 @@ namespace Match.Tutorial
 						// Prefers marked target cells; if there are none, falls back to the five
 						// lowest free pieces, sorted by descending Y.
 						cellsToSelect = board.EnumerateCells().Where(c => c.Item != null &&
-							(int)c.Item.kind >= 0 && (int)c.blocked == 0 && c.cornerstoneTarget).
+							(int)c.Item.kind >= 0 && c.blocked == CellBlocker.None && c.cornerstoneTarget).
 							Select(c => c.Coordinate).Except(
 							new[] { board.windSelectedCell }).ToList();
 						if (cellsToSelect.Count == 0)
