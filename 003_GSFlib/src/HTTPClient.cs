@@ -338,13 +338,13 @@ namespace GSF.lib
             try
             {
                 // Deserialize response
-                JObject jsonReply = JObject.Parse(responseString);
+                JToken jsonReply = JToken.Parse(responseString);
 
                 // Check if response doesn't hold error while parsing is successful
                 if (jsonReply.Type != JTokenType.Array)
                 {
                     // Either key marks an error, even if the other is absent.
-                    if (JsonParseHelper.Contains(jsonReply, "error") || JsonParseHelper.Contains(jsonReply, "errorCode"))
+                    if (JsonParseHelper.Contains((JObject)jsonReply, "error") || JsonParseHelper.Contains((JObject)jsonReply, "errorCode"))
                     {
                         string errorCode = JsonParseHelper.JsonDataGetStringSafe(jsonReply["errorCode"]);
                         string errorMessage = JsonParseHelper.JsonDataGetStringSafe(jsonReply["errorMessage"]);

@@ -49,7 +49,7 @@ namespace GSF.lib
             headers.Add("lorvoza-client-time", timestamp.ToString());
         }
 
-        public static bool ValidatePayload(WebHeaderCollection headers, JObject responseJson)
+        public static bool ValidatePayload(WebHeaderCollection headers, JToken responseJson)
         {
             // Default to false, only set to true if all checks pass
             bool isValid = false;
@@ -86,7 +86,7 @@ namespace GSF.lib
                         if (expectedToken.Equals(token))
                         {
                             // If successful, produce a deserialized object from the payload of the response and match it against the json received body. We need to base64 decode it first
-                            JObject serverPayload = JObject.Parse(Encoding.UTF8.GetString(Convert.FromBase64String(base64payload)));
+                            JToken serverPayload = JToken.Parse(Encoding.UTF8.GetString(Convert.FromBase64String(base64payload)));
                             // The signed payload must equal the whole parsed body, so any extra or
                             // changed field fails.
                             isValid = JToken.DeepEquals(responseJson, serverPayload);

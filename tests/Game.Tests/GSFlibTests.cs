@@ -236,6 +236,20 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void ArrayReplyIsASuccess ()
+		{
+			var s = LoggedIn ();
+			server.Answer ("/v1/list", "[{\"id\":1},{\"id\":2}]");
+			string reply = null;
+			Exception error = null;
+			bool done = false;
+			s._httpClient.SendRequestGet ("list", (r, e) => { reply = r; error = e; done = true; });
+			Pump (() => done);
+			Assert.Null (error);
+			Assert.Equal ("[{\"id\":1},{\"id\":2}]", reply);
+		}
+
+		[Fact]
 		public void HeadersAreReplacedAndEmptyOnesIgnored ()
 		{
 			var client = new HTTPClient (server.Url + "/v1/");
