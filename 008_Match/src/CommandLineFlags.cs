@@ -3,11 +3,6 @@ using System.Collections.Generic;
 
 namespace Match
 {
-	public enum CommandLineFlag
-	{
-		ShowAllFriendsAsStuck
-	}
-
 	public class CommandLineFlags
 	{
 		private List<CommandLineFlag> flags = new List<CommandLineFlag>();
