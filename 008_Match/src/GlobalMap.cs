@@ -1751,10 +1751,9 @@ namespace Match {
 				cityData.KeyBuildingStampsClaimed.AddRange(Enumerable.Repeat(false, config.KeyBuildings.Count - cityData.KeyBuildingStampsClaimed.Count));
 				for (int i = 0; i < cityData.KeyBuildings.Count; i++) {
 					if (cityData.KeyBuildings[i].IsBuilt && !cityData.KeyBuildingStampsClaimed[i]) {
-						// Each built key building not yet stamped grants the configured vouchers
-						// once.
+						// Each built key building not yet stamped counts the configured vouchers;
+						// the rewards dialog below grants them and marks the stamps claimed.
 						sum += The.Config.KeyBuildingStampVouchersReward;
-						cityData.KeyBuildingStampsClaimed[i] = true;
 					}
 				}
 				yield return new GlobalMapSecretary(CityExtensions.UnlockTimeoutMessageForEventCity(city, sum)).WaitForDisappear();
