@@ -737,6 +737,8 @@ namespace Match
 			ItemKind kind;
 			do {
 				triesCount++;
+				if (triesCount > 1000)
+					throw new Lime.Exception("Cannot create random marble without a match");
 				kind = RandomMarbleKind();
 				// Blocker bombs only take a basis colour of ItemMarble4 or above. With allowed
 				// items "1236", only colour 6 qualifies.
@@ -752,8 +754,6 @@ namespace Match
 				bool dropUp = IsValidCell(cellX, cellY - 1) && cells[cellX, cellY - 1].Item != null && cells[cellX, cellY - 1].Item.kind == kind;
 				bool dropDown = IsValidCell(cellX, cellY + 1) && cells[cellX, cellY + 1].Item != null && cells[cellX, cellY + 1].Item.kind == kind;
 				dropItemWertically = dropUp || dropDown;
-				if (triesCount > 1000)
-					throw new Lime.Exception("Cannot create random marble without a match");
 			} while (dropItemHorizonally || dropItemWertically);
 			return kind;
 		}

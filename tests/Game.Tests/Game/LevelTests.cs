@@ -619,5 +619,18 @@ namespace Game.Tests
 			info.IsKbLevel = true;
 			Play(info, s => { }, 60);
 		}
+
+		// A colour blocker on a random marble ('\u00bc', as the editor saves it) takes its colour as
+		// the board is filled, from the fourth colour on; a level of three colours has none to give
+		// it, and its setup gives up with an error instead of running on for ever.
+		[Fact]
+		public void ColourBlockerOfRandomColourInAThreeColourLevelEndsTheSetup()
+		{
+			var rows = string.Concat(Enumerable.Repeat("|OOOOOOOOO|\n", 9)).Remove(12 * 4 + 5, 1).Insert(12 * 4 + 5, "\u00bc");
+			var info = LevelInfo.LoadLevel($"turnLimit: 20\nitems: 123\nBoard:\n --------- \n{rows} --------- \nExtra: color blocker at 4x4\nEnd\n");
+			var setup = System.Threading.Tasks.Task.Run(() => NewBoard(info));
+			Assert.True(setup.ContinueWith(t => { }).Wait(TimeSpan.FromSeconds(30)), "the setup never ended");
+			Assert.IsType<Lime.Exception>(setup.Exception?.InnerException);
+		}
 	}
 }
