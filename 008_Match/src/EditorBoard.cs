@@ -2364,8 +2364,8 @@ namespace Match
 				{
 					Lime.IntVector2 step = Toolbox.Sign(BoardCellPos - lastDrawFallDirectionCell);
 					Direction dir = DirectionHelpers.ToDirection(step);
-					// A step that resolves to Down leaves the cell as it is.
-					if (dir != Direction.Down && IsValidCell(lastDrawFallDirectionCell))
+					// A diagonal step resolves to Undefined and leaves the cell as it is.
+					if (dir != Direction.Undefined && IsValidCell(lastDrawFallDirectionCell))
 					{
 						GetCell(lastDrawFallDirectionCell).FallDirection = dir;
 					}

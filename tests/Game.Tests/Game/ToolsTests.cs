@@ -234,6 +234,48 @@ namespace Game.Tests
 			Assert.Equal (original, board.SaveToString ());
 			Assert.True (board.NeedSave ());
 		}
+
+		// The fall direction tool points each cell a stroke passes in the stroke's direction: drawn
+		// up a column and then back down it, the column falls down again.
+		[Fact]
+		public void FallDirectionStrokeDownAColumnPointsItsCellsDown ()
+		{
+			var path = Path.Combine (AppContext.BaseDirectory, "Assets/Assets.Google.Data.Android/Levels/Pool/6f1c2a1e-0c1d-4b7a-9a51-000000000001.txt");
+			LevelInfo info;
+			using (var s = File.OpenRead (path))
+				info = LevelInfoTierPack.LoadTiers (s) [0];
+			var board = info.GetBoard<EditorBoard> (Board.VersionFromCity (City.Italy));
+			var frame = new Lime.Frame ();
+			new Lime.Widget ().AddNode (frame);
+			board.Attach (frame);
+			board.InitUndoRedo ();
+			board.CurrentTool = EditorTool.FallDirection;
+			// The editor's screen is on top: the mouse is its board's alone.
+			frame.Input.RestrictScope ();
+			try {
+				Stroke (board, 5, 2);
+				Assert.Equal (Direction.Up, board.GetCell (4, 3).FallDirection);
+				Stroke (board, 2, 6);
+			} finally {
+				frame.Input.DerestrictScope ();
+			}
+			for (int y = 2; y < 6; y++)
+				Assert.Equal (Direction.Down, board.GetCell (4, y).FallDirection);
+		}
+
+		// The mouse goes down over column 4's cell at row from, moves to row to and is let go there,
+		// each step a frame of the editor's board, as the device's finger does it.
+		static void Stroke (EditorBoard board, int from, int to)
+		{
+			var input = The.Window.Input;
+			foreach (var (row, down) in new [] { (from, false), (from, true), (to, true), (to, false) }) {
+				var world = board.Frame.LocalToWorldTransform.TransformVector ((new Lime.Vector2 (4, row) + new Lime.Vector2 (0.5f)) * LogicBoard.CellSize);
+				input.Simulator.SetDesktopMousePosition (input.MouseLocalToDesktop (input.MousePositionTransform.CalcInversed ().TransformVector (world)));
+				input.Simulator.SetKeyState (Lime.Key.Mouse0, down);
+				input.Simulator.OnBetweenFrames (0);
+				board.Frame.Update (1 / 60f);
+			}
+		}
 	}
 
 	// A flow script from the game's bundle, run by the game's test driver in the host program.
