@@ -500,7 +500,7 @@ namespace Match.SocialManager
 			Java.Lang.Object content = new GameRequestContent.Builder()
 			.SetMessage(message)
 			.SetData(requestType.GetId())
-			.SetRecipients(new List<string> (userIds))
+			.SetRecipients(userIds != null ? new List<string> (userIds) : null)
 			.Build();
 					
 			GameRequestDialog dialog = new GameRequestDialog(ActivityDelegate.Instance.Activity);

@@ -236,5 +236,54 @@ namespace Game.Tests
 				}
 			}
 		}
+
+		// Signed in with a Facebook friend, Bob, whom the game server does not know, against a game
+		// server in this process (the game's GSF client keeps the address it was made with: a
+		// second server listens there when that is another); the log of what the game writes.
+		void SignInWithBob (Action<List<string>> then)
+		{
+			var friendsFile = Path.Combine (Path.GetTempPath (), "SocialTests_" + Guid.NewGuid ().ToString ("N") + ".json");
+			File.WriteAllText (friendsFile, "[{\"name\":\"Bob\",\"facebookId\":\"1002\",\"raveId\":\"bob\"}]");
+			using (var server = new LocalGameServer (0, "")) {
+				RemoteStorage.LocalServerUrl = server.Url;
+				var gsfPort = new Uri (The.BFGManager.Server.serverUrl).Port;
+				using (var gsf = gsfPort == new Uri (server.Url).Port ? null : new LocalGameServer (gsfPort, "")) {
+					dataFile = Path.Combine (Path.GetTempPath (), "SocialTests_" + Guid.NewGuid ().ToString ("N"));
+					ApplicationData.setDataFilePath (dataFile);
+					ApplicationData.Instance = new ApplicationData (true, false);
+					Online (true);
+					var log = new List<string> ();
+					Action<string> write = l => { lock (log) log.Add (l); };
+					Logger.OnWrite += write;
+					System.Environment.SetEnvironmentVariable ("RAVE_FRIENDS_FILE", friendsFile);
+					try {
+						The.SocialManager.ShowLoginOrStatusDialog ("options");
+						FramesUntil (() => { lock (log) return log.Contains ("BRADEREN: Login Success!"); });
+						FramesUntil (() => !The.SocialManager.IsSyncing && The.SocialDatabase.AccessToken != null && The.SocialDatabase.Users.Any (u => u.RaveId == "bob"));
+						then (log);
+					} finally {
+						The.SocialManager.LogOut ();
+						System.Environment.SetEnvironmentVariable ("RAVE_FRIENDS_FILE", null);
+						Logger.OnWrite -= write;
+						File.Delete (friendsFile);
+					}
+				}
+			}
+		}
+
+		// A group request with no recipients given shows the request dialog, where the player
+		// picks them.
+		[Fact]
+		public void A_group_request_without_recipients_shows_the_request_dialog ()
+		{
+			SignInWithBob (log => {
+				The.World.Tasks.Add (The.SocialManager.SendGroupRequest (Match.Social.SocialRequestType.AskForLife));
+				game.Host.Frames (5);
+				lock (log) {
+					Assert.Contains ("Facebook: Sending request", log);
+					Assert.Contains ("Game Request cancelled", log);
+				}
+			});
+		}
 	}
 }
