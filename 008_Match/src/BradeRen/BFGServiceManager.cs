@@ -848,8 +848,8 @@ namespace Match.BradeRen {
                 if (workflow != null) {
                     workflow.Add(SendRequestToFacebook(requestType, FBRecipients.ToArray()));
                 } else {
-                    // Without a workflow, the coroutine is created but not queued here.
-                    SendRequestToFacebook(requestType, FBRecipients.ToArray());
+                    // Without a workflow, the coroutine runs on the world's task list.
+                    The.World.Tasks.Add(SendRequestToFacebook(requestType, FBRecipients.ToArray()));
                 }
             }
 
