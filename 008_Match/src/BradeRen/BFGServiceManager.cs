@@ -552,10 +552,10 @@ namespace Match.BradeRen {
                             if (user != null) {
 			                    if (workflow != null) {
 				                    // When a workflow is supplied, the coroutine is queued in it.
-				                    // Otherwise it is created and not run here.
+				                    // Otherwise it runs on the world's task list.
 				                    workflow.Add(SendRequestToFacebook(requestType, user.Id));
 			                    } else {
-				                    SendRequestToFacebook(requestType, user.Id);
+				                    The.World.Tasks.Add(SendRequestToFacebook(requestType, user.Id));
 			                    }
 		                    }
                         }

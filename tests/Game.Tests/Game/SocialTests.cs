@@ -271,6 +271,23 @@ namespace Game.Tests
 			}
 		}
 
+		// Asked for a life with no task list given (as the ask-for-life prompt asks), Carol, not
+		// registered for messages, and Bob, whom the server answers unregistered, are each asked
+		// through Facebook.
+		[Fact]
+		public void Friends_not_reached_by_a_note_are_asked_through_facebook_when_no_task_list_is_given ()
+		{
+			SignInWithBob (log => {
+				var bob = The.SocialDatabase.Users.Single (u => u.RaveId == "bob");
+				var carol = new Match.Social.SocialUser { Id = "1003", Name = "Carol" };
+				Match.BradeRen.BFGServiceManager.SendLocalRequest (Match.Social.SocialRequestType.AskForLife, new [] { carol, bob });
+				FramesUntil (() => { lock (log) return log.Contains ("BRADEREN: bob is not registered"); });
+				game.Host.Frames (5);
+				lock (log)
+					Assert.Equal (2, log.Count (l => l == "Facebook: Sending request"));
+			});
+		}
+
 		// A group request with no recipients given shows the request dialog, where the player
 		// picks them.
 		[Fact]
