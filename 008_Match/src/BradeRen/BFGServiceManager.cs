@@ -552,10 +552,10 @@ namespace Match.BradeRen {
                             if (user != null) {
 			                    if (workflow != null) {
 				                    // When a workflow is supplied, the coroutine is queued in it.
-				                    // Otherwise it is created and not run here.
+				                    // Otherwise it runs on the world's task list.
 				                    workflow.Add(SendRequestToFacebook(requestType, user.Id));
 			                    } else {
-				                    SendRequestToFacebook(requestType, user.Id);
+				                    The.World.Tasks.Add(SendRequestToFacebook(requestType, user.Id));
 			                    }
 		                    }
                         }
@@ -848,8 +848,8 @@ namespace Match.BradeRen {
                 if (workflow != null) {
                     workflow.Add(SendRequestToFacebook(requestType, FBRecipients.ToArray()));
                 } else {
-                    // Without a workflow, the coroutine is created but not queued here.
-                    SendRequestToFacebook(requestType, FBRecipients.ToArray());
+                    // Without a workflow, the coroutine runs on the world's task list.
+                    The.World.Tasks.Add(SendRequestToFacebook(requestType, FBRecipients.ToArray()));
                 }
             }
 
